@@ -1,0 +1,30 @@
+using AutoMapper;
+
+namespace SelroTro.Zwrotnica
+{
+    /// <summary>
+    /// The one start-up of the static AutoMapper Mapper: the proxy types and the local types
+    /// share member names, so missing maps are made on demand; the profiles of this assembly
+    /// add the maps that need more than that.
+    /// </summary>
+    public static class MapowanieKonfiguracja
+    {
+        private static readonly object blokada = new object();
+        private static bool zainicjalizowano;
+
+        public static void Inicjalizuj()
+        {
+            lock (blokada)
+            {
+                if (zainicjalizowano)
+                    return;
+                Mapper.Initialize(cfg =>
+                {
+                    cfg.CreateMissingTypeMaps = true;
+                    cfg.AddProfiles(typeof(MapowanieKonfiguracja).Assembly);
+                });
+                zainicjalizowano = true;
+            }
+        }
+    }
+}
