@@ -9,32 +9,17 @@ namespace SelroTro.MotoDB
     public class SVReklamacjeRynek
     {
         private static readonly object blokada = new object();
-        private static readonly DataTable reklamacje = Tabela("reklamacje",
+        private static readonly DataTable reklamacje = TabelaWPamieci.Utworz("reklamacje",
             "rekl_id:int", "poz_id:int", "numer_fabryczny", "marka", "model", "rok_produkcji", "numer_nadwozia",
             "numer_silnika", "montaz_warsztat", "montaz_adres", "montaz_data:date", "montaz_stan_licznika:int",
             "demontaz_warsztat", "demontaz_adres", "demontaz_data:date", "demontaz_stan_licznika:int", "opis_wady",
             "wykrycie_wady", "uwagi", "wymiana_korekta", "czy_zwrot_kosztow:decimal", "ilosc:decimal", "czy_montowane",
             "kontr_id:int", "uwagi_operator", "art_id:int", "numer_dokumentu_sp", "data_sprzedazy:date",
             "termin_rozpatrzenia:date", "filia_id:int", "uzyt_id:int", "status");
-        private static readonly DataTable historia = Tabela("historia", "rekl_id:int", "status", "data_zmiany:date");
+        private static readonly DataTable historia = TabelaWPamieci.Utworz("historia", "rekl_id:int", "status", "data_zmiany:date");
         private static readonly Dictionary<int, int> zablokowane = new Dictionary<int, int>();
         private static readonly List<string> dokumentyWzD = new List<string>();
         private static int ostatnieId;
-
-        private static DataTable Tabela(string nazwa, params string[] kolumny)
-        {
-            var tabela = new DataTable(nazwa);
-            foreach (var kolumna in kolumny)
-            {
-                var czesci = kolumna.Split(':');
-                var typ = czesci.Length == 1 ? typeof(string)
-                    : czesci[1] == "int" ? typeof(int)
-                    : czesci[1] == "decimal" ? typeof(decimal)
-                    : typeof(DateTime);
-                tabela.Columns.Add(czesci[0], typ);
-            }
-            return tabela;
-        }
 
         private static DataRow Wiersz(int rekl_id)
         {
@@ -89,13 +74,9 @@ namespace SelroTro.MotoDB
         {
             lock (blokada)
             {
-                var wynik = reklamacje.Clone();
-                foreach (DataRow w in reklamacje.Rows)
-                    if ((rekl_id == 0 || (int)w["rekl_id"] == rekl_id)
-                        && (kontr_id == 0 || (int)w["kontr_id"] == kontr_id)
-                        && (string.IsNullOrEmpty(status) || (string)w["status"] == status))
-                        wynik.ImportRow(w);
-                return wynik;
+                return TabelaWPamieci.Wybierz(reklamacje, w => (rekl_id == 0 || (int)w["rekl_id"] == rekl_id)
+                    && (kontr_id == 0 || (int)w["kontr_id"] == kontr_id)
+                    && (string.IsNullOrEmpty(status) || (string)w["status"] == status));
             }
         }
 
@@ -170,11 +151,7 @@ namespace SelroTro.MotoDB
         {
             lock (blokada)
             {
-                var wynik = historia.Clone();
-                foreach (DataRow w in historia.Rows)
-                    if ((int)w["rekl_id"] == rekl_id)
-                        wynik.ImportRow(w);
-                return wynik;
+                return TabelaWPamieci.Wybierz(historia, w => (int)w["rekl_id"] == rekl_id);
             }
         }
 

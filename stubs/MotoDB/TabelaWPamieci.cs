@@ -1,0 +1,36 @@
+// Stand-in for the back end that this repository does not hold: builds the in-memory tables of the stand-ins.
+using System;
+using System.Data;
+
+namespace SelroTro.MotoDB
+{
+    internal static class TabelaWPamieci
+    {
+        /// <summary>Columns as "name" (string) or "name:int", "name:decimal", "name:date", "name:char".</summary>
+        public static DataTable Utworz(string nazwa, params string[] kolumny)
+        {
+            var tabela = new DataTable(nazwa);
+            foreach (var kolumna in kolumny)
+            {
+                var czesci = kolumna.Split(':');
+                var typ = czesci.Length == 1 ? typeof(string)
+                    : czesci[1] == "int" ? typeof(int)
+                    : czesci[1] == "decimal" ? typeof(decimal)
+                    : czesci[1] == "char" ? typeof(char)
+                    : typeof(DateTime);
+                tabela.Columns.Add(czesci[0], typ);
+            }
+            return tabela;
+        }
+
+        /// <summary>A copy of the rows that match, with the table's columns.</summary>
+        public static DataTable Wybierz(DataTable tabela, Func<DataRow, bool> warunek)
+        {
+            var wynik = tabela.Clone();
+            foreach (DataRow wiersz in tabela.Rows)
+                if (warunek(wiersz))
+                    wynik.ImportRow(wiersz);
+            return wynik;
+        }
+    }
+}
