@@ -54,7 +54,7 @@ namespace SelroTro.Zwrotnica
                 ws.CookieContainer = Ogolne.CLOgolne.UstawCiacho(ws.Url);
                 // Przeliczniki, KursExportowy and KursDetal are not sent to the service; only the
                 // local branch receives the caller's conversion dictionaries.
-                return ws.ZwrocArtykuly(art_id, kontrId, ujemny_rabat, poleSort, wartosc_sort, tylko_aktywne, rozmiar, waluta, waluta_domyslna, nrMag, zaladujCeny, tylko_niezerowe, zwrocStanMP, prefiks, ostatnia, filtr, kierunek, FTS_filtr, tryb, nowoscIleDniOdZalozenia);
+                return ws.ZwrocArtykuly(art_id, kontrId, ujemny_rabat, poleSort, wartosc_sort, tylko_aktywne, rozmiar, waluta, waluta_domyslna, nrMag, zaladujCeny, tylko_niezerowe, zwrocStanMP, prefiks, ostatnia, filtr, kierunek, FTS_filtr, (WSArtykulRef.TrybFiltrowaniaDanych)tryb, nowoscIleDniOdZalozenia);
             }
             else
             {

@@ -1,0 +1,9 @@
+namespace SelroTro.Ogolne.Dto.Artykuly
+{
+    public class KodKreskowyDto
+    {
+        public string Kod { get; set; }
+
+        public string Typ { get; set; }
+    }
+}
