@@ -75,6 +75,8 @@ namespace SelroTro.Zwrotnica.WSArtykulRef {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://selrotro.pl/")]
     public enum TrybFiltrowaniaDanych {
+        
+        Domyslny,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.9032.0")]

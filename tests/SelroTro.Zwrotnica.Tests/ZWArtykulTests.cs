@@ -1,0 +1,90 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using SelroTro.Ogolne;
+using SelroTro.Ogolne.Dto.Artykuly;
+using SelroTro.Zwrotnica.Properties;
+using Xunit;
+
+namespace SelroTro.Zwrotnica.Tests
+{
+    public class ZWArtykulTests
+    {
+        public ZWArtykulTests()
+        {
+            MapowanieKonfiguracja.Inicjalizuj();
+            CLOgolne.KierunekDane = ZwrotnicaRodzaj.SQL;
+        }
+
+        [Fact]
+        public void Artykul_PrzechodziCalaDrogeWTrybieSQL()
+        {
+            var zw = new ZWArtykul();
+            string u = new Random().Next(100000, 200000).ToString(), prefiks = "F" + u;
+            int kontr_id = 40;
+            var dzis = DateTime.Today;
+            Assert.Equal('T', zw.ZapiszPrefiks(new List<string> { "Filtry" }, prefiks, 1));
+
+            var id = new int[2];
+            var nazwy = new[] { "Filtr oleju", "Filtr powietrza" };
+            for (int i = 0; i < 2; i++)
+            {
+                Assert.Equal('T', zw.ZapiszArtykul(new List<string> { nazwy[i] }, prefiks + " " + i, 0m, dzis, dzis, 0, 1, ref id[i]));
+                Assert.True(zw.ZapiszEdytujKodKreskowy("590" + u + i, id[i], true, "EAN"));
+                Assert.Equal(1, zw.ZapiszNumeryPowiazaneDostawcy(id[i],
+                    new List<ArtykulNumerDostawcyDto> { new ArtykulNumerDostawcyDto { KontrId = kontr_id, Numer = "S" + u + i } }));
+            }
+            for (int i = 0; i < 2; i++)
+            {
+                Assert.Equal(nazwy[i], zw.ZwrocArtykulKodKreskowy("590" + u + i).Name);
+                Assert.Equal(id[i], zw.ZwrocArtykulNaPodstawieSymbolu("S" + u + i, kontr_id).Id);
+                Assert.Equal(id[i], zw.ZwrocArtykulNaPodstawiePrefiksuIndeksu(prefiks + " " + i).Id);
+                Assert.Equal(id[i], zw.ZwrocArtykulIdMBIZ(prefiks, i.ToString()));
+            }
+            Assert.Null(zw.ZwrocArtykulKodKreskowy("brak" + u));
+            Assert.Equal(2, zw.ZaladujArtykuly(0, 0, 'N', null, null, false, 0, 0, 0, 1, false, null, null, null, false, false,
+                prefiks, false, null, false, null, default(Ogolne.Models.TrybFiltrowaniaDanych), null).Length);
+
+            zw.UstawLokalizacjeArtykulow("A-01", 1, id);
+            Assert.Equal(new[] { "A-01", "A-01" }, zw.ZwrocLokalizacjeArtykulow(id, 1).Select(l => l.Location));
+            Assert.Empty(zw.ZwrocLokalizacjeArtykulow(id, 2));
+
+            Assert.True(zw.ZapiszZamiennik(id[0], id[1], 1));
+            Assert.StartsWith(id[1] + "|", zw.ZwrocListeZamiennikow(id[0], 1).Single());
+
+            Assert.Equal('T', zw.AktualizujArtykul(new List<string> { "Filtr oleju sportowy" }, prefiks + " 0", true, id[0], 0, 0m,
+                dzis, dzis, 0, 1, 0m));
+            Assert.Equal("Filtr oleju sportowy", zw.ZwrocArtykulKodKreskowy("590" + u + "0").Name);
+
+            Assert.True(zw.UsunArtykul(id[1]));
+            Assert.Null(zw.ZwrocArtykulNaPodstawiePrefiksuIndeksu(prefiks + " 1"));
+            Assert.False(zw.UsunArtykul(id[1]));
+        }
+
+        [Fact]
+        public void TrybSieciowy_MapujeArtykulProxyNaSimpleArticleDto()
+        {
+            const string ustawienie = "Zwrotnica_WSArtykulRef_WSArtykul";
+            var poprzedni = Settings.Default[ustawienie];
+            using (var petla = new PetlaSoap("<ZwrocArtykulKodKreskowyResponse xmlns=\"http://selrotro.pl/\"><ZwrocArtykulKodKreskowyResult><Id>77</Id><Name>Filtr kabinowy</Name><PrefixIndex>F 77</PrefixIndex></ZwrocArtykulKodKreskowyResult></ZwrocArtykulKodKreskowyResponse>"))
+            {
+                Settings.Default[ustawienie] = petla.Url;
+                CLOgolne.KierunekDane = ZwrotnicaRodzaj.WebSerwis;
+                try
+                {
+                    var artykul = new ZWArtykul().ZwrocArtykulKodKreskowy("5901234");
+                    Assert.IsType<MotoDB.Dtos.SimpleArticleDto>(artykul);
+                    Assert.Equal(77, artykul.Id);
+                    Assert.Equal("Filtr kabinowy", artykul.Name);
+                    Assert.Equal("F 77", artykul.PrefixIndex);
+                }
+                finally
+                {
+                    Settings.Default[ustawienie] = poprzedni;
+                    CLOgolne.KierunekDane = ZwrotnicaRodzaj.SQL;
+                }
+                Assert.Contains("<kod>5901234</kod>", petla.Tresc);
+            }
+        }
+    }
+}
