@@ -442,7 +442,8 @@ namespace SelroTro.MotoDB
         public string[] ZwrocArtykulySzukaj(int kontrId, string filtr, char ujemny_rabat, string pole_sort, bool tylko_aktywne, int waluta, int waluta_domyslna, int nrMag, bool zaladujCeny, int tryb, Dictionary<string, decimal> przeliczniki, Dictionary<decimal, decimal> KursExportowy, Dictionary<decimal, decimal> KursDetalstring, bool zwrocStanMP, bool tylko_niezerowe)
         {
             lock (blokada)
-                return Teksty(Wiersze(artykuly, w => ((string)w["prefiks_indeks"]).Contains(filtr) || ((string)w["nazwa"]).Contains(filtr)));
+                return Teksty(Wiersze(artykuly, w => string.IsNullOrEmpty(filtr)
+                    || ((string)w["prefiks_indeks"]).Contains(filtr) || ((string)w["nazwa"]).Contains(filtr)));
         }
 
         /// <summary>The article's own prefix-index first, then its additional numbers.</summary>
