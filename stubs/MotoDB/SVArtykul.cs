@@ -23,57 +23,33 @@ namespace SelroTro.MotoDB
         private const int TypPriorytetowy = 1;
 
         private static readonly object blokada = new object();
-        private static readonly DataTable artykuly = Tabela("artykuly", "art_id:int", "prefiks", "indeks", "prefiks_indeks",
+        private static readonly DataTable artykuly = TabelaWPamieci.Utworz("artykuly", "art_id:int", "prefiks", "indeks", "prefiks_indeks",
             "nazwa", "dane", "kontr_id:int", "cena_spec:decimal", "cena_spec_od:date", "cena_spec_do:date", "uzyt_id:int",
             "taryfa", "kod_kraju", "zestaw:int", "stan_mp:int", "nowy:bool");
-        private static readonly DataTable prefiksy = Tabela("prefiksy", "pref_id:int", "prefiks", "dane", "uzyt_id:int", "nr_kodu:int");
-        private static readonly DataTable rotacje = Tabela("rotacje", "rot_id:int", "nazwa", "dane", "uzyt_id:int");
-        private static readonly DataTable zamienniki = Tabela("zamienniki", "art_id:int", "zam_id:int", "typ:int");
-        private static readonly DataTable kody = Tabela("kody", "art_id:int", "kod", "typ");
-        private static readonly DataTable numery = Tabela("numery", "art_id:int", "numer");
-        private static readonly DataTable numeryDostawcy = Tabela("numery_dostawcy", "art_id:int", "kontr_id:int", "numer");
-        private static readonly DataTable lokacje = Tabela("lokacje", "art_id:int", "nr_magazynu:int", "lokacja");
-        private static readonly DataTable artykulyLokalizacji = Tabela("artykuly_lokalizacji", "art_id:int", "lokalizacja_id:int",
+        private static readonly DataTable prefiksy = TabelaWPamieci.Utworz("prefiksy", "pref_id:int", "prefiks", "dane", "uzyt_id:int", "nr_kodu:int");
+        private static readonly DataTable rotacje = TabelaWPamieci.Utworz("rotacje", "rot_id:int", "nazwa", "dane", "uzyt_id:int");
+        private static readonly DataTable zamienniki = TabelaWPamieci.Utworz("zamienniki", "art_id:int", "zam_id:int", "typ:int");
+        private static readonly DataTable kody = TabelaWPamieci.Utworz("kody", "art_id:int", "kod", "typ");
+        private static readonly DataTable numery = TabelaWPamieci.Utworz("numery", "art_id:int", "numer");
+        private static readonly DataTable numeryDostawcy = TabelaWPamieci.Utworz("numery_dostawcy", "art_id:int", "kontr_id:int", "numer");
+        private static readonly DataTable lokacje = TabelaWPamieci.Utworz("lokacje", "art_id:int", "nr_magazynu:int", "lokacja");
+        private static readonly DataTable artykulyLokalizacji = TabelaWPamieci.Utworz("artykuly_lokalizacji", "art_id:int", "lokalizacja_id:int",
             "magazyn_id:int", "stan:decimal", "domyslna:bool");
-        private static readonly DataTable zestawy = Tabela("zestawy", "zest_id:int", "art_id:int");
-        private static readonly DataTable regeneracje = Tabela("regeneracje", "reg_id:int", "artzr_id:int", "cena_zbytu:decimal",
+        private static readonly DataTable zestawy = TabelaWPamieci.Utworz("zestawy", "zest_id:int", "art_id:int");
+        private static readonly DataTable regeneracje = TabelaWPamieci.Utworz("regeneracje", "reg_id:int", "artzr_id:int", "cena_zbytu:decimal",
             "nr_waluty:int", "nr_jm:int", "nr_stawki_vat:int", "uzyt_id:int", "manager_id:int", "opis", "aktywny", "tylko_fa");
-        private static readonly DataTable niebezpieczne = Tabela("niebezpieczne", "art_id:int", "niebezpieczny:bool", "waga:int",
+        private static readonly DataTable niebezpieczne = TabelaWPamieci.Utworz("niebezpieczne", "art_id:int", "niebezpieczny:bool", "waga:int",
             "rodzaj_odpadu:int", "material_odpadu:int");
-        private static readonly DataTable zamowienia = Tabela("zamowienia", "art_id:int", "filia_id:int", "data:date", "ilosc:decimal");
-        private static readonly DataTable utraconaSprzedaz = Tabela("utracona_sprzedaz", "art_id:int", "data:date", "wartosc:decimal");
-        private static readonly DataTable sciezki = Tabela("sciezki", "sciezka", "prefiksy");
+        private static readonly DataTable zamowienia = TabelaWPamieci.Utworz("zamowienia", "art_id:int", "filia_id:int", "data:date", "ilosc:decimal");
+        private static readonly DataTable utraconaSprzedaz = TabelaWPamieci.Utworz("utracona_sprzedaz", "art_id:int", "data:date", "wartosc:decimal");
+        private static readonly DataTable sciezki = TabelaWPamieci.Utworz("sciezki", "sciezka", "prefiksy");
         private static readonly List<string> cenyZbytu = new List<string>();
         private static readonly List<string> mapowaniaRegeneracji = new List<string>();
         private static int ostatnieId;
 
-        private static DataTable Tabela(string nazwa, params string[] kolumny)
-        {
-            var tabela = new DataTable(nazwa);
-            foreach (var kolumna in kolumny)
-            {
-                var czesci = kolumna.Split(':');
-                var typ = czesci.Length == 1 ? typeof(string)
-                    : czesci[1] == "int" ? typeof(int)
-                    : czesci[1] == "decimal" ? typeof(decimal)
-                    : czesci[1] == "bool" ? typeof(bool)
-                    : typeof(DateTime);
-                tabela.Columns.Add(czesci[0], typ);
-            }
-            return tabela;
-        }
-
         private static IEnumerable<DataRow> Wiersze(DataTable tabela, Func<DataRow, bool> warunek)
         {
             return tabela.Rows.Cast<DataRow>().Where(warunek).ToList();
-        }
-
-        private static DataTable Kopia(DataTable tabela, Func<DataRow, bool> warunek)
-        {
-            var wynik = tabela.Clone();
-            foreach (var w in Wiersze(tabela, warunek))
-                wynik.ImportRow(w);
-            return wynik;
         }
 
         private static string Tekst(DataRow w)
@@ -112,7 +88,7 @@ namespace SelroTro.MotoDB
 
         private static DataRow Wiersz(DataRow w)
         {
-            return w == null ? null : Kopia(artykuly, x => x == w).Rows[0];
+            return w == null ? null : TabelaWPamieci.Wybierz(artykuly, x => x == w).Rows[0];
         }
 
         private static SimpleArticleDto Prosty(DataRow w)
@@ -723,7 +699,7 @@ namespace SelroTro.MotoDB
         public DataTable ZaladujZamowieniaDlaArtykulu(int art_id, int filia, string dataOd)
         {
             lock (blokada)
-                return Kopia(zamowienia, w => (int)w["art_id"] == art_id && (int)w["filia_id"] == filia
+                return TabelaWPamieci.Wybierz(zamowienia, w => (int)w["art_id"] == art_id && (int)w["filia_id"] == filia
                     && (string.IsNullOrEmpty(dataOd) || (DateTime)w["data"] >= DateTime.Parse(dataOd)));
         }
 

@@ -6,7 +6,7 @@ namespace SelroTro.MotoDB
 {
     internal static class TabelaWPamieci
     {
-        /// <summary>Columns as "name" (string) or "name:int", "name:decimal", "name:date", "name:char".</summary>
+        /// <summary>Columns as "name" (string) or "name:int", "name:decimal", "name:bool", "name:date", "name:char".</summary>
         public static DataTable Utworz(string nazwa, params string[] kolumny)
         {
             var tabela = new DataTable(nazwa);
@@ -16,6 +16,7 @@ namespace SelroTro.MotoDB
                 var typ = czesci.Length == 1 ? typeof(string)
                     : czesci[1] == "int" ? typeof(int)
                     : czesci[1] == "decimal" ? typeof(decimal)
+                    : czesci[1] == "bool" ? typeof(bool)
                     : czesci[1] == "char" ? typeof(char)
                     : typeof(DateTime);
                 tabela.Columns.Add(czesci[0], typ);
