@@ -4,6 +4,8 @@ using System.Net;
 using System.Net.Sockets;
 using System.Text;
 using System.Threading.Tasks;
+using SelroTro.Ogolne;
+using SelroTro.Zwrotnica.Properties;
 using Xunit;
 
 // The tests share the static settings of CLOgolne and the stand-ins' rows, so they run one at a time.
@@ -45,6 +47,26 @@ namespace SelroTro.Zwrotnica.Tests
                 kontekst.Response.OutputStream.Write(bajty, 0, bajty.Length);
                 kontekst.Response.Close();
             });
+        }
+
+        /// <summary>
+        /// Runs the call with the proxy's URL setting pointed at this endpoint and the switch set to
+        /// the given mode; both go back afterwards.
+        /// </summary>
+        public void Wywolaj(string ustawienie, ZwrotnicaRodzaj tryb, Action wywolanie)
+        {
+            var poprzedni = Settings.Default[ustawienie];
+            Settings.Default[ustawienie] = Url;
+            CLOgolne.KierunekDane = tryb;
+            try
+            {
+                wywolanie();
+            }
+            finally
+            {
+                Settings.Default[ustawienie] = poprzedni;
+                CLOgolne.KierunekDane = ZwrotnicaRodzaj.SQL;
+            }
         }
 
         public void Dispose()

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using SelroTro.Ogolne;
 using SelroTro.Ogolne.Dto.Artykuly;
-using SelroTro.Zwrotnica.Properties;
 using Xunit;
 
 namespace SelroTro.Zwrotnica.Tests
@@ -64,25 +63,15 @@ namespace SelroTro.Zwrotnica.Tests
         [Fact]
         public void TrybSieciowy_MapujeArtykulProxyNaSimpleArticleDto()
         {
-            const string ustawienie = "Zwrotnica_WSArtykulRef_WSArtykul";
-            var poprzedni = Settings.Default[ustawienie];
             using (var petla = new PetlaSoap("<ZwrocArtykulKodKreskowyResponse xmlns=\"http://selrotro.pl/\"><ZwrocArtykulKodKreskowyResult><Id>77</Id><Name>Filtr kabinowy</Name><PrefixIndex>F 77</PrefixIndex></ZwrocArtykulKodKreskowyResult></ZwrocArtykulKodKreskowyResponse>"))
             {
-                Settings.Default[ustawienie] = petla.Url;
-                CLOgolne.KierunekDane = ZwrotnicaRodzaj.WebSerwis;
-                try
-                {
-                    var artykul = new ZWArtykul().ZwrocArtykulKodKreskowy("5901234");
-                    Assert.IsType<MotoDB.Dtos.SimpleArticleDto>(artykul);
-                    Assert.Equal(77, artykul.Id);
-                    Assert.Equal("Filtr kabinowy", artykul.Name);
-                    Assert.Equal("F 77", artykul.PrefixIndex);
-                }
-                finally
-                {
-                    Settings.Default[ustawienie] = poprzedni;
-                    CLOgolne.KierunekDane = ZwrotnicaRodzaj.SQL;
-                }
+                MotoDB.Dtos.SimpleArticleDto artykul = null;
+                petla.Wywolaj("Zwrotnica_WSArtykulRef_WSArtykul", ZwrotnicaRodzaj.WebSerwis,
+                    () => artykul = new ZWArtykul().ZwrocArtykulKodKreskowy("5901234"));
+                Assert.IsType<MotoDB.Dtos.SimpleArticleDto>(artykul);
+                Assert.Equal(77, artykul.Id);
+                Assert.Equal("Filtr kabinowy", artykul.Name);
+                Assert.Equal("F 77", artykul.PrefixIndex);
                 Assert.Contains("<kod>5901234</kod>", petla.Tresc);
             }
         }

@@ -2,7 +2,6 @@ using System;
 using System.Data;
 using System.Linq;
 using SelroTro.Ogolne;
-using SelroTro.Zwrotnica.Properties;
 using Xunit;
 
 namespace SelroTro.Zwrotnica.Tests
@@ -54,23 +53,12 @@ namespace SelroTro.Zwrotnica.Tests
         [Fact]
         public void TrybSieciowy_WysylaWywolanieDoWebSerwisu()
         {
-            const string ustawienie = "Zwrotnica_WSReklamacjeRef_WSReklamacje";
-            var poprzedni = Settings.Default[ustawienie];
             // the real value and one alias that the first commit compares with
             foreach (var tryb in new[] { ZwrotnicaRodzaj.WebSerwis, ZwrotnicaRodzaj.Internet })
                 using (var petla = new PetlaSoap("<ZmienStatusReklamacjiRynekResponse xmlns=\"http://complaints.example/\"><ZmienStatusReklamacjiRynekResult>true</ZmienStatusReklamacjiRynekResult></ZmienStatusReklamacjiRynekResponse>"))
                 {
-                    Settings.Default[ustawienie] = petla.Url;
-                    CLOgolne.KierunekDane = tryb;
-                    try
-                    {
-                        Assert.True(new ZWReklamacje().ZmienStatusReklamacjiRynek(987654, "Z"));
-                    }
-                    finally
-                    {
-                        Settings.Default[ustawienie] = poprzedni;
-                        CLOgolne.KierunekDane = ZwrotnicaRodzaj.SQL;
-                    }
+                    petla.Wywolaj("Zwrotnica_WSReklamacjeRef_WSReklamacje", tryb,
+                        () => Assert.True(new ZWReklamacje().ZmienStatusReklamacjiRynek(987654, "Z")));
                     Assert.Equal("\"http://complaints.example/ZmienStatusReklamacjiRynek\"", petla.AkcjaSoap);
                     Assert.Contains("<rekl_id>987654</rekl_id>", petla.Tresc);
                 }

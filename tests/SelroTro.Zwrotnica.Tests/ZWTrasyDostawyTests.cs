@@ -3,7 +3,6 @@ using System.Data;
 using System.Linq;
 using PBR.Dostawy.Repository.Dbos;
 using SelroTro.Ogolne;
-using SelroTro.Zwrotnica.Properties;
 using Xunit;
 
 namespace SelroTro.Zwrotnica.Tests
@@ -67,25 +66,15 @@ namespace SelroTro.Zwrotnica.Tests
         [Fact]
         public void TrasyZWebSerwisu_MapujaSieNaTypLokalny()
         {
-            const string ustawienie = "Zwrotnica_WSTrasyDostawyRef_WSTrasyDostawy";
-            var poprzedni = Settings.Default[ustawienie];
             using (var petla = new PetlaSoap("<GetAllRoutesResponse xmlns=\"http://selrotro.pl/\"><GetAllRoutesResult><RouteDBO><Id>5</Id><Symbol>N1</Symbol><Name>Polnoc</Name><Carrier>Kurier</Carrier></RouteDBO></GetAllRoutesResult></GetAllRoutesResponse>"))
             {
-                Settings.Default[ustawienie] = petla.Url;
-                CLOgolne.KierunekDane = ZwrotnicaRodzaj.WebSerwis;
-                try
-                {
-                    var trasa = new ZWTrasyDostawy().GetAllRoutes().Single();
-                    Assert.Equal(5, trasa.Id);
-                    Assert.Equal("N1", trasa.Symbol);
-                    Assert.Equal("Polnoc", trasa.Name);
-                    Assert.Equal("Kurier", trasa.Carrier);
-                }
-                finally
-                {
-                    Settings.Default[ustawienie] = poprzedni;
-                    CLOgolne.KierunekDane = ZwrotnicaRodzaj.SQL;
-                }
+                RouteDBO trasa = null;
+                petla.Wywolaj("Zwrotnica_WSTrasyDostawyRef_WSTrasyDostawy", ZwrotnicaRodzaj.WebSerwis,
+                    () => trasa = new ZWTrasyDostawy().GetAllRoutes().Single());
+                Assert.Equal(5, trasa.Id);
+                Assert.Equal("N1", trasa.Symbol);
+                Assert.Equal("Polnoc", trasa.Name);
+                Assert.Equal("Kurier", trasa.Carrier);
                 Assert.Equal("\"http://selrotro.pl/GetAllRoutes\"", petla.AkcjaSoap);
             }
         }
