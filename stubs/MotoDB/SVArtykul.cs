@@ -59,10 +59,7 @@ namespace SelroTro.MotoDB
 
         private static bool Usun(DataTable tabela, Func<DataRow, bool> warunek)
         {
-            var doUsuniecia = Wiersze(tabela, warunek).ToList();
-            foreach (var w in doUsuniecia)
-                tabela.Rows.Remove(w);
-            return doUsuniecia.Count > 0;
+            return TabelaWPamieci.Usun(tabela, warunek) > 0;
         }
 
         private static DataRow Artykul(int art_id)

@@ -37,13 +37,6 @@ namespace SelroTro.MotoDB
             return Wiersze(DostawyKontrahentow).FirstOrDefault(w => (int)w["kontr_id"] == kontr_id && (int)w["dost_id"] == dost_id);
         }
 
-        private static int Usun(DataTable tabela, string kolumna, int id)
-        {
-            var doUsuniecia = Wiersze(tabela).Where(w => (int)w[kolumna] == id).ToList();
-            doUsuniecia.ForEach(tabela.Rows.Remove);
-            return doUsuniecia.Count;
-        }
-
         public DataTable ZwrocTabeleTrasa()
         {
             lock (Blokada)
@@ -192,14 +185,14 @@ namespace SelroTro.MotoDB
         public int UsunDostawe(int dost_id)
         {
             lock (Blokada)
-                return Usun(Dostawy, "dost_id", dost_id);
+                return TabelaWPamieci.Usun(Dostawy, w => (int)w["dost_id"] == dost_id);
         }
 
         /// <summary>Returns the number of routes removed.</summary>
         public int UsunTrase(int tr_id)
         {
             lock (Blokada)
-                return Usun(Trasy, "tr_id", tr_id);
+                return TabelaWPamieci.Usun(Trasy, w => (int)w["tr_id"] == tr_id);
         }
 
         public string[] ZaladujKontrahentowDlaTrasy(int tr_id)

@@ -1,6 +1,7 @@
 // Stand-in for the back end that this repository does not hold: builds the in-memory tables of the stand-ins.
 using System;
 using System.Data;
+using System.Linq;
 
 namespace SelroTro.MotoDB
 {
@@ -32,6 +33,14 @@ namespace SelroTro.MotoDB
                 if (warunek(wiersz))
                     wynik.ImportRow(wiersz);
             return wynik;
+        }
+
+        /// <summary>Removes the rows that match and returns how many there were.</summary>
+        public static int Usun(DataTable tabela, Func<DataRow, bool> warunek)
+        {
+            var doUsuniecia = tabela.Rows.Cast<DataRow>().Where(warunek).ToList();
+            doUsuniecia.ForEach(tabela.Rows.Remove);
+            return doUsuniecia.Count;
         }
     }
 }
