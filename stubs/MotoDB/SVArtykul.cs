@@ -22,26 +22,26 @@ namespace SelroTro.MotoDB
         /// <summary>The substitute type that the stand-in takes as the priority one.</summary>
         private const int TypPriorytetowy = 1;
 
-        private static readonly object blokada = new object();
-        private static readonly DataTable artykuly = TabelaWPamieci.Utworz("artykuly", "art_id:int", "prefiks", "indeks", "prefiks_indeks",
+        internal static readonly object blokada = new object();
+        internal static readonly DataTable artykuly = TabelaWPamieci.Utworz("artykuly", "art_id:int", "prefiks", "indeks", "prefiks_indeks",
             "nazwa", "dane", "kontr_id:int", "cena_spec:decimal", "cena_spec_od:date", "cena_spec_do:date", "uzyt_id:int",
             "taryfa", "kod_kraju", "zestaw:int", "stan_mp:int", "nowy:bool");
         private static readonly DataTable prefiksy = TabelaWPamieci.Utworz("prefiksy", "pref_id:int", "prefiks", "dane", "uzyt_id:int", "nr_kodu:int");
         private static readonly DataTable rotacje = TabelaWPamieci.Utworz("rotacje", "rot_id:int", "nazwa", "dane", "uzyt_id:int");
-        private static readonly DataTable zamienniki = TabelaWPamieci.Utworz("zamienniki", "art_id:int", "zam_id:int", "typ:int");
-        private static readonly DataTable kody = TabelaWPamieci.Utworz("kody", "art_id:int", "kod", "typ");
+        internal static readonly DataTable zamienniki = TabelaWPamieci.Utworz("zamienniki", "art_id:int", "zam_id:int", "typ:int");
+        internal static readonly DataTable kody = TabelaWPamieci.Utworz("kody", "art_id:int", "kod", "typ");
         private static readonly DataTable numery = TabelaWPamieci.Utworz("numery", "art_id:int", "numer");
         private static readonly DataTable numeryDostawcy = TabelaWPamieci.Utworz("numery_dostawcy", "art_id:int", "kontr_id:int", "numer");
-        private static readonly DataTable lokacje = TabelaWPamieci.Utworz("lokacje", "art_id:int", "nr_magazynu:int", "lokacja");
-        private static readonly DataTable artykulyLokalizacji = TabelaWPamieci.Utworz("artykuly_lokalizacji", "art_id:int", "lokalizacja_id:int",
+        internal static readonly DataTable lokacje = TabelaWPamieci.Utworz("lokacje", "art_id:int", "nr_magazynu:int", "lokacja");
+        internal static readonly DataTable artykulyLokalizacji = TabelaWPamieci.Utworz("artykuly_lokalizacji", "art_id:int", "lokalizacja_id:int",
             "magazyn_id:int", "stan:decimal", "domyslna:bool");
         private static readonly DataTable zestawy = TabelaWPamieci.Utworz("zestawy", "zest_id:int", "art_id:int");
-        private static readonly DataTable regeneracje = TabelaWPamieci.Utworz("regeneracje", "reg_id:int", "artzr_id:int", "cena_zbytu:decimal",
+        internal static readonly DataTable regeneracje = TabelaWPamieci.Utworz("regeneracje", "reg_id:int", "artzr_id:int", "cena_zbytu:decimal",
             "nr_waluty:int", "nr_jm:int", "nr_stawki_vat:int", "uzyt_id:int", "manager_id:int", "opis", "aktywny", "tylko_fa");
         private static readonly DataTable niebezpieczne = TabelaWPamieci.Utworz("niebezpieczne", "art_id:int", "niebezpieczny:bool", "waga:int",
             "rodzaj_odpadu:int", "material_odpadu:int");
-        private static readonly DataTable zamowienia = TabelaWPamieci.Utworz("zamowienia", "art_id:int", "filia_id:int", "data:date", "ilosc:decimal");
-        private static readonly DataTable utraconaSprzedaz = TabelaWPamieci.Utworz("utracona_sprzedaz", "art_id:int", "data:date", "wartosc:decimal");
+        internal static readonly DataTable zamowienia = TabelaWPamieci.Utworz("zamowienia", "art_id:int", "filia_id:int", "data:date", "ilosc:decimal");
+        internal static readonly DataTable utraconaSprzedaz = TabelaWPamieci.Utworz("utracona_sprzedaz", "art_id:int", "data:date", "wartosc:decimal");
         private static readonly DataTable sciezki = TabelaWPamieci.Utworz("sciezki", "sciezka", "prefiksy");
         private static readonly List<string> cenyZbytu = new List<string>();
         private static readonly List<string> mapowaniaRegeneracji = new List<string>();
@@ -62,7 +62,7 @@ namespace SelroTro.MotoDB
             return TabelaWPamieci.Usun(tabela, warunek) > 0;
         }
 
-        private static DataRow Artykul(int art_id)
+        internal static DataRow Artykul(int art_id)
         {
             return Wiersze(artykuly, w => (int)w["art_id"] == art_id).FirstOrDefault();
         }

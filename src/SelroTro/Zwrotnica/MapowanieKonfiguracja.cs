@@ -22,6 +22,8 @@ namespace SelroTro.Zwrotnica
                 {
                     cfg.CreateMissingTypeMaps = true;
                     cfg.AddProfiles(typeof(MapowanieKonfiguracja).Assembly);
+                    cfg.CreateMap<Ogolne.Consts.ContractorKind, WSRaportRef.ContractorKind>().ConvertUsing<Profiles.Converters.ContractorKindConverter>();
+                    cfg.CreateMap<Ogolne.Consts.ContractorType, WSRaportRef.ContractorType>().ConvertUsing<Profiles.Converters.ContractorTypeConverter>();
                 });
                 zainicjalizowano = true;
             }

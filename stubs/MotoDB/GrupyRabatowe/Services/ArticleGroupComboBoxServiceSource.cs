@@ -9,7 +9,7 @@ namespace SelroTro.MotoDB.GrupyRabatowe.Services
 {
     public class ArticleGroupComboBoxServiceSource : IUSGrupaRabatowa
     {
-        private static readonly Dictionary<int, DiscoutGroupPosition> grupyArtykulow = new Dictionary<int, DiscoutGroupPosition>();
+        internal static readonly Dictionary<int, DiscoutGroupPosition> grupyArtykulow = new Dictionary<int, DiscoutGroupPosition>();
 
         public ArticleGroupComboBoxServiceSource(SimpleConnectionHandler polaczenie)
         {

@@ -1,0 +1,657 @@
+// Stand-in for the back end that this repository does not hold: the branch reports, computed from the rows that the other stand-ins keep.
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Linq;
+using ProfiBiznesRynkowy.Dostawy.DTO;
+using ProfiBiznesRynkowy.Dostawy.Queries.Queries;
+using SelroTro.MotoCls;
+using SelroTro.MotoDB.GrupyRabatowe.Services;
+using SelroTro.MotoDB.Reports.ProductGroupSales.Models.Enums;
+using SelroTro.Ogolne;
+using SelroTro.Ogolne.Consts;
+using SelroTro.Ogolne.Dto.Raporty.Params;
+using SelroTro.Ogolne.Enums;
+using SelroTro.Ogolne.Models.Reports;
+
+namespace SelroTro.MotoDB
+{
+    /// <summary>
+    /// The reports read the documents and positions of SVDokument, the articles of SVArtykul, the
+    /// routes of SVTrasyDostawy and the users of SVUzytkownik; they keep no rows of their own. A
+    /// document's value is the sum of its positions (quantity × net price), its cost the same at the
+    /// purchase price, and what is left to pay that value less what was paid. An id or number of 0,
+    /// and an empty or null list or prefix, do not restrict. Rows that go out as a string are their
+    /// values joined with '|'.
+    /// </summary>
+    public class SVRaport
+    {
+        public GeneratorRaportuWartosciDokumentow GeneratorRaportuWartosciDokumentow { get; } = new GeneratorRaportuWartosciDokumentow();
+
+        public DailySalesWorthGenerator DailySalesWorthGenerator { get; } = new DailySalesWorthGenerator();
+
+        #region Reading the other stand-ins' rows
+
+        internal static T Czytaj<T>(Func<T> odczyt)
+        {
+            lock (SVDokument.Blokada)
+            lock (SVArtykul.blokada)
+            lock (SVTrasyDostawy.Blokada)
+            lock (SVUzytkownik.Blokada)
+                return odczyt();
+        }
+
+        private static IEnumerable<DataRow> Wiersze(DataTable tabela)
+        {
+            return tabela.Rows.Cast<DataRow>();
+        }
+
+        internal static IEnumerable<DataRow> Dokumenty(DateTime dataOd, DateTime dataDo, params char[] rodzaje)
+        {
+            return Wiersze(SVDokument.Dokumenty).Where(d => ((DateTime)d["data"]).Date >= dataOd.Date && ((DateTime)d["data"]).Date <= dataDo.Date
+                && rodzaje.Contains((char)d["rodzaj"]) && d["numer"] != DBNull.Value);
+        }
+
+        private static IEnumerable<DataRow> Sprzedaz(DateTime dataOd, DateTime dataDo)
+        {
+            return Dokumenty(dataOd, dataDo, SVDokument.Faktura, SVDokument.Paragon);
+        }
+
+        private static IEnumerable<DataRow> Pozycje(DataRow dokument)
+        {
+            return Wiersze(SVDokument.Pozycje).Where(p => (int)p["dok_id"] == (int)dokument["dok_id"]);
+        }
+
+        private static IEnumerable<DataRow> Pozycje(IEnumerable<DataRow> dokumenty)
+        {
+            return dokumenty.SelectMany(d => Pozycje(d));
+        }
+
+        internal static decimal Wartosc(IEnumerable<DataRow> pozycje)
+        {
+            return pozycje.Sum(p => (decimal)p["ilosc"] * (decimal)p["cena"]);
+        }
+
+        internal static decimal Wartosc(DataRow dokument)
+        {
+            return Wartosc(Pozycje(dokument));
+        }
+
+        /// <summary>At the price of the article's last purchase, 0 when it was never bought.</summary>
+        private static decimal Koszt(IEnumerable<DataRow> pozycje)
+        {
+            var zakupy = Pozycje(Dokumenty(DateTime.MinValue, DateTime.MaxValue, SVDokument.Zakup)).OrderBy(p => (int)p["poz_id"]).ToList();
+            return pozycje.Sum(p => (decimal)p["ilosc"] * ((decimal?)zakupy.LastOrDefault(z => (int)z["art_id"] == (int)p["art_id"])?["cena"] ?? 0m));
+        }
+
+        private static decimal Pozostalo(DataRow dokument)
+        {
+            return Wartosc(dokument) - (decimal)dokument["zaplacono"];
+        }
+
+        private static bool Dowolny(int id, object wartosc)
+        {
+            return id == 0 || id == (int)wartosc;
+        }
+
+        private static bool Dowolny(int[] lista, object wartosc)
+        {
+            return lista == null || lista.Length == 0 || lista.Contains((int)wartosc);
+        }
+
+        private static DataRow Artykul(object art_id)
+        {
+            return SVArtykul.Artykul((int)art_id);
+        }
+
+        private static string PrefiksIndeks(object art_id)
+        {
+            return Artykul(art_id)?["prefiks_indeks"] as string;
+        }
+
+        private static bool MaPrefiks(object art_id, params string[] prefiksy)
+        {
+            prefiksy = prefiksy?.Where(p => !string.IsNullOrEmpty(p)).ToArray();
+            return prefiksy == null || prefiksy.Length == 0 || prefiksy.Contains(Artykul(art_id)?["prefiks"] as string);
+        }
+
+        private static bool ZRegeneracja(object art_id)
+        {
+            return Wiersze(SVArtykul.regeneracje).Any(r => (int)r["artzr_id"] == (int)art_id);
+        }
+
+        private static decimal Stan(object art_id, int nrMag)
+        {
+            return Wiersze(SVArtykul.artykulyLokalizacji).Where(l => (int)l["art_id"] == (int)art_id && Dowolny(nrMag, l["magazyn_id"]))
+                .Sum(l => (decimal)l["stan"]);
+        }
+
+        private static IEnumerable<DataRow> Artykuly(string prefiks)
+        {
+            return Wiersze(SVArtykul.artykuly).Where(a => MaPrefiks(a["art_id"], prefiks));
+        }
+
+        private static DataTable Tabela(string nazwa, string[] kolumny, IEnumerable<object[]> wiersze)
+        {
+            var tabela = TabelaWPamieci.Utworz(nazwa, kolumny);
+            foreach (var wiersz in wiersze)
+                tabela.Rows.Add(wiersz);
+            return tabela;
+        }
+
+        private static string Tekst(params object[] wartosci)
+        {
+            return string.Join("|", wartosci);
+        }
+
+        private static readonly string[] KolumnyDokumentu = { "dok_id:int", "rodzaj:char", "numer", "data:date", "kontr_id:int", "uzyt_id:int", "wartosc:decimal" };
+
+        private static object[] Dokument(DataRow d)
+        {
+            return new[] { d["dok_id"], d["rodzaj"], d["numer"], d["data"], d["kontr_id"], d["uzyt_id"], Wartosc(d) };
+        }
+
+        private static readonly string[] KolumnyPozycji = { "dok_id:int", "numer", "data:date", "kontr_id:int", "prefiks_indeks", "ilosc:decimal", "cena:decimal" };
+
+        private static IEnumerable<object[]> PozycjeZDokumentem(IEnumerable<DataRow> dokumenty, Func<DataRow, bool> warunek)
+        {
+            return dokumenty.SelectMany(d => Pozycje(d).Where(warunek).Select(p => new[] { d["dok_id"], d["numer"], d["data"], d["kontr_id"],
+                PrefiksIndeks(p["art_id"]), p["ilosc"], p["cena"] }));
+        }
+
+        #endregion
+
+        #region Sales documents
+
+        public DataTable RaportNaglowkiDokumentowSprzedazy(DateTime dataOd, DateTime dataDo, int kontrId, List<string> prefiksy, bool paragony, string kontrRodzaj, string kontrFiks, int nrFilii)
+        {
+            return Czytaj(() => Tabela("naglowki", KolumnyDokumentu, Sprzedaz(dataOd, dataDo)
+                .Where(d => (paragony || (char)d["rodzaj"] != SVDokument.Paragon) && Dowolny(kontrId, d["kontr_id"]) && Dowolny(nrFilii, d["filia_id"])
+                    && (prefiksy == null || prefiksy.Count == 0 || Pozycje(d).Any(p => MaPrefiks(p["art_id"], prefiksy.ToArray()))))
+                .Select(Dokument)));
+        }
+
+        public string[] RaportDokumentySprzedazy(DateTime dataOd, DateTime dataDo, int kontrId, string prefiks, int[] nrFilii, int iWystawiajacy)
+        {
+            return Czytaj(() => Sprzedaz(dataOd, dataDo)
+                .Where(d => Dowolny(kontrId, d["kontr_id"]) && Dowolny(nrFilii, d["filia_id"]) && Dowolny(iWystawiajacy, d["uzyt_id"])
+                    && (string.IsNullOrEmpty(prefiks) || Pozycje(d).Any(p => MaPrefiks(p["art_id"], prefiks))))
+                .Select(d => Tekst(Dokument(d))).ToArray());
+        }
+
+        public DataTable RaportKodyGTUNaDokumentach(DateTime dataOd, DateTime dataDo, char rodzajDok)
+        {
+            // The stand-ins keep no GTU codes, so each document of the kind comes with an empty code.
+            return Czytaj(() => Tabela("kody_gtu", new[] { "dok_id:int", "numer", "data:date", "gtu" },
+                Dokumenty(dataOd, dataDo, rodzajDok).Select(d => new[] { d["dok_id"], d["numer"], d["data"], string.Empty })));
+        }
+
+        /// <summary>Per kind of sales document: how many, their value, cost and margin.</summary>
+        public string[] RaportCalosciowy(DateTime dataOd, DateTime dataDo, int nrFilii, int nrMagazynu, bool marzaNaUslugach)
+        {
+            return Czytaj(() => Sprzedaz(dataOd, dataDo).Where(d => Dowolny(nrFilii, d["filia_id"]) && Dowolny(nrMagazynu, d["nr_magazynu"]))
+                .GroupBy(d => (char)d["rodzaj"]).Select(g =>
+                {
+                    decimal wartosc = Wartosc(Pozycje(g)), koszt = Koszt(Pozycje(g));
+                    return Tekst(g.Key, g.Count(), wartosc, koszt, wartosc - koszt);
+                }).ToArray());
+        }
+
+        public DataTable ZwrocDokumentyPlatnosci(DateTime dataOd, DateTime dataDo, int kontrId, int[] filia, int sposobPlatnosci)
+        {
+            return Czytaj(() => Tabela("platnosci", KolumnyDokumentu, Sprzedaz(dataOd, dataDo)
+                .Where(d => Dowolny(kontrId, d["kontr_id"]) && Dowolny(filia, d["filia_id"]) && Dowolny(sposobPlatnosci, d["nr_sposobu_platnosci"]))
+                .Select(Dokument)));
+        }
+
+        /// <summary>The invoices (with the receipts when cash documents are asked for) of the contractors on the route.</summary>
+        public DataTable RaportDokumentyWgTras(DateTime dataOd, DateTime dataDo, int[] nrFilii, int nrTrasy, int nrSposobPlatnosci, bool czyDolaczDokumentyKasowe, bool czPodzialNaUzytkownikow)
+        {
+            return Czytaj(() => Tabela("dokumenty_wg_tras", new[] { "tr_id:int", "trasa" }.Concat(KolumnyDokumentu).ToArray(),
+                from d in Sprzedaz(dataOd, dataDo)
+                where (czyDolaczDokumentyKasowe || (char)d["rodzaj"] != SVDokument.Paragon) && Dowolny(nrFilii, d["filia_id"])
+                    && Dowolny(nrSposobPlatnosci, d["nr_sposobu_platnosci"])
+                from t in Trasy((int)d["kontr_id"], nrTrasy)
+                orderby (int)t["tr_id"], czPodzialNaUzytkownikow ? (int)d["uzyt_id"] : 0, (int)d["dok_id"]
+                select new[] { t["tr_id"], t["nazwa"] }.Concat(Dokument(d)).ToArray()));
+        }
+
+        private static IEnumerable<DataRow> Trasy(int kontr_id, params int[] trasy)
+        {
+            return Wiersze(SVTrasyDostawy.DostawyKontrahentow).Where(k => (int)k["kontr_id"] == kontr_id && Dowolny(trasy, k["tr_id"]))
+                .Select(k => (int)k["tr_id"]).Distinct()
+                .Select(id => Wiersze(SVTrasyDostawy.Trasy).FirstOrDefault(t => (int)t["tr_id"] == id)).Where(t => t != null);
+        }
+
+        public DocumentsWzByRouteQueryResultItem[] ZwrocDokumentyWzWgTras(DocumentsWzByRoutesQuery query)
+        {
+            return Czytaj(() => (from d in Dokumenty(query.DateFrom, query.DateTo, SVDokument.Wz)
+                from t in Trasy((int)d["kontr_id"], query.RouteIds)
+                select new DocumentsWzByRouteQueryResultItem
+                {
+                    RouteId = (int)t["tr_id"],
+                    RouteName = (string)t["nazwa"],
+                    DocumentId = (int)d["dok_id"],
+                    DocumentNumber = (string)d["numer"],
+                    ContractorId = (int)d["kontr_id"],
+                    Date = (DateTime)d["data"]
+                }).ToArray());
+        }
+
+        public string[] RaportKosztSprzedazy(DateTime dataOd, DateTime dataDo, int kontrId)
+        {
+            return Czytaj(() => Sprzedaz(dataOd, dataDo).Where(d => Dowolny(kontrId, d["kontr_id"])).Select(d =>
+            {
+                decimal wartosc = Wartosc(d), koszt = Koszt(Pozycje(d));
+                return Tekst(d["numer"], wartosc, koszt, wartosc - koszt);
+            }).ToArray());
+        }
+
+        public DataTable RaportWyprzedazy(int kontrId, DateTime dataOd, DateTime dataDo)
+        {
+            return Czytaj(() => Tabela("wyprzedaz", KolumnyPozycji,
+                PozycjeZDokumentem(Sprzedaz(dataOd, dataDo).Where(d => Dowolny(kontrId, d["kontr_id"])), p => true)));
+        }
+
+        /// <summary>The sales documents of the period with their positions, as the accounting export takes them.</summary>
+        public DataSet RaportDokumentyXpertis(DateTime dataOd, DateTime dataDo)
+        {
+            return Czytaj(() =>
+            {
+                var dokumenty = Sprzedaz(dataOd, dataDo).ToList();
+                var wynik = new DataSet("xpertis");
+                wynik.Tables.Add(Tabela("dokumenty", KolumnyDokumentu, dokumenty.Select(Dokument)));
+                wynik.Tables.Add(Tabela("pozycje", KolumnyPozycji, PozycjeZDokumentem(dokumenty, p => true)));
+                return wynik;
+            });
+        }
+
+        public DataTable GetContractorMotoProfitHistory(int kontr_id, DateTime dateFrom)
+        {
+            return Czytaj(() => Tabela("motoprofit", KolumnyDokumentu,
+                Sprzedaz(dateFrom, DateTime.MaxValue).Where(d => (int)d["kontr_id"] == kontr_id).Select(Dokument)));
+        }
+
+        public DataTable GetAllContractorsMotoProfitHistory(DateTime dateFrom)
+        {
+            return Czytaj(() => Tabela("motoprofit", new[] { "kontr_id:int", "dokumenty:int", "wartosc:decimal" },
+                Sprzedaz(dateFrom, DateTime.MaxValue).GroupBy(d => (int)d["kontr_id"])
+                    .Select(g => new object[] { g.Key, g.Count(), Wartosc(Pozycje(g)) })));
+        }
+
+        #endregion
+
+        #region Sales by article, group and user
+
+        public string[] ProductGroupsSalesReport(DateTime fromDate, DateTime toDate, string prefixes, int[] branchesIds, ProductGroupsSalesReportDocumentsTypeConstraint documentsTypeConstraint, bool includeServices, bool includeDiscounts, bool includeRegenerationArticles, int serviceAgentId, bool isSummaryByFiksNumber, ProductGroupsSalesReportGrouping groupingType, ContractorType[] contractorTypes, ContractorKind contractorKind, bool filterByStaff)
+        {
+            var rodzaje = documentsTypeConstraint == ProductGroupsSalesReportDocumentsTypeConstraint.InvoicesOnly ? new[] { SVDokument.Faktura }
+                : documentsTypeConstraint == ProductGroupsSalesReportDocumentsTypeConstraint.ReceiptsOnly ? new[] { SVDokument.Paragon }
+                : new[] { SVDokument.Faktura, SVDokument.Paragon };
+            var listaPrefiksow = (prefixes ?? string.Empty).Split(new[] { ',', ';', ' ' }, StringSplitOptions.RemoveEmptyEntries);
+            return Czytaj(() => Pozycje(Dokumenty(fromDate, toDate, rodzaje).Where(d => Dowolny(branchesIds, d["filia_id"]) && Dowolny(serviceAgentId, d["uzyt_id"])))
+                .Where(p => MaPrefiks(p["art_id"], listaPrefiksow) && (includeRegenerationArticles || !ZRegeneracja(p["art_id"])))
+                .GroupBy(p => groupingType == ProductGroupsSalesReportGrouping.Article ? PrefiksIndeks(p["art_id"]) : Artykul(p["art_id"])?["prefiks"] as string)
+                .OrderBy(g => g.Key)
+                .Select(g => Tekst(g.Key, g.Sum(p => (decimal)p["ilosc"]), Wartosc(g))).ToArray());
+        }
+
+        /// <summary>Per user: the number of sales documents issued, their value and margin.</summary>
+        public string[] RaportObrotyPracownikow(UserTurnoverReportRepositoryQueryParams query)
+        {
+            return Czytaj(() => Sprzedaz(query.DateFrom, query.DateTo).Where(d => Dowolny(query.BranchId, d["filia_id"]) && Dowolny(query.UserId, d["uzyt_id"]))
+                .GroupBy(d => (int)d["uzyt_id"]).OrderBy(g => g.Key).Select(g =>
+                {
+                    decimal wartosc = Wartosc(Pozycje(g));
+                    return Tekst(g.Key, g.Count(), wartosc, wartosc - Koszt(Pozycje(g)));
+                }).ToArray());
+        }
+
+        /// <summary>The articles of a user's sales (and of the WZ documents when either WZ option is set).</summary>
+        public UserTurnoverReportLoadIndexesDto[] RaportObrotyPracownikowIndeksy(DateTime dataOd, DateTime dataDo, int tryb, bool wzNieprzypisane, bool wzPrzypisane, bool korekty, int filia, string prefiks, int uzytId)
+        {
+            var rodzaje = wzNieprzypisane || wzPrzypisane ? new[] { SVDokument.Faktura, SVDokument.Paragon, SVDokument.Wz } : new[] { SVDokument.Faktura, SVDokument.Paragon };
+            return Czytaj(() => Pozycje(Dokumenty(dataOd, dataDo, rodzaje).Where(d => Dowolny(filia, d["filia_id"]) && Dowolny(uzytId, d["uzyt_id"])))
+                .Where(p => MaPrefiks(p["art_id"], prefiks)).GroupBy(p => PrefiksIndeks(p["art_id"]))
+                .Select(g => new UserTurnoverReportLoadIndexesDto { PrefixIndex = g.Key, Quantity = g.Sum(p => (decimal)p["ilosc"]), NetValue = Wartosc(g) })
+                .ToArray());
+        }
+
+        /// <summary>Per day and article: what left the warehouse on the kinds of documents asked for.</summary>
+        public DataTable ZaladujArtSprzedazDzien(int nrMagazynu, DateTime data_od, DateTime data_do, bool mm, bool wz, bool sp, bool wzNieprzypisane)
+        {
+            var rodzaje = new List<char>();
+            if (mm) rodzaje.Add(SVDokument.Mm);
+            if (wz || wzNieprzypisane) rodzaje.Add(SVDokument.Wz);
+            if (sp) rodzaje.AddRange(new[] { SVDokument.Faktura, SVDokument.Paragon });
+            return Czytaj(() => Tabela("sprzedaz_dzien", new[] { "data:date", "prefiks_indeks", "ilosc:decimal" },
+                from d in Dokumenty(data_od, data_do, rodzaje.ToArray())
+                where Dowolny(nrMagazynu, d["nr_magazynu"])
+                from p in Pozycje(d)
+                group p by new { data = ((DateTime)d["data"]).Date, art = PrefiksIndeks(p["art_id"]) } into g
+                orderby g.Key.data, g.Key.art
+                select new object[] { g.Key.data, g.Key.art, g.Sum(p => (decimal)p["ilosc"]) }));
+        }
+
+        public DataTable RaportWydanieTowaru(DateTime dataOd, DateTime dataDo, int uzytkownik_id, int filia_Id)
+        {
+            return Czytaj(() => Tabela("wydanie_towaru", new[] { "prefiks_indeks", "ilosc:decimal" },
+                Pozycje(Dokumenty(dataOd, dataDo, SVDokument.Wz, SVDokument.Faktura, SVDokument.Paragon)
+                        .Where(d => Dowolny(uzytkownik_id, d["uzyt_id"]) && Dowolny(filia_Id, d["filia_id"])))
+                    .GroupBy(p => PrefiksIndeks(p["art_id"])).Select(g => new object[] { g.Key, g.Sum(p => (decimal)p["ilosc"]) })));
+        }
+
+        public DataTable ZwrocWzPozycjeRaport(DateTime dataOd, DateTime dataDo, int obsId, char docelowo, bool tylkoNierozliczone, int kontrId, bool wgFiks, int filiaId)
+        {
+            return Czytaj(() => Tabela("pozycje_wz", KolumnyPozycji, PozycjeZDokumentem(Dokumenty(dataOd, dataDo, SVDokument.Wz)
+                .Where(d => Dowolny(obsId, d["uzyt_id"]) && Dowolny(kontrId, d["kontr_id"]) && Dowolny(filiaId, d["filia_id"])), p => true)));
+        }
+
+        #endregion
+
+        #region Receivables
+
+        /// <summary>The invoices and receipts of the period due by terminPlat, by what is left to pay.</summary>
+        public DataTable ZwrocWierzytelnosciRaport(DateTime dataOd, DateTime dataDo, DateTime terminPlat, int kontrId, WierzytelnosciAgregacja.OpcjeSplacenia opcjaSplacania, int[] filia, string rodzaj, bool aktywniWszyscy, int nrObslugi, string fiks, bool warunek, int sposobPlat)
+        {
+            return ZwrocWierzytelnosciRaport(dataOd, dataDo, terminPlat, kontrId, opcjaSplacania, filia, rodzaj, aktywniWszyscy, nrObslugi, fiks, warunek, sposobPlat,
+                terminPlat, null, WierzytelnosciAgregacja.RodzajAgregacji.Dokumenty, false, 0, 0);
+        }
+
+        /// <summary>
+        /// As the shorter overload, on the day dzien: a range of overdue days (when iloscDniPrzeterminowanychDo
+        /// is above 0) keeps the documents that many days past their due date; the contractors'
+        /// aggregation gives one row per contractor. filiaKontrahenta is not restricted by the stand-in.
+        /// </summary>
+        public DataTable ZwrocWierzytelnosciRaport(DateTime dataOd, DateTime dataDo, DateTime terminPlat, int kontrId, WierzytelnosciAgregacja.OpcjeSplacenia opcjaSplacania, int[] filia, string rodzaj, bool aktywniWszyscy, int nrObslugi, string fiks, bool wgDatySplaty, int sposobPlat, DateTime dzien, int[] filiaKontrahenta, WierzytelnosciAgregacja.RodzajAgregacji parametrAgragacji, bool wszystkiefilieKontrahenta, int iloscDniPrzeterminowanychOd, int iloscDniPrzeterminowanychDo)
+        {
+            return Czytaj(() =>
+            {
+                var dokumenty = Sprzedaz(dataOd, dataDo).Where(d => ((DateTime)d["termin"]).Date <= terminPlat.Date && Dowolny(kontrId, d["kontr_id"])
+                    && (wszystkiefilieKontrahenta || Dowolny(filia, d["filia_id"])) && Dowolny(nrObslugi, d["uzyt_id"]) && Dowolny(sposobPlat, d["nr_sposobu_platnosci"])
+                    && (string.IsNullOrEmpty(rodzaj) || rodzaj.IndexOf((char)d["rodzaj"]) >= 0)
+                    && (opcjaSplacania == WierzytelnosciAgregacja.OpcjeSplacenia.Wszystkie
+                        || (Pozostalo(d) > 0) == (opcjaSplacania == WierzytelnosciAgregacja.OpcjeSplacenia.Niesplacone))
+                    && (iloscDniPrzeterminowanychDo <= 0 || ((dzien.Date - ((DateTime)d["termin"]).Date).Days >= iloscDniPrzeterminowanychOd
+                        && (dzien.Date - ((DateTime)d["termin"]).Date).Days <= iloscDniPrzeterminowanychDo)));
+                if (parametrAgragacji == WierzytelnosciAgregacja.RodzajAgregacji.Kontrahenci)
+                    return Naleznosci(dokumenty);
+                return Tabela("wierzytelnosci", new[] { "dok_id:int", "numer", "data:date", "termin:date", "kontr_id:int", "wartosc:decimal", "zaplacono:decimal", "pozostalo:decimal" },
+                    dokumenty.Select(d => new[] { d["dok_id"], d["numer"], d["data"], d["termin"], d["kontr_id"], Wartosc(d), d["zaplacono"], Pozostalo(d) }));
+            });
+        }
+
+        private static DataTable Naleznosci(IEnumerable<DataRow> dokumenty)
+        {
+            return Tabela("wierzytelnosci_kontrahentow", new[] { "kontr_id:int", "dokumenty:int", "wartosc:decimal", "zaplacono:decimal", "pozostalo:decimal" },
+                dokumenty.GroupBy(d => (int)d["kontr_id"]).OrderBy(g => g.Key).Select(g => new object[] { g.Key, g.Count(), Wartosc(Pozycje(g)),
+                    g.Sum(d => (decimal)d["zaplacono"]), g.Sum(Pozostalo) }));
+        }
+
+        /// <summary>Per contractor: the sales documents that are still to pay.</summary>
+        public DataTable ZwrocWierzytelnosciZestawienieRaport(int kontrId, int[] filia, bool aktywniWszyscy, int nrObslugi)
+        {
+            return Czytaj(() => Naleznosci(Sprzedaz(DateTime.MinValue, DateTime.MaxValue).Where(d => Pozostalo(d) > 0 && Dowolny(kontrId, d["kontr_id"])
+                && Dowolny(filia, d["filia_id"]) && Dowolny(nrObslugi, d["uzyt_id"]))));
+        }
+
+        private static IEnumerable<DataRow> Przeterminowane()
+        {
+            return Sprzedaz(DateTime.MinValue, DateTime.MaxValue).Where(d => ((DateTime)d["termin"]).Date < DateTime.Today && Pozostalo(d) > 0);
+        }
+
+        /// <summary>The contractors held back by documents past their due date and not paid.</summary>
+        public DataTable RaportZablokowaniKontrahenci(int kontr_id, int filia_id)
+        {
+            return Czytaj(() => Naleznosci(Przeterminowane().Where(d => Dowolny(kontr_id, d["kontr_id"]) && Dowolny(filia_id, d["filia_id"]))));
+        }
+
+        public DataTable KontrDoRapZablokKontr()
+        {
+            return Czytaj(() => Tabela("kontrahenci", new[] { "kontr_id:int" },
+                Przeterminowane().Select(d => (int)d["kontr_id"]).Distinct().OrderBy(k => k).Select(k => new object[] { k })));
+        }
+
+        #endregion
+
+        #region Warehouse documents
+
+        public DataTable RaportZestawieniZakupow(int[] kontrIdLista, string prefiks, DateTime dataOd, DateTime dataDo, int managerId, bool iDataZakupu, bool iTylkoPodsumowanie, bool iBezRegeneracji, bool sumawPln, bool pozkazFaDost, bool tylkoUslugi)
+        {
+            return Czytaj(() =>
+            {
+                var pozycje = PozycjeZDokumentem(Dokumenty(dataOd, dataDo, SVDokument.Zakup).Where(d => Dowolny(kontrIdLista, d["kontr_id"])),
+                    p => MaPrefiks(p["art_id"], prefiks) && !(iBezRegeneracji && ZRegeneracja(p["art_id"])));
+                if (!iTylkoPodsumowanie)
+                    return Tabela("zakupy", KolumnyPozycji, pozycje);
+                return Tabela("zakupy", new[] { "kontr_id:int", "wartosc:decimal" },
+                    pozycje.GroupBy(p => (int)p[3]).Select(g => new object[] { g.Key, g.Sum(p => (decimal)p[5] * (decimal)p[6]) }));
+            });
+        }
+
+        /// <summary>The MM documents of the period between the warehouses given (0: any).</summary>
+        public string[] DajDaneDoRaportuDokumentowMM(DateTime iDataOd, DateTime iDataDo, int iMagDoc, int iMagZr, int iKontrId)
+        {
+            return Czytaj(() => Dokumenty(iDataOd, iDataDo, SVDokument.Mm)
+                .Where(d => Dowolny(iMagDoc, d["mag_docelowy"]) && Dowolny(iMagZr, d["nr_magazynu"]) && Dowolny(iKontrId, d["kontr_id"]))
+                .Select(d => Tekst(d["dok_id"], d["numer"], d["data"], d["nr_magazynu"], d["mag_docelowy"], Wartosc(d))).ToArray());
+        }
+
+        internal DataSet RaportWartosciDokumentow(DateTime dataOd, DateTime dataDo, char[] rodzajDok, int[] nrFilii, int kontrId, string[] rodzZaf)
+        {
+            return Czytaj(() =>
+            {
+                var wynik = new DataSet("wartosci");
+                wynik.Tables.Add(Tabela("wartosci", new[] { "rodzaj:char", "dokumenty:int", "wartosc:decimal", "koszt:decimal" },
+                    Dokumenty(dataOd, dataDo, rodzajDok).Where(d => Dowolny(nrFilii, d["filia_id"]) && Dowolny(kontrId, d["kontr_id"]))
+                        .GroupBy(d => (char)d["rodzaj"]).Select(g => new object[] { g.Key, g.Count(), Wartosc(Pozycje(g)), Koszt(Pozycje(g)) })));
+                return wynik;
+            });
+        }
+
+        /// <summary>Net value, cost and margin of the day's sales documents in the branch.</summary>
+        internal decimal[] ReturnDailyTurnover(DateTime date, int branchId)
+        {
+            return Czytaj(() =>
+            {
+                var pozycje = Pozycje(Sprzedaz(date, date).Where(d => Dowolny(branchId, d["filia_id"]))).ToList();
+                decimal wartosc = Wartosc(pozycje), koszt = Koszt(pozycje);
+                return new[] { wartosc, koszt, wartosc - koszt };
+            });
+        }
+
+        #endregion
+
+        #region Articles and stock
+
+        private static readonly string[] KolumnyArtykulu = { "art_id:int", "prefiks_indeks", "nazwa", "stan:decimal" };
+
+        private static IEnumerable<object[]> ArtykulyZeStanem(IEnumerable<DataRow> artykuly, int nrMag, bool tylkoNiezerowe)
+        {
+            return artykuly.Select(a => new[] { a["art_id"], a["prefiks_indeks"], a["nazwa"], Stan(a["art_id"], nrMag) })
+                .Where(a => !tylkoNiezerowe || (decimal)a[3] != 0);
+        }
+
+        /// <summary>The articles of the prefix with their stock in the warehouse.</summary>
+        public DataTable RaportMagazynPodsumowanie(string prefiks, int nrMag, bool niezerowe)
+        {
+            return Czytaj(() => Tabela("magazyn", KolumnyArtykulu, ArtykulyZeStanem(Artykuly(prefiks), nrMag, niezerowe)));
+        }
+
+        public string[] GenerateStockReport(DepotStockReportQuery query)
+        {
+            return Czytaj(() => ArtykulyZeStanem(Artykuly(query.Prefix), query.DepotId, query.OnlyNonZero).Select(a => Tekst(a)).ToArray());
+        }
+
+        public string[] RaportRemanent(int filtr, string prefiks)
+        {
+            return Czytaj(() => ArtykulyZeStanem(Artykuly(prefiks), 0, false).Select(a => Tekst(a)).ToArray());
+        }
+
+        /// <summary>The articles of the prefix that no sales or WZ document of the branches took in the period.</summary>
+        public DataTable RaportNierotujaceArtykuly(DateTime dataOd, DateTime dataDo, string prefiks, bool tylkoNiezerowe, int[] filie, int nrMag)
+        {
+            return Czytaj(() =>
+            {
+                var sprzedane = new HashSet<int>(Pozycje(Dokumenty(dataOd, dataDo, SVDokument.Faktura, SVDokument.Paragon, SVDokument.Wz)
+                    .Where(d => Dowolny(filie, d["filia_id"]))).Select(p => (int)p["art_id"]));
+                return Tabela("nierotujace", KolumnyArtykulu,
+                    ArtykulyZeStanem(Artykuly(prefiks).Where(a => !sprzedane.Contains((int)a["art_id"])), nrMag, tylkoNiezerowe));
+            });
+        }
+
+        public DataTable RaportUtraconaSprzedaz(DateTime dataOd, DateTime dataDo, string prefiks, int kontrId)
+        {
+            return Czytaj(() => Tabela("utracona_sprzedaz", new[] { "prefiks_indeks", "wartosc:decimal" },
+                Wiersze(SVArtykul.utraconaSprzedaz).Where(u => ((DateTime)u["data"]).Date >= dataOd.Date && ((DateTime)u["data"]).Date <= dataDo.Date
+                        && MaPrefiks(u["art_id"], prefiks))
+                    .GroupBy(u => PrefiksIndeks(u["art_id"])).Select(g => new object[] { g.Key, g.Sum(u => (decimal)u["wartosc"]) })));
+        }
+
+        private static IEnumerable<object[]> NaLokalizacjach(int nrMag, Func<string, bool> lokalizacja, Func<DataRow, bool> artykul, bool tylkoNiezerowe)
+        {
+            return from l in Wiersze(SVArtykul.lokacje)
+                   where Dowolny(nrMag, l["nr_magazynu"]) && lokalizacja((string)l["lokacja"])
+                   let a = Artykul(l["art_id"])
+                   where a != null && artykul(a)
+                   let stan = Stan(a["art_id"], (int)l["nr_magazynu"])
+                   where !tylkoNiezerowe || stan != 0
+                   select new[] { a["art_id"], a["prefiks_indeks"], a["nazwa"], l["nr_magazynu"], l["lokacja"], stan };
+        }
+
+        private static readonly string[] KolumnyLokalizacji = { "art_id:int", "prefiks_indeks", "nazwa", "nr_magazynu:int", "lokacja", "stan:decimal" };
+
+        public DataTable RaportTowarNaLokalizacje(int idMag, string lokalizacja_nazwa, bool pokazujTylkoNiezerowe, bool nonLocationReleasedArticlesFlag)
+        {
+            return Czytaj(() => Tabela("towar_na_lokalizacji", KolumnyLokalizacji,
+                NaLokalizacjach(idMag, l => string.IsNullOrEmpty(lokalizacja_nazwa) || l == lokalizacja_nazwa, a => true, pokazujTylkoNiezerowe)));
+        }
+
+        /// <summary>The articles whose location starts with one of the zones.</summary>
+        public DataTable RaportStrefyRegalyMagazyn(string prefiks, bool tylkoAktywne, bool tylkoNiezerowe, string[] listaStref)
+        {
+            return Czytaj(() => Tabela("strefy", KolumnyLokalizacji, NaLokalizacjach(0,
+                l => listaStref == null || listaStref.Length == 0 || listaStref.Any(l.StartsWith), a => MaPrefiks(a["art_id"], prefiks), tylkoNiezerowe)));
+        }
+
+        public DataTable ZwrocZastepniki()
+        {
+            return Czytaj(() => Tabela("zastepniki", new[] { "art_id:int", "prefiks_indeks", "zam_id:int", "zamiennik", "typ:int" },
+                Wiersze(SVArtykul.zamienniki).Select(z => new[] { z["art_id"], PrefiksIndeks(z["art_id"]), z["zam_id"], PrefiksIndeks(z["zam_id"]), z["typ"] })));
+        }
+
+        /// <summary>The barcodes whose article is gone.</summary>
+        public string[] ZwrocRemanentBledneKodyKreskowe()
+        {
+            return Czytaj(() => Wiersze(SVArtykul.kody).Where(k => Artykul(k["art_id"]) == null).Select(k => Tekst(k["kod"], k["art_id"])).ToArray());
+        }
+
+        public string[] RaportZamowien(DateTime iDataOd, DateTime iDataDo, string iPrefiks, bool iZamowieniaNieZrealizowane, int iKontrId, int iUtworzylId)
+        {
+            return Czytaj(() => Wiersze(SVArtykul.zamowienia).Where(z => ((DateTime)z["data"]).Date >= iDataOd.Date && ((DateTime)z["data"]).Date <= iDataDo.Date
+                    && MaPrefiks(z["art_id"], iPrefiks))
+                .Select(z => Tekst(PrefiksIndeks(z["art_id"]), z["filia_id"], z["data"], z["ilosc"])).ToArray());
+        }
+
+        /// <summary>The stand-ins keep no internet orders, so none match.</summary>
+        public string[] RaportZamowieniaInternetowe(DateTime dataOd, DateTime dataDo, int? kontrId)
+        {
+            return new string[0];
+        }
+
+        /// <summary>The stand-ins keep no deleted WZD positions, so none match.</summary>
+        public string[] ZwrocSkasowaneOdpietePozycjeWzd(DateTime dataOd, DateTime dataDo)
+        {
+            return new string[0];
+        }
+
+        /// <summary>The regenerations of the articles of the prefixes (separated by ',' or ';') and supplier, with their stock in the warehouse.</summary>
+        public string[] DajDaneDoRaportuNieoddanychRegeneracji(int iNumerMagazynu, string prefiksy, int kontrId)
+        {
+            var lista = (prefiksy ?? string.Empty).Split(new[] { ',', ';' }, StringSplitOptions.RemoveEmptyEntries).Select(p => p.Trim()).ToArray();
+            return Regeneracje(a => MaPrefiks(a["art_id"], lista) && Dowolny(kontrId, a["kontr_id"]), iNumerMagazynu);
+        }
+
+        public string[] DajDaneDoRaportuZalegajacychRegeneracji(int kontrId)
+        {
+            return Regeneracje(a => Dowolny(kontrId, a["kontr_id"]), 0);
+        }
+
+        private static string[] Regeneracje(Func<DataRow, bool> artykul, int nrMag)
+        {
+            return Czytaj(() => (from r in Wiersze(SVArtykul.regeneracje)
+                                 let a = Artykul(r["artzr_id"])
+                                 where a != null && artykul(a)
+                                 select Tekst(r["reg_id"], a["prefiks_indeks"], a["nazwa"], r["opis"], r["aktywny"], Stan(a["art_id"], nrMag))).ToArray());
+        }
+
+        /// <summary>
+        /// The stand-ins keep no GTU or split-payment marks on articles, so an article has neither:
+        /// the GTU filter keeps all articles when hasGtu is false and none when it is true, and the
+        /// MPP filter likewise with mpp.
+        /// </summary>
+        public DataTable GetGtuMppArticles(ArticleGtuMppFilter filters, List<GTUKod> gtuCodes, bool mpp, bool hasGtu, bool articlesWithMoreThanZeroQuantity)
+        {
+            bool odrzuc = (filters.HasFlag(ArticleGtuMppFilter.Gtu) && hasGtu) || (filters.HasFlag(ArticleGtuMppFilter.Mpp) && mpp);
+            return Czytaj(() => Tabela("gtu_mpp", KolumnyArtykulu,
+                ArtykulyZeStanem(Artykuly(null).Where(a => !odrzuc), 0, false).Where(a => !articlesWithMoreThanZeroQuantity || (decimal)a[3] > 0)));
+        }
+
+        #endregion
+
+        #region Discounts and users
+
+        private static readonly string[] KolumnyRabatu = { "art_id:int", "prefiks_indeks", "grupa:int", "podgrupa:int", "rotacja:int", "przedzial:int" };
+
+        private static IEnumerable<object[]> GrupyArtykulow()
+        {
+            lock (ArticleGroupComboBoxServiceSource.grupyArtykulow)
+                return ArticleGroupComboBoxServiceSource.grupyArtykulow.OrderBy(g => g.Key).Select(g => new object[] { g.Key, PrefiksIndeks(g.Key),
+                    g.Value.DiscoutGroupId, g.Value.SubGroupId, g.Value.RotationId, g.Value.PriceIntervalId }).ToList();
+        }
+
+        /// <summary>The discount group of each article.</summary>
+        public DataTable RaportRabaty()
+        {
+            return Czytaj(() => Tabela("rabaty", KolumnyRabatu.Take(3).ToArray(), GrupyArtykulow().Select(g => g.Take(3).ToArray())));
+        }
+
+        /// <summary>The whole place of each article in the discount groups: group, subgroup, rotation and price interval.</summary>
+        public DataTable RaportRabatyKsztaltowanie()
+        {
+            return Czytaj(() => Tabela("rabaty_ksztaltowanie", KolumnyRabatu, GrupyArtykulow()));
+        }
+
+        /// <summary>The places that the articles take, each once, with how many articles take it.</summary>
+        public DataTable RaportRabatyKsztaltowanieSlowniki()
+        {
+            return Czytaj(() => Tabela("rabaty_slowniki", KolumnyRabatu.Skip(2).Concat(new[] { "artykuly:int" }).ToArray(),
+                GrupyArtykulow().GroupBy(g => Tekst(g.Skip(2).ToArray())).Select(g => g.First().Skip(2).Concat(new object[] { g.Count() }).ToArray())));
+        }
+
+        public DataTable RaportUprawnieniaUzytkownikow(bool tylkoAktywni, int filiaId)
+        {
+            return Czytaj(() => Tabela("uzytkownicy", new[] { "uzyt_id:int", "login", "nazwa", "aktywny:bool" },
+                Wiersze(SVUzytkownik.Uzytkownicy).Where(u => !tylkoAktywni || (bool)u["aktywny"])
+                    .Select(u => new[] { u["uzyt_id"], u["login"], u["nazwa"], u["aktywny"] })));
+        }
+
+        #endregion
+    }
+
+    public class GeneratorRaportuWartosciDokumentow
+    {
+        public DataSet RaportWartosciDokumentow(DateTime dataOd, DateTime dataDo, char[] rodzajDok, int[] nrFilii, int kontrId, string[] rodzZaf)
+        {
+            return new SVRaport().RaportWartosciDokumentow(dataOd, dataDo, rodzajDok, nrFilii, kontrId, rodzZaf);
+        }
+    }
+
+    public class DailySalesWorthGenerator
+    {
+        public decimal[] ReturnDailyTurnover(DateTime date, int branchId)
+        {
+            return new SVRaport().ReturnDailyTurnover(date, branchId);
+        }
+    }
+}
