@@ -19,26 +19,6 @@ namespace SelroTro.Zwrotnica.WSInneRef {
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(ProductBase))]
     public partial class WSInne : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
-        private System.Threading.SendOrPostCallback DeleteSupplierOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback GetListOfSuppliersOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback GetSupplierOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback GetListOfSuppliersByActionPermissionOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback GetListOfSuppliersByArticleMappingOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback GetSupplierInterfacesOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback CheckIfContractorIsOnlineSupplierOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback SynchronizeSuppliersPriorityOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback GetSupplierArticleIdOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback SaveSupplierArticleIdMappingOperationCompleted;
-        
         /// <remarks/>
         public event GetAllArticlesCategoriesCompletedEventHandler GetAllArticlesCategoriesCompleted;
         

@@ -1,12 +1,4 @@
 namespace SelroTro.Zwrotnica.WSInneRef {
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.9032.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="WSInneSoap", Namespace="http://parts-vendor.example/")]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(ProductBase))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(OrderBase))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(OrderProductBase))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(BonusThresholdBase))]
     public partial class WSInne : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
         private System.Threading.SendOrPostCallback DeleteSupplierOperationCompleted;
