@@ -1,22 +1,17 @@
-// Stand-in for the back end that this repository does not hold: the contractors' discounts kept in memory.
-using System.Collections.Generic;
-using System.Linq;
+// Stand-in for the back end that this repository does not hold: reads the contractors' discounts that SVRabaty keeps.
 using SelroTro.MotoDB.Utilities.ConnectionHandler;
 
 namespace SelroTro.MotoDB.GrupyRabatowe.Services
 {
     public class DiscoutGroupContractorValue
     {
-        private static readonly List<ContractorDiscouts> rabaty = new List<ContractorDiscouts>();
-
         public DiscoutGroupContractorValue(SimpleConnectionHandler polaczenie)
         {
         }
 
         public ContractorDiscouts GetContractorDiscoutByArticleId(int contractorId, int profile, string jsondgp)
         {
-            lock (rabaty)
-                return rabaty.FirstOrDefault(r => r.ContractorId == contractorId);
+            return SVRabaty.RabatyKontrahenta(contractorId).Rows.Count == 0 ? null : new ContractorDiscouts { ContractorId = contractorId };
         }
 
         public class ContractorDiscouts
