@@ -16,8 +16,7 @@ namespace SelroTro.MotoDB
 
         internal static readonly object Blokada = new object();
         internal static readonly DataTable Dokumenty = TabelaWPamieci.Utworz("dokumenty", "dok_id:int", "rodzaj:char", "numer", "data:date",
-            "kontr_id:int", "filia_id:int", "nr_magazynu:int", "mag_docelowy:int", "uzyt_id:int", "nr_sposobu_platnosci:int", "termin:date",
-            "zaplacono:decimal");
+            "kontr_id:int", "filia_id:int", "nr_magazynu:int", "mag_docelowy:int", "uzyt_id:int", "nr_sposobu_platnosci:int", "termin:date");
         internal static readonly DataTable Pozycje = TabelaWPamieci.Utworz("pozycje", "poz_id:int", "dok_id:int", "art_id:int", "ilosc:decimal",
             "cena:decimal");
         private static int ostatnieId;
@@ -39,7 +38,7 @@ namespace SelroTro.MotoDB
             {
                 int id = NoweId();
                 string numer = "WZ/" + id;
-                Dokumenty.Rows.Add(id, Wz, numer, DateTime.Today, kontr_id, filia_id, nr_magazynu, 0, uzyt_id, 0, DateTime.Today, 0m);
+                Dokumenty.Rows.Add(id, Wz, numer, DateTime.Today, kontr_id, filia_id, nr_magazynu, 0, uzyt_id, 0, DateTime.Today);
                 return numer;
             }
         }

@@ -18,9 +18,9 @@ namespace SelroTro.MotoDB
 {
     /// <summary>
     /// The reports read the documents and positions of SVDokument, the articles of SVArtykul, the
-    /// routes of SVTrasyDostawy and the users of SVUzytkownik; they keep no rows of their own. A
-    /// document's value is the sum of its positions (quantity × net price), its cost the same at the
-    /// purchase price, and what is left to pay that value less what was paid. An id or number of 0,
+    /// routes of SVTrasyDostawy, the users of SVUzytkownik, the contractors of SVKontrahent and the
+    /// receivables of SVWierzytelnosc; they keep no rows of their own. A document's value is the sum
+    /// of its positions (quantity × net price), its cost the same at the purchase price. An id or number of 0,
     /// and an empty or null list or prefix, do not restrict. Rows that go out as a string are their
     /// values joined with '|'.
     /// </summary>
@@ -38,6 +38,8 @@ namespace SelroTro.MotoDB
             lock (SVArtykul.blokada)
             lock (SVTrasyDostawy.Blokada)
             lock (SVUzytkownik.Blokada)
+            lock (SVKontrahent.blokada)
+            lock (SVWierzytelnosc.blokada)
                 return odczyt();
         }
 
@@ -82,11 +84,6 @@ namespace SelroTro.MotoDB
         {
             var zakupy = Pozycje(Dokumenty(DateTime.MinValue, DateTime.MaxValue, SVDokument.Zakup)).OrderBy(p => (int)p["poz_id"]).ToList();
             return pozycje.Sum(p => (decimal)p["ilosc"] * ((decimal?)zakupy.LastOrDefault(z => (int)z["art_id"] == (int)p["art_id"])?["cena"] ?? 0m));
-        }
-
-        private static decimal Pozostalo(DataRow dokument)
-        {
-            return Wartosc(dokument) - (decimal)dokument["zaplacono"];
         }
 
         private static bool Dowolny(int id, object wartosc)
@@ -167,6 +164,8 @@ namespace SelroTro.MotoDB
         {
             return Czytaj(() => Tabela("naglowki", KolumnyDokumentu, Sprzedaz(dataOd, dataDo)
                 .Where(d => (paragony || (char)d["rodzaj"] != SVDokument.Paragon) && Dowolny(kontrId, d["kontr_id"]) && Dowolny(nrFilii, d["filia_id"])
+                    && (string.IsNullOrEmpty(kontrRodzaj) || (string)Kontrahent(d["kontr_id"])?["rodzaj"] == kontrRodzaj)
+                    && (string.IsNullOrEmpty(kontrFiks) || (string)Kontrahent(d["kontr_id"])?["fiks"] == kontrFiks)
                     && (prefiksy == null || prefiksy.Count == 0 || Pozycje(d).Any(p => MaPrefiks(p["art_id"], prefiksy.ToArray()))))
                 .Select(Dokument)));
         }
@@ -266,19 +265,6 @@ namespace SelroTro.MotoDB
             });
         }
 
-        public DataTable GetContractorMotoProfitHistory(int kontr_id, DateTime dateFrom)
-        {
-            return Czytaj(() => Tabela("motoprofit", KolumnyDokumentu,
-                Sprzedaz(dateFrom, DateTime.MaxValue).Where(d => (int)d["kontr_id"] == kontr_id).Select(Dokument)));
-        }
-
-        public DataTable GetAllContractorsMotoProfitHistory(DateTime dateFrom)
-        {
-            return Czytaj(() => Tabela("motoprofit", new[] { "kontr_id:int", "dokumenty:int", "wartosc:decimal" },
-                Sprzedaz(dateFrom, DateTime.MaxValue).GroupBy(d => (int)d["kontr_id"])
-                    .Select(g => new object[] { g.Key, g.Count(), Wartosc(Pozycje(g)) })));
-        }
-
         #endregion
 
         #region Sales by article, group and user
@@ -349,9 +335,40 @@ namespace SelroTro.MotoDB
 
         #endregion
 
-        #region Receivables
+        #region Receivables and contractors
 
-        /// <summary>The invoices and receipts of the period due by terminPlat, by what is left to pay.</summary>
+        private static DataRow Kontrahent(object kontr_id)
+        {
+            return SVKontrahent.Kontrahent((int)kontr_id);
+        }
+
+        /// <summary>A receivable's date and number are its document's; without a held document its date is its due date.</summary>
+        private static IEnumerable<object[]> Wierzytelnosci(DateTime dataOd, DateTime dataDo, Func<DataRow, DataRow, bool> warunek)
+        {
+            return from w in Wiersze(SVWierzytelnosc.wierzytelnosci)
+                   let d = SVDokument.Dokument((int)w["dok_id"])
+                   let data = d == null ? (DateTime)w["termin"] : (DateTime)d["data"]
+                   where data.Date >= dataOd.Date && data.Date <= dataDo.Date && warunek(w, d)
+                   select new[] { w["dok_id"], d?["numer"], data, w["termin"], w["kontr_id"], w["kwota"], w["zaplacono"], (decimal)w["kwota"] - (decimal)w["zaplacono"] };
+        }
+
+        private static readonly string[] KolumnyWierzytelnosci = { "dok_id:int", "numer", "data:date", "termin:date", "kontr_id:int", "kwota:decimal", "zaplacono:decimal", "pozostalo:decimal" };
+
+        /// <summary>One row per contractor: how many receivables, their amount, what was paid and what is left.</summary>
+        private static DataTable Naleznosci(IEnumerable<object[]> wierzytelnosci)
+        {
+            return Tabela("wierzytelnosci_kontrahentow", new[] { "kontr_id:int", "dokumenty:int", "kwota:decimal", "zaplacono:decimal", "pozostalo:decimal" },
+                wierzytelnosci.GroupBy(w => (int)w[4]).OrderBy(g => g.Key).Select(g => new object[] { g.Key, g.Count(), g.Sum(w => (decimal)w[5]),
+                    g.Sum(w => (decimal)w[6]), g.Sum(w => (decimal)w[7]) }));
+        }
+
+        private static bool Kontrahenta(DataRow w, int kontrId, bool aktywniWszyscy, int nrObslugi, int sposobPlat)
+        {
+            return Dowolny(kontrId, w["kontr_id"]) && (!aktywniWszyscy || (bool?)Kontrahent(w["kontr_id"])?["aktywny"] == true)
+                && (nrObslugi == 0 && sposobPlat == 0 || SVKontrahent.Obsluguje((int)w["kontr_id"], nrObslugi, sposobPlat));
+        }
+
+        /// <summary>The receivables of the period due by terminPlat, by what is left to pay.</summary>
         public DataTable ZwrocWierzytelnosciRaport(DateTime dataOd, DateTime dataDo, DateTime terminPlat, int kontrId, WierzytelnosciAgregacja.OpcjeSplacenia opcjaSplacania, int[] filia, string rodzaj, bool aktywniWszyscy, int nrObslugi, string fiks, bool warunek, int sposobPlat)
         {
             return ZwrocWierzytelnosciRaport(dataOd, dataDo, terminPlat, kontrId, opcjaSplacania, filia, rodzaj, aktywniWszyscy, nrObslugi, fiks, warunek, sposobPlat,
@@ -360,56 +377,73 @@ namespace SelroTro.MotoDB
 
         /// <summary>
         /// As the shorter overload, on the day dzien: a range of overdue days (when iloscDniPrzeterminowanychDo
-        /// is above 0) keeps the documents that many days past their due date; the contractors'
-        /// aggregation gives one row per contractor. filiaKontrahenta is not restricted by the stand-in.
+        /// is above 0) keeps the receivables that many days past their due date; the contractors'
+        /// aggregation gives one row per contractor. The branch and the kind are the document's;
+        /// filiaKontrahenta does not restrict.
         /// </summary>
         public DataTable ZwrocWierzytelnosciRaport(DateTime dataOd, DateTime dataDo, DateTime terminPlat, int kontrId, WierzytelnosciAgregacja.OpcjeSplacenia opcjaSplacania, int[] filia, string rodzaj, bool aktywniWszyscy, int nrObslugi, string fiks, bool wgDatySplaty, int sposobPlat, DateTime dzien, int[] filiaKontrahenta, WierzytelnosciAgregacja.RodzajAgregacji parametrAgragacji, bool wszystkiefilieKontrahenta, int iloscDniPrzeterminowanychOd, int iloscDniPrzeterminowanychDo)
         {
             return Czytaj(() =>
             {
-                var dokumenty = Sprzedaz(dataOd, dataDo).Where(d => ((DateTime)d["termin"]).Date <= terminPlat.Date && Dowolny(kontrId, d["kontr_id"])
-                    && (wszystkiefilieKontrahenta || Dowolny(filia, d["filia_id"])) && Dowolny(nrObslugi, d["uzyt_id"]) && Dowolny(sposobPlat, d["nr_sposobu_platnosci"])
-                    && (string.IsNullOrEmpty(rodzaj) || rodzaj.IndexOf((char)d["rodzaj"]) >= 0)
+                var wierzytelnosci = Wierzytelnosci(dataOd, dataDo, (w, d) => ((DateTime)w["termin"]).Date <= terminPlat.Date
+                    && Kontrahenta(w, kontrId, aktywniWszyscy, nrObslugi, sposobPlat)
+                    && (wszystkiefilieKontrahenta || d == null || Dowolny(filia, d["filia_id"]))
+                    && (string.IsNullOrEmpty(rodzaj) || d != null && rodzaj.IndexOf((char)d["rodzaj"]) >= 0)
                     && (opcjaSplacania == WierzytelnosciAgregacja.OpcjeSplacenia.Wszystkie
-                        || (Pozostalo(d) > 0) == (opcjaSplacania == WierzytelnosciAgregacja.OpcjeSplacenia.Niesplacone))
-                    && (iloscDniPrzeterminowanychDo <= 0 || ((dzien.Date - ((DateTime)d["termin"]).Date).Days >= iloscDniPrzeterminowanychOd
-                        && (dzien.Date - ((DateTime)d["termin"]).Date).Days <= iloscDniPrzeterminowanychDo)));
+                        || ((decimal)w["kwota"] > (decimal)w["zaplacono"]) == (opcjaSplacania == WierzytelnosciAgregacja.OpcjeSplacenia.Niesplacone))
+                    && (iloscDniPrzeterminowanychDo <= 0 || ((dzien.Date - ((DateTime)w["termin"]).Date).Days >= iloscDniPrzeterminowanychOd
+                        && (dzien.Date - ((DateTime)w["termin"]).Date).Days <= iloscDniPrzeterminowanychDo)));
                 if (parametrAgragacji == WierzytelnosciAgregacja.RodzajAgregacji.Kontrahenci)
-                    return Naleznosci(dokumenty);
-                return Tabela("wierzytelnosci", new[] { "dok_id:int", "numer", "data:date", "termin:date", "kontr_id:int", "wartosc:decimal", "zaplacono:decimal", "pozostalo:decimal" },
-                    dokumenty.Select(d => new[] { d["dok_id"], d["numer"], d["data"], d["termin"], d["kontr_id"], Wartosc(d), d["zaplacono"], Pozostalo(d) }));
+                    return Naleznosci(wierzytelnosci);
+                return Tabela("wierzytelnosci", KolumnyWierzytelnosci, wierzytelnosci);
             });
         }
 
-        private static DataTable Naleznosci(IEnumerable<DataRow> dokumenty)
-        {
-            return Tabela("wierzytelnosci_kontrahentow", new[] { "kontr_id:int", "dokumenty:int", "wartosc:decimal", "zaplacono:decimal", "pozostalo:decimal" },
-                dokumenty.GroupBy(d => (int)d["kontr_id"]).OrderBy(g => g.Key).Select(g => new object[] { g.Key, g.Count(), Wartosc(Pozycje(g)),
-                    g.Sum(d => (decimal)d["zaplacono"]), g.Sum(Pozostalo) }));
-        }
-
-        /// <summary>Per contractor: the sales documents that are still to pay.</summary>
+        /// <summary>Per contractor: the receivables that are still to pay.</summary>
         public DataTable ZwrocWierzytelnosciZestawienieRaport(int kontrId, int[] filia, bool aktywniWszyscy, int nrObslugi)
         {
-            return Czytaj(() => Naleznosci(Sprzedaz(DateTime.MinValue, DateTime.MaxValue).Where(d => Pozostalo(d) > 0 && Dowolny(kontrId, d["kontr_id"])
-                && Dowolny(filia, d["filia_id"]) && Dowolny(nrObslugi, d["uzyt_id"]))));
+            return Czytaj(() => Naleznosci(Wierzytelnosci(DateTime.MinValue, DateTime.MaxValue, (w, d) => (decimal)w["kwota"] > (decimal)w["zaplacono"]
+                && Kontrahenta(w, kontrId, aktywniWszyscy, nrObslugi, 0) && (d == null || Dowolny(filia, d["filia_id"])))));
         }
 
-        private static IEnumerable<DataRow> Przeterminowane()
+        private static IEnumerable<DataRow> Zablokowani(int kontr_id)
         {
-            return Sprzedaz(DateTime.MinValue, DateTime.MaxValue).Where(d => ((DateTime)d["termin"]).Date < DateTime.Today && Pozostalo(d) > 0);
+            return Wiersze(SVKontrahent.kontrahenci).Where(k => (bool)k["zablokowany"] && Dowolny(kontr_id, k["kontr_id"]));
         }
 
-        /// <summary>The contractors held back by documents past their due date and not paid.</summary>
+        /// <summary>The blocked contractors with what they owe past the due date today.</summary>
         public DataTable RaportZablokowaniKontrahenci(int kontr_id, int filia_id)
         {
-            return Czytaj(() => Naleznosci(Przeterminowane().Where(d => Dowolny(kontr_id, d["kontr_id"]) && Dowolny(filia_id, d["filia_id"]))));
+            return Czytaj(() => Tabela("zablokowani", new[] { "kontr_id:int", "skrot", "nazwa", "przeterminowane:decimal" },
+                Zablokowani(kontr_id).Select(k => new[] { k["kontr_id"], k["skrot"], k["nazwa"], SVWierzytelnosc.Przeterminowane((int)k["kontr_id"], DateTime.Today) })));
         }
 
         public DataTable KontrDoRapZablokKontr()
         {
-            return Czytaj(() => Tabela("kontrahenci", new[] { "kontr_id:int" },
-                Przeterminowane().Select(d => (int)d["kontr_id"]).Distinct().OrderBy(k => k).Select(k => new object[] { k })));
+            return Czytaj(() => Tabela("kontrahenci", new[] { "kontr_id:int", "skrot", "nazwa" },
+                Zablokowani(0).Select(k => new[] { k["kontr_id"], k["skrot"], k["nazwa"] })));
+        }
+
+        private static readonly string[] KolumnyMotoProfit = { "kontr_id:int", "nip", "data_od:date", "segment", "mnoznik:decimal" };
+
+        /// <summary>The MotoProfit terms (kept by the contractors' NIP) that started on or after dateFrom.</summary>
+        private static IEnumerable<object[]> MotoProfit(Func<DataRow, bool> kontrahent, DateTime dateFrom)
+        {
+            return from k in Wiersze(SVKontrahent.kontrahenci).Where(kontrahent)
+                   from m in Wiersze(SVKontrahent.motoProfit)
+                   where (string)m["nip"] == (string)k["nip"] && ((DateTime)m["data_od"]).Date >= dateFrom.Date
+                   orderby (int)k["kontr_id"], (DateTime)m["data_od"]
+                   select new[] { k["kontr_id"], m["nip"], m["data_od"], m["segment"], m["mnoznik"] };
+        }
+
+        public DataTable GetContractorMotoProfitHistory(int kontr_id, DateTime dateFrom)
+        {
+            return Czytaj(() => Tabela("motoprofit", KolumnyMotoProfit, MotoProfit(k => (int)k["kontr_id"] == kontr_id, dateFrom)));
+        }
+
+        public DataTable GetAllContractorsMotoProfitHistory(DateTime dateFrom)
+        {
+            return Czytaj(() => Tabela("motoprofit", KolumnyMotoProfit, MotoProfit(k => true, dateFrom)));
         }
 
         #endregion

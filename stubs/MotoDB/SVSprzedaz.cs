@@ -1,18 +1,53 @@
-// Stand-in for the back end that this repository does not hold: the sales documents, kept in the rows of SVDokument.
+// Stand-in for the back end that this repository does not hold: the sales data layer, kept in memory.
 using System;
-using System.Data;
+using System.Collections.Generic;
 
 namespace SelroTro.MotoDB
 {
     public class SVSprzedaz
     {
+        private static readonly object blokada = new object();
+        /// <summary>The contractors being edited, with the user who edits each.</summary>
+        private static readonly Dictionary<int, int> edytowaniKontrahenci = new Dictionary<int, int>();
+
+        /// <summary>Empty when the lock is taken; otherwise says who holds it.</summary>
+        public string ZablokujKontrahentaDoEdycji(int kontr_id, int uzyt_id)
+        {
+            lock (blokada)
+            {
+                int wlasciciel;
+                if (edytowaniKontrahenci.TryGetValue(kontr_id, out wlasciciel) && wlasciciel != uzyt_id)
+                    return SprawdzBlokadeKontrahentaDoEdycji(kontr_id);
+                edytowaniKontrahenci[kontr_id] = uzyt_id;
+                return string.Empty;
+            }
+        }
+
+        public void ZwolnijKontrahentaDoEdycji(int kontr_id)
+        {
+            lock (blokada)
+                edytowaniKontrahenci.Remove(kontr_id);
+        }
+
+        /// <summary>Who edits the contractor; empty when nobody does.</summary>
+        public string SprawdzBlokadeKontrahentaDoEdycji(int kontr_id)
+        {
+            lock (blokada)
+            {
+                int wlasciciel;
+                return edytowaniKontrahenci.TryGetValue(kontr_id, out wlasciciel)
+                    ? "Kontrahent " + kontr_id + " jest edytowany przez uzytkownika " + wlasciciel
+                    : string.Empty;
+            }
+        }
+
         /// <summary>A prepared sales document: it has no number until it is issued. Returns its id.</summary>
         public int UtworzDokumentSpPrzygot(char rodzaj, int kontr_id, int nr_waluty, decimal kurs, int id_tabeli_kursu, decimal skonto, int nr_sposobu_platnosci, DateTime termin_platnosci, char elektroniczny, string uwagi, char drukowanie_uwag, string dok_dostawcy, DateTime data_transakcji, int uzyt_id, int nr_faktora, int sposob_podsumowania, int filia_id, string numer_przewozowy)
         {
             lock (SVDokument.Blokada)
             {
                 int id = SVDokument.NoweId();
-                SVDokument.Dokumenty.Rows.Add(id, rodzaj, null, data_transakcji, kontr_id, filia_id, 0, 0, uzyt_id, nr_sposobu_platnosci, termin_platnosci, 0m);
+                SVDokument.Dokumenty.Rows.Add(id, rodzaj, null, data_transakcji, kontr_id, filia_id, 0, 0, uzyt_id, nr_sposobu_platnosci, termin_platnosci);
                 return id;
             }
         }
