@@ -2,6 +2,7 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
+using System.Globalization;
 using System.Linq;
 using ProfiBiznesRynkowy.Dostawy.DTO;
 using ProfiBiznesRynkowy.Dostawy.Queries.Queries;
@@ -69,12 +70,12 @@ namespace SelroTro.MotoDB
             return dokumenty.SelectMany(d => Pozycje(d));
         }
 
-        internal static decimal Wartosc(IEnumerable<DataRow> pozycje)
+        private static decimal Wartosc(IEnumerable<DataRow> pozycje)
         {
             return pozycje.Sum(p => (decimal)p["ilosc"] * (decimal)p["cena"]);
         }
 
-        internal static decimal Wartosc(DataRow dokument)
+        private static decimal Wartosc(DataRow dokument)
         {
             return Wartosc(Pozycje(dokument));
         }
@@ -138,7 +139,7 @@ namespace SelroTro.MotoDB
 
         private static string Tekst(params object[] wartosci)
         {
-            return string.Join("|", wartosci);
+            return string.Join("|", wartosci.Select(v => Convert.ToString(v, CultureInfo.InvariantCulture)));
         }
 
         private static readonly string[] KolumnyDokumentu = { "dok_id:int", "rodzaj:char", "numer", "data:date", "kontr_id:int", "uzyt_id:int", "wartosc:decimal" };
