@@ -438,6 +438,72 @@ namespace SelroTro.Zwrotnica.WSDostawaRef {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://selrotro.pl/")]
     public partial class ClDokumentPzDPozycja {
+        
+        private int pozIdField;
+        
+        private int dokIdField;
+        
+        private int artIdField;
+        
+        private string indeksField;
+        
+        private decimal iloscField;
+        
+        private decimal iloscZeskanowanaField;
+        
+        public int PozId {
+            get {
+                return this.pozIdField;
+            }
+            set {
+                this.pozIdField = value;
+            }
+        }
+        
+        public int DokId {
+            get {
+                return this.dokIdField;
+            }
+            set {
+                this.dokIdField = value;
+            }
+        }
+        
+        public int ArtId {
+            get {
+                return this.artIdField;
+            }
+            set {
+                this.artIdField = value;
+            }
+        }
+        
+        public string Indeks {
+            get {
+                return this.indeksField;
+            }
+            set {
+                this.indeksField = value;
+            }
+        }
+        
+        public decimal Ilosc {
+            get {
+                return this.iloscField;
+            }
+            set {
+                this.iloscField = value;
+            }
+        }
+        
+        public decimal IloscZeskanowana {
+            get {
+                return this.iloscZeskanowanaField;
+            }
+            set {
+                this.iloscZeskanowanaField = value;
+            }
+        }
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.9032.0")]
@@ -446,5 +512,71 @@ namespace SelroTro.Zwrotnica.WSDostawaRef {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://selrotro.pl/")]
     public partial class DocumentZDLinkedRegeneration {
+        
+        private int documentIdField;
+        
+        private string documentNumberField;
+        
+        private int positionIdField;
+        
+        private int articleIdField;
+        
+        private decimal quantityField;
+        
+        private int regenerationIdField;
+        
+        public int DocumentId {
+            get {
+                return this.documentIdField;
+            }
+            set {
+                this.documentIdField = value;
+            }
+        }
+        
+        public string DocumentNumber {
+            get {
+                return this.documentNumberField;
+            }
+            set {
+                this.documentNumberField = value;
+            }
+        }
+        
+        public int PositionId {
+            get {
+                return this.positionIdField;
+            }
+            set {
+                this.positionIdField = value;
+            }
+        }
+        
+        public int ArticleId {
+            get {
+                return this.articleIdField;
+            }
+            set {
+                this.articleIdField = value;
+            }
+        }
+        
+        public decimal Quantity {
+            get {
+                return this.quantityField;
+            }
+            set {
+                this.quantityField = value;
+            }
+        }
+        
+        public int RegenerationId {
+            get {
+                return this.regenerationIdField;
+            }
+            set {
+                this.regenerationIdField = value;
+            }
+        }
     }
 }
