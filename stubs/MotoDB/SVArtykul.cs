@@ -23,7 +23,7 @@ namespace SelroTro.MotoDB
         private const int TypPriorytetowy = 1;
 
         private static readonly object blokada = new object();
-        private static readonly DataTable artykuly = TabelaWPamieci.Utworz("artykuly", "art_id:int", "prefiks", "indeks", "prefiks_indeks",
+        internal static readonly DataTable artykuly = TabelaWPamieci.Utworz("artykuly", "art_id:int", "prefiks", "indeks", "prefiks_indeks",
             "nazwa", "dane", "kontr_id:int", "cena_spec:decimal", "cena_spec_od:date", "cena_spec_do:date", "uzyt_id:int",
             "taryfa", "kod_kraju", "zestaw:int", "stan_mp:int", "nowy:bool");
         private static readonly DataTable prefiksy = TabelaWPamieci.Utworz("prefiksy", "pref_id:int", "prefiks", "dane", "uzyt_id:int", "nr_kodu:int");
@@ -32,7 +32,7 @@ namespace SelroTro.MotoDB
         private static readonly DataTable kody = TabelaWPamieci.Utworz("kody", "art_id:int", "kod", "typ");
         private static readonly DataTable numery = TabelaWPamieci.Utworz("numery", "art_id:int", "numer");
         private static readonly DataTable numeryDostawcy = TabelaWPamieci.Utworz("numery_dostawcy", "art_id:int", "kontr_id:int", "numer");
-        private static readonly DataTable lokacje = TabelaWPamieci.Utworz("lokacje", "art_id:int", "nr_magazynu:int", "lokacja");
+        internal static readonly DataTable lokacje = TabelaWPamieci.Utworz("lokacje", "art_id:int", "nr_magazynu:int", "lokacja");
         private static readonly DataTable artykulyLokalizacji = TabelaWPamieci.Utworz("artykuly_lokalizacji", "art_id:int", "lokalizacja_id:int",
             "magazyn_id:int", "stan:decimal", "domyslna:bool");
         private static readonly DataTable zestawy = TabelaWPamieci.Utworz("zestawy", "zest_id:int", "art_id:int");
@@ -41,7 +41,7 @@ namespace SelroTro.MotoDB
         private static readonly DataTable niebezpieczne = TabelaWPamieci.Utworz("niebezpieczne", "art_id:int", "niebezpieczny:bool", "waga:int",
             "rodzaj_odpadu:int", "material_odpadu:int");
         private static readonly DataTable zamowienia = TabelaWPamieci.Utworz("zamowienia", "art_id:int", "filia_id:int", "data:date", "ilosc:decimal");
-        private static readonly DataTable utraconaSprzedaz = TabelaWPamieci.Utworz("utracona_sprzedaz", "art_id:int", "data:date", "wartosc:decimal");
+        internal static readonly DataTable utraconaSprzedaz = TabelaWPamieci.Utworz("utracona_sprzedaz", "art_id:int", "data:date", "wartosc:decimal");
         private static readonly DataTable sciezki = TabelaWPamieci.Utworz("sciezki", "sciezka", "prefiksy");
         private static readonly List<string> cenyZbytu = new List<string>();
         private static readonly List<string> mapowaniaRegeneracji = new List<string>();

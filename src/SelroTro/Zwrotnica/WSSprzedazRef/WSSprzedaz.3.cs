@@ -9,11 +9,6 @@ namespace SelroTro.Zwrotnica.WSSprzedazRef {
     using System.ComponentModel;
     
     /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.9032.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="WSSprzedazSoap", Namespace="http://sales-service.example/")]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(Result))]
     public partial class WSSprzedaz : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
         private System.Threading.SendOrPostCallback SkasujPozycjeWZOperationCompleted;

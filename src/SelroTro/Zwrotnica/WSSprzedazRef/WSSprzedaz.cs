@@ -40,32 +40,6 @@ namespace SelroTro.Zwrotnica.WSSprzedazRef {
         
         private System.Threading.SendOrPostCallback UsunPozycjeZDokSpOperationCompleted;
         
-        private System.Threading.SendOrPostCallback SkasujPozycjeWZOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback PodepnijPozycjeDoSpOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback WystawDokumentSpWydrukDoPdfOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback SprawszCzyDokumentJestJuzWystawionyOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback UtworzDokumentKorektaPrzygotOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback WystawKorekteOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback SprawdzDokSpDoUtworzeniaOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback SprawdzWszystkieCzerwoneWZOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback ZamknijRezerwacjeInternetowaOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback AnalizujStatusOczekujacychOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback SprawdzDokSpDoUtworzeniaZPozycjiOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback SprawdzCzyMoznaWystawicKorekteOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback AnulujDokumentSpOperationCompleted;
-        
         private System.Threading.SendOrPostCallback UtworzNowaRezerwacjeOperationCompleted;
         
         private System.Threading.SendOrPostCallback UsunPozycjeZRezerwacjiOperationCompleted;
@@ -91,36 +65,6 @@ namespace SelroTro.Zwrotnica.WSSprzedazRef {
         private System.Threading.SendOrPostCallback SkasujMinusROperationCompleted;
         
         private System.Threading.SendOrPostCallback ZwrocPozycjeNotyKaucyjnejOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback ZaladujNotyKaucyjneOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback UtworzNoteUznaniowaOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback ZaladujPozycjeNotyKaucyjnejOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback WydrukujNoteKsiegowaOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback OznaczRegIdNaPozycjiOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback PobierzIndentWydrZbOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback ZaladujFakturyDoWystawieniaOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback UsunPozycjeZKorektyOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback DopiszKosztTransportuOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback RaportRezerwacjiOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback OznaczRezerwacjaWyslanaMailemOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback UtworzProformeZFakturyLubParagonuOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback UtworzProformeZRezerwacjiOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback ZaladujSkasowaneRezerwacjeOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback WystawZbiorczeRwROperationCompleted;
         
         private System.Threading.SendOrPostCallback WystawKorekteNaCaloscOperationCompleted;
         

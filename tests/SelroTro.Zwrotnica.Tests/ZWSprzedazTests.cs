@@ -1,0 +1,147 @@
+using System;
+using System.Data;
+using System.Linq;
+using SelroTro.MotoCls;
+using SelroTro.Ogolne;
+using Xunit;
+
+namespace SelroTro.Zwrotnica.Tests
+{
+    public class ZWSprzedazTests
+    {
+        private const string Ustawienie = "Zwrotnica_WSSprzedazRef_WSSprzedaz";
+
+        public ZWSprzedazTests()
+        {
+            MapowanieKonfiguracja.Inicjalizuj();
+            CLOgolne.KierunekDane = ZwrotnicaRodzaj.SQL;
+            CLOgolne.AktualnieWybranaFilia = 1;
+        }
+
+        private static string[] Rezerwuj(ZWSprzedaz zw, int art_id, decimal ilosc, decimal cena, decimal rabat, int kontr_id, int rez_id, string nazwa)
+        {
+            return zw.RezerwacjaArtykuluNaMagazynie(art_id, 7, ilosc, false, false, kontr_id, cena, cena, rez_id, 1, rabat, 'N', 5, 'F',
+                nazwa, "", 1, false, false, cena, false);
+        }
+
+        [Fact]
+        public void Sprzedaz_PrzechodziCalaDrogeWTrybieSQL()
+        {
+            var zw = new ZWSprzedaz();
+            int u = new Random().Next(100000, 200000), kontr_id = u, art1 = u + 1, art2 = u + 2, uzyt_id = 5, mag = 7;
+            new ZWArtykul().UstawLokalizacjeArtykulow("B-01", mag, new[] { art1 });
+
+            int rez = zw.UtworzNowaRezerwacje(kontr_id, 'N', uzyt_id, 1m, 1, mag, 0, 'F', 1, false);
+            var r1 = Rezerwuj(zw, art1, 2, 10m, 0, kontr_id, rez, "Filtr oleju");
+            var r2 = Rezerwuj(zw, art2, 1, 40m, 10, kontr_id, rez, "Klocki");
+            Assert.Equal(rez.ToString(), r1[1]);
+            int poz1 = int.Parse(r1[0]), poz2 = int.Parse(r2[0]);
+            Assert.Equal(poz1.ToString(), zw.AktualizujRezerwacjeArtykuluNaMagazynie(art1, poz1, mag, 2, 3, kontr_id, 12m, 12m, "", uzyt_id,
+                rez, 1, 0, 'N', 'F', "", "pilne", false, false, 1, false, false, false)[0]);
+
+            int rez2 = zw.UtworzNowaRezerwacje(kontr_id, 'N', uzyt_id, 1m, 1, mag, 0, 'F', 1, false);
+            Rezerwuj(zw, art2, 5, 40m, 0, kontr_id, rez2, "Klocki");
+            Assert.True(zw.SkasujRezerwacje(rez2, uzyt_id, 1, false));
+            // Reserving on the deleted reservation reserves nothing.
+            Assert.Empty(Rezerwuj(zw, art2, 5, 40m, 0, kontr_id, rez2, "Klocki"));
+            Assert.StartsWith(rez2 + "|RZ|" + kontr_id, zw.ZaladujSkasowaneRezerwacje(kontr_id, DateTime.Today, DateTime.Now, 0).Single());
+
+            Assert.Equal(new[] { rez }, zw.ZaladujListeRZ(kontr_id, false, mag).Rows.Cast<DataRow>().Select(w => (int)w["dokmag_id"]));
+            var pozycjeRz = zw.ZaladujPozycjeRZ(kontr_id, false, rez).Rows.Cast<DataRow>().ToDictionary(w => (int)w["poz_id"]);
+            Assert.Equal(new[] { 3m, 1m }, new[] { (decimal)pozycjeRz[poz1]["ilosc"], (decimal)pozycjeRz[poz2]["ilosc"] });
+            Assert.Equal("pilne", pozycjeRz[poz1]["uwagi"]);
+
+            int doksp = zw.UtworzDokumentSpPrzygot('F', kontr_id, 1, 1m, 0, 0m, 1, DateTime.Today.AddDays(14), 'N', "", 'N', "",
+                DateTime.Today, uzyt_id, 0, 0, 1, "");
+            Assert.True(zw.PodepnijPozycjeDoSp(new[] { poz1, poz2 }, new[] { rez }, doksp, "F", 0, true, uzyt_id));
+            Assert.Empty(zw.ZaladujListeRZ(kontr_id, false, mag).Rows);
+            int wz = (int)zw.ZaladujListeWZ(kontr_id, false, mag).Rows.Cast<DataRow>().Single()["dokmag_id"];
+            Assert.Equal(2, zw.ZaladujPozycjeWZ(kontr_id, wz).Rows.Count);
+            Assert.Equal(doksp, zw.WystawDokumentSp(doksp, 1m, 0, 0, uzyt_id, "K1", "", "", DateTime.Today, kontr_id));
+
+            var faktura = zw.LoadInvoiceDataFromDatabase(doksp);
+            Assert.Equal("F/" + doksp + "/" + DateTime.Today.Year, faktura.InvoiceNumber);
+            Assert.Equal(72m, faktura.NetValue);
+            Assert.Equal(1, zw.LoadBranchData(doksp).Id);
+            Assert.Equal(kontr_id, zw.LoadContrahentData(doksp).Id);
+            Assert.Equal(new[] { "Filtr oleju:36", "Klocki:36" }, zw.LoadInvoicePositions(doksp).Select(l => l.Name + ":" + l.NetValue.ToString("0.##")));
+
+            int proforma = zw.UtworzNowaProforme(kontr_id, uzyt_id, 1m, 1, 0);
+            zw.NowaPozycjaProformyPlus(proforma, art2, kontr_id, uzyt_id, 4, 40m, 0, 1, 1, mag, "Klocki", 'N', true);
+            Assert.Equal(160m, zw.LoadInvoicePositions(proforma).Single().NetValue);
+
+            int korekta = zw.UtworzDokumentKorektaPrzygot("K", doksp, kontr_id, 1, 1m, 0, "zwrot", 'N', uzyt_id, 0, 0, 1, DateTime.Today,
+                "Zwrot towaru", "", "", DateTime.Today);
+            Assert.Empty(zw.ImportujPozycjeKorekty(doksp, new[] { poz1 + ";1" }, korekta, uzyt_id));
+            int korektaId;
+            LokalizacjaZwroty[] zwroty;
+            string numerKorekty = zw.WystawKorekte(korekta, 0, uzyt_id, "K1", out korektaId, out zwroty, false);
+            Assert.Equal(korekta, korektaId);
+            Assert.Equal(new[] { art1 + "@B-01:1" }, zwroty.Select(z => z.ArtId + "@" + z.Lokalizacja + ":" + z.Ilosc.ToString("0")));
+            Assert.Equal(-12m, zw.LoadInvoiceDataFromDatabase(korekta).NetValue);
+
+            Assert.Contains(faktura.InvoiceNumber, zw.GetAllInvoicesWithoutKSeFNumber());
+            Assert.Equal('N', zw.CheckIfAlreadySend(faktura.InvoiceNumber));
+            zw.SaveInvoiceReferenceNumber(faktura.InvoiceNumber, "REF" + u, "SES" + u);
+            Assert.Equal('T', zw.CheckIfAlreadySend(faktura.InvoiceNumber));
+            zw.SaveInvoiceKSeFNumberByReferenceNumber(new[] { "REF" + u }, new[] { "KSEF" + u });
+            Assert.Equal("KSEF" + u, zw.LoadInvoiceDataFromDatabase(doksp).KSeFNumber);
+            Assert.DoesNotContain(faktura.InvoiceNumber, zw.GetAllInvoicesWithoutKSeFNumber());
+            Assert.Contains(numerKorekty, zw.GetAllInvoicesWithoutKSeFNumber());
+        }
+
+        [Fact]
+        public void WystawienieZWebSerwisu_BladWynikuStajeSieWyjatkiem()
+        {
+            const string bledny = "<WystawDokumentSpWydrukDoPdfResponse xmlns=\"http://sales-service.example/\"><WystawDokumentSpWydrukDoPdfResult><HasError xmlns=\"http://selrotro.pl/\">true</HasError><Error xmlns=\"http://selrotro.pl/\">Brak pozycji</Error><Data xmlns=\"http://selrotro.pl/\">0</Data></WystawDokumentSpWydrukDoPdfResult></WystawDokumentSpWydrukDoPdfResponse>";
+            using (var petla = new PetlaSoap(bledny))
+            {
+                var blad = Assert.Throws<Exception>(() => petla.Wywolaj(Ustawienie, ZwrotnicaRodzaj.Siec,
+                    () => new ZWSprzedaz().WystawDokumentSp(41, 1m, 0, 0, 5, "K1", "", "", DateTime.Today, 9)));
+                Assert.Equal("Brak pozycji", blad.Message);
+                Assert.Equal("\"http://sales-service.example/WystawDokumentSpWydrukDoPdf\"", petla.AkcjaSoap);
+            }
+            using (var petla = new PetlaSoap(bledny.Replace(">true<", ">false<").Replace(">0<", ">42<")))
+            {
+                int id = 0;
+                petla.Wywolaj(Ustawienie, ZwrotnicaRodzaj.Siec, () => id = new ZWSprzedaz().WystawDokumentSp(41, 1m, 0, 0, 5, "K1", "", "", DateTime.Today, 9));
+                Assert.Equal(42, id);
+            }
+        }
+
+        [Fact]
+        public void LokalizacjeZwrotowZWebSerwisu_MapujaSieNaTypMotoCls()
+        {
+            using (var petla = new PetlaSoap("<SkasujWZResponse xmlns=\"http://selrotro.pl/\"><SkasujWZResult>true</SkasujWZResult><listaLokalizacjaZwrot><LokalizacjaZwroty><ArtId>15</ArtId><NrMagazynu>7</NrMagazynu><Lokalizacja>C-02</Lokalizacja><Ilosc>2</Ilosc></LokalizacjaZwroty></listaLokalizacjaZwrot></SkasujWZResponse>"))
+            {
+                LokalizacjaZwroty[] zwroty = null;
+                bool wynik = false;
+                petla.Wywolaj(Ustawienie, ZwrotnicaRodzaj.WebSerwis, () => wynik = new ZWSprzedaz().SkasujWZ(88, 0, 5, out zwroty));
+                Assert.True(wynik);
+                var zwrot = Assert.IsType<LokalizacjaZwroty>(zwroty.Single());
+                Assert.Equal("15|7|C-02|2", zwrot.ArtId + "|" + zwrot.NrMagazynu + "|" + zwrot.Lokalizacja + "|" + zwrot.Ilosc);
+                Assert.Contains("<dokmag_id>88</dokmag_id>", petla.Tresc);
+            }
+        }
+
+        [Fact]
+        public void FakturaZWebSerwisu_MapujeSieNaStrukturyKSeF()
+        {
+            using (var petla = new PetlaSoap("<LoadInvoiceDataFromDatabaseResponse xmlns=\"http://erp-vendor.example/\"><LoadInvoiceDataFromDatabaseResult><InvoiceNumber>F/3/2026</InvoiceNumber><IssueDate>2026-01-05T00:00:00</IssueDate><SaleDate>2026-01-04T00:00:00</SaleDate><NetValue>99.50</NetValue><KSeFNumber>K-1</KSeFNumber></LoadInvoiceDataFromDatabaseResult></LoadInvoiceDataFromDatabaseResponse>"))
+            {
+                PBR.KSeF.Structures.InvoiceData faktura = null;
+                petla.Wywolaj(Ustawienie, ZwrotnicaRodzaj.WebSerwis, () => faktura = new ZWSprzedaz().LoadInvoiceDataFromDatabase(3));
+                Assert.Equal("F/3/2026", faktura.InvoiceNumber);
+                Assert.Equal(new DateTime(2026, 1, 4), faktura.SaleDate);
+                Assert.Equal(99.50m, faktura.NetValue);
+                Assert.Equal("K-1", faktura.KSeFNumber);
+            }
+            using (var petla = new PetlaSoap("<LoadInvoicePositionsResponse xmlns=\"http://erp-vendor.example/\"><LoadInvoicePositionsResult><InvoiceLine><Name>Filtr</Name><Quantity>2</Quantity><NetPrice>5</NetPrice><NetValue>10</NetValue></InvoiceLine></LoadInvoicePositionsResult></LoadInvoicePositionsResponse>"))
+            {
+                PBR.KSeF.Structures.InvoiceLine[] linie = null;
+                petla.Wywolaj(Ustawienie, ZwrotnicaRodzaj.WebSerwis, () => linie = new ZWSprzedaz().LoadInvoicePositions(3));
+                Assert.Equal("Filtr|2|10", linie.Select(l => l.Name + "|" + l.Quantity + "|" + l.NetValue).Single());
+            }
+        }
+    }
+}
