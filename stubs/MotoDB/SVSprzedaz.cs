@@ -1,4 +1,4 @@
-// Stand-in for the back end that this repository does not hold: reservations, warehouse issues and sales documents kept in memory.
+// Stand-in for the back end that this repository does not hold: the sales data layer, kept in memory.
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -14,7 +14,8 @@ namespace SelroTro.MotoDB
     /// (invoices, receipts, pro formas, corrections) that take positions over. A sales document is
     /// prepared (status P), then issued (W) with a number, or cancelled (A). A position belongs to
     /// a warehouse document, a sales document, or both. Lists that go out as strings are the rows'
-    /// values joined with '|'; an imported line is "prefix index;quantity;price".
+    /// values joined with '|'; an imported line is "prefix index;quantity;price". It also keeps the
+    /// contractors' edit locks.
     /// </summary>
     public class SVSprzedaz
     {
@@ -36,6 +37,8 @@ namespace SelroTro.MotoDB
             "filia_id:int", "uzyt_id:int", "art_id:int", "ilosc:decimal", "powod", "data:date");
         private static readonly DataTable noty = TabelaWPamieci.Utworz("noty", "nota_id:int", "nota_poz_id:int", "rodzaj", "filia_id:int",
             "uzyt_id:int", "nr_dostawcy", "nr_platnosci:int", "termin_platnosci:date", "zwrocona:bool", "wydrukowana:bool");
+        /// <summary>The contractors being edited, with the user who edits each.</summary>
+        private static readonly Dictionary<int, int> edytowaniKontrahenci = new Dictionary<int, int>();
         private static int ostatnieId;
 
         private static List<DataRow> Wiersze(DataTable tabela, Func<DataRow, bool> warunek)
@@ -1039,7 +1042,7 @@ namespace SelroTro.MotoDB
             }
         }
 
-        /// <summary>The stand-ins hold no register of branches: the branch is known by its id.</summary>
+        /// <summary>The stand-ins hold no register of branches: the branch is known by its id; a contractor by its file.</summary>
         public Contrahent LoadBranchData(int doksp_id)
         {
             lock (blokada)
@@ -1054,7 +1057,10 @@ namespace SelroTro.MotoDB
             lock (blokada)
             {
                 var d = DokumentSp(doksp_id);
-                return d == null ? null : new Contrahent { Id = (int)d["kontr_id"] };
+                if (d == null)
+                    return null;
+                var k = SVKontrahent.Kontrahent((int)d["kontr_id"]);
+                return new Contrahent { Id = (int)d["kontr_id"], Name = k == null ? null : k["nazwa"] as string, Nip = k == null ? null : k["nip"] as string };
             }
         }
 
@@ -1148,6 +1154,37 @@ namespace SelroTro.MotoDB
             {
                 var d = DokumentSp(numer);
                 return d != null && (!string.IsNullOrEmpty(d["numer_referencyjny"] as string) || !string.IsNullOrEmpty(d["ksef_numer"] as string)) ? 'T' : 'N';
+            }
+        }
+
+        /// <summary>Empty when the lock is taken; otherwise says who holds it.</summary>
+        public string ZablokujKontrahentaDoEdycji(int kontr_id, int uzyt_id)
+        {
+            lock (blokada)
+            {
+                int wlasciciel;
+                if (edytowaniKontrahenci.TryGetValue(kontr_id, out wlasciciel) && wlasciciel != uzyt_id)
+                    return SprawdzBlokadeKontrahentaDoEdycji(kontr_id);
+                edytowaniKontrahenci[kontr_id] = uzyt_id;
+                return string.Empty;
+            }
+        }
+
+        public void ZwolnijKontrahentaDoEdycji(int kontr_id)
+        {
+            lock (blokada)
+                edytowaniKontrahenci.Remove(kontr_id);
+        }
+
+        /// <summary>Who edits the contractor; empty when nobody does.</summary>
+        public string SprawdzBlokadeKontrahentaDoEdycji(int kontr_id)
+        {
+            lock (blokada)
+            {
+                int wlasciciel;
+                return edytowaniKontrahenci.TryGetValue(kontr_id, out wlasciciel)
+                    ? "Kontrahent " + kontr_id + " jest edytowany przez uzytkownika " + wlasciciel
+                    : string.Empty;
             }
         }
     }

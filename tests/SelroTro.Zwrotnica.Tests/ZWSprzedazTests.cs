@@ -1,7 +1,9 @@
 using System;
+using System.Collections.Generic;
 using System.Data;
 using System.Linq;
 using SelroTro.MotoCls;
+using SelroTro.MotoDB.Dtos;
 using SelroTro.Ogolne;
 using Xunit;
 
@@ -28,7 +30,10 @@ namespace SelroTro.Zwrotnica.Tests
         public void Sprzedaz_PrzechodziCalaDrogeWTrybieSQL()
         {
             var zw = new ZWSprzedaz();
-            int u = new Random().Next(100000, 200000), kontr_id = u, art1 = u + 1, art2 = u + 2, uzyt_id = 5, mag = 7;
+            int u = new Random().Next(100000, 200000), kontr_id, art1 = u + 1, art2 = u + 2, uzyt_id = 5, mag = 7;
+            new ZWKontrahent().ZapiszKontrahenta(new[] { new ContractorInsertParameterDto { Field = "nazwa", NewValue = "Auto Serwis" },
+                new ContractorInsertParameterDto { Field = "nip", NewValue = "88" + u } }, "AS" + u, new Dictionary<int, string>(),
+                new int[0], new string[0], uzyt_id, null, out kontr_id);
             new ZWArtykul().UstawLokalizacjeArtykulow("B-01", mag, new[] { art1 });
 
             int rez = zw.UtworzNowaRezerwacje(kontr_id, 'N', uzyt_id, 1m, 1, mag, 0, 'F', 1, false);
@@ -63,7 +68,8 @@ namespace SelroTro.Zwrotnica.Tests
             Assert.Equal("F/" + doksp + "/" + DateTime.Today.Year, faktura.InvoiceNumber);
             Assert.Equal(72m, faktura.NetValue);
             Assert.Equal(1, zw.LoadBranchData(doksp).Id);
-            Assert.Equal(kontr_id, zw.LoadContrahentData(doksp).Id);
+            var kontrahent = zw.LoadContrahentData(doksp);
+            Assert.Equal(kontr_id + "|Auto Serwis|88" + u, kontrahent.Id + "|" + kontrahent.Name + "|" + kontrahent.Nip);
             Assert.Equal(new[] { "Filtr oleju:36", "Klocki:36" }, zw.LoadInvoicePositions(doksp).Select(l => l.Name + ":" + l.NetValue.ToString("0.##")));
 
             int proforma = zw.UtworzNowaProforme(kontr_id, uzyt_id, 1m, 1, 0);

@@ -20,6 +20,10 @@ namespace PBR.KSeF.Structures
     public class Contrahent
     {
         public int Id { get; set; }
+
+        public string Name { get; set; }
+
+        public string Nip { get; set; }
     }
 
     public class InvoiceLine

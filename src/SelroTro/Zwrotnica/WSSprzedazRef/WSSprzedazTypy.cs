@@ -32,6 +32,8 @@ namespace SelroTro.Zwrotnica.WSSprzedazRef {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://erp-vendor.example/")]
     public partial class Contrahent {
         public int Id { get; set; }
+        public string Name { get; set; }
+        public string Nip { get; set; }
     }
     
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://erp-vendor.example/")]
