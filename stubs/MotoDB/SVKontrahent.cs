@@ -20,15 +20,15 @@ namespace SelroTro.MotoDB
         private const char Tak = 'T', Nie = 'N';
         private const string KrajPolska = "PL";
 
-        private static readonly object blokada = new object();
-        private static readonly DataTable kontrahenci = TabelaWPamieci.Utworz("kontrahenci", "kontr_id:int", "skrot", "nazwa", "nip", "fiks",
+        internal static readonly object blokada = new object();
+        internal static readonly DataTable kontrahenci = TabelaWPamieci.Utworz("kontrahenci", "kontr_id:int", "skrot", "nazwa", "nip", "fiks",
             "kod", "miejscowosc", "ulica_nr", "telefon", "kraj", "rodzaj", "typ:int", "obsluga:int", "sposob_plat:int", "faktor",
             "status_spolki", "profil_rab:int", "motonet", "aktywny:bool", "dostawca:bool", "zablokowany:bool", "mpf:bool",
             "central_id:int", "uzyt_id:int", "data_zmiany:date");
         private static readonly DataTable odbiorcy = TabelaWPamieci.Utworz("odbiorcy", "kontr_id:int", "nazwa", "kod", "miejscowosc", "ulica_nr");
         private static readonly DataTable historia = TabelaWPamieci.Utworz("historia", "kontr_id:int", "data:date", "uzyt_id:int", "opis");
         private static readonly DataTable pesele = TabelaWPamieci.Utworz("pesele", "kontr_id:int", "pesel");
-        private static readonly DataTable motoProfit = TabelaWPamieci.Utworz("moto_profit", "nip", "data_od:date", "segment", "mnoznik:decimal");
+        internal static readonly DataTable motoProfit = TabelaWPamieci.Utworz("moto_profit", "nip", "data_od:date", "segment", "mnoznik:decimal");
         private static readonly DataTable pna = TabelaWPamieci.Utworz("pna", "kod", "miejscowosc", "gmina", "powiat", "wojewodztwo");
         private static readonly DataTable edi = TabelaWPamieci.Utworz("edi", "edi_kontr_id:int", "kontr_id:int", "skrot", "nazwa", "edi_id", "edi_id_typ",
             "miejscowosc", "kod", "ulica_nr", "panstwo", "nip", "aktywny:bool", "edi_id_nasze", "edi_id_typ_nasze", "dodatkowe_dane",

@@ -10,60 +10,70 @@ using SelroTro.MotoCls;
 namespace SelroTro.MotoDB
 {
     /// <summary>
-    /// Reservations (RZ) and warehouse issues (WZ) with their positions, and the sales documents
-    /// (invoices, receipts, pro formas, corrections) that take positions over. A sales document is
-    /// prepared (status P), then issued (W) with a number, or cancelled (A). A position belongs to
-    /// a warehouse document, a sales document, or both. Lists that go out as strings are the rows'
-    /// values joined with '|'; an imported line is "prefix index;quantity;price". It also keeps the
+    /// Reservations (RZ) and WZ, sales documents and their positions, all in the rows of SVDokument.
+    /// A sales document is prepared (no number yet), then issued (numbered) or cancelled. Positions
+    /// of a reservation or WZ go onto a sales document as lines of its own; taking them off stock
+    /// moves them from the reservation to a WZ. Prices are net, the discount taken off. Lists that
+    /// go out as strings are the rows' values joined with '|'; an imported line is
+    /// "prefix index;quantity;price". It also keeps what was deleted, the deposit notes and the
     /// contractors' edit locks.
     /// </summary>
     public class SVSprzedaz
     {
-        private const string RZ = "RZ", WZ = "WZ", Proforma = "PRO";
-        private const char Przygotowany = 'P', Wystawiony = 'W', Anulowany = 'A';
-
-        private static readonly object blokada = new object();
-        internal static readonly DataTable dokumentyMag = TabelaWPamieci.Utworz("dokumenty_mag", "dokmag_id:int", "rodzaj", "numer",
-            "kontr_id:int", "filia_id:int", "nr_magazynu:int", "uzyt_id:int", "kurs:decimal", "nr_waluty:int", "docelowo:char",
-            "odbior_osobisty:bool", "trasa", "dostawa_id:int", "trasa_id:int", "data:date", "wyslana_mailem:bool", "zamknieta:bool");
-        internal static readonly DataTable pozycje = TabelaWPamieci.Utworz("pozycje", "poz_id:int", "dokmag_id:int", "doksp_id:int",
-            "art_id:int", "zest_id:int", "nazwa", "ilosc:decimal", "cena:decimal", "rabat:decimal", "nr_stawki_vat:int",
-            "nr_magazynu:int", "uwagi", "oczekujaca:bool", "specjalna:bool", "promocja:bool", "poz_id_reg:int", "poz_id_koryg:int");
-        internal static readonly DataTable dokumentySp = TabelaWPamieci.Utworz("dokumenty_sp", "doksp_id:int", "rodzaj", "numer",
-            "status:char", "kontr_id:int", "filia_id:int", "uzyt_id:int", "nr_waluty:int", "kurs:decimal", "nr_sposobu_platnosci:int",
-            "termin_platnosci:date", "data_wystawienia:date", "data_sprzedazy:date", "uwagi", "doksp_id_koryg:int", "tytul_korekty",
-            "ksef_numer", "numer_referencyjny", "numer_sesji", "xml");
+        private static readonly object blokada = SVDokument.Blokada;
         private static readonly DataTable skasowane = TabelaWPamieci.Utworz("skasowane", "id:int", "rodzaj", "kontr_id:int",
             "filia_id:int", "uzyt_id:int", "art_id:int", "ilosc:decimal", "powod", "data:date");
         private static readonly DataTable noty = TabelaWPamieci.Utworz("noty", "nota_id:int", "nota_poz_id:int", "rodzaj", "filia_id:int",
             "uzyt_id:int", "nr_dostawcy", "nr_platnosci:int", "termin_platnosci:date", "zwrocona:bool", "wydrukowana:bool");
         /// <summary>The contractors being edited, with the user who edits each.</summary>
         private static readonly Dictionary<int, int> edytowaniKontrahenci = new Dictionary<int, int>();
-        private static int ostatnieId;
+
+        #region The rows
 
         private static List<DataRow> Wiersze(DataTable tabela, Func<DataRow, bool> warunek)
         {
             return tabela.Rows.Cast<DataRow>().Where(warunek).ToList();
         }
 
-        private static DataRow DokumentSp(int doksp_id)
+        private static bool Flaga(DataRow w, string kolumna)
         {
-            return Wiersze(dokumentySp, w => (int)w["doksp_id"] == doksp_id).FirstOrDefault();
+            return w[kolumna] is bool && (bool)w[kolumna];
+        }
+
+        private static int Liczba(DataRow w, string kolumna)
+        {
+            return w != null && w[kolumna] is int ? (int)w[kolumna] : 0;
+        }
+
+        private static bool Magazynowy(DataRow d)
+        {
+            return "RWMZ".IndexOf((char)d["rodzaj"]) >= 0;
+        }
+
+        private static bool Przygotowany(DataRow d)
+        {
+            return d != null && !Magazynowy(d) && d["numer"] == DBNull.Value;
+        }
+
+        private static bool Wystawiony(DataRow d)
+        {
+            return d != null && !Magazynowy(d) && d["numer"] != DBNull.Value && !Flaga(d, "anulowany");
+        }
+
+        private static DataRow Dokument(int dok_id, char? rodzaj = null)
+        {
+            var d = SVDokument.Dokument(dok_id);
+            return d != null && (rodzaj == null || (char)d["rodzaj"] == rodzaj) ? d : null;
         }
 
         private static DataRow DokumentSp(string numer)
         {
-            return Wiersze(dokumentySp, w => w["numer"] as string == numer).FirstOrDefault();
-        }
-
-        private static DataRow DokumentMag(int dokmag_id, string rodzaj = null)
-        {
-            return Wiersze(dokumentyMag, w => (int)w["dokmag_id"] == dokmag_id && (rodzaj == null || (string)w["rodzaj"] == rodzaj)).FirstOrDefault();
+            return Wiersze(SVDokument.Dokumenty, d => !Magazynowy(d) && d["numer"] as string == numer).FirstOrDefault();
         }
 
         private static List<DataRow> Pozycje(Func<DataRow, bool> warunek)
         {
-            return Wiersze(pozycje, warunek);
+            return Wiersze(SVDokument.Pozycje, warunek);
         }
 
         private static List<DataRow> PozycjeOId(IEnumerable<int> poz_id)
@@ -71,36 +81,25 @@ namespace SelroTro.MotoDB
             return Pozycje(p => poz_id.Contains((int)p["poz_id"]));
         }
 
-        private static List<DataRow> PozycjeDokumentu(int doksp_id)
+        private static List<DataRow> PozycjeDokumentow(params int[] dok_id)
         {
-            return Pozycje(p => (int)p["doksp_id"] == doksp_id);
+            return Pozycje(p => dok_id.Contains((int)p["dok_id"]));
         }
 
-        private static List<DataRow> PozycjeMag(IEnumerable<int> dokmag_id)
+        private static List<int> Dokumenty(char rodzaj, Func<DataRow, bool> warunek)
         {
-            return Pozycje(p => dokmag_id.Contains((int)p["dokmag_id"]));
+            return Wiersze(SVDokument.Dokumenty, d => (char)d["rodzaj"] == rodzaj && warunek(d)).Select(d => (int)d["dok_id"]).ToList();
         }
 
-        private static DataRow ArtykulWgPrefiksuIndeksu(string prefiks_indeks)
+        /// <summary>A position of a reservation or WZ that no sales document has taken over.</summary>
+        private static bool Wolna(DataRow p)
         {
-            return Wiersze(SVArtykul.artykuly, a => (string)a["prefiks_indeks"] == prefiks_indeks).FirstOrDefault();
-        }
-
-        private static string Nazwa(int art_id, string zmieniona_nazwa)
-        {
-            if (!string.IsNullOrEmpty(zmieniona_nazwa))
-                return zmieniona_nazwa;
-            return Wiersze(SVArtykul.artykuly, a => (int)a["art_id"] == art_id).Select(a => (string)a["nazwa"]).FirstOrDefault() ?? string.Empty;
-        }
-
-        private static decimal CenaNetto(DataRow p)
-        {
-            return Math.Round((decimal)p["cena"] * (1 - (decimal)p["rabat"] / 100), 2);
+            return Pozycje(x => Liczba(x, "poz_id_zrodla") == (int)p["poz_id"]).Count == 0;
         }
 
         private static decimal Netto(DataRow p)
         {
-            return Math.Round((decimal)p["ilosc"] * CenaNetto(p), 2);
+            return Math.Round((decimal)p["ilosc"] * (decimal)p["cena"], 2);
         }
 
         private static string[] Teksty(IEnumerable<DataRow> wiersze)
@@ -108,116 +107,141 @@ namespace SelroTro.MotoDB
             return wiersze.Select(w => string.Join("|", w.ItemArray.Select(v => Convert.ToString(v, CultureInfo.InvariantCulture)))).ToArray();
         }
 
-        /// <summary>Where the articles of the positions go back: their location on the position's warehouse.</summary>
+        private static int[] Liczby(IEnumerable<string> lista)
+        {
+            return lista.Select(s => int.Parse(s, CultureInfo.InvariantCulture)).ToArray();
+        }
+
+        private static string Nazwa(int art_id, string zmieniona_nazwa)
+        {
+            if (!string.IsNullOrEmpty(zmieniona_nazwa))
+                return zmieniona_nazwa;
+            lock (SVArtykul.blokada)
+                return SVArtykul.Artykul(art_id)?["nazwa"] as string ?? string.Empty;
+        }
+
+        /// <summary>Where the articles of the positions go back: their location on the document's warehouse.</summary>
         private static LokalizacjaZwroty[] Lokalizacje(IEnumerable<DataRow> poz)
         {
-            return poz.Select(p => new LokalizacjaZwroty
-            {
-                ArtId = (int)p["art_id"],
-                NrMagazynu = (int)p["nr_magazynu"],
-                Ilosc = Math.Abs((decimal)p["ilosc"]),
-                Lokalizacja = Wiersze(SVArtykul.lokacje, l => (int)l["art_id"] == (int)p["art_id"] && (int)l["nr_magazynu"] == (int)p["nr_magazynu"])
-                    .Select(l => (string)l["lokacja"]).FirstOrDefault()
-            }).ToArray();
+            lock (SVArtykul.blokada)
+                return poz.Where(p => (int)p["art_id"] != 0).Select(p => new { p, mag = Liczba(SVDokument.Dokument((int)p["dok_id"]), "nr_magazynu") })
+                    .Select(x => new LokalizacjaZwroty
+                    {
+                        ArtId = (int)x.p["art_id"],
+                        NrMagazynu = x.mag,
+                        Ilosc = Math.Abs((decimal)x.p["ilosc"]),
+                        Lokalizacja = Wiersze(SVArtykul.lokacje, l => (int)l["art_id"] == (int)x.p["art_id"] && (int)l["nr_magazynu"] == x.mag)
+                            .Select(l => (string)l["lokacja"]).FirstOrDefault()
+                    }).ToArray();
+        }
+
+        private static DataRow NowyDokument(char rodzaj, int kontr_id, int filia_id, int nr_magazynu, int uzyt_id, decimal kurs, int nr_waluty,
+            DateTime data, int nr_sposobu_platnosci = 0, DateTime? termin = null)
+        {
+            var d = SVDokument.Dokumenty.NewRow();
+            int id = SVDokument.NoweId();
+            d.ItemArray = new object[] { id, rodzaj, Magazynowy(rodzaj) ? (rodzaj == SVDokument.Rezerwacja ? "RZ/" : "WZ/") + id : null, data, kontr_id,
+                filia_id, nr_magazynu, 0, uzyt_id, nr_sposobu_platnosci, termin ?? data, kurs, nr_waluty };
+            SVDokument.Dokumenty.Rows.Add(d);
+            return d;
+        }
+
+        private static bool Magazynowy(char rodzaj)
+        {
+            return "RWMZ".IndexOf(rodzaj) >= 0;
         }
 
         internal static int NowaRezerwacja(int filia_id, int kontr_id, int uzyt_id, decimal kurs, int nr_waluty, int nr_magazynu,
-            char docelowo, bool odbiorOsobisty, string trasa, int dostawaId, int trasaId, string rodzaj = RZ)
+            string trasa, int dostawaId, int trasaId)
         {
             lock (blokada)
             {
-                int id = ++ostatnieId;
-                dokumentyMag.Rows.Add(id, rodzaj, rodzaj + "/" + id, kontr_id, filia_id, nr_magazynu, uzyt_id, kurs, nr_waluty, docelowo,
-                    odbiorOsobisty, trasa, dostawaId, trasaId, DateTime.Now, false, false);
-                return id;
+                var d = NowyDokument(SVDokument.Rezerwacja, kontr_id, filia_id, nr_magazynu, uzyt_id, kurs, nr_waluty, DateTime.Now);
+                d["trasa"] = trasa;
+                d["dostawa_id"] = dostawaId;
+                d["trasa_id"] = trasaId;
+                return (int)d["dok_id"];
             }
         }
 
-        private static DataRow NowaPozycja(int dokmag_id, int doksp_id, int art_id, int zest_id, string nazwa, decimal ilosc,
-            decimal cena, decimal rabat, int nr_stawki_vat, int nr_magazynu, string uwagi, bool oczekujaca, int poz_id_koryg = 0)
+        private static DataRow NowaPozycja(int dok_id, int art_id, string nazwa, decimal ilosc, decimal cena, string uwagi = null,
+            bool oczekujaca = false, int poz_id_zrodla = 0)
         {
-            return pozycje.Rows.Add(++ostatnieId, dokmag_id, doksp_id, art_id, zest_id, nazwa, ilosc, cena, rabat, nr_stawki_vat,
-                nr_magazynu, uwagi, oczekujaca, false, false, 0, poz_id_koryg);
+            return SVDokument.Pozycje.Rows.Add(SVDokument.NoweId(), dok_id, art_id, ilosc, cena, nazwa, uwagi, oczekujaca, false, false, 0, poz_id_zrodla);
         }
 
-        private static DataRow Kopia(DataRow p, int dokmag_id, int doksp_id, decimal ilosc)
+        private static DataRow Kopia(DataRow p, int dok_id, decimal ilosc, int poz_id_zrodla)
         {
-            return NowaPozycja(dokmag_id, doksp_id, (int)p["art_id"], (int)p["zest_id"], (string)p["nazwa"], ilosc, (decimal)p["cena"],
-                (decimal)p["rabat"], (int)p["nr_stawki_vat"], (int)p["nr_magazynu"], p["uwagi"] as string, false, (int)p["poz_id"]);
+            return NowaPozycja(dok_id, (int)p["art_id"], p["nazwa"] as string, ilosc, (decimal)p["cena"], p["uwagi"] as string, false, poz_id_zrodla);
         }
 
-        private static int NowyDokumentSp(string rodzaj, int kontr_id, int filia_id, int uzyt_id, int nr_waluty, decimal kurs,
-            int nr_sposobu_platnosci, DateTime termin_platnosci, string uwagi, int doksp_id_koryg = 0, string tytul_korekty = null)
+        private static decimal ZRabatem(decimal cena, decimal rabat)
         {
-            int id = ++ostatnieId;
-            dokumentySp.Rows.Add(id, rodzaj, null, Przygotowany, kontr_id, filia_id, uzyt_id, nr_waluty, kurs, nr_sposobu_platnosci,
-                termin_platnosci, DateTime.Now, DateTime.Today, uwagi, doksp_id_koryg, tytul_korekty, null, null, null, null);
-            return id;
+            return cena * (100 - rabat) / 100;
         }
 
-        /// <summary>Issues a prepared document that has positions: it gets its number; 0 otherwise.</summary>
+        /// <summary>Issues a prepared document that has positions: it gets its number and the date of sale; 0 otherwise.</summary>
         private static int Wystaw(DataRow d, DateTime data_sprzedazy)
         {
-            if (d == null || (char)d["status"] != Przygotowany || PozycjeDokumentu((int)d["doksp_id"]).Count == 0)
+            if (!Przygotowany(d) || PozycjeDokumentow((int)d["dok_id"]).Count == 0)
                 return 0;
-            d["numer"] = d["rodzaj"] + "/" + d["doksp_id"] + "/" + DateTime.Today.Year;
-            d["status"] = Wystawiony;
-            d["data_wystawienia"] = DateTime.Now;
-            d["data_sprzedazy"] = data_sprzedazy;
-            return (int)d["doksp_id"];
+            char rodzaj = (char)d["rodzaj"];
+            d["numer"] = (rodzaj == SVDokument.Paragon ? "PA/" : rodzaj == SVDokument.Faktura ? "FA/" : rodzaj == SVDokument.Korekta ? "KF/"
+                : rodzaj == SVDokument.Proforma ? "PF/" : rodzaj + "/") + d["dok_id"];
+            d["data"] = data_sprzedazy;
+            d["wystawiony"] = DateTime.Now;
+            return (int)d["dok_id"];
         }
 
         private static int NowaProforma(int filia_id, int kontr_id, int uzyt_id, decimal kurs, int nr_waluty, IEnumerable<DataRow> zrodlo)
         {
-            int id = NowyDokumentSp(Proforma, kontr_id, filia_id, uzyt_id, nr_waluty, kurs, 0, DateTime.Today, null);
+            int id = (int)NowyDokument(SVDokument.Proforma, kontr_id, filia_id, 0, uzyt_id, kurs, nr_waluty, DateTime.Today)["dok_id"];
             foreach (var p in zrodlo.ToList())
-                Kopia(p, 0, id, (decimal)p["ilosc"]);
+                Kopia(p, id, (decimal)p["ilosc"], 0);
             return id;
         }
 
         /// <summary>Adds the lines "prefix index;quantity;price" whose article is known; returns the lines that were not.</summary>
-        private static string[] ImportujLinie(IEnumerable<string> lista, int dokmag_id, int doksp_id, int nr_magazynu, bool oczekujace)
+        private static string[] ImportujLinie(IEnumerable<string> lista, int dok_id, bool oczekujace)
         {
             var nieznane = new List<string>();
             foreach (var linia in lista)
             {
                 var czesci = linia.Split(';');
-                var artykul = ArtykulWgPrefiksuIndeksu(czesci[0].Trim());
+                DataRow artykul;
+                lock (SVArtykul.blokada)
+                    artykul = Wiersze(SVArtykul.artykuly, a => (string)a["prefiks_indeks"] == czesci[0].Trim()).FirstOrDefault();
                 decimal ilosc, cena = 0;
                 if (artykul == null || czesci.Length < 2 || !decimal.TryParse(czesci[1], NumberStyles.Number, CultureInfo.InvariantCulture, out ilosc)
                     || (czesci.Length > 2 && !decimal.TryParse(czesci[2], NumberStyles.Number, CultureInfo.InvariantCulture, out cena)))
-                {
                     nieznane.Add(linia);
-                    continue;
-                }
-                NowaPozycja(dokmag_id, doksp_id, (int)artykul["art_id"], 0, (string)artykul["nazwa"], ilosc, cena, 0, 0, nr_magazynu, null, oczekujace);
+                else
+                    NowaPozycja(dok_id, (int)artykul["art_id"], (string)artykul["nazwa"], ilosc, cena, null, oczekujace);
             }
             return nieznane.ToArray();
         }
 
-        private static string[] Rezerwuj(int rez_id, int art_id, int zest_id, decimal ilosc, decimal cena, decimal rabat,
-            string zmieniona_nazwa, string uwagi, bool oczekujaca)
+        private static string[] Rezerwuj(int rez_id, int art_id, decimal ilosc, decimal cena, decimal rabat, string zmieniona_nazwa, string uwagi, bool oczekujaca)
         {
-            var rez = DokumentMag(rez_id, RZ);
-            if (rez == null)
+            if (Dokument(rez_id, SVDokument.Rezerwacja) == null)
                 return new string[0];
-            var p = NowaPozycja(rez_id, 0, art_id, zest_id, Nazwa(art_id, zmieniona_nazwa), ilosc, cena, rabat, 0, (int)rez["nr_magazynu"], uwagi, oczekujaca);
+            var p = NowaPozycja(rez_id, art_id, Nazwa(art_id, zmieniona_nazwa), ilosc, ZRabatem(cena, rabat), uwagi, oczekujaca);
             return new[] { p["poz_id"].ToString(), rez_id.ToString() };
         }
 
-        private static string[] Aktualizuj(int poz_id, decimal ilosc, decimal cena, decimal rabat, string zmieniona_nazwa, string uwagi, bool oczekujaca)
+        private static string[] Aktualizuj(int poz_id, decimal ilosc, decimal cena, string zmieniona_nazwa, string uwagi, bool oczekujaca)
         {
             var p = PozycjeOId(new[] { poz_id }).FirstOrDefault();
             if (p == null)
                 return new string[0];
             p["ilosc"] = ilosc;
             p["cena"] = cena;
-            p["rabat"] = rabat;
-            p["nazwa"] = Nazwa((int)p["art_id"], string.IsNullOrEmpty(zmieniona_nazwa) ? (string)p["nazwa"] : zmieniona_nazwa);
+            if (!string.IsNullOrEmpty(zmieniona_nazwa))
+                p["nazwa"] = zmieniona_nazwa;
             if (uwagi != null)
                 p["uwagi"] = uwagi;
-            p["oczekujaca"] = (bool)p["oczekujaca"] || oczekujaca;
-            return new[] { poz_id.ToString(), p["dokmag_id"].ToString() };
+            p["oczekujaca"] = Flaga(p, "oczekujaca") || oczekujaca;
+            return new[] { poz_id.ToString(), p["dok_id"].ToString() };
         }
 
         private static void Zapamietaj(string rodzaj, int id, int kontr_id, int filia_id, int uzyt_id, int art_id, decimal ilosc, string powod)
@@ -225,85 +249,81 @@ namespace SelroTro.MotoDB
             skasowane.Rows.Add(id, rodzaj, kontr_id, filia_id, uzyt_id, art_id, ilosc, powod, DateTime.Now);
         }
 
-        /// <summary>Removes the positions; those of a prepared sales document are remembered with the reason.</summary>
+        /// <summary>Removes the positions; those of a prepared sales document, or given a reason, are remembered.</summary>
         private static int UsunPozycje(IEnumerable<DataRow> poz, int uzyt_id, Func<DataRow, string> powod = null)
         {
-            int ile = 0;
-            foreach (var p in poz.ToList())
+            var lista = poz.ToList();
+            foreach (var p in lista)
             {
-                var d = DokumentSp((int)p["doksp_id"]);
-                if (d != null || powod != null)
-                    Zapamietaj("POZ", (int)p["poz_id"], d == null ? 0 : (int)d["kontr_id"], d == null ? 0 : (int)d["filia_id"], uzyt_id,
-                        (int)p["art_id"], (decimal)p["ilosc"], powod == null ? null : powod(p));
-                pozycje.Rows.Remove(p);
-                ile++;
+                var d = SVDokument.Dokument((int)p["dok_id"]);
+                if (Przygotowany(d) || powod != null)
+                    Zapamietaj("POZ", (int)p["poz_id"], Liczba(d, "kontr_id"), Liczba(d, "filia_id"), uzyt_id, (int)p["art_id"], (decimal)p["ilosc"], powod?.Invoke(p));
+                SVDokument.Pozycje.Rows.Remove(p);
             }
-            return ile;
+            return lista.Count;
         }
 
-        private static bool SkasujDokumentMag(DataRow d, int uzyt_id)
+        private static bool SkasujDokument(DataRow d, int uzyt_id)
         {
             if (d == null)
                 return false;
-            int id = (int)d["dokmag_id"];
-            TabelaWPamieci.Usun(pozycje, p => (int)p["dokmag_id"] == id);
-            Zapamietaj((string)d["rodzaj"], id, (int)d["kontr_id"], (int)d["filia_id"], uzyt_id, 0, 0, null);
-            dokumentyMag.Rows.Remove(d);
+            int id = (int)d["dok_id"];
+            TabelaWPamieci.Usun(SVDokument.Pozycje, p => (int)p["dok_id"] == id);
+            Zapamietaj(d["rodzaj"].ToString(), id, (int)d["kontr_id"], (int)d["filia_id"], uzyt_id, 0, 0, null);
+            SVDokument.Dokumenty.Rows.Remove(d);
             return true;
         }
 
-        /// <summary>Puts the positions on the sales document; taking them off stock moves them from their reservation to a WZ.</summary>
+        private static void UsunPusta(int rez_id)
+        {
+            if (PozycjeDokumentow(rez_id).Count == 0)
+                TabelaWPamieci.Usun(SVDokument.Dokumenty, d => (int)d["dok_id"] == rez_id && (char)d["rodzaj"] == SVDokument.Rezerwacja);
+        }
+
+        /// <summary>The free positions become lines of the prepared document; taking them off stock moves them from their reservation to a WZ.</summary>
         private static bool Podepnij(List<DataRow> poz, int doksp_id, bool zdejmij_ze_stanu, int uzyt_id)
         {
-            var d = DokumentSp(doksp_id);
-            if (d == null || (char)d["status"] != Przygotowany || poz.Count == 0)
+            var d = Dokument(doksp_id);
+            poz = poz.Where(Wolna).ToList();
+            if (!Przygotowany(d) || poz.Count == 0)
                 return false;
             var wz = new Dictionary<int, int>();
             foreach (var p in poz)
             {
-                p["doksp_id"] = doksp_id;
-                var rez = DokumentMag((int)p["dokmag_id"], RZ);
-                if (!zdejmij_ze_stanu || rez == null)
-                    continue;
-                if (!wz.ContainsKey((int)rez["dokmag_id"]))
-                    wz[(int)rez["dokmag_id"]] = NowaRezerwacja((int)rez["filia_id"], (int)rez["kontr_id"], uzyt_id, (decimal)rez["kurs"],
-                        (int)rez["nr_waluty"], (int)rez["nr_magazynu"], (char)rez["docelowo"], (bool)rez["odbior_osobisty"], null, 0, 0, WZ);
-                p["dokmag_id"] = wz[(int)rez["dokmag_id"]];
+                var zrodlo = SVDokument.Dokument((int)p["dok_id"]);
+                d["nr_magazynu"] = zrodlo["nr_magazynu"];
+                if (zdejmij_ze_stanu && (char)zrodlo["rodzaj"] == SVDokument.Rezerwacja)
+                {
+                    if (!wz.ContainsKey((int)zrodlo["dok_id"]))
+                        wz[(int)zrodlo["dok_id"]] = (int)NowyDokument(SVDokument.Wz, (int)zrodlo["kontr_id"], (int)zrodlo["filia_id"], (int)zrodlo["nr_magazynu"],
+                            uzyt_id, zrodlo["kurs"] as decimal? ?? 1, Liczba(zrodlo, "nr_waluty"), DateTime.Now)["dok_id"];
+                    p["dok_id"] = wz[(int)zrodlo["dok_id"]];
+                }
+                Kopia(p, doksp_id, (decimal)p["ilosc"], (int)p["poz_id"]);
             }
             foreach (var rez_id in wz.Keys)
                 UsunPusta(rez_id);
             return true;
         }
 
-        private static void UsunPusta(int rez_id)
-        {
-            if (PozycjeMag(new[] { rez_id }).Count == 0)
-                TabelaWPamieci.Usun(dokumentyMag, w => (int)w["dokmag_id"] == rez_id && (string)w["rodzaj"] == RZ);
-        }
-
         private static bool PrzeniesNaRZ(List<DataRow> poz, int filia_id, int kontr_id, int uzyt_id, decimal kurs, int nr_waluty, int nr_magazynu, int rez_id_docel)
         {
             if (poz.Count == 0)
                 return false;
-            if (DokumentMag(rez_id_docel, RZ) == null)
-                rez_id_docel = NowaRezerwacja(filia_id, kontr_id, uzyt_id, kurs, nr_waluty, nr_magazynu, 'F', false, null, 0, 0);
-            var zrodla = poz.Select(p => (int)p["dokmag_id"]).Distinct().ToList();
-            poz.ForEach(p => p["dokmag_id"] = rez_id_docel);
+            if (Dokument(rez_id_docel, SVDokument.Rezerwacja) == null)
+                rez_id_docel = NowaRezerwacja(filia_id, kontr_id, uzyt_id, kurs, nr_waluty, nr_magazynu, null, 0, 0);
+            var zrodla = poz.Select(p => (int)p["dok_id"]).Distinct().ToList();
+            poz.ForEach(p => p["dok_id"] = rez_id_docel);
             zrodla.ForEach(UsunPusta);
             return true;
         }
 
         private static string Wystawienie(int doksp_id_przyg, out int doksp_id_new, out List<DataRow> poz)
         {
-            var d = DokumentSp(doksp_id_przyg);
-            poz = PozycjeDokumentu(doksp_id_przyg);
+            var d = Dokument(doksp_id_przyg);
+            poz = PozycjeDokumentow(doksp_id_przyg);
             doksp_id_new = Wystaw(d, DateTime.Today);
             return doksp_id_new == 0 ? string.Empty : (string)d["numer"];
-        }
-
-        private static int[] Liczby(IEnumerable<string> lista)
-        {
-            return lista.Select(s => int.Parse(s, CultureInfo.InvariantCulture)).ToArray();
         }
 
         private static string Brakujace(IEnumerable<int> lista, Func<int, bool> mozna, string opis)
@@ -312,24 +332,32 @@ namespace SelroTro.MotoDB
             return zle.Count == 0 ? string.Empty : opis + string.Join(", ", zle);
         }
 
+        private static T Ustaw<T>(DataRow w, string kolumna, object wartosc, T wynik)
+        {
+            if (w != null)
+                w[kolumna] = wartosc;
+            return wynik;
+        }
+
+        #endregion
+
         public string[] RezerwacjaArtykuluNaMagazynie(int art_id, int nr_magazynu, decimal ilosc, bool sprzedaz_utracona, bool rezerwacja_oczekujaca, int kontr_id, decimal cena, decimal cena_pln, int rez_id, int nr_waluty_rez, decimal rabat, char sztywna_cena, int uzyt_id, char docelowo, string zmieniona_nazwa, int filia_id, string uwagi, int sposob_podsumowania, bool odblokowanie_czasowe, bool uzupelniaj_do_sprzedaznej, decimal cena_bez_wyp, bool lada, decimal purchasePrice, bool drukujKodGTU)
         {
-            lock (blokada)
+            // A lost sale is not reserved: it is written to the article's lost sales.
+            if (sprzedaz_utracona)
             {
-                // A lost sale is not reserved: it is written to the article's lost sales.
-                if (sprzedaz_utracona)
-                {
-                    SVArtykul.utraconaSprzedaz.Rows.Add(art_id, DateTime.Now, ilosc * cena);
-                    return new string[0];
-                }
-                return Rezerwuj(rez_id, art_id, 0, ilosc, cena, rabat, zmieniona_nazwa, uwagi, rezerwacja_oczekujaca);
+                lock (SVArtykul.blokada)
+                    SVArtykul.utraconaSprzedaz.Rows.Add(art_id, DateTime.Now, ilosc * ZRabatem(cena, rabat));
+                return new string[0];
             }
+            lock (blokada)
+                return Rezerwuj(rez_id, art_id, ilosc, cena, rabat, zmieniona_nazwa, uwagi, rezerwacja_oczekujaca);
         }
 
         public string[] RezerwacjaZestawuNaMagazynie(int art_id, int nr_magazynu, decimal ilosc, int kontr_id, decimal cena, int rez_id, decimal rabat, char sztywna_cena, int uzyt_id, char docelowo, string zmieniona_nazwa, string uwagi, int sposob_podsumowania, bool odblokowanie_czasowe, int filia_id, bool drukujKodGTU)
         {
             lock (blokada)
-                return Rezerwuj(rez_id, art_id, art_id, ilosc, cena, rabat, zmieniona_nazwa, uwagi, false);
+                return Rezerwuj(rez_id, art_id, ilosc, cena, rabat, zmieniona_nazwa, uwagi, false);
         }
 
         /// <summary>The list holds the ids of the reserved positions.</summary>
@@ -342,62 +370,62 @@ namespace SelroTro.MotoDB
         public string[] AktualizujRezerwacjeArtykuluNaMagazynie(int art_id, int poz_id, int nr_magazynu, decimal ilosc_przed, decimal ilosc_po, int kontr_id, decimal cena, decimal cena_pln, string prefiks, int uzyt_id, int sposob_podsumowania, int filia_id, int rez_id, int nr_waluty_rez, decimal rabat, char sztywna_cena, char docelowo, string zmieniona_nazwa, string uwagi, bool zaloz_oczekujacy, bool sprzedaz_utracona, bool odblokowanie_czasowe, bool uzupelniaj_do_sprzedaznej, bool lada)
         {
             lock (blokada)
-                return Aktualizuj(poz_id, ilosc_po, cena, rabat, zmieniona_nazwa, uwagi, zaloz_oczekujacy);
+                return Aktualizuj(poz_id, ilosc_po, ZRabatem(cena, rabat), zmieniona_nazwa, uwagi, zaloz_oczekujacy);
         }
 
         public string[] UpdateStockTakingDocumentEntryStocks(int articleId, int entryId, int depotId, decimal quantityBefore, decimal quantityAfter, decimal unitPrice, int userId, int summaryType, int branchId, int bookingId, int currencyId, char isFixedPrice, string name)
         {
             lock (blokada)
-            {
-                var p = PozycjeOId(new[] { entryId }).FirstOrDefault();
-                return p == null ? new string[0] : Aktualizuj(entryId, quantityAfter, unitPrice, (decimal)p["rabat"], name, null, false);
-            }
+                return Aktualizuj(entryId, quantityAfter, unitPrice, name, null, false);
         }
 
         public string[] AktualizujRezerwacjeZestawuNaMagazynie(int zest_id, int poz_id, int nr_magazynu, decimal ilosc_przed, decimal ilosc_po, int kontr_id, decimal cena_zbytu, string prefiks, int uzyt_id, int sposob_podsumowania, int filia_id, int rez_id, decimal rabat, char sztywna_cena, char docelowo, string zmieniona_nazwa, string uwagi, bool odblokowanie_czasowe, bool lada)
         {
             lock (blokada)
-                return Aktualizuj(poz_id, ilosc_po, cena_zbytu, rabat, zmieniona_nazwa, uwagi, false);
+                return Aktualizuj(poz_id, ilosc_po, ZRabatem(cena_zbytu, rabat), zmieniona_nazwa, uwagi, false);
         }
 
         public bool UsunPozycjeZestawZRezerwacji(int zest_id, int poz_id, int nr_magazynu, decimal ilosc, int uzyt_id, int sposob_podsumowania, int rez_id, int filia_id)
         {
             lock (blokada)
-                return UsunPozycje(Pozycje(p => (int)p["poz_id"] == poz_id && (int)p["dokmag_id"] == rez_id), uzyt_id) > 0;
+                return UsunPozycje(Pozycje(p => (int)p["poz_id"] == poz_id && (int)p["dok_id"] == rez_id), uzyt_id) > 0;
         }
 
         public bool UsunPozycjeZRezerwacji(int art_id, int poz_id, int nr_magazynu, decimal ilosc, int uzyt_id, int sposob_podsumowania, int rez_id, int filia_id, int poz_id_reg)
         {
-            return UsunPozycjeZestawZRezerwacji(0, poz_id, nr_magazynu, ilosc, uzyt_id, sposob_podsumowania, rez_id, filia_id);
+            return UsunPozycjeZestawZRezerwacji(art_id, poz_id, nr_magazynu, ilosc, uzyt_id, sposob_podsumowania, rez_id, filia_id);
         }
 
         public bool SkasujRezerwacje(int dokmag_id, int uzyt_id, int sposob_podsumowania, int filia_id, bool oczekujace)
         {
             lock (blokada)
-                return SkasujDokumentMag(DokumentMag(dokmag_id, RZ), uzyt_id);
+                return SkasujDokument(Dokument(dokmag_id, SVDokument.Rezerwacja), uzyt_id);
         }
 
         public bool SkasujWZ(int dokmag_id, int sposob_podsumowania, int uzyt_id, int filia_id, out LokalizacjaZwroty[] listaLokalizacjaZwrot)
         {
             lock (blokada)
             {
-                listaLokalizacjaZwrot = Lokalizacje(PozycjeMag(new[] { dokmag_id }));
-                return SkasujDokumentMag(DokumentMag(dokmag_id, WZ), uzyt_id);
+                var wz = Dokument(dokmag_id, SVDokument.Wz);
+                listaLokalizacjaZwrot = Lokalizacje(wz == null ? new List<DataRow>() : PozycjeDokumentow(dokmag_id));
+                return SkasujDokument(wz, uzyt_id);
             }
         }
 
-        /// <summary>Positions taken from a warehouse document go back to it unless they are deleted too.</summary>
+        /// <summary>Its lines go; with skasowac_pozycje the warehouse positions they were taken from go too.</summary>
         public bool SkasujDokumentSpPrzygotowanie(int doksp_id, bool skasowac_pozycje, bool mm, int uzyt_id, int sposob_podsumowania, int filia_id)
         {
             lock (blokada)
             {
-                var d = DokumentSp(doksp_id);
-                if (d == null || (char)d["status"] != Przygotowany)
+                var d = Dokument(doksp_id);
+                if (!Przygotowany(d))
                     return false;
-                var poz = PozycjeDokumentu(doksp_id);
-                UsunPozycje(poz.Where(p => skasowac_pozycje || (int)p["dokmag_id"] == 0), uzyt_id);
-                poz.Where(p => p.RowState != DataRowState.Detached).ToList().ForEach(p => p["doksp_id"] = 0);
-                dokumentySp.Rows.Remove(d);
+                var linie = PozycjeDokumentow(doksp_id);
+                var zrodla = PozycjeOId(linie.Select(p => Liczba(p, "poz_id_zrodla")));
+                UsunPozycje(linie, uzyt_id);
+                if (skasowac_pozycje)
+                    UsunPozycje(zrodla, uzyt_id);
+                SVDokument.Dokumenty.Rows.Remove(d);
                 return true;
             }
         }
@@ -405,13 +433,18 @@ namespace SelroTro.MotoDB
         public bool SkasujDokumentSpPrzygotowanieBezPozycji(int docId)
         {
             lock (blokada)
-                return PozycjeDokumentu(docId).Count == 0
-                    && TabelaWPamieci.Usun(dokumentySp, d => (int)d["doksp_id"] == docId && (char)d["status"] == Przygotowany) > 0;
+            {
+                var d = Dokument(docId);
+                if (!Przygotowany(d) || PozycjeDokumentow(docId).Count > 0)
+                    return false;
+                SVDokument.Dokumenty.Rows.Remove(d);
+                return true;
+            }
         }
 
         public int UtworzNowaRezerwacje(int filia_id, int kontr_id, char drukowanie_uwag, int uzyt_id, decimal kurs, int nr_waluty, int nr_magazynu, int id_tabeli_kursu, char docelowo, bool odbiorOsobisty)
         {
-            return NowaRezerwacja(filia_id, kontr_id, uzyt_id, kurs, nr_waluty, nr_magazynu, docelowo, odbiorOsobisty, null, 0, 0);
+            return NowaRezerwacja(filia_id, kontr_id, uzyt_id, kurs, nr_waluty, nr_magazynu, null, 0, 0);
         }
 
         /// <summary>Moves the pending positions of the reservation to a new one; returns its id, or nothing when none wait.</summary>
@@ -419,12 +452,12 @@ namespace SelroTro.MotoDB
         {
             lock (blokada)
             {
-                var rez = DokumentMag(rez_id, RZ);
-                var oczekujace = Pozycje(p => (int)p["dokmag_id"] == rez_id && (bool)p["oczekujaca"]);
+                var rez = Dokument(rez_id, SVDokument.Rezerwacja);
+                var oczekujace = Pozycje(p => (int)p["dok_id"] == rez_id && Flaga(p, "oczekujaca"));
                 if (rez == null || oczekujace.Count == 0)
                     return new string[0];
-                int nowa = NowaRezerwacja((int)rez["filia_id"], (int)rez["kontr_id"], uzyt_id, (decimal)rez["kurs"], (int)rez["nr_waluty"],
-                    (int)rez["nr_magazynu"], (char)rez["docelowo"], (bool)rez["odbior_osobisty"], rez["trasa"] as string, (int)rez["dostawa_id"], (int)rez["trasa_id"]);
+                int nowa = NowaRezerwacja((int)rez["filia_id"], (int)rez["kontr_id"], uzyt_id, rez["kurs"] as decimal? ?? 1, Liczba(rez, "nr_waluty"),
+                    (int)rez["nr_magazynu"], rez["trasa"] as string, Liczba(rez, "dostawa_id"), Liczba(rez, "trasa_id"));
                 PrzeniesNaRZ(oczekujace, 0, 0, uzyt_id, 0, 0, 0, nowa);
                 return new[] { nowa.ToString() };
             }
@@ -433,31 +466,33 @@ namespace SelroTro.MotoDB
         public bool SprawdzOczekujace(int kontr_id, int art_id)
         {
             lock (blokada)
-                return Pozycje(p => (bool)p["oczekujaca"] && (int)p["art_id"] == art_id
-                    && Wiersze(dokumentyMag, d => (int)d["dokmag_id"] == (int)p["dokmag_id"] && (int)d["kontr_id"] == kontr_id).Count > 0).Count > 0;
+                return PozycjeDokumentow(Dokumenty(SVDokument.Rezerwacja, d => (int)d["kontr_id"] == kontr_id).ToArray())
+                    .Any(p => Flaga(p, "oczekujaca") && (int)p["art_id"] == art_id);
         }
 
         public bool PrzypiszUwagiDoOczekujacych(int[] lista_pozid, string uwagi, bool specjalna)
         {
             lock (blokada)
             {
-                var poz = PozycjeOId(lista_pozid).Where(p => (bool)p["oczekujaca"]).ToList();
+                var poz = PozycjeOId(lista_pozid).Where(p => Flaga(p, "oczekujaca")).ToList();
                 poz.ForEach(p => { p["uwagi"] = uwagi; p["specjalna"] = specjalna; });
                 return poz.Count > 0;
             }
         }
 
-        /// <summary>Reserves the article of that prefix and index; a new reservation is made when rez_id is 0.</summary>
+        /// <summary>Reserves the article of that prefix and index; a new reservation is made when rez_id names none.</summary>
         public string[] ImportujArtykulDoKoszyka(string prefiks, string indeks, decimal ilosc, string nazwa, decimal cena, decimal rabat, string docel, int uzyt_id, int kontr_id, int kontr_id_cena, int filia_id, decimal kurs, int nr_waluty, int nr_magazynu, int id_tabeli_kursu, int sposob_podsumowania, bool rezerwacja_oczekujaca, bool sprzedaz_utracona, bool odblokowanie_czasowe, ref int rez_id, bool uzupelniajDoIlosciSprzedaznej, string uwagi)
         {
             lock (blokada)
             {
-                var artykul = Wiersze(SVArtykul.artykuly, a => (string)a["prefiks"] == prefiks && (string)a["indeks"] == indeks).FirstOrDefault();
+                DataRow artykul;
+                lock (SVArtykul.blokada)
+                    artykul = Wiersze(SVArtykul.artykuly, a => (string)a["prefiks"] == prefiks && (string)a["indeks"] == indeks).FirstOrDefault();
                 if (artykul == null)
                     return new string[0];
-                if (DokumentMag(rez_id, RZ) == null)
-                    rez_id = NowaRezerwacja(filia_id, kontr_id, uzyt_id, kurs, nr_waluty, nr_magazynu, 'F', false, null, 0, 0);
-                return Rezerwuj(rez_id, (int)artykul["art_id"], 0, ilosc, cena, rabat, nazwa, uwagi, rezerwacja_oczekujaca);
+                if (Dokument(rez_id, SVDokument.Rezerwacja) == null)
+                    rez_id = NowaRezerwacja(filia_id, kontr_id, uzyt_id, kurs, nr_waluty, nr_magazynu, null, 0, 0);
+                return Rezerwuj(rez_id, (int)artykul["art_id"], ilosc, cena, rabat, nazwa, uwagi, rezerwacja_oczekujaca);
             }
         }
 
@@ -467,14 +502,16 @@ namespace SelroTro.MotoDB
                 return NowaProforma(filia_id, kontr_id, uzyt_id, kurs, nr_waluty, new DataRow[0]);
         }
 
+        /// <summary>Adds a position at the price less the discount (in percent); the document takes the position's warehouse. Returns its id, 0 when it is not a prepared document.</summary>
         public int NowaPozycjaProformyPlus(int doksp_id, int art_id, int kontr_id, int uzyt_id, decimal ilosc, decimal cena, decimal rabat, int nr_stawki_vat, int nr_waluty, int nr_magazynu, string zmieniona_nazwa, int sposob_podsumowania, char sztywna_cena, bool proforma, char docelowo)
         {
             lock (blokada)
             {
-                var d = DokumentSp(doksp_id);
-                if (d == null || (char)d["status"] != Przygotowany)
+                var dokument = Dokument(doksp_id);
+                if (!Przygotowany(dokument))
                     return 0;
-                return (int)NowaPozycja(0, doksp_id, art_id, 0, Nazwa(art_id, zmieniona_nazwa), ilosc, cena, rabat, nr_stawki_vat, nr_magazynu, null, false)["poz_id"];
+                dokument["nr_magazynu"] = nr_magazynu;
+                return (int)NowaPozycja(doksp_id, art_id, Nazwa(art_id, zmieniona_nazwa), ilosc, ZRabatem(cena, rabat))["poz_id"];
             }
         }
 
@@ -483,28 +520,30 @@ namespace SelroTro.MotoDB
             lock (blokada)
             {
                 var id = Liczby(poz_lista);
-                return UsunPozycje(Pozycje(p => (int)p["doksp_id"] == doksp_id && id.Contains((int)p["poz_id"])), uzyt_id) > 0;
+                return UsunPozycje(Pozycje(p => (int)p["dok_id"] == doksp_id && id.Contains((int)p["poz_id"])), uzyt_id) > 0;
             }
         }
 
         public bool UsunPozycjeZMinusR(int art_id, int poz_id, int nr_magazynu, decimal ilosc, int uzyt_id, int sposob_podsumowania, int dok_id, int filia_id)
         {
-            lock (blokada)
-                return UsunPozycje(Pozycje(p => (int)p["poz_id"] == poz_id && (int)p["dokmag_id"] == dok_id), uzyt_id) > 0;
+            return UsunPozycjeZestawZRezerwacji(art_id, poz_id, nr_magazynu, ilosc, uzyt_id, sposob_podsumowania, dok_id, filia_id);
         }
 
         public bool SkasujMinusR(int dokmag_id, int uzyt_id)
         {
             lock (blokada)
-                return SkasujDokumentMag(DokumentMag(dokmag_id), uzyt_id);
+            {
+                var d = Dokument(dokmag_id);
+                return d != null && Magazynowy(d) && SkasujDokument(d, uzyt_id);
+            }
         }
 
-        /// <summary>The prepared documents of the contractor (0: all) made in the date range.</summary>
+        /// <summary>The prepared sales documents of the contractor (0: all) dated in the range.</summary>
         public string[] ZaladujFakturyDoWystawienia(int kontr_id, string rodzaj_kraj, DateTime data_od, DateTime data_do)
         {
             lock (blokada)
-                return Teksty(Wiersze(dokumentySp, d => (char)d["status"] == Przygotowany && (kontr_id == 0 || (int)d["kontr_id"] == kontr_id)
-                    && (DateTime)d["data_wystawienia"] >= data_od && (DateTime)d["data_wystawienia"] <= data_do));
+                return Teksty(Wiersze(SVDokument.Dokumenty, d => Przygotowany(d) && (kontr_id == 0 || (int)d["kontr_id"] == kontr_id)
+                    && (DateTime)d["data"] >= data_od && (DateTime)d["data"] <= data_do));
         }
 
         public bool ZwrocPozycjeNotyKaucyjnej(int[] lista_nota_poz_id)
@@ -529,7 +568,7 @@ namespace SelroTro.MotoDB
         {
             lock (blokada)
             {
-                int nota_id = ++ostatnieId;
+                int nota_id = SVDokument.NoweId();
                 foreach (var poz_id in lista_nota_poz_id)
                     noty.Rows.Add(nota_id, poz_id, rodzaj, filia_id, uzyt_id, nr_dostawcy, nr_platnosci, termin_platnosci, false, false);
                 return lista_nota_poz_id.Length > 0;
@@ -542,51 +581,40 @@ namespace SelroTro.MotoDB
                 return TabelaWPamieci.Wybierz(noty, n => (int)n["nota_id"] == nota_id);
         }
 
-        /// <summary>The issued documents, by id and number, for a collective print.</summary>
+        /// <summary>The issued sales documents, by id and number, for a collective print.</summary>
         public DataTable PobierzIndentWydrZb()
         {
             lock (blokada)
-                return TabelaWPamieci.Wybierz(dokumentySp, d => (char)d["status"] == Wystawiony).DefaultView.ToTable(false, "doksp_id", "numer");
+                return TabelaWPamieci.Wybierz(SVDokument.Dokumenty, Wystawiony).DefaultView.ToTable(false, "dok_id", "numer");
         }
 
         /// <summary>'T' when the position was on that correction and is gone, 'N' otherwise.</summary>
         public char UsunPozycjeZKorekty(int poz_id, int doksp_id, int doksp_id_koryg, int uzyt_id)
         {
             lock (blokada)
-                return UsunPozycje(Pozycje(p => (int)p["poz_id"] == poz_id && (int)p["doksp_id"] == doksp_id), uzyt_id) > 0 ? 'T' : 'N';
+                return UsunPozycje(Pozycje(p => (int)p["poz_id"] == poz_id && (int)p["dok_id"] == doksp_id), uzyt_id) > 0 ? 'T' : 'N';
         }
 
         public bool DopiszKosztTransportu(int doksp_id, int kontr_id, int uzyt_id, int sposob_podsumowania, decimal cena, decimal kurs, int nr_waluty, int nr_stawki_vat)
         {
             lock (blokada)
-            {
-                var d = DokumentSp(doksp_id);
-                if (d == null || (char)d["status"] != Przygotowany)
-                    return false;
-                NowaPozycja(0, doksp_id, 0, 0, "Koszt transportu", 1, cena, 0, nr_stawki_vat, 0, null, false);
-                return true;
-            }
+                return Przygotowany(Dokument(doksp_id)) && NowaPozycja(doksp_id, 0, "Koszt transportu", 1, cena) != null;
         }
 
         /// <summary>The reserved positions since data_od of the contractor (0: all); rodzaj 'O' takes only the pending ones.</summary>
         public string[] RaportRezerwacji(DateTime data_od, char rodzaj, int kontr_id, bool posrednik)
         {
             lock (blokada)
-            {
-                var rez = Wiersze(dokumentyMag, d => (string)d["rodzaj"] == RZ && (DateTime)d["data"] >= data_od
-                    && (kontr_id == 0 || (int)d["kontr_id"] == kontr_id)).Select(d => (int)d["dokmag_id"]).ToList();
-                return Teksty(PozycjeMag(rez).Where(p => rodzaj != 'O' || (bool)p["oczekujaca"]));
-            }
+                return Teksty(PozycjeDokumentow(Dokumenty(SVDokument.Rezerwacja, d => (DateTime)d["data"] >= data_od
+                    && (kontr_id == 0 || (int)d["kontr_id"] == kontr_id)).ToArray()).Where(p => rodzaj != 'O' || Flaga(p, "oczekujaca")));
         }
 
         public bool OznaczRezerwacjaWyslanaMailem(int dokmag_id)
         {
             lock (blokada)
             {
-                var rez = DokumentMag(dokmag_id, RZ);
-                if (rez != null)
-                    rez["wyslana_mailem"] = true;
-                return rez != null;
+                var rez = Dokument(dokmag_id, SVDokument.Rezerwacja);
+                return Ustaw(rez, "wyslana_mailem", true, rez != null);
             }
         }
 
@@ -595,7 +623,7 @@ namespace SelroTro.MotoDB
         {
             lock (blokada)
             {
-                var poz = PozycjeMag(lista_rez_id);
+                var poz = PozycjeDokumentow(lista_rez_id.Where(id => Dokument(id, SVDokument.Rezerwacja) != null).ToArray());
                 return poz.Count > 0 && NowaProforma(filia_id, kontr_id, uzyt_id, kurs, nr_waluty, poz) > 0;
             }
         }
@@ -604,7 +632,7 @@ namespace SelroTro.MotoDB
         {
             lock (blokada)
             {
-                var poz = PozycjeDokumentu(doksp_id_przyg);
+                var poz = PozycjeDokumentow(doksp_id_przyg);
                 return poz.Count > 0 && NowaProforma(filia_id, kontr_id, uzyt_id, kurs, nr_waluty, poz) > 0;
             }
         }
@@ -613,40 +641,47 @@ namespace SelroTro.MotoDB
         public string[] ZaladujSkasowaneRezerwacje(int kontr_id, DateTime data_skas_od, DateTime data_skas_do, int filia_id, int nr_obslugi)
         {
             lock (blokada)
-                return Teksty(Wiersze(skasowane, s => (string)s["rodzaj"] == RZ && (kontr_id == 0 || (int)s["kontr_id"] == kontr_id)
+                return Teksty(Wiersze(skasowane, s => (string)s["rodzaj"] == "R" && (kontr_id == 0 || (int)s["kontr_id"] == kontr_id)
                     && (int)s["filia_id"] == filia_id && (nr_obslugi == 0 || (int)s["uzyt_id"] == nr_obslugi)
                     && (DateTime)s["data"] >= data_skas_od && (DateTime)s["data"] <= data_skas_do));
         }
 
-        /// <summary>One invoice over the contractor's WZ of the date range that are on no sales document yet; 0 when there are none.</summary>
+        /// <summary>One invoice over the contractor's WZ positions of the date range that no sales document has taken; 0 when there are none.</summary>
         public int WystawZbiorczeRwR(DateTime data_od, DateTime data_do, int kontr_id, int nr_sposobu_platnosci, int uzyt_id, int sposob_podsumowania, int filia_id)
         {
             lock (blokada)
             {
-                var wz = Wiersze(dokumentyMag, d => (string)d["rodzaj"] == WZ && (int)d["kontr_id"] == kontr_id
-                    && (DateTime)d["data"] >= data_od && (DateTime)d["data"] <= data_do).Select(d => (int)d["dokmag_id"]);
-                var poz = PozycjeMag(wz).Where(p => (int)p["doksp_id"] == 0).ToList();
+                var poz = PozycjeDokumentow(Dokumenty(SVDokument.Wz, w => (int)w["kontr_id"] == kontr_id && (DateTime)w["data"] >= data_od
+                    && (DateTime)w["data"] <= data_do).ToArray()).Where(Wolna).ToList();
                 if (poz.Count == 0)
                     return 0;
-                int id = NowyDokumentSp("F", kontr_id, filia_id, uzyt_id, 0, 1, nr_sposobu_platnosci, DateTime.Today, null);
-                Podepnij(poz, id, false, uzyt_id);
-                return Wystaw(DokumentSp(id), DateTime.Today);
+                var d = NowyDokument(SVDokument.Faktura, kontr_id, filia_id, 0, uzyt_id, 1, 0, DateTime.Today, nr_sposobu_platnosci);
+                Podepnij(poz, (int)d["dok_id"], false, uzyt_id);
+                return Wystaw(d, DateTime.Today);
             }
         }
 
-        /// <summary>A correction that takes back every position of the issued invoice, issued at once.</summary>
+        /// <summary>A correction that takes back every line of the issued invoice, issued at once.</summary>
         public bool WystawKorekteNaCalosc(int doksp_id_fa, int nr_faktora, int nr_sposobu_plat, DateTime termin_plat, string tytul, string uwagi, string pochodzenie, int uzyt_id, int sposob_podsumowania)
         {
             lock (blokada)
             {
-                var fa = DokumentSp(doksp_id_fa);
-                if (fa == null || (char)fa["status"] != Wystawiony)
+                var fa = Dokument(doksp_id_fa);
+                if (!Wystawiony(fa))
                     return false;
-                int id = NowyDokumentSp("K", (int)fa["kontr_id"], (int)fa["filia_id"], uzyt_id, (int)fa["nr_waluty"], (decimal)fa["kurs"],
-                    nr_sposobu_plat, termin_plat, uwagi, doksp_id_fa, tytul);
-                PozycjeDokumentu(doksp_id_fa).ForEach(p => Kopia(p, 0, id, -(decimal)p["ilosc"]));
-                return Wystaw(DokumentSp(id), DateTime.Today) > 0;
+                var kor = NowaKorekta(fa, uzyt_id, nr_sposobu_plat, termin_plat, uwagi);
+                PozycjeDokumentow(doksp_id_fa).ForEach(p => Kopia(p, (int)kor["dok_id"], -(decimal)p["ilosc"], (int)p["poz_id"]));
+                return Wystaw(kor, DateTime.Today) > 0;
             }
+        }
+
+        private static DataRow NowaKorekta(DataRow fa, int uzyt_id, int nr_sposobu_plat, DateTime termin_plat, string uwagi)
+        {
+            var kor = NowyDokument(SVDokument.Korekta, (int)fa["kontr_id"], (int)fa["filia_id"], (int)fa["nr_magazynu"], uzyt_id, fa["kurs"] as decimal? ?? 1,
+                Liczba(fa, "nr_waluty"), DateTime.Today, nr_sposobu_plat, termin_plat);
+            kor["dok_id_koryg"] = fa["dok_id"];
+            kor["uwagi"] = uwagi;
+            return kor;
         }
 
         /// <summary>A pending reservation from the order's lines; true when one of them was known.</summary>
@@ -654,10 +689,10 @@ namespace SelroTro.MotoDB
         {
             lock (blokada)
             {
-                int rez_id = NowaRezerwacja(filia_id, kontr_id, uzyt_id, 1, 0, 0, 'F', false, null, 0, 0);
-                ImportujLinie(lista, rez_id, 0, 0, true);
+                int rez_id = NowaRezerwacja(filia_id, kontr_id, uzyt_id, 1, 0, 0, null, 0, 0);
+                ImportujLinie(lista, rez_id, true);
                 UsunPusta(rez_id);
-                return DokumentMag(rez_id) != null;
+                return Dokument(rez_id) != null;
             }
         }
 
@@ -667,13 +702,14 @@ namespace SelroTro.MotoDB
                 UsunPusta(rez_id);
         }
 
+        /// <summary>The lines taken over from the WZ leave the prepared document; the WZ keeps its positions.</summary>
         public bool OdepnijWZOdPrzygotowania(int doksp_id, int dokmag_id, int uzyt_id, int sposob_podsumowania)
         {
             lock (blokada)
             {
-                var poz = Pozycje(p => (int)p["doksp_id"] == doksp_id && (int)p["dokmag_id"] == dokmag_id);
-                poz.ForEach(p => p["doksp_id"] = 0);
-                return poz.Count > 0;
+                var zwz = PozycjeDokumentow(dokmag_id).Select(p => (int)p["poz_id"]).ToList();
+                return Przygotowany(Dokument(doksp_id))
+                    && UsunPozycje(Pozycje(p => (int)p["dok_id"] == doksp_id && zwz.Contains(Liczba(p, "poz_id_zrodla"))), uzyt_id) > 0;
             }
         }
 
@@ -685,43 +721,43 @@ namespace SelroTro.MotoDB
 
         public DataTable ZwrocSprzedazUtracona(int artId)
         {
-            lock (blokada)
+            lock (SVArtykul.blokada)
                 return TabelaWPamieci.Wybierz(SVArtykul.utraconaSprzedaz, u => (int)u["art_id"] == artId);
         }
 
-        /// <summary>The net value of each issued document in the range, split by the warehouse document of its positions.</summary>
+        /// <summary>The net value of each issued sales document dated in the range, split by the WZ its lines were taken from (0: none).</summary>
         public DataTable ZwrocFakturyZRozbiciemNaWzMiesiac(DateTime data_od, DateTime data_do)
         {
-            var wynik = TabelaWPamieci.Utworz("faktury_wz", "doksp_id:int", "numer", "dokmag_id:int", "netto:decimal");
+            var wynik = TabelaWPamieci.Utworz("faktury_wz", "dok_id:int", "numer", "wz_id:int", "netto:decimal");
             lock (blokada)
-                foreach (var d in Wiersze(dokumentySp, d => (char)d["status"] == Wystawiony && (DateTime)d["data_sprzedazy"] >= data_od && (DateTime)d["data_sprzedazy"] <= data_do))
-                    foreach (var wz in PozycjeDokumentu((int)d["doksp_id"]).GroupBy(p => (int)p["dokmag_id"]))
-                        wynik.Rows.Add(d["doksp_id"], d["numer"], wz.Key, wz.Sum(Netto));
+                foreach (var d in Wiersze(SVDokument.Dokumenty, d => Wystawiony(d) && (DateTime)d["data"] >= data_od && (DateTime)d["data"] <= data_do))
+                    foreach (var wz in PozycjeDokumentow((int)d["dok_id"]).GroupBy(p => PozycjeOId(new[] { Liczba(p, "poz_id_zrodla") }).Select(z => (int)z["dok_id"]).FirstOrDefault()))
+                        wynik.Rows.Add(d["dok_id"], d["numer"], wz.Key, wz.Sum(Netto));
             return wynik;
         }
 
+        /// <summary>A prepared sales document: it has no number until it is issued. Returns its id.</summary>
         public int UtworzDokumentSpPrzygot(char rodzaj, int kontr_id, int nr_waluty, decimal kurs, int id_tabeli_kursu, decimal skonto, int nr_sposobu_platnosci, DateTime termin_platnosci, char elektroniczny, string uwagi, char drukowanie_uwag, string dok_dostawcy, DateTime data_transakcji, int uzyt_id, int nr_faktora, int sposob_podsumowania, int filia_id, string numer_przewozowy)
         {
             lock (blokada)
-                return NowyDokumentSp(rodzaj.ToString(), kontr_id, filia_id, uzyt_id, nr_waluty, kurs, nr_sposobu_platnosci, termin_platnosci, uwagi);
+            {
+                var d = NowyDokument(rodzaj, kontr_id, filia_id, 0, uzyt_id, kurs, nr_waluty, data_transakcji, nr_sposobu_platnosci, termin_platnosci);
+                d["uwagi"] = uwagi;
+                return (int)d["dok_id"];
+            }
         }
 
         public bool PodepnijPozycjeDokMagDoSp(int[] dokmag_id_lista, int doksp_id, string rodzaj, int sposob_podsumowania, bool zdejmij_ze_stanu, int uzyt_id)
         {
             lock (blokada)
-                return Podepnij(PozycjeMag(dokmag_id_lista).Where(p => (int)p["doksp_id"] == 0).ToList(), doksp_id, zdejmij_ze_stanu, uzyt_id);
+                return Podepnij(PozycjeDokumentow(dokmag_id_lista.Where(id => Dokument(id) != null && Magazynowy(Dokument(id))).ToArray()), doksp_id, zdejmij_ze_stanu, uzyt_id);
         }
 
-        /// <summary>Positions of a warehouse document go back to it; the document's own ones are deleted.</summary>
+        /// <summary>The lines leave the prepared document; the warehouse positions they were taken from are free again.</summary>
         public bool UsunPozycjeZDokSp(int[] poz_lista, int doksp_id, int sposob_podsumowania, string rodzaj, int uzyt_id)
         {
             lock (blokada)
-            {
-                var poz = Pozycje(p => (int)p["doksp_id"] == doksp_id && poz_lista.Contains((int)p["poz_id"]));
-                poz.Where(p => (int)p["dokmag_id"] != 0).ToList().ForEach(p => p["doksp_id"] = 0);
-                UsunPozycje(poz.Where(p => (int)p["dokmag_id"] == 0), uzyt_id);
-                return poz.Count > 0;
-            }
+                return UsunPozycje(Pozycje(p => (int)p["dok_id"] == doksp_id && poz_lista.Contains((int)p["poz_id"])), uzyt_id) > 0;
         }
 
         public int SkasujPozycjeWZ(int[] poz_lista, int[] doksp_id_lista, int dokmag_id, int sposob_podsumowania, int uzyt_id, int filia_id, bool automat, out LokalizacjaZwroty[] listaLokalizacjaZwrot)
@@ -734,7 +770,8 @@ namespace SelroTro.MotoDB
         {
             lock (blokada)
             {
-                var poz = Pozycje(p => (int)p["dokmag_id"] == dokmag_id && poz_lista.Contains((int)p["poz_id"]));
+                var poz = Dokument(dokmag_id, SVDokument.Wz) == null ? new List<DataRow>()
+                    : Pozycje(p => (int)p["dok_id"] == dokmag_id && poz_lista.Contains((int)p["poz_id"]));
                 listaLokalizacjaZwrot = Lokalizacje(poz);
                 var powody = powodUsunieciaPozZWzZeskanowanej ?? new string[0];
                 return UsunPozycje(poz, uzyt_id, p => powody.ElementAtOrDefault(Array.IndexOf(poz_lista, (int)p["poz_id"])) ?? string.Empty);
@@ -744,23 +781,18 @@ namespace SelroTro.MotoDB
         public bool PodepnijPozycjeDoSpKlient(int[] poz_id_lista, int[] dokmag_id_lista, int doksp_id, string rodzaj, int sposob_podsumowania, bool zdejmij_ze_stanu, int uzyt_id)
         {
             lock (blokada)
-                return Podepnij(Pozycje(p => poz_id_lista.Contains((int)p["poz_id"]) && dokmag_id_lista.Contains((int)p["dokmag_id"])
-                    && (int)p["doksp_id"] == 0), doksp_id, zdejmij_ze_stanu, uzyt_id);
+                return Podepnij(Pozycje(p => poz_id_lista.Contains((int)p["poz_id"]) && dokmag_id_lista.Contains((int)p["dok_id"])
+                    && Magazynowy(SVDokument.Dokument((int)p["dok_id"]))), doksp_id, zdejmij_ze_stanu, uzyt_id);
         }
 
-        /// <summary>Returns the issued document's id; 0 when it is not a prepared document with positions.</summary>
+        /// <summary>Issues the prepared document: it gets its number and the date of sale. Returns its id, 0 when it is not a prepared document with positions.</summary>
         public int WystawDokumentSp(int doksp_id_przyg, decimal kurs, int id_tabeli_kursu, int sposob_podsumowania, int uzyt_id, string stacja, string wydruk_zf, string drukPdf, DateTime data_sprzedazy, int kontrId)
         {
             lock (blokada)
             {
-                var d = DokumentSp(doksp_id_przyg);
-                int id = Wystaw(d, data_sprzedazy);
-                if (id != 0)
-                {
-                    d["kurs"] = kurs;
-                    d["kontr_id"] = kontrId;
-                }
-                return id;
+                var dokument = Dokument(doksp_id_przyg);
+                int id = Wystaw(dokument, data_sprzedazy);
+                return Ustaw(id == 0 ? null : dokument, "kurs", kurs, id);
             }
         }
 
@@ -768,10 +800,8 @@ namespace SelroTro.MotoDB
         {
             lock (blokada)
             {
-                var fa = DokumentSp(doksp_id_koryg);
-                if (fa == null || (char)fa["status"] != Wystawiony)
-                    return 0;
-                return NowyDokumentSp(rodzaj, kontr_id, (int)fa["filia_id"], uzyt_id, nr_waluty, kurs, nr_sposobu_plat, termin_plat, uwagi, doksp_id_koryg, tytul_korekty);
+                var fa = Dokument(doksp_id_koryg);
+                return Wystawiony(fa) ? (int)NowaKorekta(fa, uzyt_id, nr_sposobu_plat, termin_plat, uwagi)["dok_id"] : 0;
             }
         }
 
@@ -782,7 +812,7 @@ namespace SelroTro.MotoDB
             {
                 List<DataRow> poz;
                 var numer = Wystawienie(doksp_id_przyg, out doksp_id_new, out poz);
-                listaLokalizacjaZwrot = doksp_id_new == 0 ? new LokalizacjaZwroty[0] : Lokalizacje(poz.Where(p => (decimal)p["ilosc"] < 0 && (int)p["art_id"] != 0));
+                listaLokalizacjaZwrot = Lokalizacje(doksp_id_new == 0 ? new List<DataRow>() : poz.Where(p => (decimal)p["ilosc"] < 0));
                 return numer;
             }
         }
@@ -800,7 +830,7 @@ namespace SelroTro.MotoDB
         public string SprawdzDokSpDoUtworzenia(int[] lista)
         {
             lock (blokada)
-                return Brakujace(lista, id => DokumentMag(id) != null && PozycjeMag(new[] { id }).Any(p => (int)p["doksp_id"] == 0),
+                return Brakujace(lista, id => Dokument(id) != null && Magazynowy(Dokument(id)) && PozycjeDokumentow(id).Any(Wolna),
                     "Brak pozycji do podpiecia na dokumentach: ");
         }
 
@@ -808,10 +838,8 @@ namespace SelroTro.MotoDB
         {
             lock (blokada)
             {
-                var rez = DokumentMag(dokmag_id, RZ);
-                if (rez != null)
-                    rez["zamknieta"] = true;
-                return rez != null;
+                var rez = Dokument(dokmag_id, SVDokument.Rezerwacja);
+                return Ustaw(rez, "zamknieta", true, rez != null);
             }
         }
 
@@ -819,13 +847,13 @@ namespace SelroTro.MotoDB
         public bool AnalizujStatusOczekujacych(int filia_id)
         {
             lock (blokada)
-                return PozycjeMag(Wiersze(dokumentyMag, d => (int)d["filia_id"] == filia_id).Select(d => (int)d["dokmag_id"])).Any(p => (bool)p["oczekujaca"]);
+                return PozycjeDokumentow(Dokumenty(SVDokument.Rezerwacja, d => (int)d["filia_id"] == filia_id).ToArray()).Any(p => Flaga(p, "oczekujaca"));
         }
 
         public string SprawdzDokSpDoUtworzeniaZPozycji(int[] lista_pozycji)
         {
             lock (blokada)
-                return Brakujace(lista_pozycji, id => PozycjeOId(new[] { id }).Any(p => (int)p["doksp_id"] == 0),
+                return Brakujace(lista_pozycji, id => PozycjeOId(new[] { id }).Any(p => Wolna(p) && Magazynowy(SVDokument.Dokument((int)p["dok_id"]))),
                     "Pozycje juz podpiete lub nieistniejace: ");
         }
 
@@ -833,32 +861,28 @@ namespace SelroTro.MotoDB
         public bool SprawdzCzyMoznaWystawicKorekte(int doksp_id, int doksp_id_koryg)
         {
             lock (blokada)
-            {
-                var kor = DokumentSp(doksp_id);
-                var fa = DokumentSp(doksp_id_koryg);
-                return kor != null && fa != null && (char)kor["status"] == Przygotowany && (char)fa["status"] == Wystawiony;
-            }
+                return Przygotowany(Dokument(doksp_id, SVDokument.Korekta)) && Wystawiony(Dokument(doksp_id_koryg));
         }
 
-        /// <summary>Cancels the issued document; its positions go back to a new reservation (whose id is returned) or to their locations.</summary>
+        /// <summary>Cancels the issued document; its lines go back to a new reservation (whose id is returned) or to their locations.</summary>
         public int[] AnulujDokumentSp(int doksp_id_anul, string numer, int kontr_id, string uwagi, int sposob_podsumowania, int filia_id, int uzyt_id, bool utworz_rezerwacje, bool faktura_paragonowa, out LokalizacjaZwroty[] lokalizacjaZwroty)
         {
             lock (blokada)
             {
                 lokalizacjaZwroty = new LokalizacjaZwroty[0];
-                var d = DokumentSp(doksp_id_anul);
-                if (d == null || (char)d["status"] != Wystawiony)
+                var d = Dokument(doksp_id_anul);
+                if (!Wystawiony(d))
                     return new int[0];
-                d["status"] = Anulowany;
+                d["anulowany"] = true;
                 d["uwagi"] = uwagi;
-                var poz = PozycjeDokumentu(doksp_id_anul).Where(p => (int)p["art_id"] != 0).ToList();
+                var poz = PozycjeDokumentow(doksp_id_anul).Where(p => (int)p["art_id"] != 0).ToList();
                 if (!utworz_rezerwacje)
                 {
                     lokalizacjaZwroty = Lokalizacje(poz);
                     return new int[0];
                 }
-                int rez_id = NowaRezerwacja(filia_id, kontr_id, uzyt_id, (decimal)d["kurs"], (int)d["nr_waluty"], 0, 'F', false, null, 0, 0);
-                poz.ForEach(p => Kopia(p, rez_id, 0, (decimal)p["ilosc"]));
+                int rez_id = NowaRezerwacja(filia_id, kontr_id, uzyt_id, d["kurs"] as decimal? ?? 1, Liczba(d, "nr_waluty"), (int)d["nr_magazynu"], null, 0, 0);
+                poz.ForEach(p => Kopia(p, rez_id, (decimal)p["ilosc"], 0));
                 return new[] { rez_id };
             }
         }
@@ -874,55 +898,53 @@ namespace SelroTro.MotoDB
         {
             lock (blokada)
             {
-                var poz = PozycjeOId(new[] { poz_id });
-                poz.ForEach(p => p["poz_id_reg"] = poz_id_reg);
-                return poz.Count > 0;
+                var p = PozycjeOId(new[] { poz_id }).FirstOrDefault();
+                return Ustaw(p, "poz_id_reg", poz_id_reg, p != null);
             }
         }
 
         /// <summary>
-        /// Each entry is "poz_id;quantity" of a position of the corrected document doksp_id (no quantity: all of it); the
-        /// correction doksp_id_kor takes it back with a negative quantity. Returns the entries it could not take.
+        /// Each entry is "poz_id;quantity" of a line of the corrected document doksp_id, by the line's id or by that of the
+        /// position it was taken from (no quantity: all of it); the correction doksp_id_kor takes it back with a negative
+        /// quantity. Returns the entries it could not take.
         /// </summary>
         public string[] ImportujPozycjeKorekty(int doksp_id, string[] listapoz, int doksp_id_kor, int uzyt_id)
         {
             lock (blokada)
             {
-                var kor = DokumentSp(doksp_id_kor);
+                bool mozna = Przygotowany(Dokument(doksp_id_kor, SVDokument.Korekta));
                 var nieprzyjete = new List<string>();
                 foreach (var wpis in listapoz)
                 {
                     var czesci = wpis.Split(';');
                     int poz_id;
                     decimal ilosc = 0;
-                    var p = int.TryParse(czesci[0], out poz_id) ? Pozycje(x => (int)x["poz_id"] == poz_id && (int)x["doksp_id"] == doksp_id).FirstOrDefault() : null;
-                    if (kor == null || (char)kor["status"] != Przygotowany || p == null
-                        || (czesci.Length > 1 && !decimal.TryParse(czesci[1], NumberStyles.Number, CultureInfo.InvariantCulture, out ilosc)))
-                    {
+                    var p = int.TryParse(czesci[0], out poz_id) ? Pozycje(x => (int)x["dok_id"] == doksp_id
+                        && ((int)x["poz_id"] == poz_id || Liczba(x, "poz_id_zrodla") == poz_id)).FirstOrDefault() : null;
+                    if (!mozna || p == null || (czesci.Length > 1 && !decimal.TryParse(czesci[1], NumberStyles.Number, CultureInfo.InvariantCulture, out ilosc)))
                         nieprzyjete.Add(wpis);
-                        continue;
-                    }
-                    Kopia(p, 0, doksp_id_kor, -(czesci.Length > 1 ? ilosc : (decimal)p["ilosc"]));
+                    else
+                        Kopia(p, doksp_id_kor, -(czesci.Length > 1 ? ilosc : (decimal)p["ilosc"]), (int)p["poz_id"]);
                 }
                 return nieprzyjete.ToArray();
             }
         }
 
-        /// <summary>Copies the warehouse document's positions to the pro forma; a new one is made when doksp_id_prof is 0.</summary>
+        /// <summary>Copies the warehouse document's positions to the pro forma; a new one is made when doksp_id_prof names none.</summary>
         public bool ImportujPozycjeProformy(ref int doksp_id_prof, int dokmag_id, int uzyt_id, int sposob_podsumowania, int kontr_id, decimal kurs, int id_tabeli, int nr_waluty)
         {
             lock (blokada)
             {
-                var poz = PozycjeMag(new[] { dokmag_id });
-                var dok = DokumentMag(dokmag_id);
+                var dok = Dokument(dokmag_id);
+                var poz = dok != null && Magazynowy(dok) ? PozycjeDokumentow(dokmag_id) : new List<DataRow>();
                 if (poz.Count == 0)
                     return false;
-                if (DokumentSp(doksp_id_prof) == null)
+                if (!Przygotowany(Dokument(doksp_id_prof, SVDokument.Proforma)))
                     doksp_id_prof = NowaProforma((int)dok["filia_id"], kontr_id, uzyt_id, kurs, nr_waluty, poz);
                 else
                 {
                     int id = doksp_id_prof;
-                    poz.ForEach(p => Kopia(p, 0, id, (decimal)p["ilosc"]));
+                    poz.ForEach(p => Kopia(p, id, (decimal)p["ilosc"], 0));
                 }
                 return true;
             }
@@ -932,16 +954,16 @@ namespace SelroTro.MotoDB
         {
             lock (blokada)
             {
-                if (DokumentSp(doksp_id_prof) == null)
+                if (!Przygotowany(Dokument(doksp_id_prof, SVDokument.Proforma)))
                     doksp_id_prof = NowaProforma(filia_id, kontr_id, uzyt_id, kurs, nr_waluty, new DataRow[0]);
-                return ImportujLinie(lista, 0, doksp_id_prof, 0, false);
+                return ImportujLinie(lista, doksp_id_prof, false);
             }
         }
 
         public DataTable ZaladujListeWZ(int kontr_id, int filia_id, bool tylko_zprzeniesienia, int nr_magazynu)
         {
             lock (blokada)
-                return TabelaWPamieci.Wybierz(dokumentyMag, d => (string)d["rodzaj"] == WZ && (kontr_id == 0 || (int)d["kontr_id"] == kontr_id)
+                return TabelaWPamieci.Wybierz(SVDokument.Dokumenty, d => (char)d["rodzaj"] == SVDokument.Wz && (kontr_id == 0 || (int)d["kontr_id"] == kontr_id)
                     && (int)d["filia_id"] == filia_id && (nr_magazynu == 0 || (int)d["nr_magazynu"] == nr_magazynu));
         }
 
@@ -949,27 +971,30 @@ namespace SelroTro.MotoDB
         public bool SprawdzCenyNaDokumencie(int doksp_id)
         {
             lock (blokada)
-                return PozycjeDokumentu(doksp_id).All(p => (decimal)p["cena"] > 0);
+                return PozycjeDokumentow(doksp_id).All(p => (decimal)p["cena"] > 0);
         }
 
         public DataTable ZaladujPozycjeWZ(int kontr_id, int dokmag_id)
         {
             lock (blokada)
-                return TabelaWPamieci.Wybierz(pozycje, p => (int)p["dokmag_id"] == dokmag_id
-                    && Wiersze(dokumentyMag, d => (int)d["dokmag_id"] == dokmag_id && (string)d["rodzaj"] == WZ && (int)d["kontr_id"] == kontr_id).Count > 0);
+            {
+                var wz = Dokumenty(SVDokument.Wz, d => (int)d["dok_id"] == dokmag_id && (int)d["kontr_id"] == kontr_id);
+                return TabelaWPamieci.Wybierz(SVDokument.Pozycje, p => wz.Contains((int)p["dok_id"]));
+            }
         }
 
-        /// <summary>Moves every position of the reservations to rez_id_docel, or to a new reservation when there is none such.</summary>
+        /// <summary>Moves every position of the reservations to rez_id_docel, or to a new reservation when that names none.</summary>
         public bool PrzeniesRZNaRZ(int[] lista_rez_id, int uzyt_id, int sposob_podsumowania, int filia_id, int kontr_id, decimal kurs, int nr_waluty, int nr_magazynu, int rez_id_docel)
         {
             lock (blokada)
-                return PrzeniesNaRZ(PozycjeMag(lista_rez_id.Where(id => DokumentMag(id, RZ) != null)), filia_id, kontr_id, uzyt_id, kurs, nr_waluty, nr_magazynu, rez_id_docel);
+                return PrzeniesNaRZ(PozycjeDokumentow(lista_rez_id.Where(id => Dokument(id, SVDokument.Rezerwacja) != null).ToArray()),
+                    filia_id, kontr_id, uzyt_id, kurs, nr_waluty, nr_magazynu, rez_id_docel);
         }
 
         public bool PrzeniesPozNaRZ(int[] lista_poz_id, int uzyt_id, int sposob_podsumowania, int filia_id, int kontr_id, decimal kurs, int nr_waluty, int nr_magazynu, int rez_id_docel)
         {
             lock (blokada)
-                return PrzeniesNaRZ(PozycjeOId(lista_poz_id).Where(p => DokumentMag((int)p["dokmag_id"], RZ) != null).ToList(),
+                return PrzeniesNaRZ(PozycjeOId(lista_poz_id).Where(p => Dokument((int)p["dok_id"], SVDokument.Rezerwacja) != null).ToList(),
                     filia_id, kontr_id, uzyt_id, kurs, nr_waluty, nr_magazynu, rez_id_docel);
         }
 
@@ -978,25 +1003,23 @@ namespace SelroTro.MotoDB
         {
             lock (blokada)
             {
-                var rez = Wiersze(dokumentyMag, d => (string)d["rodzaj"] == RZ && (int)d["kontr_id"] == kontr_id
-                    && (dokmag_id == 0 || (int)d["dokmag_id"] == dokmag_id)).Select(d => (int)d["dokmag_id"]).ToList();
-                return TabelaWPamieci.Wybierz(pozycje, p => rez.Contains((int)p["dokmag_id"]) && (!specjalne || (bool)p["specjalna"]));
+                var rez = Dokumenty(SVDokument.Rezerwacja, d => (int)d["kontr_id"] == kontr_id && (dokmag_id == 0 || (int)d["dok_id"] == dokmag_id));
+                return TabelaWPamieci.Wybierz(SVDokument.Pozycje, p => rez.Contains((int)p["dok_id"]) && (!specjalne || Flaga(p, "specjalna")));
             }
         }
 
         public DataTable ZaladujListeRZ(int kontr_id, bool specjalne, int nr_magazynu)
         {
             lock (blokada)
-                return TabelaWPamieci.Wybierz(dokumentyMag, d => (string)d["rodzaj"] == RZ && (kontr_id == 0 || (int)d["kontr_id"] == kontr_id)
-                    && (nr_magazynu == 0 || (int)d["nr_magazynu"] == nr_magazynu)
-                    && (!specjalne || PozycjeMag(new[] { (int)d["dokmag_id"] }).Any(p => (bool)p["specjalna"])));
+                return TabelaWPamieci.Wybierz(SVDokument.Dokumenty, d => (char)d["rodzaj"] == SVDokument.Rezerwacja && (kontr_id == 0 || (int)d["kontr_id"] == kontr_id)
+                    && (nr_magazynu == 0 || (int)d["nr_magazynu"] == nr_magazynu) && (!specjalne || PozycjeDokumentow((int)d["dok_id"]).Any(p => Flaga(p, "specjalna"))));
         }
 
         /// <summary>The deleted WZ: goods that went out to the contractor and were taken back.</summary>
         public string[] ZaladujSkasowaneDostawy(int kontrId, DateTime dataOd, DateTime dataDo, int uzytId)
         {
             lock (blokada)
-                return Teksty(Wiersze(skasowane, s => (string)s["rodzaj"] == WZ && (kontrId == 0 || (int)s["kontr_id"] == kontrId)
+                return Teksty(Wiersze(skasowane, s => (string)s["rodzaj"] == "W" && (kontrId == 0 || (int)s["kontr_id"] == kontrId)
                     && (DateTime)s["data"] >= dataOd && (DateTime)s["data"] <= dataDo));
         }
 
@@ -1010,33 +1033,27 @@ namespace SelroTro.MotoDB
         public string ZwrocTraseRezerwacji(int rezerwacjaId)
         {
             lock (blokada)
-            {
-                var rez = DokumentMag(rezerwacjaId, RZ);
-                return rez == null ? null : rez["trasa"] as string;
-            }
+                return Dokument(rezerwacjaId, SVDokument.Rezerwacja)?["trasa"] as string;
         }
 
         /// <summary>The id of the document with that number; 0 when there is none.</summary>
         public int GetInvoiceNumber(string document_name)
         {
             lock (blokada)
-            {
-                var d = DokumentSp(document_name);
-                return d == null ? 0 : (int)d["doksp_id"];
-            }
+                return Liczba(DokumentSp(document_name), "dok_id");
         }
 
         public InvoiceData LoadInvoiceDataFromDatabase(int doksp_id)
         {
             lock (blokada)
             {
-                var d = DokumentSp(doksp_id);
-                return d == null ? null : new InvoiceData
+                var d = Dokument(doksp_id);
+                return d == null || Magazynowy(d) ? null : new InvoiceData
                 {
                     InvoiceNumber = d["numer"] as string,
-                    IssueDate = (DateTime)d["data_wystawienia"],
-                    SaleDate = (DateTime)d["data_sprzedazy"],
-                    NetValue = PozycjeDokumentu(doksp_id).Sum(Netto),
+                    IssueDate = d["wystawiony"] as DateTime? ?? default(DateTime),
+                    SaleDate = (DateTime)d["data"],
+                    NetValue = PozycjeDokumentow(doksp_id).Sum(Netto),
                     KSeFNumber = d["ksef_numer"] as string
                 };
             }
@@ -1047,7 +1064,7 @@ namespace SelroTro.MotoDB
         {
             lock (blokada)
             {
-                var d = DokumentSp(doksp_id);
+                var d = Dokument(doksp_id);
                 return d == null ? null : new Contrahent { Id = (int)d["filia_id"] };
             }
         }
@@ -1056,22 +1073,25 @@ namespace SelroTro.MotoDB
         {
             lock (blokada)
             {
-                var d = DokumentSp(doksp_id);
+                var d = Dokument(doksp_id);
                 if (d == null)
                     return null;
-                var k = SVKontrahent.Kontrahent((int)d["kontr_id"]);
-                return new Contrahent { Id = (int)d["kontr_id"], Name = k == null ? null : k["nazwa"] as string, Nip = k == null ? null : k["nip"] as string };
+                lock (SVKontrahent.blokada)
+                {
+                    var k = SVKontrahent.Kontrahent((int)d["kontr_id"]);
+                    return new Contrahent { Id = (int)d["kontr_id"], Name = k?["nazwa"] as string, Nip = k?["nip"] as string };
+                }
             }
         }
 
         public InvoiceLine[] LoadInvoicePositions(int doksp_id)
         {
             lock (blokada)
-                return PozycjeDokumentu(doksp_id).Select(p => new InvoiceLine
+                return PozycjeDokumentow(doksp_id).Select(p => new InvoiceLine
                 {
-                    Name = (string)p["nazwa"],
+                    Name = p["nazwa"] as string,
                     Quantity = (decimal)p["ilosc"],
-                    NetPrice = CenaNetto(p),
+                    NetPrice = (decimal)p["cena"],
                     NetValue = Netto(p)
                 }).ToArray();
         }
@@ -1102,24 +1122,22 @@ namespace SelroTro.MotoDB
             lock (blokada)
             {
                 var d = DokumentSp(invoiceNumber);
-                if (d == null)
-                    return;
-                d["numer_referencyjny"] = invoiceReferenceNumber;
-                d["numer_sesji"] = sessionReferenceNumber;
+                Ustaw(d, "numer_referencyjny", invoiceReferenceNumber, 0);
+                Ustaw(d, "numer_sesji", sessionReferenceNumber, 0);
             }
         }
 
         public void SaveInvoiceKSeFNumber(string invoiceNumber, string invoiceKSeFNumber)
         {
             lock (blokada)
-                Wiersze(dokumentySp, d => d["numer"] as string == invoiceNumber).ForEach(d => d["ksef_numer"] = invoiceKSeFNumber);
+                Ustaw(DokumentSp(invoiceNumber), "ksef_numer", invoiceKSeFNumber, 0);
         }
 
-        /// <summary>The numbers of the issued documents, pro formas aside, that have no KSeF number yet.</summary>
+        /// <summary>The numbers of the issued sales documents, pro formas aside, that have no KSeF number yet.</summary>
         public List<string> GetAllInvoicesWithoutKSeFNumber()
         {
             lock (blokada)
-                return Wiersze(dokumentySp, d => (char)d["status"] == Wystawiony && (string)d["rodzaj"] != Proforma
+                return Wiersze(SVDokument.Dokumenty, d => Wystawiony(d) && (char)d["rodzaj"] != SVDokument.Proforma
                     && string.IsNullOrEmpty(d["ksef_numer"] as string)).Select(d => (string)d["numer"]).ToList();
         }
 
@@ -1128,22 +1146,22 @@ namespace SelroTro.MotoDB
         {
             lock (blokada)
                 for (int i = 0; i < Math.Min(referenceNumber.Length, invoiceKSeFNumber.Length); i++)
-                    Wiersze(dokumentySp, d => d["numer_referencyjny"] as string == referenceNumber[i]).ForEach(d => d["ksef_numer"] = invoiceKSeFNumber[i]);
+                    Wiersze(SVDokument.Dokumenty, d => d["numer_referencyjny"] as string == referenceNumber[i]).ForEach(d => d["ksef_numer"] = invoiceKSeFNumber[i]);
         }
 
         public void SaveXMLInvoice(string numer, string xmlfaktura)
         {
             lock (blokada)
-                Wiersze(dokumentySp, d => d["numer"] as string == numer).ForEach(d => d["xml"] = xmlfaktura);
+                Ustaw(DokumentSp(numer), "xml", xmlfaktura, 0);
         }
 
-        /// <summary>The document's status: P prepared, W issued, A cancelled; '\0' when there is no such document.</summary>
+        /// <summary>The document's status: W issued, A cancelled; '\0' when no document has that number.</summary>
         public char GetInvoiceStatus(string number)
         {
             lock (blokada)
             {
                 var d = DokumentSp(number);
-                return d == null ? '\0' : (char)d["status"];
+                return d == null ? '\0' : Flaga(d, "anulowany") ? 'A' : 'W';
             }
         }
 

@@ -7,8 +7,8 @@ namespace SelroTro.MotoDB
 {
     public class SVWierzytelnosc
     {
-        private static readonly object blokada = new object();
-        private static readonly DataTable wierzytelnosci = TabelaWPamieci.Utworz("wierzytelnosci", "wierz_id:int", "kontr_id:int", "dok_id:int",
+        internal static readonly object blokada = new object();
+        internal static readonly DataTable wierzytelnosci = TabelaWPamieci.Utworz("wierzytelnosci", "wierz_id:int", "kontr_id:int", "dok_id:int",
             "kwota:decimal", "zaplacono:decimal", "termin:date");
 
         /// <summary>What the contractor still owes on the receivables that were due before the day.</summary>

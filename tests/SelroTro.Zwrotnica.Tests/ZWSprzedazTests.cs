@@ -49,9 +49,9 @@ namespace SelroTro.Zwrotnica.Tests
             Assert.True(zw.SkasujRezerwacje(rez2, uzyt_id, 1, false));
             // Reserving on the deleted reservation reserves nothing.
             Assert.Empty(Rezerwuj(zw, art2, 5, 40m, 0, kontr_id, rez2, "Klocki"));
-            Assert.StartsWith(rez2 + "|RZ|" + kontr_id, zw.ZaladujSkasowaneRezerwacje(kontr_id, DateTime.Today, DateTime.Now, 0).Single());
+            Assert.StartsWith(rez2 + "|R|" + kontr_id, zw.ZaladujSkasowaneRezerwacje(kontr_id, DateTime.Today, DateTime.Now, 0).Single());
 
-            Assert.Equal(new[] { rez }, zw.ZaladujListeRZ(kontr_id, false, mag).Rows.Cast<DataRow>().Select(w => (int)w["dokmag_id"]));
+            Assert.Equal(new[] { rez }, zw.ZaladujListeRZ(kontr_id, false, mag).Rows.Cast<DataRow>().Select(w => (int)w["dok_id"]));
             var pozycjeRz = zw.ZaladujPozycjeRZ(kontr_id, false, rez).Rows.Cast<DataRow>().ToDictionary(w => (int)w["poz_id"]);
             Assert.Equal(new[] { 3m, 1m }, new[] { (decimal)pozycjeRz[poz1]["ilosc"], (decimal)pozycjeRz[poz2]["ilosc"] });
             Assert.Equal("pilne", pozycjeRz[poz1]["uwagi"]);
@@ -60,12 +60,12 @@ namespace SelroTro.Zwrotnica.Tests
                 DateTime.Today, uzyt_id, 0, 0, 1, "");
             Assert.True(zw.PodepnijPozycjeDoSp(new[] { poz1, poz2 }, new[] { rez }, doksp, "F", 0, true, uzyt_id));
             Assert.Empty(zw.ZaladujListeRZ(kontr_id, false, mag).Rows);
-            int wz = (int)zw.ZaladujListeWZ(kontr_id, false, mag).Rows.Cast<DataRow>().Single()["dokmag_id"];
+            int wz = (int)zw.ZaladujListeWZ(kontr_id, false, mag).Rows.Cast<DataRow>().Single()["dok_id"];
             Assert.Equal(2, zw.ZaladujPozycjeWZ(kontr_id, wz).Rows.Count);
             Assert.Equal(doksp, zw.WystawDokumentSp(doksp, 1m, 0, 0, uzyt_id, "K1", "", "", DateTime.Today, kontr_id));
 
             var faktura = zw.LoadInvoiceDataFromDatabase(doksp);
-            Assert.Equal("F/" + doksp + "/" + DateTime.Today.Year, faktura.InvoiceNumber);
+            Assert.Equal("FA/" + doksp, faktura.InvoiceNumber);
             Assert.Equal(72m, faktura.NetValue);
             Assert.Equal(1, zw.LoadBranchData(doksp).Id);
             var kontrahent = zw.LoadContrahentData(doksp);
