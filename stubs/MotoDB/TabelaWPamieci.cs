@@ -7,7 +7,7 @@ namespace SelroTro.MotoDB
 {
     internal static class TabelaWPamieci
     {
-        /// <summary>Columns as "name" (string) or "name:int", "name:decimal", "name:bool", "name:date", "name:char".</summary>
+        /// <summary>Columns as "name" (string) or "name:int", "name:decimal", "name:bool", "name:date", "name:char"; a value not given is empty or zero.</summary>
         public static DataTable Utworz(string nazwa, params string[] kolumny)
         {
             var tabela = new DataTable(nazwa);
@@ -20,7 +20,7 @@ namespace SelroTro.MotoDB
                     : czesci[1] == "bool" ? typeof(bool)
                     : czesci[1] == "char" ? typeof(char)
                     : typeof(DateTime);
-                tabela.Columns.Add(czesci[0], typ);
+                tabela.Columns.Add(czesci[0], typ).DefaultValue = typ == typeof(string) ? string.Empty : Activator.CreateInstance(typ);
             }
             return tabela;
         }

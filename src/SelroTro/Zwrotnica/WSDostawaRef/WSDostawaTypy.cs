@@ -310,23 +310,12 @@ namespace SelroTro.Zwrotnica.WSDostawaRef {
         
         private int idField;
         
-        private string nameField;
-        
         public int Id {
             get {
                 return this.idField;
             }
             set {
                 this.idField = value;
-            }
-        }
-        
-        public string Name {
-            get {
-                return this.nameField;
-            }
-            set {
-                this.nameField = value;
             }
         }
     }
@@ -338,16 +327,16 @@ namespace SelroTro.Zwrotnica.WSDostawaRef {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://selrotro.pl/")]
     public partial class MinLogicInput {
         
-        private int contractorIdField;
+        private decimal minimumField;
         
         private decimal valueField;
         
-        public int ContractorId {
+        public decimal Minimum {
             get {
-                return this.contractorIdField;
+                return this.minimumField;
             }
             set {
-                this.contractorIdField = value;
+                this.minimumField = value;
             }
         }
         
