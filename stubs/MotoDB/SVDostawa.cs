@@ -1,4 +1,4 @@
-// Stand-in for the back end that this repository does not hold: delivery, receipt, return and shortage documents, their positions and scans kept in memory.
+// Stand-in for the back end that this repository does not hold: deliveries, receipts, returns and shortages in SVDokument's rows, with their scans kept in memory.
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -8,33 +8,25 @@ using SelroTro.MotoCls.Terminal;
 using SelroTro.MotoDB.BasePrice;
 using SelroTro.MotoDB.Dtos;
 using SelroTro.Ogolne.Dto.Artykuly;
+using static SelroTro.MotoDB.SVDokument;
 
 namespace SelroTro.MotoDB
 {
     /// <summary>
-    /// One table of documents (rodzaj: PzD delivery, PZ receipt, WzD return, WZ issue, ZT goods
-    /// exchange) and one of their positions. A position counts what was scanned of it against the
-    /// quantity in the delivery: less is a shortage, more a surplus. Articles, their locations,
-    /// supplier symbols and orders are the rows of SVArtykul. Rows that go out as a string are
-    /// their values joined with '|'; a position handed in as a string is "art_id|ilosc|cena".
+    /// The deliveries (PzD), their receipts (PZ, the purchase documents), returns (WzD), the issues
+    /// of returns (WZ) and goods exchanges (ZT) are documents in SVDokument's rows. A delivery's
+    /// position counts what was scanned of it against the quantity in the delivery: less is a
+    /// shortage, more a surplus. Articles, their locations, supplier symbols and orders are the rows
+    /// of SVArtykul. Rows that go out as a string are their values joined with '|'; a position
+    /// handed in as a string is "art_id|ilosc|cena".
     /// </summary>
     public class SVDostawa
     {
-        internal static readonly object Blokada = new object();
-        internal static readonly DataTable Dokumenty = TabelaWPamieci.Utworz("dokumenty", "doksp_id:int", "rodzaj", "numer",
-            "kontr_id:int", "kontr_skrot", "filia_id:int", "nr_magazynu:int", "data:date", "kurs:decimal", "netto:decimal", "vat:decimal",
-            "wartosc:decimal", "uwagi", "numer_fak_dost", "uzyt_id:int", "rodzaj_pz:char", "elektroniczny:char", "zrodlo", "komis:bool",
-            "zerowy_vat:bool", "marza:decimal", "powiazany:int", "w_trakcie:bool", "w_przygotowaniu:bool", "sprawdzona:bool", "mag_pm",
-            "dane_spr", "skasowany:bool");
-        internal static readonly DataTable Pozycje = TabelaWPamieci.Utworz("pozycje", "poz_id:int", "doksp_id:int", "art_id:int",
-            "ilosc:decimal", "ilosc_w_dostawie:decimal", "cena:decimal", "cena_zbytu:decimal", "cena_bazowa:decimal", "nr_stawki_vat:int",
-            "nr_magazynu:int", "uwagi", "komis:bool", "ilosc_skan:decimal", "znacznik_skan:char", "pozreg_id:int", "pozzr_id:int", "tryb");
         private static readonly DataTable skany = TabelaWPamieci.Utworz("skany", "poz_skan_id:int", "poz_id:int", "ilosc:decimal", "uzyt_id:int");
         private static readonly DataTable plusyInne = TabelaWPamieci.Utworz("plusy_inne", "doksp_id:int", "ilosc:int", "opis", "paleta_dost_id:int");
         private static readonly DataTable skasowaneBraki = TabelaWPamieci.Utworz("skasowane_braki", "poz_id:int", "art_id:int", "ilosc:decimal",
             "filia_id:int", "data:date", "uwagi");
         private static readonly List<int> doSkanowania = new List<int>();
-        private static int ostatnieId;
 
         private static IEnumerable<DataRow> Wiersze(DataTable tabela, Func<DataRow, bool> warunek)
         {
@@ -46,11 +38,6 @@ namespace SelroTro.MotoDB
             return wiersze.Select(w => string.Join("|", w.ItemArray.Select(v => Convert.ToString(v)))).ToArray();
         }
 
-        internal static DataRow Dokument(int doksp_id)
-        {
-            return Wiersze(Dokumenty, w => (int)w["doksp_id"] == doksp_id).FirstOrDefault();
-        }
-
         internal static DataRow Pozycja(int poz_id)
         {
             return Wiersze(Pozycje, w => (int)w["poz_id"] == poz_id).FirstOrDefault();
@@ -58,7 +45,7 @@ namespace SelroTro.MotoDB
 
         internal static IEnumerable<DataRow> PozycjeDokumentu(int doksp_id)
         {
-            return Wiersze(Pozycje, w => (int)w["doksp_id"] == doksp_id);
+            return Wiersze(Pozycje, w => (int)w["dok_id"] == doksp_id);
         }
 
         private static DataRow PozycjaDokumentu(int doksp_id, int poz_id)
@@ -66,21 +53,23 @@ namespace SelroTro.MotoDB
             return PozycjeDokumentu(doksp_id).FirstOrDefault(w => (int)w["poz_id"] == poz_id);
         }
 
-        private static DataRow NowyDokument(string rodzaj, int kontr_id, int filia_id, int nr_magazynu, int uzyt_id, string uwagi)
+        /// <summary>The symbol that the numbers of the kind start with.</summary>
+        private static string Symbol(char rodzaj)
         {
-            var id = ++ostatnieId;
-            var w = Dokumenty.Rows.Add(id, rodzaj, rodzaj + "/" + id, kontr_id);
-            w["filia_id"] = filia_id;
-            w["nr_magazynu"] = nr_magazynu;
-            w["data"] = DateTime.Today;
-            w["uzyt_id"] = uzyt_id;
-            w["uwagi"] = uwagi ?? string.Empty;
+            return rodzaj == Dostawa ? "PzD" : rodzaj == Zakup ? "PZ" : rodzaj == Zwrot ? "WzD" : rodzaj == Wz ? "WZ" : "ZT";
+        }
+
+        private static DataRow NowyDokument(char rodzaj, int kontr_id, int filia_id, int nr_magazynu, int uzyt_id, string uwagi)
+        {
+            var id = NoweId();
+            var w = Dokumenty.Rows.Add(id, rodzaj, Symbol(rodzaj) + "/" + id, DateTime.Today, kontr_id, filia_id, nr_magazynu, 0, uzyt_id);
+            w["uwagi"] = uwagi;
             return w;
         }
 
-        private static DataRow NowaPozycja(int doksp_id, int art_id, decimal ilosc, decimal cena, int nr_stawki_vat, int nr_magazynu)
+        private static DataRow NowaPozycja(int dok_id, int art_id, decimal ilosc, decimal cena, int nr_stawki_vat, int nr_magazynu)
         {
-            var w = Pozycje.Rows.Add(++ostatnieId, doksp_id, art_id, ilosc, ilosc, cena);
+            var w = Pozycje.Rows.Add(NoweId(), dok_id, art_id, ilosc, cena, ilosc);
             w["nr_stawki_vat"] = nr_stawki_vat;
             w["nr_magazynu"] = nr_magazynu;
             return w;
@@ -88,8 +77,8 @@ namespace SelroTro.MotoDB
 
         private static void UsunDokument(int doksp_id)
         {
-            TabelaWPamieci.Usun(Pozycje, w => (int)w["doksp_id"] == doksp_id);
-            TabelaWPamieci.Usun(Dokumenty, w => (int)w["doksp_id"] == doksp_id);
+            TabelaWPamieci.Usun(Pozycje, w => (int)w["dok_id"] == doksp_id);
+            TabelaWPamieci.Usun(Dokumenty, w => (int)w["dok_id"] == doksp_id);
         }
 
         private static LokalizacjaZwroty Lokalizacja(int art_id, int nr_magazynu, decimal ilosc)
@@ -101,8 +90,8 @@ namespace SelroTro.MotoDB
         /// <summary>The positions of the documents that match, where the scanned quantity falls short of (znak 1) or exceeds (znak -1) the quantity in the delivery.</summary>
         private static DataTable Roznice(Func<DataRow, bool> dokument, int znak, string nazwa)
         {
-            var dokumenty = Wiersze(Dokumenty, dokument).Select(d => (int)d["doksp_id"]).ToList();
-            var tabela = TabelaWPamieci.Wybierz(Pozycje, w => dokumenty.Contains((int)w["doksp_id"])
+            var dokumenty = Wiersze(Dokumenty, d => (char)d["rodzaj"] == Dostawa && dokument(d)).Select(d => (int)d["dok_id"]).ToList();
+            var tabela = TabelaWPamieci.Wybierz(Pozycje, w => dokumenty.Contains((int)w["dok_id"])
                 && znak * ((decimal)w["ilosc_w_dostawie"] - (decimal)w["ilosc_skan"]) > 0);
             tabela.TableName = nazwa;
             tabela.Columns.Add("roznica", typeof(decimal), znak > 0 ? "ilosc_w_dostawie - ilosc_skan" : "ilosc_skan - ilosc_w_dostawie");
@@ -122,7 +111,7 @@ namespace SelroTro.MotoDB
         {
             lock (Blokada)
             {
-                var d = NowyDokument("PzD", kontr_id, filia_id, 0, uzyt_id, uwagi);
+                var d = NowyDokument(Dostawa, kontr_id, filia_id, 0, uzyt_id, uwagi);
                 d["data"] = dataTrans;
                 d["kurs"] = kurs;
                 d["numer_fak_dost"] = numer_fakDost ?? string.Empty;
@@ -132,9 +121,9 @@ namespace SelroTro.MotoDB
                 d["komis"] = komis;
                 d["zrodlo"] = zrodlo;
                 foreach (var wartosci in pozycje.Select(p => p.Split('|')))
-                    NowaPozycja((int)d["doksp_id"], int.Parse(wartosci[0]), decimal.Parse(wartosci[1]), decimal.Parse(wartosci[2]), 0, 0);
+                    NowaPozycja((int)d["dok_id"], int.Parse(wartosci[0]), decimal.Parse(wartosci[1]), decimal.Parse(wartosci[2]), 0, 0);
                 numerPzD = (string)d["numer"];
-                return (int)d["doksp_id"];
+                return (int)d["dok_id"];
             }
         }
 
@@ -148,9 +137,9 @@ namespace SelroTro.MotoDB
                 var pzd = Dokument(pzd_id);
                 if (pzd == null)
                     return null;
-                var pz = NowyDokument("PZ", (int)pzd["kontr_id"], (int)pzd["filia_id"], nr_magazynu, uzyt_id, uwagi);
+                var pz = NowyDokument(Zakup, (int)pzd["kontr_id"], (int)pzd["filia_id"], nr_magazynu, uzyt_id, uwagi);
                 pz["powiazany"] = pzd_id;
-                dokpz_id = (int)pz["doksp_id"];
+                dokpz_id = (int)pz["dok_id"];
                 foreach (var p in PozycjeDokumentu(pzd_id).Where(p => pozycje.Contains((int)p["poz_id"])))
                 {
                     NowaPozycja(dokpz_id, (int)p["art_id"], (decimal)p["ilosc"], (decimal)p["cena"], (int)p["nr_stawki_vat"], nr_magazynu);
@@ -251,7 +240,7 @@ namespace SelroTro.MotoDB
                 {
                     d["skasowany"] = true;
                     if (z_pozycjami)
-                        TabelaWPamieci.Usun(Pozycje, w => (int)w["doksp_id"] == doksp_id);
+                        TabelaWPamieci.Usun(Pozycje, w => (int)w["dok_id"] == doksp_id);
                 }
                 return true;
             }
@@ -285,13 +274,13 @@ namespace SelroTro.MotoDB
         public DataTable SprawdzNumerFakturyDostawcy(string numer, int doksp_id)
         {
             lock (Blokada)
-                return TabelaWPamieci.Wybierz(Dokumenty, w => (string)w["numer_fak_dost"] == numer && (int)w["doksp_id"] != doksp_id);
+                return TabelaWPamieci.Wybierz(Dokumenty, w => w["numer_fak_dost"] as string == numer && (int)w["dok_id"] != doksp_id);
         }
 
         public DataTable ZwrocDokumentyPZKontrahneta(int kontr_id, int filia_id)
         {
             lock (Blokada)
-                return TabelaWPamieci.Wybierz(Dokumenty, w => (string)w["rodzaj"] == "PZ" && (int)w["kontr_id"] == kontr_id
+                return TabelaWPamieci.Wybierz(Dokumenty, w => (char)w["rodzaj"] == Zakup && (int)w["kontr_id"] == kontr_id
                     && (int)w["filia_id"] == filia_id);
         }
 
@@ -325,7 +314,7 @@ namespace SelroTro.MotoDB
             lock (Blokada)
                 for (var i = 0; i < artykuly.Count; i++)
                     foreach (var p in Wiersze(Pozycje, w => (int)w["art_id"] == artykuly[i]
-                        && (char)(Dokument((int)w["doksp_id"])?["rodzaj_pz"] ?? '\0') == 'W'))
+                        && (char)(Dokument((int)w["dok_id"])?["rodzaj_pz"] ?? '\0') == 'W'))
                         p["cena"] = listaCen[i];
         }
 
@@ -339,7 +328,7 @@ namespace SelroTro.MotoDB
         {
             lock (Blokada)
                 return TabelaWPamieci.Wybierz(Pozycje, w => (int)w["art_id"] == art_id && (int)w["nr_magazynu"] == nr_magazynu
-                    && Dokument((int)w["doksp_id"])?["rodzaj"] as string == "PzD");
+                    && (char)(Dokument((int)w["dok_id"])?["rodzaj"] ?? '\0') == Dostawa);
         }
 
         /// <summary>The return positions that come from the given receipt position.</summary>
@@ -353,12 +342,12 @@ namespace SelroTro.MotoDB
             bool showOnlyNormalDelivery)
         {
             lock (Blokada)
-                return Wiersze(Dokumenty, w => (string)w["rodzaj"] == "PzD" && (int)w["kontr_id"] == contractorId
+                return Wiersze(Dokumenty, w => (char)w["rodzaj"] == Dostawa && (int)w["kontr_id"] == contractorId
                         && (int)w["filia_id"] == branchId && !(bool)w["sprawdzona"] && !(bool)w["skasowany"]
                         && (!showOnlyComissionDelivery || (bool)w["komis"]) && (!showOnlyNormalDelivery || !(bool)w["komis"]))
                     .Select(w => new ClDokumentyPzdNaglowek
                     {
-                        Id = (int)w["doksp_id"], Numer = (string)w["numer"], KontrId = (int)w["kontr_id"], Data = (DateTime)w["data"], Komis = (bool)w["komis"]
+                        Id = (int)w["dok_id"], Numer = (string)w["numer"], KontrId = (int)w["kontr_id"], Data = (DateTime)w["data"], Komis = (bool)w["komis"]
                     }).ToArray();
         }
 
@@ -442,15 +431,15 @@ namespace SelroTro.MotoDB
         {
             lock (Blokada)
             {
-                var d = NowyDokument("WzD", kontr_id, filia_id, nr_magazynu, uzyt_id, uwagi);
+                var d = NowyDokument(Zwrot, kontr_id, filia_id, nr_magazynu, uzyt_id, uwagi);
                 d["netto"] = netto;
                 d["vat"] = vat;
                 d["wartosc"] = netto + vat;
                 d["kurs"] = kurs;
                 d["numer_fak_dost"] = nr_fak_Dost ?? string.Empty;
-                d["powiazany"] = Wiersze(Dokumenty, w => (string)w["numer"] == nr_dok_powiazanego).Select(w => (int)w["doksp_id"]).FirstOrDefault();
+                d["powiazany"] = Wiersze(Dokumenty, w => w["numer"] as string == nr_dok_powiazanego).Select(w => (int)w["dok_id"]).FirstOrDefault();
                 d["w_przygotowaniu"] = !autoWzd;
-                dokWZZwrotu_id = (int)d["doksp_id"];
+                dokWZZwrotu_id = (int)d["dok_id"];
                 return (string)d["numer"];
             }
         }
@@ -471,7 +460,7 @@ namespace SelroTro.MotoDB
         public DataTable ZaladujDokumentyDoZwrotu(string rodzaj, int kontr_id, int filia_id, int nr_magazynu)
         {
             lock (Blokada)
-                return TabelaWPamieci.Wybierz(Dokumenty, w => (string)w["rodzaj"] == rodzaj && (int)w["kontr_id"] == kontr_id
+                return TabelaWPamieci.Wybierz(Dokumenty, w => Symbol((char)w["rodzaj"]) == rodzaj && (int)w["kontr_id"] == kontr_id
                     && (int)w["filia_id"] == filia_id && (int)w["nr_magazynu"] == nr_magazynu && !(bool)w["skasowany"]);
         }
 
@@ -505,7 +494,7 @@ namespace SelroTro.MotoDB
         {
             lock (Blokada)
             {
-                if (TabelaWPamieci.Usun(Pozycje, w => (int)w["poz_id"] == poz_id && (int)w["doksp_id"] == dokmag_id) == 0)
+                if (TabelaWPamieci.Usun(Pozycje, w => (int)w["poz_id"] == poz_id && (int)w["dok_id"] == dokmag_id) == 0)
                     return false;
                 lokalizacjaZwroty = Lokalizacja(art_id, nr_mag, ilosc);
                 return true;
@@ -540,9 +529,9 @@ namespace SelroTro.MotoDB
                 dokmag_new = 0;
                 if (Dokument(dokmag_id) == null)
                     return null;
-                var wz = NowyDokument("WZ", Kontr_id, filia_id, Nr_magazynu, uzyt_id, Uwagi);
+                var wz = NowyDokument(Wz, Kontr_id, filia_id, Nr_magazynu, uzyt_id, Uwagi);
                 wz["powiazany"] = dokmag_id;
-                dokmag_new = (int)wz["doksp_id"];
+                dokmag_new = (int)wz["dok_id"];
                 foreach (var p in PozycjeDokumentu(dokmag_id))
                     NowaPozycja(dokmag_new, (int)p["art_id"], (decimal)p["ilosc"], (decimal)p["cena"], (int)p["nr_stawki_vat"], Nr_magazynu);
                 return (string)wz["numer"];
@@ -583,9 +572,9 @@ namespace SelroTro.MotoDB
             {
                 var zrodlo = Wiersze(Pozycje, w => (int)w["art_id"] == art_id).FirstOrDefault(w =>
                 {
-                    var d = Dokument((int)w["doksp_id"]);
-                    return d != null && (string)d["rodzaj"] == "PzD" && (int)d["kontr_id"] == KontrId
-                        && (string.IsNullOrEmpty(faDost) || (string)d["numer_fak_dost"] == faDost);
+                    var d = Dokument((int)w["dok_id"]);
+                    return d != null && (char)d["rodzaj"] == Dostawa && (int)d["kontr_id"] == KontrId
+                        && (string.IsNullOrEmpty(faDost) || d["numer_fak_dost"] as string == faDost);
                 });
                 if (art_id == 0 || zrodlo == null)
                     return new string[0];
@@ -618,14 +607,14 @@ namespace SelroTro.MotoDB
         {
             lock (Blokada)
             {
-                var zt = Dokument(dokzt_id) ?? NowyDokument("ZT", kontrDoc_id, filia_id, nr_magazynu, uzyt_id, uwagi);
-                var wzd = Dokument(dokwzd_id) ?? NowyDokument("WzD", kontrZr_id, filia_id, nr_magazynu, uzyt_id, uwagi);
-                var pz = NowyDokument("PZ", kontrDoc_id, filia_id, nr_magazynu, uzyt_id, uwagi);
+                var zt = Dokument(dokzt_id) ?? NowyDokument(ZamianaTowarowa, kontrDoc_id, filia_id, nr_magazynu, uzyt_id, uwagi);
+                var wzd = Dokument(dokwzd_id) ?? NowyDokument(Zwrot, kontrZr_id, filia_id, nr_magazynu, uzyt_id, uwagi);
+                var pz = NowyDokument(Zakup, kontrDoc_id, filia_id, nr_magazynu, uzyt_id, uwagi);
                 zt["w_przygotowaniu"] = w_przygotowaniu;
-                wzd["powiazany"] = pz["powiazany"] = zt["doksp_id"];
-                dokZt_id_new = (int)zt["doksp_id"];
-                dokWzd_id_new = (int)wzd["doksp_id"];
-                dokPZ_id_new = (int)pz["doksp_id"];
+                wzd["powiazany"] = pz["powiazany"] = zt["dok_id"];
+                dokZt_id_new = (int)zt["dok_id"];
+                dokWzd_id_new = (int)wzd["dok_id"];
+                dokPZ_id_new = (int)pz["dok_id"];
                 return true;
             }
         }
@@ -647,11 +636,11 @@ namespace SelroTro.MotoDB
                 var wzd = Dokument(dokwzd_id);
                 if (wzd != null)
                     wzd["kontr_id"] = kontrZr_id;
-                var pz = Wiersze(Dokumenty, w => (string)w["rodzaj"] == "PZ" && (int)w["powiazany"] == dokzt_id).FirstOrDefault()
-                    ?? NowyDokument("PZ", kontrDoc_id, filia_id, nr_magazynu, uzyt_id, uwagi);
+                var pz = Wiersze(Dokumenty, w => (char)w["rodzaj"] == Zakup && (int)w["powiazany"] == dokzt_id).FirstOrDefault()
+                    ?? NowyDokument(Zakup, kontrDoc_id, filia_id, nr_magazynu, uzyt_id, uwagi);
                 pz["powiazany"] = dokzt_id;
                 dokZt_id_new = dokzt_id;
-                dokPZ_id_new = (int)pz["doksp_id"];
+                dokPZ_id_new = (int)pz["dok_id"];
                 return true;
             }
         }
@@ -662,8 +651,8 @@ namespace SelroTro.MotoDB
             {
                 if (Dokument(dokZT_id) == null)
                     return false;
-                foreach (var pz in Wiersze(Dokumenty, w => (string)w["rodzaj"] == "PZ" && (int)w["powiazany"] == dokZT_id))
-                    UsunDokument((int)pz["doksp_id"]);
+                foreach (var pz in Wiersze(Dokumenty, w => (char)w["rodzaj"] == Zakup && (int)w["powiazany"] == dokZT_id))
+                    UsunDokument((int)pz["dok_id"]);
                 UsunDokument(dokWzD_id);
                 UsunDokument(dokZT_id);
                 return true;
@@ -677,7 +666,7 @@ namespace SelroTro.MotoDB
         public DataTable ZwrocBrakiWDostawie(int doksp_id)
         {
             lock (Blokada)
-                return Roznice(d => (int)d["doksp_id"] == doksp_id, 1, "braki");
+                return Roznice(d => (int)d["dok_id"] == doksp_id, 1, "braki");
         }
 
         public DataTable ZaladujBrakiWDostwaie(int dok_id)
@@ -688,7 +677,7 @@ namespace SelroTro.MotoDB
         public DataTable ZwrocPlusyWDostawie(int doksp_id)
         {
             lock (Blokada)
-                return Roznice(d => (int)d["doksp_id"] == doksp_id, -1, "plusy");
+                return Roznice(d => (int)d["dok_id"] == doksp_id, -1, "plusy");
         }
 
         /// <summary>The surpluses and the shortages of the contractor's deliveries.</summary>
@@ -782,7 +771,7 @@ namespace SelroTro.MotoDB
                     return false;
                 p["ilosc"] = ilosc_nowa;
                 var reszta = Pozycje.Rows.Add(p.ItemArray);
-                reszta["poz_id"] = ++ostatnieId;
+                reszta["poz_id"] = NoweId();
                 reszta["ilosc"] = ilosc_stara - ilosc_nowa;
                 return true;
             }
@@ -801,7 +790,7 @@ namespace SelroTro.MotoDB
 
         private static void Skanuj(DataRow p, decimal ilosc, char znacznik, int uzyt_id)
         {
-            skany.Rows.Add(++ostatnieId, p["poz_id"], ilosc, uzyt_id);
+            skany.Rows.Add(NoweId(), p["poz_id"], ilosc, uzyt_id);
             p["ilosc_skan"] = (decimal)p["ilosc_skan"] + ilosc;
             p["znacznik_skan"] = znacznik;
         }
@@ -840,7 +829,7 @@ namespace SelroTro.MotoDB
         public DataTable AktualizujListeZeskanowanychPozycjiDostawy(int artId, int dostId)
         {
             lock (Blokada)
-                return TabelaWPamieci.Wybierz(Pozycje, w => (int)w["doksp_id"] == dostId && (int)w["art_id"] == artId);
+                return TabelaWPamieci.Wybierz(Pozycje, w => (int)w["dok_id"] == dostId && (int)w["art_id"] == artId);
         }
 
         public DataTable ZwrocSzczegolySkanowaniaPozycjiDostawy(int poz_id)
@@ -867,7 +856,7 @@ namespace SelroTro.MotoDB
         public DataTable ZwrocDokumentyDostawySkanowanejPozycji(int art_id)
         {
             lock (Blokada)
-                return TabelaWPamieci.Wybierz(Dokumenty, d => PozycjeDokumentu((int)d["doksp_id"])
+                return TabelaWPamieci.Wybierz(Dokumenty, d => PozycjeDokumentu((int)d["dok_id"])
                     .Any(p => (int)p["art_id"] == art_id && (decimal)p["ilosc_skan"] != 0));
         }
 
@@ -880,7 +869,7 @@ namespace SelroTro.MotoDB
         public DataTable ZwrocPlusyWDostawieInne(int doksp_id)
         {
             lock (Blokada)
-                return TabelaWPamieci.Wybierz(plusyInne, w => (int)w["doksp_id"] == doksp_id);
+                return TabelaWPamieci.Wybierz(plusyInne, w => (int)w["dok_id"] == doksp_id);
         }
 
         public bool UstawZnacznikSprawdzonejDostawy(int doksp_id, int uzyt_id, string mag_pm, string dane_do_akt_pz)
@@ -903,7 +892,7 @@ namespace SelroTro.MotoDB
             lock (Blokada)
             {
                 var d = Dokument(doksp_id);
-                return d == null || !(bool)d["sprawdzona"] ? new string[0] : new[] { (string)d["mag_pm"], (string)d["dane_spr"] };
+                return d == null || !(bool)d["sprawdzona"] ? new string[0] : new[] { d["mag_pm"] as string, d["dane_spr"] as string };
             }
         }
 
@@ -912,7 +901,7 @@ namespace SelroTro.MotoDB
             lock (Blokada)
             {
                 var d = Dokument(doksp_id);
-                if (d == null || !(bool)d["sprawdzona"] || (string)d["mag_pm"] != mag_mp)
+                if (d == null || !(bool)d["sprawdzona"] || d["mag_pm"] as string != mag_mp)
                     return false;
                 d["sprawdzona"] = false;
                 return true;
@@ -959,7 +948,7 @@ namespace SelroTro.MotoDB
         /// <summary>The contractors of the branch's MotoFactory deliveries.</summary>
         public DataTable ZwrocDostawceMpf(int filiaId)
         {
-            return Dostawcy(filiaId, w => (string)w["zrodlo"] == "MF");
+            return Dostawcy(filiaId, w => w["zrodlo"] as string == "MF");
         }
 
         /// <summary>The mappings are the supplier numbers of SVArtykul's articles; one article has one symbol per supplier.</summary>

@@ -11,9 +11,9 @@ namespace SelroTro.MotoDB
         public DataTable ZwrocDokumentyOczekujaceDlaPozycji(int[] poz_id)
         {
             Tuple<int, int>[] artykulyFilii;
-            lock (SVDostawa.Blokada)
+            lock (SVDokument.Blokada)
                 artykulyFilii = poz_id.Select(SVDostawa.Pozycja).Where(p => p != null)
-                    .Select(p => Tuple.Create((int)p["art_id"], (int)(SVDostawa.Dokument((int)p["doksp_id"])?["filia_id"] ?? 0)))
+                    .Select(p => Tuple.Create((int)p["art_id"], (int)(SVDokument.Dokument((int)p["dok_id"])?["filia_id"] ?? 0)))
                     .Distinct().ToArray();
             var wynik = new DataTable("oczekujace");
             foreach (var af in artykulyFilii)

@@ -58,7 +58,7 @@ namespace SelroTro.Zwrotnica.Tests
 
             // A return of the delivered article: its position, an edit and the delete give back the location.
             zw.ZapiszNoweWzDZwrot(kontr_id, 22m, 5m, "zwrot", 'N', 1m, 1, 0, 1, filia, mag, numerPzD, 0, "FV/" + u, false, out int wzd);
-            Assert.Equal(wzd, (int)zw.ZaladujDokumentyDoZwrotu("WzD", kontr_id, mag).Rows[0]["doksp_id"]);
+            Assert.Equal(wzd, (int)zw.ZaladujDokumentyDoZwrotu("WzD", kontr_id, mag).Rows[0]["dok_id"]);
             int pozZw = zw.UtworzPozycjeZwrotu(art[0], poz, DateTime.Today, 3m, 11m, 1, 1, mag, wzd, "Z", kontr_id, 0);
             Assert.Equal(pozZw, (int)zw.ZwrocBlokadyDostawy(poz).Rows[0]["poz_id"]);
             Assert.True(zw.EdytujPozycjeZwrotu(pozZw, 1m, mag, "Z", 1, out LokalizacjaZwroty lokalizacja));

@@ -13,13 +13,13 @@ namespace SelroTro.MotoDB.BasePrice
 
         public void SetArticleBasePrice(int articleId, decimal basePrice)
         {
-            lock (SVDostawa.Blokada)
+            lock (SVDokument.Blokada)
                 CenyArtykulow[articleId] = basePrice;
         }
 
         public void SetDeliveryNotePositionBasePrice(DeliveryPositionBasePriceDto deliveryPositionBasePriceDto)
         {
-            lock (SVDostawa.Blokada)
+            lock (SVDokument.Blokada)
             {
                 var w = SVDostawa.Pozycja(deliveryPositionBasePriceDto.PositionId);
                 if (w != null)
@@ -30,7 +30,7 @@ namespace SelroTro.MotoDB.BasePrice
         /// <summary>Each article of the delivery note takes the base price of its position there.</summary>
         public void SetArticleBasePriceFromDeliveryNotePosition(int deliveryNoteId)
         {
-            lock (SVDostawa.Blokada)
+            lock (SVDokument.Blokada)
                 foreach (var w in SVDostawa.PozycjeDokumentu(deliveryNoteId).ToList())
                     CenyArtykulow[(int)w["art_id"]] = (decimal)w["cena_bazowa"];
         }

@@ -10,21 +10,21 @@ namespace SelroTro.MotoDB.BasePrice
     {
         public decimal GetBasePrice(int articleId)
         {
-            lock (SVDostawa.Blokada)
+            lock (SVDokument.Blokada)
                 return BasePriceCommandRepository.CenyArtykulow.TryGetValue(articleId, out var cena) ? cena : 0m;
         }
 
         /// <summary>The base price of the article on its latest delivery position.</summary>
         public decimal GetBasePriceFromDeliveryNoteArticle(int articleId)
         {
-            lock (SVDostawa.Blokada)
-                return SVDostawa.Pozycje.Rows.Cast<System.Data.DataRow>().Where(w => (int)w["art_id"] == articleId)
+            lock (SVDokument.Blokada)
+                return SVDokument.Pozycje.Rows.Cast<System.Data.DataRow>().Where(w => (int)w["art_id"] == articleId)
                     .Select(w => (decimal)w["cena_bazowa"]).LastOrDefault();
         }
 
         public IEnumerable<DeliveryPositionBasePriceDto> GetAllBasePriceFromDeliveryNote(int deliveryNoteId)
         {
-            lock (SVDostawa.Blokada)
+            lock (SVDokument.Blokada)
                 return SVDostawa.PozycjeDokumentu(deliveryNoteId).Select(w => new DeliveryPositionBasePriceDto
                 {
                     DeliveryNoteId = deliveryNoteId, PositionId = (int)w["poz_id"], ArticleId = (int)w["art_id"], BasePrice = (decimal)w["cena_bazowa"]

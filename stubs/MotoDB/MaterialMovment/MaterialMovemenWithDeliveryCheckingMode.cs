@@ -8,7 +8,7 @@ namespace SelroTro.MotoDB.MaterialMovment
         /// <summary>A receipt of all the delivery's positions into the warehouse.</summary>
         public void UtworzPz(int dokDost_id, int uzyt_id, string stacja, int sposob_podsumowania, int nrMagazynu, int filiaId, bool tworzZrodlo)
         {
-            lock (SVDostawa.Blokada)
+            lock (SVDokument.Blokada)
                 SVDostawa.CzesciowaPZ(SVDostawa.PozycjeDokumentu(dokDost_id).Select(p => (int)p["poz_id"]).ToList(), dokDost_id, nrMagazynu,
                     uzyt_id, null, false, out _);
         }

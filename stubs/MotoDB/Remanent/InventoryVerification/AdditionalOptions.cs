@@ -1,4 +1,4 @@
-// Stand-in for the back end that this repository does not hold: the branches that hold documents of SVDostawa.
+// Stand-in for the back end that this repository does not hold: the branches that hold documents of SVDokument.
 using System.Collections.Generic;
 using System.Linq;
 using SelroTro.Ogolne.Models.Inventory;
@@ -9,8 +9,8 @@ namespace SelroTro.MotoDB.Remanent.InventoryVerification
     {
         public List<InventoryVerificationBranch> GetAllBranches()
         {
-            lock (SVDostawa.Blokada)
-                return SVDostawa.Dokumenty.Rows.Cast<System.Data.DataRow>().Select(w => (int)w["filia_id"]).Distinct()
+            lock (SVDokument.Blokada)
+                return SVDokument.Dokumenty.Rows.Cast<System.Data.DataRow>().Select(w => (int)w["filia_id"]).Distinct()
                     .Select(id => new InventoryVerificationBranch { Id = id }).ToList();
         }
     }
