@@ -131,6 +131,13 @@ namespace SelroTro.MotoDB
             }
         }
 
+        /// <summary>A copy of the articles, for the stand-ins that read them.</summary>
+        internal static DataTable Artykuly()
+        {
+            lock (blokada)
+                return artykuly.Copy();
+        }
+
         public ArticleForMarginDto ZwrocArtykulDlaMarzy(string prefiks_indeks, int nrMag)
         {
             lock (blokada)

@@ -25,6 +25,7 @@ namespace SelroTro.Zwrotnica.Tests
         public string Url { get; }
         public string AkcjaSoap { get; private set; }
         public string Tresc { get; private set; }
+        public string Ciasteczka { get; private set; }
 
         public PetlaSoap(string odpowiedz)
         {
@@ -39,6 +40,7 @@ namespace SelroTro.Zwrotnica.Tests
             {
                 var kontekst = listener.GetContext();
                 AkcjaSoap = kontekst.Request.Headers["SOAPAction"];
+                Ciasteczka = kontekst.Request.Headers["Cookie"];
                 using (var czytnik = new StreamReader(kontekst.Request.InputStream))
                     Tresc = czytnik.ReadToEnd();
                 var bajty = Encoding.UTF8.GetBytes("<?xml version=\"1.0\" encoding=\"utf-8\"?><soap:Envelope xmlns:soap=\"http://schemas.xmlsoap.org/soap/envelope/\"><soap:Body>" + odpowiedz + "</soap:Body></soap:Envelope>");

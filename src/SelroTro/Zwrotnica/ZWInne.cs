@@ -644,7 +644,7 @@ namespace SelroTro.Zwrotnica
             {
                 WSInneRef.WSInne ws = new WSInneRef.WSInne();
                 ws.CookieContainer = CLOgolne.UstawCiacho(ws.Url);
-                return AutoMapper.Mapper.Map<WSInneRef.Rotation[], KsztaltowanieCeny.Repository.Models.Rotation[]>(ws.GetAllRotationPositions());
+                return AutoMapper.Mapper.Map<WSInneRef.Rotation[], KsztaltowanieCeny.Repository.Models.Rotation[]>(ws.GetAllRotationPositions(idOfSubGroup));
             }
             else
             {
@@ -1450,6 +1450,7 @@ namespace SelroTro.Zwrotnica
             if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WS)
             {
                 WSInneRef.WSInne ws = new WSInneRef.WSInne();
+                ws.CookieContainer = CLOgolne.UstawCiacho(ws.Url);
                 return AutoMapper.Mapper.Map<WSInneRef.DiscountRange[], KsztaltowanieCeny.Repository.Models.DiscountRange[]>(ws.GetAllPositionsDiscountRange());
             }
             else

@@ -1,0 +1,9 @@
+namespace SelroTro.Ogolne.Dto.KsztaltowanieCeny
+{
+    public class PriceDTO
+    {
+        public int ArticleID { get; set; }
+
+        public decimal Price { get; set; }
+    }
+}
