@@ -18,7 +18,7 @@ namespace SelroTro.MotoDB
         internal const string Tak = "T";
         private static readonly object blokada = new object();
         private static readonly DataTable ustawienia = TabelaWPamieci.Utworz("ustawienia", "filia_id:int", "pole", "wartosc");
-        private static readonly DataTable wydruki = TabelaWPamieci.Utworz("wydruki", "dok_id", "numer", "html");
+        private static readonly DataTable wydruki = TabelaWPamieci.Utworz("wydruki", "dok_id", "html");
         private static readonly Dictionary<string, byte[]> loga = new Dictionary<string, byte[]>();
         private static readonly HashSet<int> przeniesioneLokalizacje = new HashSet<int>();
 
@@ -41,19 +41,13 @@ namespace SelroTro.MotoDB
                 return ustawienia.Rows.Cast<DataRow>().Select(w => (int)w["filia_id"]).Distinct().OrderBy(f => f).ToArray();
         }
 
-        internal static void ZapiszWydruk(string dok_id, string numer, string html)
+        internal static void ZapiszWydruk(string dok_id, string html)
         {
             lock (blokada)
             {
                 TabelaWPamieci.Usun(wydruki, w => (string)w["dok_id"] == dok_id);
-                wydruki.Rows.Add(dok_id, numer, html);
+                wydruki.Rows.Add(dok_id, html);
             }
-        }
-
-        private static string Wydruk(string dok_id, string kolumna)
-        {
-            lock (blokada)
-                return wydruki.Rows.Cast<DataRow>().Where(w => (string)w["dok_id"] == dok_id).Select(w => (string)w[kolumna]).FirstOrDefault();
         }
 
         /// <summary>The views are the rows themselves, so there is nothing to refresh.</summary>
@@ -168,10 +162,13 @@ namespace SelroTro.MotoDB
             return Wlaczone(filiaId, "Nadrzedna");
         }
 
-        /// <summary>The stand-in holds no documents, so none lacks positions.</summary>
+        /// <summary>The numbers of the issued documents that have no positions.</summary>
         public List<string> TestDokumentowBezPozycji()
         {
-            return new List<string>();
+            lock (SVDokument.Blokada)
+                return SVDokument.Dokumenty.Rows.Cast<DataRow>()
+                    .Where(d => d["numer"] != DBNull.Value && !SVDokument.Pozycje.Rows.Cast<DataRow>().Any(p => (int)p["dok_id"] == (int)d["dok_id"]))
+                    .Select(d => (string)d["numer"]).ToList();
         }
 
         /// <summary>The stand-in holds no external services.</summary>
@@ -188,12 +185,19 @@ namespace SelroTro.MotoDB
 
         public string GetHtml(string documentId)
         {
-            return Wydruk(documentId, "html");
+            lock (blokada)
+                return wydruki.Rows.Cast<DataRow>().Where(w => (string)w["dok_id"] == documentId).Select(w => (string)w["html"]).FirstOrDefault();
         }
 
+        /// <summary>The number of the document that SVDokument keeps; null when there is none.</summary>
         public string GetDocumentNumber(string documentId)
         {
-            return Wydruk(documentId, "numer");
+            int dok_id;
+            lock (SVDokument.Blokada)
+            {
+                var dokument = int.TryParse(documentId, out dok_id) ? SVDokument.Dokument(dok_id) : null;
+                return dokument == null ? null : dokument["numer"] as string;
+            }
         }
     }
 }

@@ -5,14 +5,13 @@ using SelroTro.MotoDB.Prints;
 namespace SelroTro.Prints
 {
     /// <summary>
-    /// The kind of document is the first letter of its type ('F': invoice); Error is set when no
-    /// print template of that kind is saved. A template configuration, when given, takes the place
-    /// of the saved template.
+    /// The document is one that SVDokument keeps; the kind of its print is the first letter of the
+    /// type ('F': invoice). Error is set when the document is not held or no print template of
+    /// that kind is saved. A template configuration, when given, takes the place of the saved template.
     /// </summary>
     public class DocumentAbstractFactory
     {
         private readonly int docId;
-        private readonly string type;
         private readonly string html;
 
         public bool Error { get; }
@@ -25,11 +24,11 @@ namespace SelroTro.Prints
         public DocumentAbstractFactory(int docId, string type, string templateConfig, string rodzajWydruku, bool showInRealTime)
         {
             this.docId = docId;
-            this.type = type;
+            var numer = new SVInne().GetDocumentNumber(docId.ToString());
             var szablon = string.IsNullOrEmpty(type) ? null : new SVPrintTemplates().GetByType(type[0]);
-            Error = szablon == null;
+            Error = numer == null || szablon == null;
             if (!Error)
-                html = "<html><body data-dok=\"" + docId + "\" data-rodzaj=\"" + rodzajWydruku + "\">"
+                html = "<html><body data-dok=\"" + docId + "\" data-rodzaj=\"" + rodzajWydruku + "\"><h1>" + numer + "</h1>"
                     + (string.IsNullOrEmpty(templateConfig) ? szablon.Template : templateConfig) + "</body></html>";
         }
 
@@ -40,7 +39,7 @@ namespace SelroTro.Prints
 
         public void SaveToDb()
         {
-            SVInne.ZapiszWydruk(docId.ToString(), type + " " + docId, html);
+            SVInne.ZapiszWydruk(docId.ToString(), html);
         }
     }
 }

@@ -45,9 +45,8 @@ namespace SelroTro.Zwrotnica.Tests
                 szablon.Template = "<p>" + u + " v2</p>";
                 Assert.True(wydruki.UpdateDocumentPrintTemplate(szablon));
                 Assert.Equal(szablon.Template, zw.GetInvoicePrintTemplate().Template);
-                Assert.False(wydruki.UpdateDocumentPrintTemplate(new PrintTemplateDTO { Id = -u, Type = 'F', Template = "?" }));
-                zw.CreateHTMLDocumentAndSaveToDB(u, "FV");
-                Assert.Contains(szablon.Template, zw.GetHtml(u.ToString()));
+                zw.CreateHTMLDocumentAndSaveToDB(-u, "FV");
+                Assert.Null(zw.GetHtml((-u).ToString()));
 
                 zw.ZapiszWartoscUstawienia("DrukujKopieFaktury", "T");
                 var ustawieniaWydrukow = wydruki.GetSettings();

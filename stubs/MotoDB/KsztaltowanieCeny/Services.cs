@@ -70,7 +70,8 @@ namespace SelroTro.MotoDB.KsztaltowanieCeny.Services
 
         private static IEnumerable<ArticleDTO> Artykuly()
         {
-            return SVArtykul.Artykuly().Rows.Cast<DataRow>().Select(Artykul).ToList();
+            lock (SVArtykul.blokada)
+                return SVArtykul.artykuly.Rows.Cast<DataRow>().Select(Artykul).ToList();
         }
 
         private static HashSet<int> WGrupie(string nazwa)
