@@ -1,11 +1,9 @@
-// Stand-in for the back end that this repository does not hold: where a returned article goes back on the warehouse.
+// Stand-in for the back end that this repository does not hold: where the goods of a return or shortage go back to.
 namespace SelroTro.MotoCls
 {
     public class LokalizacjaZwroty
     {
         public int ArtId { get; set; }
-
-        public int NrMagazynu { get; set; }
 
         public string Lokalizacja { get; set; }
 

@@ -47,7 +47,7 @@ namespace SelroTro.MotoDB
 
         private static bool Magazynowy(DataRow d)
         {
-            return "RWMZ".IndexOf((char)d["rodzaj"]) >= 0;
+            return Magazynowy((char)d["rodzaj"]);
         }
 
         private static bool Przygotowany(DataRow d)
@@ -94,7 +94,7 @@ namespace SelroTro.MotoDB
         /// <summary>A position of a reservation or WZ that no sales document has taken over.</summary>
         private static bool Wolna(DataRow p)
         {
-            return Pozycje(x => Liczba(x, "poz_id_zrodla") == (int)p["poz_id"]).Count == 0;
+            return Pozycje(x => Liczba(x, "pozzr_id") == (int)p["poz_id"]).Count == 0;
         }
 
         private static decimal Netto(DataRow p)
@@ -128,7 +128,6 @@ namespace SelroTro.MotoDB
                     .Select(x => new LokalizacjaZwroty
                     {
                         ArtId = (int)x.p["art_id"],
-                        NrMagazynu = x.mag,
                         Ilosc = Math.Abs((decimal)x.p["ilosc"]),
                         Lokalizacja = Wiersze(SVArtykul.lokacje, l => (int)l["art_id"] == (int)x.p["art_id"] && (int)l["nr_magazynu"] == x.mag)
                             .Select(l => (string)l["lokacja"]).FirstOrDefault()
@@ -141,14 +140,16 @@ namespace SelroTro.MotoDB
             var d = SVDokument.Dokumenty.NewRow();
             int id = SVDokument.NoweId();
             d.ItemArray = new object[] { id, rodzaj, Magazynowy(rodzaj) ? (rodzaj == SVDokument.Rezerwacja ? "RZ/" : "WZ/") + id : null, data, kontr_id,
-                filia_id, nr_magazynu, 0, uzyt_id, nr_sposobu_platnosci, termin ?? data, kurs, nr_waluty };
+                filia_id, nr_magazynu, 0, uzyt_id, nr_sposobu_platnosci, termin ?? data };
+            d["kurs"] = kurs;
+            d["nr_waluty"] = nr_waluty;
             SVDokument.Dokumenty.Rows.Add(d);
             return d;
         }
 
         private static bool Magazynowy(char rodzaj)
         {
-            return "RWMZ".IndexOf(rodzaj) >= 0;
+            return "EWMZDRT".IndexOf(rodzaj) >= 0;
         }
 
         internal static int NowaRezerwacja(int filia_id, int kontr_id, int uzyt_id, decimal kurs, int nr_waluty, int nr_magazynu,
@@ -167,7 +168,12 @@ namespace SelroTro.MotoDB
         private static DataRow NowaPozycja(int dok_id, int art_id, string nazwa, decimal ilosc, decimal cena, string uwagi = null,
             bool oczekujaca = false, int poz_id_zrodla = 0)
         {
-            return SVDokument.Pozycje.Rows.Add(SVDokument.NoweId(), dok_id, art_id, ilosc, cena, nazwa, uwagi, oczekujaca, false, false, 0, poz_id_zrodla);
+            var p = SVDokument.Pozycje.Rows.Add(SVDokument.NoweId(), dok_id, art_id, ilosc, cena);
+            p["nazwa"] = nazwa;
+            p["uwagi"] = uwagi;
+            p["oczekujaca"] = oczekujaca;
+            p["pozzr_id"] = poz_id_zrodla;
+            return p;
         }
 
         private static DataRow Kopia(DataRow p, int dok_id, decimal ilosc, int poz_id_zrodla)
@@ -421,7 +427,7 @@ namespace SelroTro.MotoDB
                 if (!Przygotowany(d))
                     return false;
                 var linie = PozycjeDokumentow(doksp_id);
-                var zrodla = PozycjeOId(linie.Select(p => Liczba(p, "poz_id_zrodla")));
+                var zrodla = PozycjeOId(linie.Select(p => Liczba(p, "pozzr_id")));
                 UsunPozycje(linie, uzyt_id);
                 if (skasowac_pozycje)
                     UsunPozycje(zrodla, uzyt_id);
@@ -641,7 +647,7 @@ namespace SelroTro.MotoDB
         public string[] ZaladujSkasowaneRezerwacje(int kontr_id, DateTime data_skas_od, DateTime data_skas_do, int filia_id, int nr_obslugi)
         {
             lock (blokada)
-                return Teksty(Wiersze(skasowane, s => (string)s["rodzaj"] == "R" && (kontr_id == 0 || (int)s["kontr_id"] == kontr_id)
+                return Teksty(Wiersze(skasowane, s => (string)s["rodzaj"] == SVDokument.Rezerwacja.ToString() && (kontr_id == 0 || (int)s["kontr_id"] == kontr_id)
                     && (int)s["filia_id"] == filia_id && (nr_obslugi == 0 || (int)s["uzyt_id"] == nr_obslugi)
                     && (DateTime)s["data"] >= data_skas_od && (DateTime)s["data"] <= data_skas_do));
         }
@@ -679,7 +685,7 @@ namespace SelroTro.MotoDB
         {
             var kor = NowyDokument(SVDokument.Korekta, (int)fa["kontr_id"], (int)fa["filia_id"], (int)fa["nr_magazynu"], uzyt_id, fa["kurs"] as decimal? ?? 1,
                 Liczba(fa, "nr_waluty"), DateTime.Today, nr_sposobu_plat, termin_plat);
-            kor["dok_id_koryg"] = fa["dok_id"];
+            kor["powiazany"] = fa["dok_id"];
             kor["uwagi"] = uwagi;
             return kor;
         }
@@ -709,7 +715,7 @@ namespace SelroTro.MotoDB
             {
                 var zwz = PozycjeDokumentow(dokmag_id).Select(p => (int)p["poz_id"]).ToList();
                 return Przygotowany(Dokument(doksp_id))
-                    && UsunPozycje(Pozycje(p => (int)p["dok_id"] == doksp_id && zwz.Contains(Liczba(p, "poz_id_zrodla"))), uzyt_id) > 0;
+                    && UsunPozycje(Pozycje(p => (int)p["dok_id"] == doksp_id && zwz.Contains(Liczba(p, "pozzr_id"))), uzyt_id) > 0;
             }
         }
 
@@ -731,7 +737,7 @@ namespace SelroTro.MotoDB
             var wynik = TabelaWPamieci.Utworz("faktury_wz", "dok_id:int", "numer", "wz_id:int", "netto:decimal");
             lock (blokada)
                 foreach (var d in Wiersze(SVDokument.Dokumenty, d => Wystawiony(d) && (DateTime)d["data"] >= data_od && (DateTime)d["data"] <= data_do))
-                    foreach (var wz in PozycjeDokumentow((int)d["dok_id"]).GroupBy(p => PozycjeOId(new[] { Liczba(p, "poz_id_zrodla") }).Select(z => (int)z["dok_id"]).FirstOrDefault()))
+                    foreach (var wz in PozycjeDokumentow((int)d["dok_id"]).GroupBy(p => PozycjeOId(new[] { Liczba(p, "pozzr_id") }).Select(z => (int)z["dok_id"]).FirstOrDefault()))
                         wynik.Rows.Add(d["dok_id"], d["numer"], wz.Key, wz.Sum(Netto));
             return wynik;
         }
@@ -899,7 +905,7 @@ namespace SelroTro.MotoDB
             lock (blokada)
             {
                 var p = PozycjeOId(new[] { poz_id }).FirstOrDefault();
-                return Ustaw(p, "poz_id_reg", poz_id_reg, p != null);
+                return Ustaw(p, "pozreg_id", poz_id_reg, p != null);
             }
         }
 
@@ -920,7 +926,7 @@ namespace SelroTro.MotoDB
                     int poz_id;
                     decimal ilosc = 0;
                     var p = int.TryParse(czesci[0], out poz_id) ? Pozycje(x => (int)x["dok_id"] == doksp_id
-                        && ((int)x["poz_id"] == poz_id || Liczba(x, "poz_id_zrodla") == poz_id)).FirstOrDefault() : null;
+                        && ((int)x["poz_id"] == poz_id || Liczba(x, "pozzr_id") == poz_id)).FirstOrDefault() : null;
                     if (!mozna || p == null || (czesci.Length > 1 && !decimal.TryParse(czesci[1], NumberStyles.Number, CultureInfo.InvariantCulture, out ilosc)))
                         nieprzyjete.Add(wpis);
                     else
@@ -1019,7 +1025,7 @@ namespace SelroTro.MotoDB
         public string[] ZaladujSkasowaneDostawy(int kontrId, DateTime dataOd, DateTime dataDo, int uzytId)
         {
             lock (blokada)
-                return Teksty(Wiersze(skasowane, s => (string)s["rodzaj"] == "W" && (kontrId == 0 || (int)s["kontr_id"] == kontrId)
+                return Teksty(Wiersze(skasowane, s => (string)s["rodzaj"] == SVDokument.Wz.ToString() && (kontrId == 0 || (int)s["kontr_id"] == kontrId)
                     && (DateTime)s["data"] >= dataOd && (DateTime)s["data"] <= dataDo));
         }
 

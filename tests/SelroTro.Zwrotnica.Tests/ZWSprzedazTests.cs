@@ -49,7 +49,7 @@ namespace SelroTro.Zwrotnica.Tests
             Assert.True(zw.SkasujRezerwacje(rez2, uzyt_id, 1, false));
             // Reserving on the deleted reservation reserves nothing.
             Assert.Empty(Rezerwuj(zw, art2, 5, 40m, 0, kontr_id, rez2, "Klocki"));
-            Assert.StartsWith(rez2 + "|R|" + kontr_id, zw.ZaladujSkasowaneRezerwacje(kontr_id, DateTime.Today, DateTime.Now, 0).Single());
+            Assert.StartsWith(rez2 + "|E|" + kontr_id, zw.ZaladujSkasowaneRezerwacje(kontr_id, DateTime.Today, DateTime.Now, 0).Single());
 
             Assert.Equal(new[] { rez }, zw.ZaladujListeRZ(kontr_id, false, mag).Rows.Cast<DataRow>().Select(w => (int)w["dok_id"]));
             var pozycjeRz = zw.ZaladujPozycjeRZ(kontr_id, false, rez).Rows.Cast<DataRow>().ToDictionary(w => (int)w["poz_id"]);
@@ -118,14 +118,14 @@ namespace SelroTro.Zwrotnica.Tests
         [Fact]
         public void LokalizacjeZwrotowZWebSerwisu_MapujaSieNaTypMotoCls()
         {
-            using (var petla = new PetlaSoap("<SkasujWZResponse xmlns=\"http://selrotro.pl/\"><SkasujWZResult>true</SkasujWZResult><listaLokalizacjaZwrot><LokalizacjaZwroty><ArtId>15</ArtId><NrMagazynu>7</NrMagazynu><Lokalizacja>C-02</Lokalizacja><Ilosc>2</Ilosc></LokalizacjaZwroty></listaLokalizacjaZwrot></SkasujWZResponse>"))
+            using (var petla = new PetlaSoap("<SkasujWZResponse xmlns=\"http://selrotro.pl/\"><SkasujWZResult>true</SkasujWZResult><listaLokalizacjaZwrot><LokalizacjaZwroty><ArtId>15</ArtId><Lokalizacja>C-02</Lokalizacja><Ilosc>2</Ilosc></LokalizacjaZwroty></listaLokalizacjaZwrot></SkasujWZResponse>"))
             {
                 LokalizacjaZwroty[] zwroty = null;
                 bool wynik = false;
                 petla.Wywolaj(Ustawienie, ZwrotnicaRodzaj.WebSerwis, () => wynik = new ZWSprzedaz().SkasujWZ(88, 0, 5, out zwroty));
                 Assert.True(wynik);
                 var zwrot = Assert.IsType<LokalizacjaZwroty>(zwroty.Single());
-                Assert.Equal("15|7|C-02|2", zwrot.ArtId + "|" + zwrot.NrMagazynu + "|" + zwrot.Lokalizacja + "|" + zwrot.Ilosc);
+                Assert.Equal("15|C-02|2", zwrot.ArtId + "|" + zwrot.Lokalizacja + "|" + zwrot.Ilosc);
                 Assert.Contains("<dokmag_id>88</dokmag_id>", petla.Tresc);
             }
         }

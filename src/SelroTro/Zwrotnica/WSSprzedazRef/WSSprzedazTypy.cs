@@ -3,7 +3,6 @@ namespace SelroTro.Zwrotnica.WSSprzedazRef {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://selrotro.pl/")]
     public partial class LokalizacjaZwroty {
         public int ArtId { get; set; }
-        public int NrMagazynu { get; set; }
         public string Lokalizacja { get; set; }
         public decimal Ilosc { get; set; }
     }
