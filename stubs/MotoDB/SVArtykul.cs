@@ -22,18 +22,18 @@ namespace SelroTro.MotoDB
         /// <summary>The substitute type that the stand-in takes as the priority one.</summary>
         private const int TypPriorytetowy = 1;
 
-        private static readonly object blokada = new object();
-        private static readonly DataTable artykuly = TabelaWPamieci.Utworz("artykuly", "art_id:int", "prefiks", "indeks", "prefiks_indeks",
+        internal static readonly object blokada = new object();
+        internal static readonly DataTable artykuly = TabelaWPamieci.Utworz("artykuly", "art_id:int", "prefiks", "indeks", "prefiks_indeks",
             "nazwa", "dane", "kontr_id:int", "cena_spec:decimal", "cena_spec_od:date", "cena_spec_do:date", "uzyt_id:int",
-            "taryfa", "kod_kraju", "zestaw:int", "stan_mp:int", "nowy:bool");
+            "taryfa", "kod_kraju", "zestaw:int", "stan_mp:int", "nowy:bool", "cena:decimal", "gtu", "kolor", "aktywny:bool", "oferowany:bool", "cargo:bool");
         private static readonly DataTable prefiksy = TabelaWPamieci.Utworz("prefiksy", "pref_id:int", "prefiks", "dane", "uzyt_id:int", "nr_kodu:int");
         private static readonly DataTable rotacje = TabelaWPamieci.Utworz("rotacje", "rot_id:int", "nazwa", "dane", "uzyt_id:int");
-        private static readonly DataTable zamienniki = TabelaWPamieci.Utworz("zamienniki", "art_id:int", "zam_id:int", "typ:int");
+        internal static readonly DataTable zamienniki = TabelaWPamieci.Utworz("zamienniki", "art_id:int", "zam_id:int", "typ:int");
         private static readonly DataTable kody = TabelaWPamieci.Utworz("kody", "art_id:int", "kod", "typ");
-        private static readonly DataTable numery = TabelaWPamieci.Utworz("numery", "art_id:int", "numer");
+        internal static readonly DataTable numery = TabelaWPamieci.Utworz("numery", "art_id:int", "numer");
         private static readonly DataTable numeryDostawcy = TabelaWPamieci.Utworz("numery_dostawcy", "art_id:int", "kontr_id:int", "numer");
-        private static readonly DataTable lokacje = TabelaWPamieci.Utworz("lokacje", "art_id:int", "nr_magazynu:int", "lokacja");
-        private static readonly DataTable artykulyLokalizacji = TabelaWPamieci.Utworz("artykuly_lokalizacji", "art_id:int", "lokalizacja_id:int",
+        internal static readonly DataTable lokacje = TabelaWPamieci.Utworz("lokacje", "art_id:int", "nr_magazynu:int", "lokacja");
+        internal static readonly DataTable artykulyLokalizacji = TabelaWPamieci.Utworz("artykuly_lokalizacji", "art_id:int", "lokalizacja_id:int",
             "magazyn_id:int", "stan:decimal", "domyslna:bool");
         private static readonly DataTable zestawy = TabelaWPamieci.Utworz("zestawy", "zest_id:int", "art_id:int");
         private static readonly DataTable regeneracje = TabelaWPamieci.Utworz("regeneracje", "reg_id:int", "artzr_id:int", "cena_zbytu:decimal",
@@ -42,6 +42,8 @@ namespace SelroTro.MotoDB
             "rodzaj_odpadu:int", "material_odpadu:int");
         private static readonly DataTable zamowienia = TabelaWPamieci.Utworz("zamowienia", "art_id:int", "filia_id:int", "data:date", "ilosc:decimal");
         private static readonly DataTable utraconaSprzedaz = TabelaWPamieci.Utworz("utracona_sprzedaz", "art_id:int", "data:date", "wartosc:decimal");
+        private static readonly DataTable cenySpecjalne = TabelaWPamieci.Utworz("ceny_specjalne", "art_id:int", "kontr_id:int", "cena:decimal",
+            "data_od:date", "data_do:date");
         private static readonly DataTable sciezki = TabelaWPamieci.Utworz("sciezki", "sciezka", "prefiksy");
         private static readonly List<string> cenyZbytu = new List<string>();
         private static readonly List<string> mapowaniaRegeneracji = new List<string>();
@@ -884,6 +886,40 @@ namespace SelroTro.MotoDB
                     .GroupBy(w => new { art = (int)w["art_id"], mag = (int)w["magazyn_id"] })
                     .Select(g => new WarehouseStock { ArticleId = g.Key.art, WarehouseId = g.Key.mag, Quantity = g.Sum(w => (decimal)w["stan"]) })
                     .ToList();
+        }
+
+        /// <summary>
+        /// Each line is "prefiks_indeks|cena"; the price is set for every contractor of listaKontr in place of the one
+        /// held. The lines of articles that are not held, or without a price, come back.
+        /// </summary>
+        public string[] ImportCenSpecjalnych(string[] lista, int[] listaKontr, DateTime dataOd, DateTime dataDo, bool profiAuto)
+        {
+            var odrzucone = new List<string>();
+            lock (blokada)
+                foreach (var linia in lista)
+                {
+                    var pola = linia.Split('|');
+                    var w = Artykul(pola[0]);
+                    decimal cena;
+                    if (w == null || pola.Length < 2 || !decimal.TryParse(pola[1].Replace(',', '.'), System.Globalization.NumberStyles.Number,
+                        System.Globalization.CultureInfo.InvariantCulture, out cena))
+                    {
+                        odrzucone.Add(linia);
+                        continue;
+                    }
+                    foreach (var kontr_id in listaKontr)
+                    {
+                        Usun(cenySpecjalne, c => (int)c["art_id"] == (int)w["art_id"] && (int)c["kontr_id"] == kontr_id);
+                        cenySpecjalne.Rows.Add(w["art_id"], kontr_id, cena, dataOd, dataDo);
+                    }
+                }
+            return odrzucone.ToArray();
+        }
+
+        public bool UsunCenySpecjalne(int[] listaKontr)
+        {
+            lock (blokada)
+                return Usun(cenySpecjalne, c => listaKontr.Contains((int)c["kontr_id"]));
         }
     }
 }
