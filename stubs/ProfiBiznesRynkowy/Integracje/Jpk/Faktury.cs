@@ -131,11 +131,9 @@ namespace ProfiBiznesRynkowy.Integracje.Exports.Accounting.Jpk.Invoices
         public JPK Handle(ExportJpkFaQuery query)
         {
             var faktury = invoiceQueryHandler.Handle(query.DateFrom, query.DateTo);
-            var wiersze = faktury.SelectMany(f => f.Positions.Select(p =>
+            var wiersze = faktury.SelectMany(f => f.Positions.Select(p => new FakturaWiersz
             {
-                var wiersz = mapper.Map<FakturaWiersz>(p);
-                wiersz.NumerFaktury = f.Number;
-                return wiersz;
+                NumerFaktury = f.Number, Name = p.Name, Quantity = p.Quantity, NetPrice = p.NetPrice, NetValue = p.NetValue, VatRate = p.VatRate
             })).ToList();
             var jpk = new JPK
             {

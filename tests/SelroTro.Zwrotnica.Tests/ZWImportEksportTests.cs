@@ -1,0 +1,150 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Linq;
+using System.Text;
+using System.Xml.Linq;
+using AutoMapper;
+using ProfiBiznesRynkowy.Integracje.Exports.Accounting.Jpk.Depot.Queries;
+using ProfiBiznesRynkowy.Integracje.Exports.Accounting.Jpk.Invoices;
+using ProfiBiznesRynkowy.Integrations.Jpk.Definitions.Queries;
+using SelroTro.MotoDB.Exports.Accounting;
+using SelroTro.Ogolne;
+using SelroTro.Ogolne.Integracje.Accounting.Xpertis;
+using Xunit;
+
+namespace SelroTro.Zwrotnica.Tests
+{
+    public class ZWImportEksportTests
+    {
+        private static readonly Random los = new Random();
+
+        public ZWImportEksportTests()
+        {
+            MapowanieKonfiguracja.Inicjalizuj();
+            CLOgolne.KierunekDane = ZwrotnicaRodzaj.SQL;
+        }
+
+        /// <summary>A document of the back end with one position, as the sales and warehouse jobs leave it.</summary>
+        private static void Dokument(int dok_id, string typ, char strona, string numer, DateTime data, int kontr_id, decimal netto, string gtu)
+        {
+            lock (Dokumenty.Naglowki)
+                Dokumenty.Naglowki.Rows.Add(dok_id, typ, strona, numer, data, kontr_id, 7, netto, netto * 0.23m, netto * 1.23m, "SW");
+            lock (Dokumenty.Pozycje)
+                Dokumenty.Pozycje.Rows.Add(dok_id, 0, "Klocki", 2m, netto / 2, 23m, gtu);
+        }
+
+        private static XElement Xml(byte[] plik)
+        {
+            return XDocument.Parse(Encoding.UTF8.GetString(plik)).Root;
+        }
+
+        [Fact]
+        public void ImportEksportIJpk_PrzechodzaCalaDrogeWTrybieSQL()
+        {
+            var zw = new ZWImportEksport();
+            int u = los.Next(100000, 900000);
+            var data = new DateTime(2100 + u % 7000, 1 + u % 12, 15);
+
+            Assert.Empty(zw.ImportKontrahentow(new[] { "skrot", "nazwa", "nip", "kraj", "kody_jpk" }, new[] { "", "", "", "", "" },
+                new[] { "K" + u + "|Auto Serwis|5250000001|PL|TP", "L" + u + "|Moto Czesci|DE123|DE|" }, false, 1));
+            var cennik = new[] { "P" + u + " 1|Klocki|120,50", "P" + u + " 2|Tarcza|dwiescie" };
+            Assert.Equal(new[] { "wiersz 2" }, zw.ImportArtykulow(new[] { "prefiks_indeks", "nazwa", "cena" }, new[] { "", "", "decimal" },
+                cennik, false, 1, new[] { "wiersz 1", "wiersz 2" }));
+            Assert.Empty(zw.AktualizacjaArtykulow(new[] { "prefiks_indeks", "cena" }, new[] { "", "decimal" }, new[] { "P" + u + " 1|99.90" }, 1, null, 1));
+            var artykuly = zw.ZwrocDaneDoExportu("artykuly", "art_id, nazwa, cena", "prefiks_indeks LIKE 'P" + u + " %'");
+            Assert.Equal(new object[] { "Klocki", 99.90m }, new[] { artykuly.Rows.Cast<DataRow>().Single()["nazwa"], artykuly.Rows[0]["cena"] });
+            int art_id = (int)artykuly.Rows[0]["art_id"];
+            Assert.Equal("P" + u + " 1", zw.ZaladujArtykulyRaks(new[] { art_id }).Rows[0]["prefiks_indeks"]);
+            Assert.Single(zw.ReturnArticlesToExportPBR2("", false, false, false).Select("art_id = " + art_id));
+
+            var kontrahent = zw.ReturnContrahentsToExportPBR2().Select("skrot = 'K" + u + "'").Single();
+            int kontr_id = (int)kontrahent["kontr_id"];
+            Assert.Equal("Auto Serwis", kontrahent["nazwa"]);
+            Assert.Contains("DE", zw.ReturnContractorsCountries());
+            Assert.Equal(new[] { "TP" }, zw.ZwrocKodyJpkKontrahenta(kontr_id));
+            Assert.Equal(kontr_id + "|K" + u, zw.DajSlownikKontrahentow(false).Single(k => k.EndsWith("|K" + u)));
+
+            Dokument(u, "FA", 'S', "FA/" + u, data, kontr_id, 100m, "GTU_07");
+            Dokument(u + 1, "FZ", 'Z', "FZ/" + u, data, kontr_id, 40m, null);
+            Dokument(u + 2, "PZ", 'M', "PZ/" + u, data, kontr_id, 60m, null);
+            Assert.Equal(new[] { "GTU_07" }, zw.GetGtuCodesOfDocument(u));
+            Assert.Equal(new[] { "SW" }, zw.ZwrocKodyJpkSprzedaz(u.ToString()));
+
+            var jpk = new ZWJPK();
+            foreach (var wersja in new[] { "v1", "v2", "v3", "v4" })
+            {
+                var fa = Xml(jpk.Export(new ExportJpkFaQuery { ExportVersion = wersja, DateFrom = data, DateTo = data }));
+                Assert.Equal(wersja.Substring(1), fa.Element("Naglowek").Element("WariantFormularza").Value);
+                Assert.Equal(new[] { "FA/" + u + "|Auto Serwis|123.00" },
+                    fa.Elements("Faktura").Select(f => f.Element("Numer").Value + "|" + f.Element("Nabywca").Value + "|" + f.Element("Brutto").Value));
+                Assert.Equal("FA/" + u, fa.Element("FakturaWiersz").Element("NumerFaktury").Value);
+            }
+            Assert.Null(jpk.Export(new ExportJpkFaQuery { ExportVersion = "V1", DateFrom = data, DateTo = data }));
+
+            var mag = Xml(jpk.Export(new ExportJpkMagQuery { DateFrom = data, DateTo = data, DepotId = 7 }, Mapper.Instance));
+            Assert.Equal("PZ/" + u, mag.Element("PZ").Element("Dokument").Element("Numer").Value);
+            Assert.Equal("0", mag.Element("WZ").Element("Ctrl").Element("LiczbaWierszy").Value);
+
+            var v7 = Xml(jpk.Export(new ExportJpkV7MgQuery { Year = data.Year, Month = data.Month }, Mapper.Instance)).Element("Ewidencja");
+            Assert.Equal("GTU_07", v7.Element("SprzedazWiersz").Element("GTU").Value);
+            Assert.Equal("FZ/" + u, v7.Element("ZakupWiersz").Element("Numer").Value);
+            Assert.Equal("9.20", v7.Element("ZakupCtrl").Element("Suma").Value);
+        }
+
+        [Fact]
+        public void XpertisExportDate_WersjaZ2015BezNipu_KazdaInnaZNipem()
+        {
+            int u = los.Next(100000, 900000);
+            var data = new DateTime(2100 + u % 7000, 1 + u % 12, 20);
+            var zw = new ZWImportEksport();
+            zw.ImportKontrahentow(new[] { "skrot", "nip" }, new[] { "", "" }, new[] { "X" + u + "|7770001" }, false, 1);
+            int kontr_id = (int)zw.ReturnContrahentsToExportPBR2().Select("skrot = 'X" + u + "'").Single()["kontr_id"];
+            Dokument(u, "FA", 'S', "FA/X/" + u, data, kontr_id, 10m, null);
+
+            var stara = zw.XpertisExportDate(data, XpertisExportType.Sales, XpertisExportVersion.Version_2015_07_20);
+            var nowa = zw.XpertisExportDate(data, XpertisExportType.Sales, XpertisExportVersion.Version_2);
+            Assert.Equal("FA/X/" + u + ";" + data.ToString("yyyy-MM-dd") + ";10;2.30;12.30", stara.Content);
+            Assert.Equal("FA/X/" + u + ";" + data.ToString("yyyy-MM-dd") + ";7770001;10;2.30;12.30", nowa.Content);
+            Assert.Empty(zw.XpertisExportDate(data, XpertisExportType.Purchases, XpertisExportVersion.Version_2).Content);
+        }
+
+        [Fact]
+        public void TrybSieciowy_MapujeZapytanieJpkNaTypProxyIZwracaPlik()
+        {
+            using (var petla = new PetlaSoap("<ExportJpkFaResponse xmlns=\"http://selrotro.pl/\"><ExportJpkFaResult>PEpQSy8+</ExportJpkFaResult></ExportJpkFaResponse>"))
+            {
+                byte[] plik = null;
+                petla.Wywolaj("Zwrotnica_WSImportEksportRef_WSImportEksport", ZwrotnicaRodzaj.RemotingDlaSieci,
+                    () => plik = new ZWJPK().Export(new ExportJpkFaQuery { ExportVersion = "v3", DateFrom = new DateTime(2024, 5, 1), DateTo = new DateTime(2024, 5, 31) }));
+                Assert.Equal("\"http://selrotro.pl/ExportJpkFa\"", petla.AkcjaSoap);
+                Assert.Contains("<ExportVersion>v3</ExportVersion>", petla.Tresc);
+                Assert.Contains("<DateTo>2024-05-31T00:00:00</DateTo>", petla.Tresc);
+                Assert.Equal("<JPK/>", Encoding.UTF8.GetString(plik));
+            }
+        }
+
+        [Fact]
+        public void TrybSieciowy_MapujeTypyProxyWObieStrony()
+        {
+            using (var petla = new PetlaSoap("<XpertisExportDateResponse xmlns=\"http://selrotro.pl/\"><XpertisExportDateResult><FileName>x.txt</FileName><Content>FA/1;10</Content></XpertisExportDateResult></XpertisExportDateResponse>"))
+            {
+                XpertisOutput wynik = null;
+                petla.Wywolaj("Zwrotnica_WSImportEksportRef_WSImportEksport", ZwrotnicaRodzaj.Siec,
+                    () => wynik = new ZWImportEksport().XpertisExportDate(new DateTime(2024, 5, 2), XpertisExportType.Purchases, XpertisExportVersion.Version_2));
+                Assert.Equal("\"http://selrotro.pl/XpertisExportDate\"", petla.AkcjaSoap);
+                Assert.Contains("<type>1</type><version>1</version>", petla.Tresc);
+                Assert.Equal("x.txt", wynik.FileName);
+                Assert.Equal("FA/1;10", wynik.Content);
+            }
+            using (var petla = new PetlaSoap("<InsertArticlesNumberResponse xmlns=\"http://selrotro.pl/\"><InsertArticlesNumberResult>1</InsertArticlesNumberResult></InsertArticlesNumberResponse>"))
+            {
+                int dodane = 0;
+                petla.Wywolaj("Zwrotnica_WSImportEksportRef_WSImportEksport", ZwrotnicaRodzaj.Siec, () => dodane = new ZWImportEksport().InsertArticlesNumber(
+                    new List<MotoDB.Dtos.ArtykulDodatkowyNumer> { new MotoDB.Dtos.ArtykulDodatkowyNumer { ArtId = 5, Numer = "OE-5" } }, 2));
+                Assert.Equal(1, dodane);
+                Assert.Contains("<ArtykulDodatkowyNumer><ArtId>5</ArtId><Numer>OE-5</Numer></ArtykulDodatkowyNumer>", petla.Tresc);
+            }
+        }
+    }
+}
