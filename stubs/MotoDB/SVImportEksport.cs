@@ -6,13 +6,14 @@ using System.Globalization;
 using System.Linq;
 using SelroTro.MotoCls;
 using SelroTro.MotoDB.Dtos;
-using SelroTro.MotoDB.Exports.Accounting;
 
 namespace SelroTro.MotoDB
 {
     /// <summary>
-    /// Reads and writes the articles of SVArtykul, the contractors of SVKontrahent and the documents of
-    /// Exports.Accounting.Dokumenty. An imported line holds its values joined with '|', in the order of pola;
+    /// Reads and writes the articles of SVArtykul and the contractors of SVKontrahent, and reads the
+    /// documents of SVDokument and the receivables of SVWierzytelnosc. A document's type (rodzaj, typ) is
+    /// its SVDokument kind: F, P, W, M or Z; its JPK codes are its contractor's (kody_jpk, separated by ',').
+    /// An imported line holds its values joined with '|', in the order of pola;
     /// typy names each value's type ("int", "decimal", "bool", "date", else text). The lines that cannot be
     /// taken come back as they came (articles: as listaArtykulowOryginal has them). Dictionaries go out as
     /// "id|nazwa", reversed as "nazwa|id"; other rows as their values joined with '|'.
@@ -25,10 +26,33 @@ namespace SelroTro.MotoDB
         private static readonly DataTable atrybuty = TabelaWPamieci.Utworz("atrybuty", "atr_id:int", "art_id:int", "nazwa", "wartosc");
         private static int ostatnieId;
 
+        private static List<DataRow> Wiersze(DataTable tabela, Func<DataRow, bool> warunek)
+        {
+            return SVRaport.Czytaj(() => tabela.Rows.Cast<DataRow>().Where(warunek).ToList());
+        }
+
         internal static IEnumerable<DataRow> Slownik(string rodzaj)
         {
-            return Dokumenty.Wiersze(slowniki, w => (string)w["rodzaj"] == rodzaj);
+            lock (slowniki)
+                return slowniki.Rows.Cast<DataRow>().Where(w => (string)w["rodzaj"] == rodzaj).ToList();
         }
+
+        /// <summary>The numbered documents of the kinds, of the period, that match.</summary>
+        private static DataTable Dokumenty(DateTime dataOd, DateTime dataDo, Func<DataRow, bool> warunek, params char[] rodzaje)
+        {
+            return SVRaport.Czytaj(() =>
+            {
+                var wiersze = SVRaport.Dokumenty(dataOd, dataDo, rodzaje).Where(warunek).ToList();
+                return TabelaWPamieci.Wybierz(SVDokument.Dokumenty, wiersze.Contains);
+            });
+        }
+
+        private static DataRow Dokument(string dok_id, params char[] rodzaje)
+        {
+            return Wiersze(SVDokument.Dokumenty, d => d["dok_id"].ToString() == dok_id && rodzaje.Contains((char)d["rodzaj"])).FirstOrDefault();
+        }
+
+        private static readonly char[] Wszystkie = { SVDokument.Faktura, SVDokument.Paragon, SVDokument.Wz, SVDokument.Mm, SVDokument.Zakup };
 
         private static string[] Slownik(IEnumerable<DataRow> wiersze, bool slownikOdwrocony, string id = "id", string nazwa = "nazwa")
         {
@@ -47,13 +71,13 @@ namespace SelroTro.MotoDB
 
         private static DataTable Tabela(string nazwa)
         {
-            return nazwa == "artykuly" ? SVArtykul.artykuly : nazwa == "kontrahenci" ? SVKontrahent.Kontrahenci
-                : nazwa == "dokumenty" ? Dokumenty.Naglowki : nazwa == "pozycje" ? Dokumenty.Pozycje : null;
+            return nazwa == "artykuly" ? SVArtykul.artykuly : nazwa == "kontrahenci" ? SVKontrahent.kontrahenci
+                : nazwa == "dokumenty" ? SVDokument.Dokumenty : nazwa == "pozycje" ? SVDokument.Pozycje : null;
         }
 
         private static DataRow Artykul(string prefiks_indeks)
         {
-            return Dokumenty.Wiersze(SVArtykul.artykuly, w => (string)w["prefiks_indeks"] == prefiks_indeks).FirstOrDefault();
+            return Wiersze(SVArtykul.artykuly, w => (string)w["prefiks_indeks"] == prefiks_indeks).FirstOrDefault();
         }
 
         private static object Wartosc(string typ, string tekst)
@@ -100,7 +124,8 @@ namespace SelroTro.MotoDB
         {
             var odrzucone = new List<string>();
             int k = tabela.Columns.Contains(klucz) ? Array.IndexOf(pola, klucz) : -1;
-            lock (SVArtykul.blokada)
+            SVRaport.Czytaj(() =>
+            {
                 for (int i = 0; i < lista.Length; i++)
                 {
                     var wartosci = lista[i].Split('|');
@@ -116,6 +141,8 @@ namespace SelroTro.MotoDB
                         odrzucone.Add(oryginal != null && i < oryginal.Length ? oryginal[i] : lista[i]);
                     }
                 }
+                return 0;
+            });
             return odrzucone.ToArray();
         }
 
@@ -123,7 +150,14 @@ namespace SelroTro.MotoDB
         {
             int art_id = 0;
             new SVArtykul().ZapiszArtykul(new List<string>(), prefiks_indeks, 0m, DateTime.Today, DateTime.Today, 0, uzytId, ref art_id);
-            return SVArtykul.artykuly.Rows.Cast<DataRow>().First(w => (int)w["art_id"] == art_id);
+            return SVArtykul.Artykul(art_id);
+        }
+
+        private static DataRow NowyKontrahent(string skrot, int uzytId)
+        {
+            int kontr_id;
+            new SVKontrahent().ZapiszKontrahenta(new ContractorInsertParameterDto[0], skrot, null, null, null, uzytId, null, out kontr_id);
+            return SVKontrahent.Kontrahent(kontr_id);
         }
 
         /// <summary>The columns of a table: nazwa and typ; empty for a table that is not held.</summary>
@@ -143,24 +177,22 @@ namespace SelroTro.MotoDB
             var t = Tabela(tabela);
             if (t == null)
                 return new DataTable(tabela);
-            lock (t)
+            return SVRaport.Czytaj(() =>
             {
                 var widok = new DataView(t, warunek, null, DataViewRowState.CurrentRows);
                 return string.IsNullOrWhiteSpace(kolumny) ? widok.ToTable(tabela)
                     : widok.ToTable(tabela, false, kolumny.Split(',').Select(c => c.Trim()).ToArray());
-            }
+            });
         }
 
         public string[] ZwrocDaneKontrahentaWgSkrotu(string[] skroty)
         {
-            return Dokumenty.Wiersze(SVKontrahent.Kontrahenci, w => skroty.Contains(w["skrot"] as string)).Select(Tekst).ToArray();
+            return Wiersze(SVKontrahent.kontrahenci, w => skroty.Contains(w["skrot"] as string)).Select(Tekst).ToArray();
         }
 
-        /// <summary>rodzaj is the documents' strona: 'S' sales, 'Z' purchases, 'M' warehouse.</summary>
         public DataTable ZaladujDokumentyRaks(DateTime dataOd, DateTime dataDo, char rodzaj)
         {
-            lock (Dokumenty.Naglowki)
-                return TabelaWPamieci.Wybierz(Dokumenty.Naglowki, w => (char)w["strona"] == rodzaj && Dokumenty.WOkresie(w, dataOd, dataDo));
+            return Dokumenty(dataOd, dataDo, d => true, rodzaj);
         }
 
         public DataTable ZaladujDokumentyCDN(DateTime dataOd, DateTime dataDo, char rodzaj)
@@ -206,7 +238,7 @@ namespace SelroTro.MotoDB
 
         public string[] DajSlownikKontrahentow(bool slownikOdwrocony)
         {
-            return Slownik(Dokumenty.Wiersze(SVKontrahent.Kontrahenci, w => true), slownikOdwrocony, "kontr_id", "skrot");
+            return Slownik(Wiersze(SVKontrahent.kontrahenci, w => true), slownikOdwrocony, "kontr_id", "skrot");
         }
 
         public string[] DajSlownikUzytkownikow(bool slownikOdwrocony)
@@ -241,12 +273,12 @@ namespace SelroTro.MotoDB
         /// <summary>A contractor is found by its skrot (short name), which pola must hold.</summary>
         public string[] ImportKontrahentow(string[] pola, string[] typy, string[] listaKontr, bool nadpiszIstniejace, int uzytId)
         {
-            return Importuj(SVKontrahent.Kontrahenci, "skrot", pola, typy, listaKontr, null, true, nadpiszIstniejace, SVKontrahent.Nowy);
+            return Importuj(SVKontrahent.kontrahenci, "skrot", pola, typy, listaKontr, null, true, nadpiszIstniejace, skrot => NowyKontrahent(skrot, uzytId));
         }
 
         public string[] AktualizacjaKontrahentow(string[] pola, string[] typy, string[] listaKontr, int uzytId, string nazwaKlucza)
         {
-            return Importuj(SVKontrahent.Kontrahenci, nazwaKlucza, pola, typy, listaKontr, null, false, true, null);
+            return Importuj(SVKontrahent.kontrahenci, nazwaKlucza, pola, typy, listaKontr, null, false, true, null);
         }
 
         /// <summary>Each line is "prefiks_indeks|prefiks_indeks of the substitute".</summary>
@@ -328,8 +360,7 @@ namespace SelroTro.MotoDB
 
         public DataTable ZaladujKontrahentowRaks(int[] listaKontr)
         {
-            lock (SVKontrahent.Kontrahenci)
-                return TabelaWPamieci.Wybierz(SVKontrahent.Kontrahenci, w => listaKontr.Contains((int)w["kontr_id"]));
+            return SVRaport.Czytaj(() => TabelaWPamieci.Wybierz(SVKontrahent.kontrahenci, w => listaKontr.Contains((int)w["kontr_id"])));
         }
 
         public DataTable EksportZamiennikow()
@@ -348,76 +379,73 @@ namespace SelroTro.MotoDB
 
         public int ObliczIloscDokumentow(DateTime dataOd, DateTime dataDo)
         {
-            return Dokumenty.Wiersze(Dokumenty.Naglowki, w => Dokumenty.WOkresie(w, dataOd, dataDo)).Count();
+            return Dokumenty(dataOd, dataDo, d => true, Wszystkie).Rows.Count;
         }
 
-        private static decimal Zaplacono(int dok_id)
+        /// <summary>The receivables of the documents that match: kwota is what is due, zaplacono what is paid.</summary>
+        private static List<DataRow> Wierzytelnosci(Func<DataRow, bool> dokument)
         {
-            return Dokumenty.Wiersze(Dokumenty.Splaty, s => (int)s["dok_id"] == dok_id).Sum(s => (decimal)s["kwota"]);
+            return Wiersze(SVWierzytelnosc.wierzytelnosci, w => dokument(SVDokument.Dokument((int)w["dok_id"])));
         }
 
-        /// <summary>The documents of that number and type with what is paid and what is left to pay.</summary>
+        /// <summary>The documents of that number and type with what is due, paid and left to pay.</summary>
         public DataTable ZwrocDaneDoZaplatyNew(string numerFaktury, string typ)
         {
-            var wynik = TabelaWPamieci.Utworz("do_zaplaty", "dok_id:int", "numer", "brutto:decimal", "zaplacono:decimal", "do_zaplaty:decimal");
-            foreach (var w in Dokumenty.Wiersze(Dokumenty.Naglowki, w => (string)w["numer"] == numerFaktury && (string)w["typ"] == typ))
+            var wynik = TabelaWPamieci.Utworz("do_zaplaty", "dok_id:int", "numer", "kwota:decimal", "zaplacono:decimal", "do_zaplaty:decimal");
+            foreach (var g in Wierzytelnosci(d => d != null && d["numer"] as string == numerFaktury && d["rodzaj"].ToString() == typ).GroupBy(w => (int)w["dok_id"]))
             {
-                var zaplacono = Zaplacono((int)w["dok_id"]);
-                wynik.Rows.Add(w["dok_id"], w["numer"], w["brutto"], zaplacono, (decimal)w["brutto"] - zaplacono);
+                decimal kwota = g.Sum(w => (decimal)w["kwota"]), zaplacono = g.Sum(w => (decimal)w["zaplacono"]);
+                wynik.Rows.Add(g.Key, numerFaktury, kwota, zaplacono, kwota - zaplacono);
             }
             return wynik;
         }
 
+        /// <summary>The receivables due in the period on which something is paid.</summary>
         public DataTable ZwrocSplatyZaOkres(DateTime dataOd, DateTime dataDo)
         {
-            lock (Dokumenty.Splaty)
-                return TabelaWPamieci.Wybierz(Dokumenty.Splaty, w => Dokumenty.WOkresie(w, dataOd, dataDo));
+            return SVRaport.Czytaj(() => TabelaWPamieci.Wybierz(SVWierzytelnosc.wierzytelnosci, w => (decimal)w["zaplacono"] > 0
+                && ((DateTime)w["termin"]).Date >= dataOd.Date && ((DateTime)w["termin"]).Date <= dataDo.Date));
         }
 
-        /// <summary>typyDokumentow are the types separated by ','.</summary>
+        /// <summary>typyDokumentow are the kinds separated by ','.</summary>
         public DataTable EksportCDNOPtimaSprzedaz(DateTime dataOd, DateTime dataDo, string typyDokumentow)
         {
-            var typy = typyDokumentow.Split(',').Select(t => t.Trim()).ToArray();
-            lock (Dokumenty.Naglowki)
-                return TabelaWPamieci.Wybierz(Dokumenty.Naglowki, w => (char)w["strona"] == 'S' && typy.Contains((string)w["typ"]) && Dokumenty.WOkresie(w, dataOd, dataDo));
+            return Dokumenty(dataOd, dataDo, d => true, typyDokumentow.Split(',').Select(t => t.Trim()).Where(t => t.Length > 0).Select(t => t[0]).ToArray());
         }
 
-        /// <summary>The contractor's name, street, city, country, phone and e-mail; null for one not held.</summary>
+        /// <summary>The contractor's name, street, post code, town, country and phone; null for one not held.</summary>
         public string ZwrocDaneTeleadresowe(int kontrId)
         {
-            var w = SVKontrahent.Kontrahent(kontrId);
-            return w == null ? null : string.Join("|", new[] { "nazwa", "ulica", "miasto", "kraj", "telefon", "email" }.Select(c => w[c] as string));
+            var w = SVRaport.Czytaj(() => SVKontrahent.Kontrahent(kontrId));
+            return w == null ? null : string.Join("|", new[] { "nazwa", "ulica_nr", "kod", "miejscowosc", "kraj", "telefon" }.Select(c => w[c] as string));
         }
 
         public DataTable EksportCDNOPtimaPozycje(int dokspId)
         {
-            lock (Dokumenty.Pozycje)
-                return TabelaWPamieci.Wybierz(Dokumenty.Pozycje, w => (int)w["dok_id"] == dokspId);
+            return SVRaport.Czytaj(() => TabelaWPamieci.Wybierz(SVDokument.Pozycje, w => (int)w["dok_id"] == dokspId));
         }
 
-        /// <summary>The contractors of the period's sales documents; receipts (PA) count only with paragony.</summary>
+        /// <summary>The contractors of the period's invoices, and of its receipts with paragony.</summary>
         public DataTable EksportCDNOptimaKontrahent(DateTime dataOd, DateTime dataDo, bool paragony)
         {
-            var idki = Dokumenty.Wiersze(Dokumenty.Naglowki, w => (char)w["strona"] == 'S' && (paragony || (string)w["typ"] != "PA")
-                && Dokumenty.WOkresie(w, dataOd, dataDo)).Select(w => (int)w["kontr_id"]).ToList();
-            return ZaladujKontrahentowRaks(idki.ToArray());
+            var rodzaje = paragony ? new[] { SVDokument.Faktura, SVDokument.Paragon } : new[] { SVDokument.Faktura };
+            return ZaladujKontrahentowRaks(Dokumenty(dataOd, dataDo, d => true, rodzaje).Rows.Cast<DataRow>().Select(d => (int)d["kontr_id"]).ToArray());
         }
 
-        /// <summary>The payments of the documents of type rodzaj whose ids idDokumentow holds, separated by ','.</summary>
+        /// <summary>The receivables of the documents of kind rodzaj whose ids idDokumentow holds, separated by ','.</summary>
         public DataTable EkportCDNOptimaPlatnosci(string rodzaj, string idDokumentow, WierzytelnosciAgregacja.OpcjeSplacenia opcjaSplacenia)
         {
             var idki = idDokumentow.Split(new[] { ',' }, StringSplitOptions.RemoveEmptyEntries).Select(i => int.Parse(i.Trim())).ToList();
-            var dokumenty = Dokumenty.Wiersze(Dokumenty.Naglowki, w => (string)w["typ"] == rodzaj && idki.Contains((int)w["dok_id"]))
+            var wiersze = Wierzytelnosci(d => d != null && d["rodzaj"].ToString() == rodzaj && idki.Contains((int)d["dok_id"]))
                 .Where(w => opcjaSplacenia == WierzytelnosciAgregacja.OpcjeSplacenia.Wszystkie
-                    || (Zaplacono((int)w["dok_id"]) >= (decimal)w["brutto"]) == (opcjaSplacenia == WierzytelnosciAgregacja.OpcjeSplacenia.Splacone))
-                .Select(w => (int)w["dok_id"]).ToList();
-            lock (Dokumenty.Splaty)
-                return TabelaWPamieci.Wybierz(Dokumenty.Splaty, s => dokumenty.Contains((int)s["dok_id"]));
+                    || ((decimal)w["zaplacono"] >= (decimal)w["kwota"]) == (opcjaSplacenia == WierzytelnosciAgregacja.OpcjeSplacenia.Splacone))
+                .ToList();
+            return SVRaport.Czytaj(() => TabelaWPamieci.Wybierz(SVWierzytelnosc.wierzytelnosci, wiersze.Contains));
         }
 
         public DataTable EksportCDNOPtimaZakup(DateTime dataOd, DateTime dataDo)
         {
-            return ZaladujDokumentyRaks(dataOd, dataDo, 'Z');
+            return ZaladujDokumentyRaks(dataOd, dataDo, SVDokument.Zakup);
         }
 
         /// <summary>Each line is "prefiks_indeks|place"; the place is set in the warehouse nr_magazynu.</summary>
@@ -444,36 +472,37 @@ namespace SelroTro.MotoDB
                     .ToArray();
         }
 
-        private static string[] Kody(DataRow w)
+        private static string[] Kody(DataRow kontrahent)
         {
-            return w == null ? new string[0] : Convert.ToString(w["kody_jpk"]).Split(new[] { ',' }, StringSplitOptions.RemoveEmptyEntries);
+            return kontrahent == null ? new string[0] : Convert.ToString(kontrahent["kody_jpk"]).Split(new[] { ',' }, StringSplitOptions.RemoveEmptyEntries);
         }
 
         public string[] ZwrocKodyJpkKontrahenta(int kontrId)
         {
-            return Kody(SVKontrahent.Kontrahent(kontrId));
+            return Kody(SVRaport.Czytaj(() => SVKontrahent.Kontrahent(kontrId)));
         }
 
-        private static string[] KodyDokumentu(string dokspId, char strona)
+        private static string[] KodyDokumentu(string dokspId, params char[] rodzaje)
         {
-            return Kody(Dokumenty.Wiersze(Dokumenty.Naglowki, w => (char)w["strona"] == strona && w["dok_id"].ToString() == dokspId).FirstOrDefault());
+            var dokument = Dokument(dokspId, rodzaje);
+            return dokument == null ? new string[0] : Kody(SVRaport.Czytaj(() => SVKontrahent.Kontrahent((int)dokument["kontr_id"])));
         }
 
         public string[] ZwrocKodyJpkSprzedaz(string dokspId)
         {
-            return KodyDokumentu(dokspId, 'S');
+            return KodyDokumentu(dokspId, SVDokument.Faktura, SVDokument.Paragon);
         }
 
         public string[] ZwrocKodyJpkZakup(string dokspId)
         {
-            return KodyDokumentu(dokspId, 'Z');
+            return KodyDokumentu(dokspId, SVDokument.Zakup);
         }
 
-        /// <summary>The GTU codes of the document's positions, each once.</summary>
+        /// <summary>The GTU codes of the articles on the document's positions, each once.</summary>
         public string[] GetGtuCodesOfDocument(int dokId)
         {
-            return Dokumenty.Wiersze(Dokumenty.Pozycje, p => (int)p["dok_id"] == dokId && p["gtu"] is string)
-                .Select(p => (string)p["gtu"]).Distinct().ToArray();
+            return SVRaport.Czytaj(() => SVDokument.Pozycje.Rows.Cast<DataRow>().Where(p => (int)p["dok_id"] == dokId)
+                .Select(p => SVArtykul.Artykul((int)p["art_id"])?["gtu"] as string).Where(g => !string.IsNullOrEmpty(g)).Distinct().ToArray());
         }
 
         public string[] DajSlownikGtuArtykul(bool slownikOdwrocony)
@@ -513,13 +542,12 @@ namespace SelroTro.MotoDB
 
         public DataTable ReturnContrahentsToExportPBR2()
         {
-            lock (SVKontrahent.Kontrahenci)
-                return SVKontrahent.Kontrahenci.Copy();
+            return SVRaport.Czytaj(() => SVKontrahent.kontrahenci.Copy());
         }
 
         public string[] ReturnContractorsCountries()
         {
-            return Dokumenty.Wiersze(SVKontrahent.Kontrahenci, w => w["kraj"] is string).Select(w => (string)w["kraj"]).Distinct().ToArray();
+            return Wiersze(SVKontrahent.kontrahenci, w => !string.IsNullOrEmpty(w["kraj"] as string)).Select(w => (string)w["kraj"]).Distinct().ToArray();
         }
 
         public DataTable ReturnCategoriesToExportPBR2()

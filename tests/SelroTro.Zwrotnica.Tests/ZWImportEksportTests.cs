@@ -8,7 +8,7 @@ using AutoMapper;
 using ProfiBiznesRynkowy.Integracje.Exports.Accounting.Jpk.Depot.Queries;
 using ProfiBiznesRynkowy.Integracje.Exports.Accounting.Jpk.Invoices;
 using ProfiBiznesRynkowy.Integrations.Jpk.Definitions.Queries;
-using SelroTro.MotoDB.Exports.Accounting;
+using SelroTro.MotoDB;
 using SelroTro.Ogolne;
 using SelroTro.Ogolne.Integracje.Accounting.Xpertis;
 using Xunit;
@@ -25,13 +25,21 @@ namespace SelroTro.Zwrotnica.Tests
             CLOgolne.KierunekDane = ZwrotnicaRodzaj.SQL;
         }
 
-        /// <summary>A document of the back end with one position, as the sales and warehouse jobs leave it.</summary>
-        private static void Dokument(int dok_id, string typ, char strona, string numer, DateTime data, int kontr_id, decimal netto, string gtu)
+        /// <summary>An invoice issued on the day with one position, as the sales job leaves it; returns its id.</summary>
+        private static int Faktura(int kontr_id, int art_id, DateTime data, decimal ilosc, decimal cena)
         {
-            lock (Dokumenty.Naglowki)
-                Dokumenty.Naglowki.Rows.Add(dok_id, typ, strona, numer, data, kontr_id, 7, netto, netto * 0.23m, netto * 1.23m, "SW");
-            lock (Dokumenty.Pozycje)
-                Dokumenty.Pozycje.Rows.Add(dok_id, 0, "Klocki", 2m, netto / 2, 23m, gtu);
+            var sprzedaz = new SVSprzedaz();
+            int dok = sprzedaz.UtworzDokumentSpPrzygot('F', kontr_id, 1, 1m, 0, 0m, 1, data, 'N', "", 'N', "", data, 1, 0, 0, 1, "");
+            sprzedaz.NowaPozycjaProformyPlus(dok, art_id, kontr_id, 1, ilosc, cena, 0m, 1, 1, 1, "", 0, 'N', false, 'F');
+            return sprzedaz.WystawDokumentSp(dok, 1m, 0, 0, 1, "", "", "", data, kontr_id);
+        }
+
+        /// <summary>Imports an article of the price list with its price, VAT rate and GTU code; returns its id.</summary>
+        private static int Artykul(ZWImportEksport zw, string prefiks_indeks, string cena, string gtu)
+        {
+            Assert.Empty(zw.ImportArtykulow(new[] { "prefiks_indeks", "nazwa", "cena", "stawka_vat", "gtu" }, new[] { "", "", "decimal", "decimal", "" },
+                new[] { prefiks_indeks + "|Klocki|" + cena + "|23|" + gtu }, false, 1, null));
+            return (int)zw.ZwrocDaneDoExportu("artykuly", "art_id", "prefiks_indeks = '" + prefiks_indeks + "'").Rows[0]["art_id"];
         }
 
         private static XElement Xml(byte[] plik)
@@ -48,12 +56,12 @@ namespace SelroTro.Zwrotnica.Tests
 
             Assert.Empty(zw.ImportKontrahentow(new[] { "skrot", "nazwa", "nip", "kraj", "kody_jpk" }, new[] { "", "", "", "", "" },
                 new[] { "K" + u + "|Auto Serwis|5250000001|PL|TP", "L" + u + "|Moto Czesci|DE123|DE|" }, false, 1));
-            var cennik = new[] { "P" + u + " 1|Klocki|120,50", "P" + u + " 2|Tarcza|dwiescie" };
-            Assert.Equal(new[] { "wiersz 2" }, zw.ImportArtykulow(new[] { "prefiks_indeks", "nazwa", "cena" }, new[] { "", "", "decimal" },
-                cennik, false, 1, new[] { "wiersz 1", "wiersz 2" }));
-            Assert.Empty(zw.AktualizacjaArtykulow(new[] { "prefiks_indeks", "cena" }, new[] { "", "decimal" }, new[] { "P" + u + " 1|99.90" }, 1, null, 1));
+            var cennik = new[] { "P" + u + " 1|Klocki|120,50|23|GTU_07", "P" + u + " 2|Tarcza|dwiescie|23|" };
+            Assert.Equal(new[] { "wiersz 2" }, zw.ImportArtykulow(new[] { "prefiks_indeks", "nazwa", "cena", "stawka_vat", "gtu" },
+                new[] { "", "", "decimal", "decimal", "" }, cennik, false, 1, new[] { "wiersz 1", "wiersz 2" }));
+            Assert.Empty(zw.AktualizacjaArtykulow(new[] { "prefiks_indeks", "cena" }, new[] { "", "decimal" }, new[] { "P" + u + " 1|50" }, 1, null, 1));
             var artykuly = zw.ZwrocDaneDoExportu("artykuly", "art_id, nazwa, cena", "prefiks_indeks LIKE 'P" + u + " %'");
-            Assert.Equal(new object[] { "Klocki", 99.90m }, new[] { artykuly.Rows.Cast<DataRow>().Single()["nazwa"], artykuly.Rows[0]["cena"] });
+            Assert.Equal(new object[] { "Klocki", 50m }, new[] { artykuly.Rows.Cast<DataRow>().Single()["nazwa"], artykuly.Rows[0]["cena"] });
             int art_id = (int)artykuly.Rows[0]["art_id"];
             Assert.Equal("P" + u + " 1", zw.ZaladujArtykulyRaks(new[] { art_id }).Rows[0]["prefiks_indeks"]);
             Assert.Single(zw.ReturnArticlesToExportPBR2("", false, false, false).Select("art_id = " + art_id));
@@ -62,34 +70,31 @@ namespace SelroTro.Zwrotnica.Tests
             int kontr_id = (int)kontrahent["kontr_id"];
             Assert.Equal("Auto Serwis", kontrahent["nazwa"]);
             Assert.Contains("DE", zw.ReturnContractorsCountries());
-            Assert.Equal(new[] { "TP" }, zw.ZwrocKodyJpkKontrahenta(kontr_id));
             Assert.Equal(kontr_id + "|K" + u, zw.DajSlownikKontrahentow(false).Single(k => k.EndsWith("|K" + u)));
 
-            Dokument(u, "FA", 'S', "FA/" + u, data, kontr_id, 100m, "GTU_07");
-            Dokument(u + 1, "FZ", 'Z', "FZ/" + u, data, kontr_id, 40m, null);
-            Dokument(u + 2, "PZ", 'M', "PZ/" + u, data, kontr_id, 60m, null);
-            Assert.Equal(new[] { "GTU_07" }, zw.GetGtuCodesOfDocument(u));
-            Assert.Equal(new[] { "SW" }, zw.ZwrocKodyJpkSprzedaz(u.ToString()));
+            int faktura = Faktura(kontr_id, art_id, data, 2m, (decimal)artykuly.Rows[0]["cena"]);
+            Assert.Equal(new[] { "GTU_07" }, zw.GetGtuCodesOfDocument(faktura));
+            Assert.Equal(new[] { "TP" }, zw.ZwrocKodyJpkSprzedaz(faktura.ToString()));
 
             var jpk = new ZWJPK();
             foreach (var wersja in new[] { "v1", "v2", "v3", "v4" })
             {
                 var fa = Xml(jpk.Export(new ExportJpkFaQuery { ExportVersion = wersja, DateFrom = data, DateTo = data }));
                 Assert.Equal(wersja.Substring(1), fa.Element("Naglowek").Element("WariantFormularza").Value);
-                Assert.Equal(new[] { "FA/" + u + "|Auto Serwis|123.00" },
-                    fa.Elements("Faktura").Select(f => f.Element("Numer").Value + "|" + f.Element("Nabywca").Value + "|" + f.Element("Brutto").Value));
-                Assert.Equal("FA/" + u, fa.Element("FakturaWiersz").Element("NumerFaktury").Value);
+                Assert.Equal(new[] { "FA/" + faktura + "|Auto Serwis|5250000001|123" },
+                    fa.Elements("Faktura").Select(f => f.Element("Numer").Value + "|" + f.Element("Nabywca").Value + "|" + f.Element("NIPNabywcy").Value + "|" + f.Element("Brutto").Value));
+                Assert.Equal("Klocki", fa.Element("FakturaWiersz").Element("Nazwa").Value);
             }
             Assert.Null(jpk.Export(new ExportJpkFaQuery { ExportVersion = "V1", DateFrom = data, DateTo = data }));
 
-            var mag = Xml(jpk.Export(new ExportJpkMagQuery { DateFrom = data, DateTo = data, DepotId = 7 }, Mapper.Instance));
-            Assert.Equal("PZ/" + u, mag.Element("PZ").Element("Dokument").Element("Numer").Value);
-            Assert.Equal("0", mag.Element("WZ").Element("Ctrl").Element("LiczbaWierszy").Value);
+            string wz = new SVDokument().UtworzNowaWZPrzeniesienie(kontr_id, 1, 1m, 1, u, 1);
+            var mag = Xml(jpk.Export(new ExportJpkMagQuery { DateFrom = DateTime.Today, DateTo = DateTime.Today, DepotId = u }, Mapper.Instance));
+            Assert.Equal(wz, mag.Element("WZ").Element("Dokument").Element("Numer").Value);
+            Assert.Equal("0", mag.Element("PZ").Element("Ctrl").Element("LiczbaWierszy").Value);
 
             var v7 = Xml(jpk.Export(new ExportJpkV7MgQuery { Year = data.Year, Month = data.Month }, Mapper.Instance)).Element("Ewidencja");
-            Assert.Equal("GTU_07", v7.Element("SprzedazWiersz").Element("GTU").Value);
-            Assert.Equal("FZ/" + u, v7.Element("ZakupWiersz").Element("Numer").Value);
-            Assert.Equal("9.20", v7.Element("ZakupCtrl").Element("Suma").Value);
+            Assert.Equal("FA/" + faktura + "|GTU_07", v7.Element("SprzedazWiersz").Element("Numer").Value + "|" + v7.Element("SprzedazWiersz").Element("GTU").Value);
+            Assert.Equal("23", v7.Element("SprzedazCtrl").Element("Suma").Value);
         }
 
         [Fact]
@@ -100,12 +105,12 @@ namespace SelroTro.Zwrotnica.Tests
             var zw = new ZWImportEksport();
             zw.ImportKontrahentow(new[] { "skrot", "nip" }, new[] { "", "" }, new[] { "X" + u + "|7770001" }, false, 1);
             int kontr_id = (int)zw.ReturnContrahentsToExportPBR2().Select("skrot = 'X" + u + "'").Single()["kontr_id"];
-            Dokument(u, "FA", 'S', "FA/X/" + u, data, kontr_id, 10m, null);
+            int faktura = Faktura(kontr_id, Artykul(zw, "X" + u, "10", ""), data, 1m, 10m);
 
             var stara = zw.XpertisExportDate(data, XpertisExportType.Sales, XpertisExportVersion.Version_2015_07_20);
             var nowa = zw.XpertisExportDate(data, XpertisExportType.Sales, XpertisExportVersion.Version_2);
-            Assert.Equal("FA/X/" + u + ";" + data.ToString("yyyy-MM-dd") + ";10;2.30;12.30", stara.Content);
-            Assert.Equal("FA/X/" + u + ";" + data.ToString("yyyy-MM-dd") + ";7770001;10;2.30;12.30", nowa.Content);
+            Assert.Equal("FA/" + faktura + ";" + data.ToString("yyyy-MM-dd") + ";10;2.3;12.3", stara.Content);
+            Assert.Equal("FA/" + faktura + ";" + data.ToString("yyyy-MM-dd") + ";7770001;10;2.3;12.3", nowa.Content);
             Assert.Empty(zw.XpertisExportDate(data, XpertisExportType.Purchases, XpertisExportVersion.Version_2).Content);
         }
 

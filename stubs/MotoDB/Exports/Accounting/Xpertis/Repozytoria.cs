@@ -1,8 +1,9 @@
-// Stand-in for the back end that this repository does not hold: the Xpertis repositories over the documents kept in memory.
+// Stand-in for the back end that this repository does not hold: the Xpertis repositories over the documents of SVDokument.
 using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Linq;
+using SelroTro.MotoDB.Exports.Accounting.Jpk;
 using SelroTro.Ogolne.Integracje.Accounting.Xpertis;
 using SelroTro.Ogolne.Integracje.Accounting.Xpertis.Repositories;
 
@@ -19,8 +20,8 @@ namespace SelroTro.MotoDB.Exports.Accounting.Xpertis.Repositories
 
         public IEnumerable<XpertisDto> GetDocuments(DateTime date, XpertisExportType type)
         {
-            var strona = type == XpertisExportType.Sales ? 'S' : 'Z';
-            return Dokumenty.Jpk(w => (char)w["strona"] == strona && Dokumenty.WOkresie(w, date, date))
+            var rodzaje = type == XpertisExportType.Sales ? new[] { SVDokument.Faktura, SVDokument.Paragon } : new[] { SVDokument.Zakup };
+            return DokumentyJpk.Czytaj(date, date, d => true, rodzaje)
                 .Select(d => new XpertisDto { Number = d.Number, Date = d.Date, ContractorNip = ZNipem ? d.ContractorNip : null, Net = d.Net, Vat = d.Vat, Gross = d.Gross })
                 .ToList();
         }
