@@ -12,92 +12,76 @@ using SelroTro.Ogolne.Integracje.Accounting.Jpk;
 
 namespace ProfiBiznesRynkowy.Integracje.Exports.Accounting.Jpk.Factories
 {
-    public class FakturaJpk
+    public class FakturaJpk : JpkDocumentDto
     {
-        public string Number { get; set; }
-        public DateTime Date { get; set; }
-        public string ContractorName { get; set; }
-        public string ContractorNip { get; set; }
-        public decimal Net { get; set; }
-        public decimal Vat { get; set; }
-        public decimal Gross { get; set; }
-        public List<JpkDocumentPositionDto> Positions { get; set; }
     }
 
-    public class ZamowienieJpk
+    public class ZamowienieJpk : JpkDocumentDto
     {
-        public string Number { get; set; }
-        public DateTime Date { get; set; }
-        public string ContractorName { get; set; }
-        public string ContractorNip { get; set; }
-        public decimal Net { get; set; }
-        public decimal Vat { get; set; }
     }
 
-    public class FakturaJpkFactory
+    /// <summary>Makes the JPK record of a document that a repository read, with the given mapper.</summary>
+    public abstract class JpkFactory<T>
     {
         private readonly IMapper mapper;
 
-        public FakturaJpkFactory(IMapper mapper)
+        protected JpkFactory(IMapper mapper)
         {
             this.mapper = mapper;
         }
 
-        public FakturaJpk Create(JpkDocumentDto faktura)
+        public T Create(JpkDocumentDto dokument)
         {
-            return mapper.Map<FakturaJpk>(faktura);
+            return mapper.Map<T>(dokument);
         }
     }
 
-    public class ZamowienieJpkFactory
+    public class FakturaJpkFactory : JpkFactory<FakturaJpk>
     {
-        private readonly IMapper mapper;
-
-        public ZamowienieJpkFactory(IMapper mapper)
+        public FakturaJpkFactory(IMapper mapper) : base(mapper)
         {
-            this.mapper = mapper;
         }
+    }
 
-        public ZamowienieJpk Create(JpkDocumentDto zamowienie)
+    public class ZamowienieJpkFactory : JpkFactory<ZamowienieJpk>
+    {
+        public ZamowienieJpkFactory(IMapper mapper) : base(mapper)
         {
-            return mapper.Map<ZamowienieJpk>(zamowienie);
         }
     }
 }
 
 namespace ProfiBiznesRynkowy.Integracje.Exports.Accounting.Jpk.Queries.Handlers
 {
-    public class JpkInvoiceQueryHandler
+    /// <summary>The period's documents of one repository as JPK records.</summary>
+    public abstract class JpkQueryHandler<T>
     {
-        private readonly IJpkInvoiceRepository repository;
-        private readonly FakturaJpkFactory factory;
+        private readonly Func<DateTime, DateTime, IEnumerable<JpkDocumentDto>> czytaj;
+        private readonly JpkFactory<T> factory;
 
-        public JpkInvoiceQueryHandler(IJpkInvoiceRepository repository, FakturaJpkFactory factory)
+        protected JpkQueryHandler(Func<DateTime, DateTime, IEnumerable<JpkDocumentDto>> czytaj, JpkFactory<T> factory)
         {
-            this.repository = repository;
+            this.czytaj = czytaj;
             this.factory = factory;
         }
 
-        public List<FakturaJpk> Handle(DateTime dateFrom, DateTime dateTo)
+        public List<T> Handle(DateTime dateFrom, DateTime dateTo)
         {
-            return repository.GetInvoices(dateFrom, dateTo).Select(factory.Create).ToList();
+            return czytaj(dateFrom, dateTo).Select(factory.Create).ToList();
         }
     }
 
-    public class JpkOrderQueryHandler
+    public class JpkInvoiceQueryHandler : JpkQueryHandler<FakturaJpk>
     {
-        private readonly IJpkOrderRepository repository;
-        private readonly ZamowienieJpkFactory factory;
-
-        public JpkOrderQueryHandler(IJpkOrderRepository repository, ZamowienieJpkFactory factory)
+        public JpkInvoiceQueryHandler(IJpkInvoiceRepository repository, FakturaJpkFactory factory) : base(repository.GetInvoices, factory)
         {
-            this.repository = repository;
-            this.factory = factory;
         }
+    }
 
-        public List<ZamowienieJpk> Handle(DateTime dateFrom, DateTime dateTo)
+    public class JpkOrderQueryHandler : JpkQueryHandler<ZamowienieJpk>
+    {
+        public JpkOrderQueryHandler(IJpkOrderRepository repository, ZamowienieJpkFactory factory) : base(repository.GetOrders, factory)
         {
-            return repository.GetOrders(dateFrom, dateTo).Select(factory.Create).ToList();
         }
     }
 }
