@@ -52,7 +52,8 @@ namespace SelroTro.MotoDB
             return Wiersze(SVDokument.Dokumenty, d => d["dok_id"].ToString() == dok_id && rodzaje.Contains((char)d["rodzaj"])).FirstOrDefault();
         }
 
-        private static readonly char[] Wszystkie = { SVDokument.Faktura, SVDokument.Paragon, SVDokument.Wz, SVDokument.Mm, SVDokument.Zakup };
+        private static readonly char[] Wszystkie = { SVDokument.Faktura, SVDokument.Paragon, SVDokument.Wz, SVDokument.Mm, SVDokument.Zakup,
+            SVDokument.Dostawa, SVDokument.Zwrot, SVDokument.ZamianaTowarowa };
 
         private static string[] Slownik(IEnumerable<DataRow> wiersze, bool slownikOdwrocony, string id = "id", string nazwa = "nazwa")
         {
