@@ -7,6 +7,7 @@ using SelroTro.MotoDB.Dtos;
 using SelroTro.Ogolne.Abstractions.Articles;
 using SelroTro.Ogolne.Dto.Artykuly;
 using SelroTro.Ogolne.Models;
+using static SelroTro.MotoDB.TabelaWPamieci;
 
 namespace SelroTro.MotoDB
 {
@@ -22,7 +23,7 @@ namespace SelroTro.MotoDB
         /// <summary>The substitute type that the stand-in takes as the priority one.</summary>
         private const int TypPriorytetowy = 1;
 
-        private static readonly object blokada = new object();
+        internal static readonly object blokada = new object();
         private static readonly DataTable artykuly = TabelaWPamieci.Utworz("artykuly", "art_id:int", "prefiks", "indeks", "prefiks_indeks",
             "nazwa", "dane", "kontr_id:int", "cena_spec:decimal", "cena_spec_od:date", "cena_spec_do:date", "uzyt_id:int",
             "taryfa", "kod_kraju", "zestaw:int", "stan_mp:int", "nowy:bool");
@@ -33,7 +34,7 @@ namespace SelroTro.MotoDB
         private static readonly DataTable numery = TabelaWPamieci.Utworz("numery", "art_id:int", "numer");
         private static readonly DataTable numeryDostawcy = TabelaWPamieci.Utworz("numery_dostawcy", "art_id:int", "kontr_id:int", "numer");
         private static readonly DataTable lokacje = TabelaWPamieci.Utworz("lokacje", "art_id:int", "nr_magazynu:int", "lokacja");
-        private static readonly DataTable artykulyLokalizacji = TabelaWPamieci.Utworz("artykuly_lokalizacji", "art_id:int", "lokalizacja_id:int",
+        internal static readonly DataTable artykulyLokalizacji = TabelaWPamieci.Utworz("artykuly_lokalizacji", "art_id:int", "lokalizacja_id:int",
             "magazyn_id:int", "stan:decimal", "domyslna:bool");
         private static readonly DataTable zestawy = TabelaWPamieci.Utworz("zestawy", "zest_id:int", "art_id:int");
         private static readonly DataTable regeneracje = TabelaWPamieci.Utworz("regeneracje", "reg_id:int", "artzr_id:int", "cena_zbytu:decimal",
@@ -46,16 +47,6 @@ namespace SelroTro.MotoDB
         private static readonly List<string> cenyZbytu = new List<string>();
         private static readonly List<string> mapowaniaRegeneracji = new List<string>();
         private static int ostatnieId;
-
-        private static IEnumerable<DataRow> Wiersze(DataTable tabela, Func<DataRow, bool> warunek)
-        {
-            return tabela.Rows.Cast<DataRow>().Where(warunek).ToList();
-        }
-
-        private static string Tekst(DataRow w)
-        {
-            return w == null ? null : string.Join("|", w.ItemArray.Select(v => Convert.ToString(v)));
-        }
 
         private static bool Usun(DataTable tabela, Func<DataRow, bool> warunek)
         {

@@ -1,5 +1,6 @@
 // Stand-in for the back end that this repository does not hold: builds the in-memory tables of the stand-ins.
 using System;
+using System.Collections.Generic;
 using System.Data;
 using System.Linq;
 
@@ -33,6 +34,18 @@ namespace SelroTro.MotoDB
                 if (warunek(wiersz))
                     wynik.ImportRow(wiersz);
             return wynik;
+        }
+
+        /// <summary>The rows that match, as a list, so the table may change while they are used.</summary>
+        public static List<DataRow> Wiersze(DataTable tabela, Func<DataRow, bool> warunek)
+        {
+            return tabela.Rows.Cast<DataRow>().Where(warunek).ToList();
+        }
+
+        /// <summary>A row that goes out as a string: its values joined with '|'.</summary>
+        public static string Tekst(DataRow w)
+        {
+            return w == null ? null : string.Join("|", w.ItemArray.Select(v => Convert.ToString(v)));
         }
 
         /// <summary>Removes the rows that match and returns how many there were.</summary>

@@ -8,10 +8,6 @@ namespace SelroTro.Zwrotnica.WSMagazynRef {
     using System.Data;
     
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.4084.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="WSMagazynSoap", Namespace="http://selrotro.pl/")]
     public partial class WSMagazyn : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
         public void UsunProtokulZwrotuAsync(int zwrot_id, object userState) {
