@@ -143,10 +143,15 @@ namespace SelroTro.MotoDB
             return WzNaListe(filia, w => w.IsNull("zweryfikowano"));
         }
 
-        /// <summary>The sales documents are kept by the sales back end, which this stand-in does not hold.</summary>
+        /// <summary>The issued sales documents of the period (SVDokument's rows); a contractor of 0 and an empty number do not restrict.</summary>
         public DataTable PobierzDokSp(DateTime dataOd, DateTime dataDo, int kontrId, string numer)
         {
-            return Utworz("dok_sp", "doksp_id:int", "numer", "kontr_id:int", "data:date");
+            return SVRaport.Czytaj(() =>
+            {
+                var sprzedaz = SVRaport.Dokumenty(dataOd, dataDo, SVDokument.Faktura, SVDokument.Paragon).ToList();
+                return Wybierz(SVDokument.Dokumenty, d => sprzedaz.Contains(d) && (kontrId == 0 || (int)d["kontr_id"] == kontrId)
+                    && (string.IsNullOrEmpty(numer) || Equals(d["numer"], numer)));
+            });
         }
     }
 }

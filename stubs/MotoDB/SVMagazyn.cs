@@ -14,7 +14,8 @@ namespace SelroTro.MotoDB
     /// <summary>
     /// The branches' warehouses with their locations and the articles' stock cards (an article has one
     /// card a warehouse); the issue documents (one a WZ) with their shortages; the return protocols and
-    /// their receipt; the cancelled documents. Which article lies on which location is SVArtykul's rows.
+    /// their receipt; the cancelled documents. Which article lies on which location is SVArtykul's rows;
+    /// the WZs, the sales documents and the users are SVDokument's and SVUzytkownik's.
     /// ListaInsert/ListaUpdate of a warehouse hold the name and then the branch's number, the rest kept as
     /// it comes; those of a stock card are kept as they come. A location's flags are "T" or "N"; lists of
     /// positions hold "art_id|ilosc"; rows that go out as a string are their values joined with '|'.
@@ -41,7 +42,7 @@ namespace SelroTro.MotoDB
             "ilosc:decimal", "status:int", "pozkor_id:int", "ilosc_korekty:decimal", "mag_sp:bool");
         private static readonly DataTable anulowane = Utworz("anulowane", "rodzaj_dok:int", "dok_id:int", "uzyt_id:int", "uwagi",
             "filia_id:int", "data:date");
-        /// <summary>art_id, lokalizacja_id, magazyn_id (the stock card's mag_id), stan, domyslna.</summary>
+        /// <summary>art_id, lokalizacja_id, magazyn_id (the location's warehouse), stan, domyslna, mag_id (the stock card's).</summary>
         private static readonly DataTable linki = SVArtykul.artykulyLokalizacji;
         private static int ostatnieId;
 
@@ -321,7 +322,7 @@ namespace SelroTro.MotoDB
 
         private static List<DataRow> LinkiKarty(int magId)
         {
-            return Wiersze(linki, w => (int)w["magazyn_id"] == magId);
+            return Wiersze(linki, w => (int)w["mag_id"] == magId);
         }
 
         private static DataRow Link(int magId, int lokalizacjaId)
@@ -332,7 +333,7 @@ namespace SelroTro.MotoDB
         /// <summary>The article's links with the locations of the warehouse.</summary>
         private static List<DataRow> LinkiWMagazynie(int art_id, int nr_magazynu)
         {
-            return Wiersze(linki, w => (int)w["art_id"] == art_id && LokalizacjeMagazynu(nr_magazynu).Any(l => (int)l["lokalizacja_id"] == (int)w["lokalizacja_id"]));
+            return Wiersze(linki, w => (int)w["art_id"] == art_id && (int)w["magazyn_id"] == nr_magazynu);
         }
 
         private static bool NaLokalizacjiZFlaga(DataRow link, string flaga)
@@ -345,9 +346,10 @@ namespace SelroTro.MotoDB
         {
             lock (Blokada)
             {
-                if (Lokalizacja(lokalizacjaId) == null || Link(magId, lokalizacjaId) != null)
+                var l = Lokalizacja(lokalizacjaId);
+                if (l == null || Link(magId, lokalizacjaId) != null)
                     return false;
-                linki.Rows.Add(artId, lokalizacjaId, magId, stanLokalizacji, false);
+                linki.Rows.Add(artId, lokalizacjaId, l["nr_magazynu"], stanLokalizacji, false, magId);
                 return true;
             }
         }
@@ -363,7 +365,7 @@ namespace SelroTro.MotoDB
         public bool UsunPowiazanieZLokalizacja(int magId, int lokalizacjaId)
         {
             lock (Blokada)
-                return TabelaWPamieci.Usun(linki, w => (int)w["magazyn_id"] == magId && (int)w["lokalizacja_id"] == lokalizacjaId) > 0;
+                return TabelaWPamieci.Usun(linki, w => (int)w["mag_id"] == magId && (int)w["lokalizacja_id"] == lokalizacjaId) > 0;
         }
 
         /// <summary>The card's one default location.</summary>
@@ -516,13 +518,14 @@ namespace SelroTro.MotoDB
                 return Zestaw(Wybierz(Wydania, w => (int)w["filia_id"] == filia_id && WOkresie(w["data"], dataOd, dataDo)));
         }
 
-        /// <summary>
-        /// The WZ's positions are kept by the documents' back end, which this stand-in does not hold: an
-        /// issue document has no positions of its own here.
-        /// </summary>
+        /// <summary>The issue document's positions are its WZ's positions (SVDokument's rows).</summary>
         public DataSet ZwrocPozycjeDoWydania(int wydanie_id)
         {
-            return Zestaw(Utworz("pozycje_wydania", "wydanie_id:int", "art_id:int", "ilosc:decimal"));
+            return SVRaport.Czytaj(() =>
+            {
+                var w = Wydanie(wydanie_id);
+                return Zestaw(Wybierz(SVDokument.Pozycje, p => w != null && (int)p["dok_id"] == (int)w["dokmag_id"]));
+            });
         }
 
         public void UstawStatusWydaniaDokumentu(int status, int wydanie_id)
@@ -742,20 +745,33 @@ namespace SelroTro.MotoDB
                 return Wybierz(pozycjeZwrotu, w => (int)w["zwrot_id"] == zwrot_id);
         }
 
-        /// <summary>The positions of the contractor's return protocols that return the article.</summary>
-        public DataTable ZwrocDokumentyPozycjiDoZwrotu(int art_id, int kontr_id)
+        /// <summary>The positions of the article on the contractor's issued sales documents (SVDokument's rows); a branch of 0 does not restrict.</summary>
+        private static IEnumerable<Tuple<DataRow, DataRow>> Sprzedane(int art_id, int kontr_id, int filia_id)
         {
-            lock (Blokada)
-                return Wybierz(pozycjeZwrotu, w => (int)w["art_id"] == art_id && Equals(Zwrot((int)w["zwrot_id"])?["kontr_id"], kontr_id));
+            return from d in SVRaport.Dokumenty(DateTime.MinValue, DateTime.MaxValue, SVDokument.Faktura, SVDokument.Paragon)
+                   where (int)d["kontr_id"] == kontr_id && (filia_id == 0 || (int)d["filia_id"] == filia_id)
+                   from p in Wiersze(SVDokument.Pozycje, p => (int)p["dok_id"] == (int)d["dok_id"] && (int)p["art_id"] == art_id)
+                   select Tuple.Create(d, p);
         }
 
-        /// <summary>
-        /// What was sold to the contractor is kept by the sales back end, which this stand-in does not hold:
-        /// nothing sold is known here, so nothing more may be returned.
-        /// </summary>
+        /// <summary>The contractor's sales documents from which the article may be returned, one row a position.</summary>
+        public DataTable ZwrocDokumentyPozycjiDoZwrotu(int art_id, int kontr_id)
+        {
+            return SVRaport.Czytaj(() =>
+            {
+                var wynik = Utworz("dokumenty_zwrotu", "dok_id:int", "numer", "data:date", "poz_id:int", "ilosc:decimal");
+                foreach (var s in Sprzedane(art_id, kontr_id, 0))
+                    wynik.Rows.Add(s.Item1["dok_id"], s.Item1["numer"], s.Item1["data"], s.Item2["poz_id"], s.Item2["ilosc"]);
+                return wynik;
+            });
+        }
+
+        /// <summary>What the branch sold the contractor of the article less what his return protocols there hold already.</summary>
         public decimal ZwrocIloscMozliwaDoZwrotu(int art_id, int kontr_id, int filia_id)
         {
-            return 0m;
+            return SVRaport.Czytaj(() => Math.Max(0m, Sprzedane(art_id, kontr_id, filia_id).Sum(s => (decimal)s.Item2["ilosc"])
+                - Wiersze(pozycjeZwrotu, p => (int)p["art_id"] == art_id && Zwrot((int)p["zwrot_id"]) is DataRow z
+                    && (int)z["kontr_id"] == kontr_id && (int)z["filia_id"] == filia_id).Sum(p => (decimal)p["ilosc"])));
         }
 
         /// <summary>The protocol is received into the warehouse with the status given; returns its positions as "art_id|ilosc".</summary>
@@ -812,10 +828,10 @@ namespace SelroTro.MotoDB
                 return Zestaw(Wybierz(anulowane, w => (int)w["filia_id"] == filia_id && WOkresie(w["data"], dataOd, DataDo)));
         }
 
-        /// <summary>The users are kept by the users' back end, which this stand-in does not hold.</summary>
+        /// <summary>"uzyt_id|login" of the users (SVUzytkownik's rows).</summary>
         public string[] ZwrocSlownikUzytkownikKod()
         {
-            return new string[0];
+            return SVRaport.Czytaj(() => Wiersze(SVUzytkownik.Uzytkownicy, w => true).Select(w => w["uzyt_id"] + "|" + w["login"]).ToArray());
         }
 
         #endregion
