@@ -175,7 +175,7 @@ namespace SelroTro.MotoDB
                 var w = Jeden(karty, "mag_id", mag_id);
                 if (w == null || (int)w["art_id"] != art_id || (int)w["nr_mag"] != nr_mag)
                     return 'N';
-                w["dane"] = string.Join("|", cenaZakupuFIFO, cenaZakupuOstatnia, cenaZakupuSrednia, stanRezerwacji, stanWZ, stanMax, stanMin);
+                w["dane"] = Tekst(cenaZakupuFIFO, cenaZakupuOstatnia, cenaZakupuSrednia, stanRezerwacji, stanWZ, stanMax, stanMin);
                 w["stan"] = stanCalkowity;
                 w["lokalizacja"] = lokalizacja;
                 return 'T';
@@ -279,7 +279,7 @@ namespace SelroTro.MotoDB
         public string[] ZaladujSlownikLokalizacje(int nr_magazynu)
         {
             lock (Blokada)
-                return LokalizacjeMagazynu(nr_magazynu).Select(w => w["lokalizacja_id"] + "|" + w["nazwa"]).ToArray();
+                return LokalizacjeMagazynu(nr_magazynu).Select(w => Tekst(w["lokalizacja_id"], w["nazwa"])).ToArray();
         }
 
         public bool SprawdzCzyZdefiniowanoJuzLade(int nrMagazynu, int lokalizacjaId)
@@ -358,8 +358,8 @@ namespace SelroTro.MotoDB
         public string[] ZwrocLokalizacjeArtykulu(int magId)
         {
             lock (Blokada)
-                return LinkiKarty(magId).Select(w => w["lokalizacja_id"] + "|" + Lokalizacja((int)w["lokalizacja_id"])?["nazwa"] + "|"
-                    + w["stan"] + "|" + ((bool)w["domyslna"] ? Tak : "N")).ToArray();
+                return LinkiKarty(magId).Select(w => Tekst(w["lokalizacja_id"], Lokalizacja((int)w["lokalizacja_id"])?["nazwa"], w["stan"],
+                    (bool)w["domyslna"] ? Tak : "N")).ToArray();
         }
 
         public bool UsunPowiazanieZLokalizacja(int magId, int lokalizacjaId)
@@ -544,7 +544,7 @@ namespace SelroTro.MotoDB
                     return new string[0];
                 w["status"] = status;
                 w["zweryfikowano"] = DateTime.Now;
-                return Wiersze(braki, b => (int)b["wydanie_id"] == wydanie_id).Select(b => b["art_id"] + "|" + b["ilosc"]).ToArray();
+                return Wiersze(braki, b => (int)b["wydanie_id"] == wydanie_id).Select(b => Tekst(b["art_id"], b["ilosc"])).ToArray();
             }
         }
 
@@ -624,7 +624,7 @@ namespace SelroTro.MotoDB
         public string[] UwzglednnijBrakiSP(string[] lista_pozycji, int doksp_id, string numer, int kontr_id, string skrot, int kontr_braki_id, int sposob_podsumowania, int uzyt_id, int filia_id, int nr_magazynu)
         {
             lock (Blokada)
-                return DopiszBraki(lista_pozycji, 0, doksp_id, filia_id, uzyt_id).Select(b => b["brak_id"] + "|" + b["art_id"] + "|" + b["ilosc"]).ToArray();
+                return DopiszBraki(lista_pozycji, 0, doksp_id, filia_id, uzyt_id).Select(b => Tekst(b["brak_id"], b["art_id"], b["ilosc"])).ToArray();
         }
 
         /// <summary>
@@ -784,7 +784,7 @@ namespace SelroTro.MotoDB
                     return new string[0];
                 w["status"] = status;
                 w["przyjeto"] = DateTime.Now;
-                return Wiersze(pozycjeZwrotu, p => (int)p["zwrot_id"] == zwrot_id).Select(p => p["art_id"] + "|" + p["ilosc"]).ToArray();
+                return Wiersze(pozycjeZwrotu, p => (int)p["zwrot_id"] == zwrot_id).Select(p => Tekst(p["art_id"], p["ilosc"])).ToArray();
             }
         }
 
@@ -831,7 +831,7 @@ namespace SelroTro.MotoDB
         /// <summary>"uzyt_id|login" of the users (SVUzytkownik's rows).</summary>
         public string[] ZwrocSlownikUzytkownikKod()
         {
-            return SVRaport.Czytaj(() => Wiersze(SVUzytkownik.Uzytkownicy, w => true).Select(w => w["uzyt_id"] + "|" + w["login"]).ToArray());
+            return SVRaport.Czytaj(() => Wiersze(SVUzytkownik.Uzytkownicy, w => true).Select(w => Tekst(w["uzyt_id"], w["login"])).ToArray());
         }
 
         #endregion

@@ -2,6 +2,7 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
+using System.Globalization;
 using System.Linq;
 
 namespace SelroTro.MotoDB
@@ -42,10 +43,15 @@ namespace SelroTro.MotoDB
             return tabela.Rows.Cast<DataRow>().Where(warunek).ToList();
         }
 
-        /// <summary>A row that goes out as a string: its values joined with '|'.</summary>
+        /// <summary>Values that go out as a string: joined with '|', in the invariant culture.</summary>
+        public static string Tekst(params object[] wartosci)
+        {
+            return string.Join("|", wartosci.Select(v => Convert.ToString(v, CultureInfo.InvariantCulture)));
+        }
+
         public static string Tekst(DataRow w)
         {
-            return w == null ? null : string.Join("|", w.ItemArray.Select(v => Convert.ToString(v)));
+            return w == null ? null : Tekst(w.ItemArray);
         }
 
         /// <summary>Removes the rows that match and returns how many there were.</summary>
