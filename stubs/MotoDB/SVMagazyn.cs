@@ -1,4 +1,4 @@
-// Stand-in for the back end that this repository does not hold: warehouses, locations, issue documents, shortages and return protocols kept in memory.
+// Stand-in for the back end that this repository does not hold: warehouses, locations, issue documents, shortages and return protocols kept in memory, and the warehouse's view of the delivery positions of SVDostawa.
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -638,9 +638,8 @@ namespace SelroTro.MotoDB
                 var usuniete = Wiersze(braki, w => (int)w["doksp_id"] == dokspId);
                 lokalizacjaZwroty = usuniete.Select(b =>
                 {
-                    int nr = ZwrocGlownyMagazynFilii((int)b["filia_id"]);
-                    var l = LokalizacjeMagazynu(nr).FirstOrDefault(w => MaFlage(w, "zwroty"));
-                    return new LokalizacjaZwroty { ArtId = (int)b["art_id"], NrMagazynu = nr, Lokalizacja = l?["nazwa"] as string, Ilosc = (decimal)b["ilosc"] };
+                    var l = LokalizacjeMagazynu(ZwrocGlownyMagazynFilii((int)b["filia_id"])).FirstOrDefault(w => MaFlage(w, "zwroty"));
+                    return new LokalizacjaZwroty { ArtId = (int)b["art_id"], Lokalizacja = l?["nazwa"] as string, Ilosc = (decimal)b["ilosc"] };
                 }).ToArray();
                 usuniete.ForEach(braki.Rows.Remove);
                 return usuniete.Count > 0;
@@ -835,5 +834,19 @@ namespace SelroTro.MotoDB
         }
 
         #endregion
+
+        /// <summary>The orders (SVArtykul's) that wait in the delivery's branch for the articles of the positions.</summary>
+        public DataTable ZwrocDokumentyOczekujaceDlaPozycji(int[] poz_id)
+        {
+            Tuple<int, int>[] artykulyFilii;
+            lock (SVDokument.Blokada)
+                artykulyFilii = poz_id.Select(SVDostawa.Pozycja).Where(p => p != null)
+                    .Select(p => Tuple.Create((int)p["art_id"], (int)(SVDokument.Dokument((int)p["dok_id"])?["filia_id"] ?? 0)))
+                    .Distinct().ToArray();
+            var wynik = new DataTable("oczekujace");
+            foreach (var af in artykulyFilii)
+                wynik.Merge(new SVArtykul().ZaladujZamowieniaDlaArtykulu(af.Item1, af.Item2, null));
+            return wynik;
+        }
     }
 }

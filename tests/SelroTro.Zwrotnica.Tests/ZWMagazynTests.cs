@@ -96,14 +96,14 @@ namespace SelroTro.Zwrotnica.Tests
                 Assert.Equal(new object[] { 4, "B-02", "Glowny", 1.5m, true }, new object[] { l.Id, l.Name, l.Warehouse, l.State, l.IsDefault });
                 Assert.Contains("<warehouseName>Glowny</warehouseName>", petla.Tresc);
             }
-            using (var petla = new PetlaSoap("<UsunBrakiDlaPozycjiPrzyjmowanychPodczasSprawdzaniaResponse xmlns=\"http://selrotro.pl/\"><UsunBrakiDlaPozycjiPrzyjmowanychPodczasSprawdzaniaResult>true</UsunBrakiDlaPozycjiPrzyjmowanychPodczasSprawdzaniaResult><lokalizacjaZwroty><LokalizacjaZwroty><ArtId>12</ArtId><NrMagazynu>3</NrMagazynu><Lokalizacja>Zwroty</Lokalizacja><Ilosc>2</Ilosc></LokalizacjaZwroty></lokalizacjaZwroty></UsunBrakiDlaPozycjiPrzyjmowanychPodczasSprawdzaniaResponse>"))
+            using (var petla = new PetlaSoap("<UsunBrakiDlaPozycjiPrzyjmowanychPodczasSprawdzaniaResponse xmlns=\"http://selrotro.pl/\"><UsunBrakiDlaPozycjiPrzyjmowanychPodczasSprawdzaniaResult>true</UsunBrakiDlaPozycjiPrzyjmowanychPodczasSprawdzaniaResult><lokalizacjaZwroty><LokalizacjaZwroty><ArtId>12</ArtId><Lokalizacja>Zwroty</Lokalizacja><Ilosc>2</Ilosc></LokalizacjaZwroty></lokalizacjaZwroty></UsunBrakiDlaPozycjiPrzyjmowanychPodczasSprawdzaniaResponse>"))
             {
                 MotoCls.LokalizacjaZwroty[] zwroty = null;
                 bool wynik = false;
                 petla.Wywolaj(UstawienieMagazynu, ZwrotnicaRodzaj.Zwrotnica, () => wynik = new ZWMagazyn().UsunBrakiDlaPozycjiPrzyjmowanychPodczasSprawdzania(5, 1, out zwroty));
                 Assert.True(wynik);
                 var z = Assert.Single(zwroty);
-                Assert.Equal(new object[] { 12, 3, "Zwroty", 2m }, new object[] { z.ArtId, z.NrMagazynu, z.Lokalizacja, z.Ilosc });
+                Assert.Equal(new object[] { 12, "Zwroty", 2m }, new object[] { z.ArtId, z.Lokalizacja, z.Ilosc });
             }
         }
 

@@ -33,7 +33,6 @@ namespace SelroTro.Zwrotnica.WSMagazynRef {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://selrotro.pl/")]
     public partial class LokalizacjaZwroty {
         public int ArtId { get; set; }
-        public int NrMagazynu { get; set; }
         public string Lokalizacja { get; set; }
         public decimal Ilosc { get; set; }
     }
