@@ -5,6 +5,7 @@ using System.Data;
 using System.Web.Services.Protocols;
 using System.Net;
 using AutoMapper;
+using SelroTro.KsztaltowanieCeny;
 using PBR.KSeF.Structures;
 
 namespace SelroTro.Zwrotnica
