@@ -1,8 +1,10 @@
-// Stand-in for the back end that this repository does not hold: the delivery position that a sold position came from.
 using System;
 
-namespace SelroTro.MotoCls.Pozycje
+namespace SelroTro.Ogolne.Dto.Sprzedaz
 {
+    /// <summary>
+    /// The delivery position that a sold position was taken from.
+    /// </summary>
     public class DtoZrodloSprzedazy
     {
         public int PozIdDostawy { get; set; }

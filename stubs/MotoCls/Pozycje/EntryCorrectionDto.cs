@@ -1,5 +1,5 @@
 // Stand-in for the back end that this repository does not hold: a correction of a document position and the values it leaves.
-namespace SelroTro.MotoDB.Dtos
+namespace SelroTro.MotoCls.Pozycje
 {
     public class EntryCorrectionDto
     {
