@@ -7,18 +7,23 @@ namespace SelroTro.MotoDB
 {
     /// <summary>
     /// One set of document rows for every service that keeps or reads documents. A document is a
-    /// sales one (invoice 'F', receipt 'P') or a warehouse one (WZ 'W', MM 'M', purchase 'Z'); it
-    /// counts once it has a number (a sales document gets it when it is issued).
+    /// sales one (invoice 'F', receipt 'P'), a warehouse one (WZ 'W', MM 'M', purchase 'Z') or one
+    /// of SVDostawa's (delivery 'D', return 'R', goods exchange 'T'); it counts once it has a number
+    /// (a sales document gets it when it is issued).
     /// </summary>
     public class SVDokument
     {
-        internal const char Faktura = 'F', Paragon = 'P', Wz = 'W', Mm = 'M', Zakup = 'Z';
+        internal const char Faktura = 'F', Paragon = 'P', Wz = 'W', Mm = 'M', Zakup = 'Z', Dostawa = 'D', Zwrot = 'R', ZamianaTowarowa = 'T';
 
         internal static readonly object Blokada = new object();
         internal static readonly DataTable Dokumenty = TabelaWPamieci.Utworz("dokumenty", "dok_id:int", "rodzaj:char", "numer", "data:date",
-            "kontr_id:int", "filia_id:int", "nr_magazynu:int", "mag_docelowy:int", "uzyt_id:int", "nr_sposobu_platnosci:int", "termin:date");
+            "kontr_id:int", "filia_id:int", "nr_magazynu:int", "mag_docelowy:int", "uzyt_id:int", "nr_sposobu_platnosci:int", "termin:date",
+            "kontr_skrot", "kurs:decimal", "netto:decimal", "vat:decimal", "wartosc:decimal", "uwagi", "numer_fak_dost", "rodzaj_pz:char",
+            "elektroniczny:char", "zrodlo", "komis:bool", "zerowy_vat:bool", "marza:decimal", "powiazany:int", "w_trakcie:bool",
+            "w_przygotowaniu:bool", "sprawdzona:bool", "mag_pm", "dane_spr", "skasowany:bool");
         internal static readonly DataTable Pozycje = TabelaWPamieci.Utworz("pozycje", "poz_id:int", "dok_id:int", "art_id:int", "ilosc:decimal",
-            "cena:decimal");
+            "cena:decimal", "ilosc_w_dostawie:decimal", "cena_zbytu:decimal", "cena_bazowa:decimal", "nr_stawki_vat:int", "nr_magazynu:int",
+            "uwagi", "komis:bool", "ilosc_skan:decimal", "znacznik_skan:char", "pozreg_id:int", "pozzr_id:int", "tryb");
         private static int ostatnieId;
 
         internal static int NoweId()
