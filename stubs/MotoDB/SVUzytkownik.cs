@@ -320,6 +320,11 @@ namespace SelroTro.MotoDB
             }
         }
 
+        public int ZwrocIloscMagazynowZFilii(int filiaID)
+        {
+            return 0; // TYMCZASOWE
+        }
+
         /// <summary>'N' when the short name is taken.</summary>
         public char ZapiszFilie(List<string> lista_insert, string skrot)
         {

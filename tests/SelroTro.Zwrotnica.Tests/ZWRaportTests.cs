@@ -40,8 +40,8 @@ namespace SelroTro.Zwrotnica.Tests
             int tr_id = (int)trasy.ZwrocSlownikTras().Rows.Cast<DataRow>().Single(t => (string)t["symbol"] == "T" + u)["tr_id"];
             Assert.True(trasy.ZapiszDostaweKontrahenta(kontr_id, tr_id, trasy.ZapiszDostawa("Rano " + u, "08:00", 1, "", 'S', "D" + u), ""));
 
-            // ZWUzytkownik, ZWSprzedaz and ZWDokument are not in the build yet: their stand-ins save.
-            new SVUzytkownik().ZapiszUzytkownika(new[] { "Handlowiec " + u }, "h" + u, "", out int uzyt_id);
+            // ZWSprzedaz and ZWDokument are not in the build yet: their stand-ins save.
+            new ZWUzytkownik().ZapiszUzytkownika(new[] { "Handlowiec " + u }, "h" + u, "", out int uzyt_id);
             var sprzedaz = new SVSprzedaz();
             int Wystaw(char rodzaj, int art_id, decimal ilosc, decimal cena)
             {
