@@ -60,7 +60,7 @@ namespace SelroTro.MotoDB
             return Dokumenty(dataOd, dataDo, SVDokument.Faktura, SVDokument.Paragon);
         }
 
-        private static IEnumerable<DataRow> Pozycje(DataRow dokument)
+        internal static IEnumerable<DataRow> Pozycje(DataRow dokument)
         {
             return Wiersze(SVDokument.Pozycje).Where(p => (int)p["dok_id"] == (int)dokument["dok_id"]);
         }

@@ -5,6 +5,7 @@ using System.Data;
 using System.Linq;
 using SelroTro.MotoCls.Uprawnienia;
 using SelroTro.Ogolne.Models;
+using static SelroTro.MotoDB.TabelaWPamieci;
 
 namespace SelroTro.MotoDB
 {
@@ -16,23 +17,18 @@ namespace SelroTro.MotoDB
     /// </summary>
     public class SVUprawnienia
     {
-        private static readonly DataTable slownik = TabelaWPamieci.Utworz("uprawnienia", "nr_uprawnienia:int", "ident", "opis", "kod");
-        private static readonly DataTable profile = TabelaWPamieci.Utworz("profile", "nr_profilu:int", "nazwa");
+        private static readonly DataTable slownik = Utworz("uprawnienia", "nr_uprawnienia:int", "ident", "opis", "kod");
+        private static readonly DataTable profile = Utworz("profile", "nr_profilu:int", "nazwa");
         /// <summary>A user's own permission has nr_profilu 0, a profile's uzyt_id 0.</summary>
-        internal static readonly DataTable Nadane = TabelaWPamieci.Utworz("nadane", "uzyt_id:int", "nr_profilu:int", "filia_id:int", "nr_uprawnienia:int");
-        internal static readonly DataTable Prefiksy = TabelaWPamieci.Utworz("prefiksy", "uzyt_id:int", "prefiks");
-        private static readonly DataTable historia = TabelaWPamieci.Utworz("historia", "rodzaj", "id:int", "id_zapisujacego:int", "data:date", "zmiana");
+        internal static readonly DataTable Nadane = Utworz("nadane", "uzyt_id:int", "nr_profilu:int", "filia_id:int", "nr_uprawnienia:int");
+        internal static readonly DataTable Prefiksy = Utworz("prefiksy", "uzyt_id:int", "prefiks");
+        private static readonly DataTable historia = Utworz("historia", "rodzaj", "id:int", "id_zapisujacego:int", "data:date", "zmiana");
         private static int ostatnieUprawnienie, ostatniProfil;
-
-        private static List<DataRow> Wiersze(DataTable tabela, Func<DataRow, bool> warunek)
-        {
-            return tabela.Rows.Cast<DataRow>().Where(warunek).ToList();
-        }
 
         private static string[] Slownik(params string[] kolumny)
         {
             lock (SVUzytkownik.Blokada)
-                return slownik.Rows.Cast<DataRow>().Select(w => string.Join("|", kolumny.Select(k => w[k]))).ToArray();
+                return slownik.Rows.Cast<DataRow>().Select(w => Tekst(kolumny.Select(k => w[k]).ToArray())).ToArray();
         }
 
         internal static Permission[] Uprawnienia(string filtr)
@@ -49,7 +45,7 @@ namespace SelroTro.MotoDB
             lock (SVUzytkownik.Blokada)
             {
                 foreach (var u in usuniete.Select(pozycja))
-                    TabelaWPamieci.Usun(Nadane, w => (int)w["uzyt_id"] == uzyt_id && (int)w["nr_profilu"] == nr_profilu
+                    Usun(Nadane, w => (int)w["uzyt_id"] == uzyt_id && (int)w["nr_profilu"] == nr_profilu
                         && (int)w["filia_id"] == u[0] && (int)w["nr_uprawnienia"] == u[1]);
                 foreach (var d in dodane.Select(pozycja))
                     if (!Wiersze(Nadane, w => (int)w["uzyt_id"] == uzyt_id && (int)w["nr_profilu"] == nr_profilu
@@ -133,8 +129,8 @@ namespace SelroTro.MotoDB
         {
             lock (SVUzytkownik.Blokada)
             {
-                TabelaWPamieci.Usun(Nadane, w => (int)w["uzyt_id"] == 0 && (int)w["nr_profilu"] == nr_profilu);
-                return TabelaWPamieci.Usun(profile, w => (int)w["nr_profilu"] == nr_profilu) > 0;
+                Usun(Nadane, w => (int)w["uzyt_id"] == 0 && (int)w["nr_profilu"] == nr_profilu);
+                return Usun(profile, w => (int)w["nr_profilu"] == nr_profilu) > 0;
             }
         }
 
@@ -164,7 +160,7 @@ namespace SelroTro.MotoDB
         public bool UsunUprawnieniaUzytkownika(int uzytId)
         {
             lock (SVUzytkownik.Blokada)
-                TabelaWPamieci.Usun(Nadane, w => (int)w["uzyt_id"] == uzytId);
+                Usun(Nadane, w => (int)w["uzyt_id"] == uzytId);
             return true;
         }
 
@@ -188,8 +184,8 @@ namespace SelroTro.MotoDB
         {
             lock (SVUzytkownik.Blokada)
             {
-                TabelaWPamieci.Usun(Nadane, w => (int)w["nr_uprawnienia"] == nrUprawnienia);
-                TabelaWPamieci.Usun(slownik, w => (int)w["nr_uprawnienia"] == nrUprawnienia);
+                Usun(Nadane, w => (int)w["nr_uprawnienia"] == nrUprawnienia);
+                Usun(slownik, w => (int)w["nr_uprawnienia"] == nrUprawnienia);
             }
         }
 
@@ -204,7 +200,7 @@ namespace SelroTro.MotoDB
         {
             lock (SVUzytkownik.Blokada)
             {
-                TabelaWPamieci.Usun(Prefiksy, w => (int)w["uzyt_id"] == uzytId);
+                Usun(Prefiksy, w => (int)w["uzyt_id"] == uzytId);
                 prefiksy.ForEach(p => Prefiksy.Rows.Add(uzytId, p));
             }
             return true;
@@ -266,7 +262,7 @@ namespace SelroTro.MotoDB
         {
             lock (SVUzytkownik.Blokada)
             {
-                TabelaWPamieci.Usun(SVUprawnienia.Nadane, w => (int)w["uzyt_id"] == id && (int)w["filia_id"] == 0);
+                Usun(SVUprawnienia.Nadane, w => (int)w["uzyt_id"] == id && (int)w["filia_id"] == 0);
                 SVUprawnienia.Zmien(id, 0, result.Where(p => p.Granted).Select(p => "0|" + p.PermissionId), new string[0]);
             }
             return true;

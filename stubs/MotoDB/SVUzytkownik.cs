@@ -7,6 +7,7 @@ using System.Linq;
 using System.Security.Cryptography;
 using System.Text;
 using Infrastruktura;
+using static SelroTro.MotoDB.TabelaWPamieci;
 
 namespace SelroTro.MotoDB
 {
@@ -24,15 +25,15 @@ namespace SelroTro.MotoDB
 
         /// <summary>The one lock of the users, permissions and log-in stand-ins.</summary>
         internal static readonly object Blokada = new object();
-        internal static readonly DataTable Uzytkownicy = TabelaWPamieci.Utworz("uzytkownicy", "uzyt_id:int", "login", "nazwa", "dane", "aktywny:bool",
+        internal static readonly DataTable Uzytkownicy = Utworz("uzytkownicy", "uzyt_id:int", "login", "nazwa", "dane", "aktywny:bool",
             "haslo", "win_login", "typ", "priv_sprzedaz", "obsluga_kontr", "obsluga_art", "magazyn", "kod_kreskowy");
         private static readonly string[] polaUzytkownika = { "nazwa", "typ", "aktywny", "priv_sprzedaz", "obsluga_kontr", "obsluga_art", "magazyn", "win_login" };
         private static readonly string[] polaFilii = { "nazwa", "centrala", "filia_nadrzedna" };
-        internal static readonly DataTable Filie = TabelaWPamieci.Utworz("filie", "filia_id:int", "skrot", "nazwa", "centrala",
+        internal static readonly DataTable Filie = Utworz("filie", "filia_id:int", "skrot", "nazwa", "centrala",
             "filia_nadrzedna:int", "kontr_tech_id:int");
-        private static readonly DataTable filieUzytkownika = TabelaWPamieci.Utworz("filie_uzytkownika", "uzyt_id:int", "filia_id:int", "domyslna:bool");
-        private static readonly DataTable logowaniaSG = TabelaWPamieci.Utworz("logowania_sg", "uzyt_id:int", "uzytkownik", "nazwa_komp", "cpu_id", "data:date");
-        private static readonly DataTable ubiteKody = TabelaWPamieci.Utworz("ubite_kody", "uzyt_id:int", "kod");
+        private static readonly DataTable filieUzytkownika = Utworz("filie_uzytkownika", "uzyt_id:int", "filia_id:int", "domyslna:bool");
+        private static readonly DataTable logowaniaSG = Utworz("logowania_sg", "uzyt_id:int", "uzytkownik", "nazwa_komp", "cpu_id", "data:date");
+        private static readonly DataTable ubiteKody = Utworz("ubite_kody", "uzyt_id:int", "kod");
         private static int ostatniUzytkownik, ostatniaFilia;
 
         static SVUzytkownik()
@@ -42,11 +43,6 @@ namespace SelroTro.MotoDB
                     kolumna.DefaultValue = kolumna.DataType == typeof(string) ? string.Empty : Activator.CreateInstance(kolumna.DataType);
             Uzytkownicy.Columns["aktywny"].DefaultValue = true;
             Filie.Columns["centrala"].DefaultValue = "N";
-        }
-
-        private static List<DataRow> Wiersze(DataTable tabela, Func<DataRow, bool> warunek)
-        {
-            return tabela.Rows.Cast<DataRow>().Where(warunek).ToList();
         }
 
         private static DataRow Uzytkownik(int uzyt_id)
@@ -62,14 +58,14 @@ namespace SelroTro.MotoDB
         /// <summary>The users that match, without their password hashes.</summary>
         private static DataTable WybierzUzytkownikow(Func<DataRow, bool> warunek)
         {
-            var wynik = TabelaWPamieci.Wybierz(Uzytkownicy, warunek);
+            var wynik = Wybierz(Uzytkownicy, warunek);
             wynik.Columns.Remove("haslo");
             return wynik;
         }
 
         internal static string[] Lista(IEnumerable<DataRow> uzytkownicy)
         {
-            return uzytkownicy.Select(w => w["uzyt_id"] + "|" + w["nazwa"]).ToArray();
+            return uzytkownicy.Select(w => Tekst(w["uzyt_id"], w["nazwa"])).ToArray();
         }
 
         private static string Skrot(string haslo)
@@ -175,8 +171,8 @@ namespace SelroTro.MotoDB
         {
             lock (Blokada)
             {
-                TabelaWPamieci.Usun(filieUzytkownika, w => (int)w["uzyt_id"] == uzyt_id);
-                return TabelaWPamieci.Usun(Uzytkownicy, w => (int)w["uzyt_id"] == uzyt_id) > 0;
+                Usun(filieUzytkownika, w => (int)w["uzyt_id"] == uzyt_id);
+                return Usun(Uzytkownicy, w => (int)w["uzyt_id"] == uzyt_id) > 0;
             }
         }
 
@@ -213,8 +209,8 @@ namespace SelroTro.MotoDB
         {
             lock (Blokada)
             {
-                var inne = TabelaWPamieci.Wybierz(logowaniaSG, w => (int)w["uzyt_id"] == uzyt_id && (string)w["cpu_id"] != cpu_id);
-                TabelaWPamieci.Usun(logowaniaSG, w => (int)w["uzyt_id"] == uzyt_id && (string)w["cpu_id"] == cpu_id);
+                var inne = Wybierz(logowaniaSG, w => (int)w["uzyt_id"] == uzyt_id && (string)w["cpu_id"] != cpu_id);
+                Usun(logowaniaSG, w => (int)w["uzyt_id"] == uzyt_id && (string)w["cpu_id"] == cpu_id);
                 logowaniaSG.Rows.Add(uzyt_id, uzytkownik, nazwaKomp, cpu_id, DateTime.Now);
                 return inne;
             }
@@ -227,7 +223,7 @@ namespace SelroTro.MotoDB
             {
                 foreach (var w in Wiersze(logowaniaSG, w => (int)w["uzyt_id"] == uzyt_id))
                     ubiteKody.Rows.Add(uzyt_id, w["cpu_id"]);
-                TabelaWPamieci.Usun(logowaniaSG, w => (int)w["uzyt_id"] == uzyt_id);
+                Usun(logowaniaSG, w => (int)w["uzyt_id"] == uzyt_id);
                 foreach (var w in Wiersze(SVLog.Logowania, w => (int)w["uzyt_id"] == uzyt_id && w.IsNull("data_do")))
                     w["data_do"] = DateTime.Now;
             }
@@ -250,7 +246,7 @@ namespace SelroTro.MotoDB
         {
             lock (Blokada)
             {
-                var wynik = TabelaWPamieci.Utworz("zablokowani", "uzyt_id:int", "nazwa", "kod");
+                var wynik = Utworz("zablokowani", "uzyt_id:int", "nazwa", "kod");
                 foreach (DataRow k in ubiteKody.Rows)
                 {
                     var u = Uzytkownik((int)k["uzyt_id"]);
@@ -291,7 +287,7 @@ namespace SelroTro.MotoDB
         {
             lock (Blokada)
             {
-                var wynik = TabelaWPamieci.Utworz("filie_uzytkownika", "filia_id:int", "skrot", "nazwa", "domyslna:bool");
+                var wynik = Utworz("filie_uzytkownika", "filia_id:int", "skrot", "nazwa", "domyslna:bool");
                 foreach (DataRow f in Filie.Rows)
                 {
                     var link = Wiersze(filieUzytkownika, w => (int)w["uzyt_id"] == uzyt_id && (int)w["filia_id"] == (int)f["filia_id"]).FirstOrDefault();
@@ -313,16 +309,17 @@ namespace SelroTro.MotoDB
         {
             lock (Blokada)
             {
-                TabelaWPamieci.Usun(filieUzytkownika, w => (int)w["uzyt_id"] == uzyt_id);
+                Usun(filieUzytkownika, w => (int)w["uzyt_id"] == uzyt_id);
                 foreach (var filia_id in lista.Select(int.Parse))
                     filieUzytkownika.Rows.Add(uzyt_id, filia_id, filia_id == domyslna_id);
                 return true;
             }
         }
 
+        /// <summary>The branch's warehouses of SVMagazyn.</summary>
         public int ZwrocIloscMagazynowZFilii(int filiaID)
         {
-            return 0; // TYMCZASOWE
+            return new SVMagazyn().GetActiveDepots(filiaID).Rows.Count;
         }
 
         /// <summary>'N' when the short name is taken.</summary>
@@ -359,8 +356,8 @@ namespace SelroTro.MotoDB
         {
             lock (Blokada)
             {
-                TabelaWPamieci.Usun(filieUzytkownika, w => (int)w["filia_id"] == filia_id);
-                TabelaWPamieci.Usun(Filie, w => (int)w["filia_id"] == filia_id);
+                Usun(filieUzytkownika, w => (int)w["filia_id"] == filia_id);
+                Usun(Filie, w => (int)w["filia_id"] == filia_id);
             }
         }
 
@@ -371,7 +368,7 @@ namespace SelroTro.MotoDB
             {
                 var nadane = SVUprawnienia.Nadane;
                 var kopiowane = Wiersze(nadane, w => (int)w["uzyt_id"] == uzyt_id_z && (int)w["filia_id"] == filiaIdZ).Select(w => (int)w["nr_uprawnienia"]).ToList();
-                TabelaWPamieci.Usun(nadane, w => (int)w["uzyt_id"] == uzyt_id_do && (int)w["filia_id"] == filiaIdDo);
+                Usun(nadane, w => (int)w["uzyt_id"] == uzyt_id_do && (int)w["filia_id"] == filiaIdDo);
                 kopiowane.ForEach(nr => nadane.Rows.Add(uzyt_id_do, 0, filiaIdDo, nr));
                 return true;
             }

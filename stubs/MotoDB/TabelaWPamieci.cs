@@ -1,6 +1,8 @@
 // Stand-in for the back end that this repository does not hold: builds the in-memory tables of the stand-ins.
 using System;
+using System.Collections.Generic;
 using System.Data;
+using System.Globalization;
 using System.Linq;
 
 namespace SelroTro.MotoDB
@@ -35,6 +37,23 @@ namespace SelroTro.MotoDB
                 if (warunek(wiersz))
                     wynik.ImportRow(wiersz);
             return wynik;
+        }
+
+        /// <summary>The rows that match, as a list, so the table may change while they are used.</summary>
+        public static List<DataRow> Wiersze(DataTable tabela, Func<DataRow, bool> warunek)
+        {
+            return tabela.Rows.Cast<DataRow>().Where(warunek).ToList();
+        }
+
+        /// <summary>Values that go out as a string: joined with '|', in the invariant culture.</summary>
+        public static string Tekst(params object[] wartosci)
+        {
+            return string.Join("|", wartosci.Select(v => Convert.ToString(v, CultureInfo.InvariantCulture)));
+        }
+
+        public static string Tekst(DataRow w)
+        {
+            return w == null ? null : Tekst(w.ItemArray);
         }
 
         /// <summary>Removes the rows that match and returns how many there were.</summary>
