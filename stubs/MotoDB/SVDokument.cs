@@ -7,23 +7,29 @@ namespace SelroTro.MotoDB
 {
     /// <summary>
     /// One set of document rows for every service that keeps or reads documents. A document is a
-    /// sales one (invoice 'F', receipt 'P'), a warehouse one (WZ 'W', MM 'M', purchase 'Z') or one
-    /// of SVDostawa's (delivery 'D', return 'R', goods exchange 'T'); it counts once it has a number
-    /// (a sales document gets it when it is issued).
+    /// sales one (invoice 'F', receipt 'P', pro forma 'O', correction 'K'), a warehouse one (WZ 'W',
+    /// MM 'M', purchase 'Z', reservation 'E') or one of SVDostawa's (delivery 'D', return 'R', goods
+    /// exchange 'T'); it counts once it has a number (a sales document gets it when it is issued). A
+    /// position taken over from another names it in pozzr_id (a sales line its WZ or reservation
+    /// line, a correction line the corrected one).
     /// </summary>
     public class SVDokument
     {
-        internal const char Faktura = 'F', Paragon = 'P', Wz = 'W', Mm = 'M', Zakup = 'Z', Dostawa = 'D', Zwrot = 'R', ZamianaTowarowa = 'T';
+        internal const char Faktura = 'F', Paragon = 'P', Wz = 'W', Mm = 'M', Zakup = 'Z', Dostawa = 'D', Zwrot = 'R', ZamianaTowarowa = 'T',
+            Proforma = 'O', Korekta = 'K', Rezerwacja = 'E';
 
         internal static readonly object Blokada = new object();
         internal static readonly DataTable Dokumenty = TabelaWPamieci.Utworz("dokumenty", "dok_id:int", "rodzaj:char", "numer", "data:date",
             "kontr_id:int", "filia_id:int", "nr_magazynu:int", "mag_docelowy:int", "uzyt_id:int", "nr_sposobu_platnosci:int", "termin:date",
             "kontr_skrot", "kurs:decimal", "netto:decimal", "vat:decimal", "wartosc:decimal", "uwagi", "numer_fak_dost", "rodzaj_pz:char",
             "elektroniczny:char", "zrodlo", "komis:bool", "zerowy_vat:bool", "marza:decimal", "powiazany:int", "w_trakcie:bool",
-            "w_przygotowaniu:bool", "sprawdzona:bool", "mag_pm", "dane_spr", "skasowany:bool");
+            "w_przygotowaniu:bool", "sprawdzona:bool", "mag_pm", "dane_spr", "skasowany:bool", "nr_waluty:int", "trasa", "dostawa_id:int",
+            "trasa_id:int", "wyslana_mailem:bool", "zamknieta:bool", "anulowany:bool", "wystawiony:date", "ksef_numer", "numer_referencyjny",
+            "numer_sesji", "xml");
         internal static readonly DataTable Pozycje = TabelaWPamieci.Utworz("pozycje", "poz_id:int", "dok_id:int", "art_id:int", "ilosc:decimal",
             "cena:decimal", "ilosc_w_dostawie:decimal", "cena_zbytu:decimal", "cena_bazowa:decimal", "nr_stawki_vat:int", "nr_magazynu:int",
-            "uwagi", "komis:bool", "ilosc_skan:decimal", "znacznik_skan:char", "pozreg_id:int", "pozzr_id:int", "tryb");
+            "uwagi", "komis:bool", "ilosc_skan:decimal", "znacznik_skan:char", "pozreg_id:int", "pozzr_id:int", "tryb", "nazwa",
+            "oczekujaca:bool", "specjalna:bool", "promocja:bool");
         private static int ostatnieId;
 
         internal static int NoweId()
