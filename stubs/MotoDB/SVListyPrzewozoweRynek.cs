@@ -122,25 +122,27 @@ namespace SelroTro.MotoDB
         }
 
         /// <summary>
-        /// The branch's issue documents on no list yet that the condition takes. The stand-in holds no
-        /// contractor of a WZ, so the route and the delivery narrow nothing.
+        /// The branch's issue documents on no list yet that the condition takes, whose WZ (SVDokument's) goes
+        /// to a contractor that the route and the delivery serve (SVTrasyDostawy's); a route or delivery of 0
+        /// does not restrict.
         /// </summary>
-        private static DataTable WzNaListe(int filia, Func<DataRow, bool> warunek)
+        private static DataTable WzNaListe(int trId, int dostId, int filia, Func<DataRow, bool> warunek)
         {
-            lock (blokada)
-                return Wybierz(SVMagazyn.Wydania, w => (int)w["filia_id"] == filia && warunek(w)
-                    && !Wiersze(pozycje, p => (char)p["rodzaj"] == Wydanie && (int)p["dok_id"] == (int)w["wydanie_id"]).Any());
+            return SVRaport.Czytaj(() => Wybierz(SVMagazyn.Wydania, w => (int)w["filia_id"] == filia && warunek(w)
+                && !Wiersze(pozycje, p => (char)p["rodzaj"] == Wydanie && (int)p["dok_id"] == (int)w["wydanie_id"]).Any()
+                && (trId == 0 && dostId == 0 || Wiersze(SVTrasyDostawy.DostawyKontrahentow, d => Equals(d["kontr_id"], SVDokument.Dokument((int)w["dokmag_id"])?["kontr_id"])
+                    && (trId == 0 || (int)d["tr_id"] == trId) && (dostId == 0 || (int)d["dost_id"] == dostId)).Any())));
         }
 
         /// <summary>The verified issue documents, and with bezSkanowania also those not verified yet.</summary>
         public DataTable ZwrocWzListaPrzewozowa(int trId, int dostId, int filia, bool bezSkanowania)
         {
-            return WzNaListe(filia, w => bezSkanowania || !w.IsNull("zweryfikowano"));
+            return WzNaListe(trId, dostId, filia, w => bezSkanowania || !w.IsNull("zweryfikowano"));
         }
 
         public DataTable ZwrocWzListaPrzewozowaNieGotowe(int trId, int dostId, int filia)
         {
-            return WzNaListe(filia, w => w.IsNull("zweryfikowano"));
+            return WzNaListe(trId, dostId, filia, w => w.IsNull("zweryfikowano"));
         }
 
         /// <summary>The issued sales documents of the period (SVDokument's rows); a contractor of 0 and an empty number do not restrict.</summary>
