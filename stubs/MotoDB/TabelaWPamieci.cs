@@ -25,6 +25,15 @@ namespace SelroTro.MotoDB
             return tabela;
         }
 
+        /// <summary>Gives every column a default ("" for text, DateTime.MinValue for dates, 0 or false otherwise).</summary>
+        public static DataTable ZDomyslnymi(DataTable tabela)
+        {
+            foreach (DataColumn kolumna in tabela.Columns)
+                kolumna.DefaultValue = kolumna.DataType == typeof(string) ? string.Empty
+                    : kolumna.DataType == typeof(DateTime) ? DateTime.MinValue : Activator.CreateInstance(kolumna.DataType);
+            return tabela;
+        }
+
         /// <summary>A copy of the rows that match, with the table's columns.</summary>
         public static DataTable Wybierz(DataTable tabela, Func<DataRow, bool> warunek)
         {

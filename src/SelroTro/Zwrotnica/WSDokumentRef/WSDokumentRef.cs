@@ -8,32 +8,6 @@ namespace SelroTro.Zwrotnica.WSDokumentRef {
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(Result))]
     public partial class WSDokument : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
-        private System.Threading.SendOrPostCallback ZwrocPozycjeOczekujaceDlaRezerwacjiOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback CheckIfOnlyOnInvoiceOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback GetDocumentTurnoverInfosOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback ZwrocDokumentyArtOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback PobierzIdDokumentuFKZOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback ZwrocDokumentyAnalizaRotacjiOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback ZwrocPozycjeDokumentuRaportPrefiksObrotyOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback ZaladujDokumentySpMagKorektyDlaFAOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback ZaladujDokumentySpMagOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback ZaladujDokumentSpMagOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback ZaladujDokumentSpMagKlawiszOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback ZaladujDokumentSpMag_IdOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback ZaladujPozycjeDokumentuOperationCompleted;
-        
         private System.Threading.SendOrPostCallback ZaladujDokumentyWZKontrahentaOperationCompleted;
         
         private System.Threading.SendOrPostCallback ZaladujRezerwacjeKontrahentaOperationCompleted;

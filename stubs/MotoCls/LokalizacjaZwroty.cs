@@ -1,0 +1,12 @@
+// Stand-in for the back end that this repository does not hold: where a returned article goes back to.
+namespace SelroTro.MotoCls
+{
+    public class LokalizacjaZwroty
+    {
+        public int ArtId { get; set; }
+
+        public string Lokalizacja { get; set; }
+
+        public decimal Ilosc { get; set; }
+    }
+}
