@@ -1,4 +1,4 @@
-// Stand-in for the back end that this repository does not hold: the branch's sales and warehouse documents kept in memory.
+// Stand-in for the back end that this repository does not hold: the branch's sales and warehouse documents and their positions kept in memory.
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -12,32 +12,44 @@ using SelroTro.Ogolne.Dto.Dokument;
 namespace SelroTro.MotoDB
 {
     /// <summary>
-    /// Sales documents (mag = false: FA, PA, PF, KOR, FKZ, MM, RZ) and warehouse documents (mag = true:
-    /// WZ, WZD, PZ, PZM) in one table, their ids unique across both, and their positions. A document
-    /// links to the one it came from or belongs to through powiazany_id and to the one it corrects
-    /// through korygowany_id. Rows that go out as a string are their values joined with '|'. The
-    /// other document stand-ins (MaterialMovment, SVTaxFree, SVEkspertis) read and write these rows.
+    /// One set of document rows for every service that keeps or reads documents. A document is a
+    /// sales one (invoice 'F', receipt 'P', pro forma 'O', correction 'K', collective correction 'C',
+    /// MM 'M', reservation 'R') or a warehouse one (WZ 'W', WZD 'D', purchase 'Z', PZM 'I', purchase
+    /// correction 'J'); it counts once it has a number (a sales document gets it when it is issued),
+    /// before that it is in preparation. A document links to the one it came from or belongs to
+    /// through powiazany_id and to the one it corrects through korygowany_id. Rows that go out as a
+    /// string are their values joined with '|'. The other document stand-ins (SVSprzedaz,
+    /// MaterialMovment, SVTaxFree, SVEkspertis, SVRaport) read and write these rows.
     /// </summary>
     public class SVDokument
     {
+        internal const char Faktura = 'F', Paragon = 'P', Wz = 'W', Mm = 'M', Zakup = 'Z';
+        internal const char Proforma = 'O', Korekta = 'K', KorektaZbiorcza = 'C', Rezerwacja = 'R', Wzd = 'D', PzM = 'I', KorektaZakupu = 'J';
+
         internal static readonly object Blokada = new object();
-        internal static readonly DataTable Dokumenty = TabelaWPamieci.ZDomyslnymi(TabelaWPamieci.Utworz("dokumenty", "dok_id:int", "mag:bool",
-            "rodzaj", "numer", "kontr_id:int", "filia_id:int", "nr_magazynu:int", "data:date", "data_transakcji:date", "termin_platnosci:date",
-            "nr_sposobu_platnosci:int", "skonto:decimal", "netto:decimal", "vat:decimal", "nr_waluty:int", "kurs:decimal", "uwagi",
-            "drukowanie_uwag", "uzyt_id:int", "w_przygotowaniu:bool", "docelowo", "zbiorcze_wydanie", "autoFA", "odbior_osobisty:bool",
-            "wz_komisowa", "specjalna:bool", "priorytet_id:int", "trasa_odbior", "trasa_id:int", "dostawa_id:int", "numer_przewozowy",
-            "external_id", "powiazany_id:int", "korygowany_id:int", "wydrukowany:bool", "fiskalny:bool", "zablokowal:int", "skanowany:bool",
-            "status_mag:int", "reklamowa:bool", "filia_docel_id:int", "nr_magazynu_docel:int", "nr_faktora:int", "tytul_korekty_id:int",
-            "tytul_korekty", "pochodzenie_korekty", "nr_fak_dost", "pomijany_rotacja", "mpp:bool"));
+        internal static readonly DataTable Dokumenty = TabelaWPamieci.ZDomyslnymi(TabelaWPamieci.Utworz("dokumenty", "dok_id:int", "rodzaj:char",
+            "numer", "data:date", "kontr_id:int", "filia_id:int", "nr_magazynu:int", "mag_docelowy:int", "uzyt_id:int", "nr_sposobu_platnosci:int",
+            "termin:date", "skonto:decimal", "netto:decimal", "vat:decimal", "nr_waluty:int", "kurs:decimal", "uwagi", "drukowanie_uwag",
+            "docelowo", "zbiorcze_wydanie", "autoFA", "odbior_osobisty:bool", "wz_komisowa", "specjalna:bool", "priorytet_id:int", "trasa_odbior",
+            "trasa_id:int", "dostawa_id:int", "numer_przewozowy", "external_id", "powiazany_id:int", "korygowany_id:int", "wydrukowany:bool",
+            "fiskalny:bool", "zablokowal:int", "skanowany:bool", "status_mag:int", "reklamowa:bool", "filia_docel_id:int", "nr_faktora:int",
+            "tytul_korekty_id:int", "tytul_korekty", "pochodzenie_korekty", "nr_fak_dost", "pomijany_rotacja", "mpp:bool"));
         internal static readonly DataTable Pozycje = TabelaWPamieci.ZDomyslnymi(TabelaWPamieci.Utworz("pozycje", "poz_id:int", "dok_id:int",
-            "art_id:int", "indeks", "nazwa", "ilosc:decimal", "cena:decimal", "stawka_vat:decimal", "zeskanowano:decimal"));
+            "art_id:int", "ilosc:decimal", "cena:decimal", "stawka_vat:decimal", "zeskanowano:decimal"));
         private static readonly DataTable numeracje = TabelaWPamieci.ZDomyslnymi(TabelaWPamieci.Utworz("numeracje", "num_id:int", "rodzaj:char",
             "format", "zerowanie:char", "numer:int", "domyslny:bool"));
         private static readonly DataTable priorytety = TabelaWPamieci.Utworz("priorytety", "priorytet_id:int", "kolejnosc:int", "nazwa", "opis");
         private static readonly DataTable adnotacje = TabelaWPamieci.Utworz("adnotacje_dokumentow", "dok_id:int", "sp_mag:bool", "adn_id:int");
         private static readonly DataTable dodatkowePlatnosci = TabelaWPamieci.Utworz("dodatkowe_platnosci", "doksp_id:int", "nr_sposobu_platnosci:int", "wartosc:decimal");
-        private static readonly string[] przychody = { "PZ", "PZM" }, rozchody = { "WZ", "WZD" };
+        private static readonly char[] magazynowe = { Wz, Wzd, Zakup, PzM, KorektaZakupu }, przychody = { Zakup, PzM }, rozchody = { Wz, Wzd };
+        private static readonly string[] prefiksy = { "FA", "PA", "PF", "KOR", "FKZ", "MM", "RZ", "WZ", "WZD", "PZ", "PZM", "PZK" };
         private static int ostatnieId;
+
+        /// <summary>A document has no number until it is issued.</summary>
+        static SVDokument()
+        {
+            Dokumenty.Columns["numer"].DefaultValue = DBNull.Value;
+        }
 
         internal static IEnumerable<DataRow> Wiersze(DataTable tabela, Func<DataRow, bool> warunek)
         {
@@ -72,42 +84,50 @@ namespace SelroTro.MotoDB
             return Wiersze(Pozycje, w => (int)w["dok_id"] == dok_id);
         }
 
-        private static IEnumerable<DataRow> Powiazane(int dok_id, params string[] rodzaje)
+        private static IEnumerable<DataRow> Powiazane(int dok_id, params char[] rodzaje)
         {
-            return Wiersze(Dokumenty, w => (int)w["powiazany_id"] == dok_id && rodzaje.Contains((string)w["rodzaj"]));
+            return Wiersze(Dokumenty, w => (int)w["powiazany_id"] == dok_id && rodzaje.Contains((char)w["rodzaj"]));
         }
 
-        private static string Numer(string rodzaj, int dok_id)
+        internal static bool Magazynowy(DataRow w)
         {
-            return rodzaj + " " + dok_id + "/" + DateTime.Today.Year;
+            return magazynowe.Contains((char)w["rodzaj"]);
         }
 
-        /// <summary>A new document of the kind, numbered "rodzaj id/year", dated today; the caller fills the rest.</summary>
-        internal static DataRow NowyDokument(bool mag, string rodzaj, int kontr_id, int filia_id, int uzyt_id)
+        internal static bool WPrzygotowaniu(DataRow w)
+        {
+            return w["numer"] == DBNull.Value;
+        }
+
+        internal static string Numer(char rodzaj, int dok_id)
+        {
+            return prefiksy["FPOKCMRWDZIJ".IndexOf(rodzaj)] + "/" + dok_id;
+        }
+
+        /// <summary>A new document of the kind, numbered "prefix/id", dated today; the caller fills the rest.</summary>
+        internal static DataRow NowyDokument(char rodzaj, int kontr_id, int filia_id, int uzyt_id)
         {
             var w = Dokumenty.NewRow();
             w["dok_id"] = NoweId();
-            w["mag"] = mag;
             w["rodzaj"] = rodzaj;
             w["numer"] = Numer(rodzaj, (int)w["dok_id"]);
             w["kontr_id"] = kontr_id;
             w["filia_id"] = filia_id;
             w["uzyt_id"] = uzyt_id;
-            w["data"] = w["data_transakcji"] = w["termin_platnosci"] = DateTime.Today;
+            w["data"] = w["termin"] = DateTime.Today;
             Dokumenty.Rows.Add(w);
             return w;
         }
 
         /// <summary>A new document with the header of another, under a new id and number.</summary>
-        internal static DataRow KopiaDokumentu(DataRow zrodlo, bool mag, string rodzaj)
+        internal static DataRow KopiaDokumentu(DataRow zrodlo, char rodzaj)
         {
-            var w = NowyDokument(mag, rodzaj, 0, 0, 0);
+            var w = NowyDokument(rodzaj, 0, 0, 0);
             var id = w["dok_id"];
             var numer = w["numer"];
             w.ItemArray = zrodlo.ItemArray;
             w["dok_id"] = id;
             w["numer"] = numer;
-            w["mag"] = mag;
             w["rodzaj"] = rodzaj;
             w["powiazany_id"] = zrodlo["dok_id"];
             w["wydrukowany"] = false;
@@ -195,7 +215,7 @@ namespace SelroTro.MotoDB
         private static List<DataRow> Lista(int kontr_id, string rodzaj, string docelowo, int filia_id, DateTime data_od, DateTime data_do,
             int sort_kontr, string filtr_uwagi, int uzytkownik_id)
         {
-            var lista = Wiersze(Dokumenty, w => (kontr_id == 0 || (int)w["kontr_id"] == kontr_id) && Jest((string)w["rodzaj"], rodzaj)
+            var lista = Wiersze(Dokumenty, w => (kontr_id == 0 || (int)w["kontr_id"] == kontr_id) && Jest(w["rodzaj"].ToString(), rodzaj)
                 && Jest((string)w["docelowo"], docelowo) && (filia_id == 0 || (int)w["filia_id"] == filia_id)
                 && (DateTime)w["data"] >= data_od.Date && (DateTime)w["data"] <= data_do
                 && (string.IsNullOrEmpty(filtr_uwagi) || ((string)w["uwagi"]).Contains(filtr_uwagi))
@@ -214,7 +234,7 @@ namespace SelroTro.MotoDB
             var nazwane = rodzaje.Where(r => !string.IsNullOrEmpty(r)).SelectMany(r => r.Split(',')).Select(r => r.Trim(' ', '\'')).ToList();
             lock (Blokada)
                 return Tabela(Dokumenty, Wiersze(Dokumenty, w => PozycjeDokumentu((int)w["dok_id"]).Any(p => (int)p["art_id"] == idArt)
-                    && (nazwane.Count == 0 || nazwane.Contains((string)w["rodzaj"])) && (nrMag == 0 || (int)w["nr_magazynu"] == nrMag)
+                    && (nazwane.Count == 0 || nazwane.Contains(w["rodzaj"].ToString())) && (nrMag == 0 || (int)w["nr_magazynu"] == nrMag)
                     && (int)w["filia_id"] == filia_id && (DateTime)w["data"] >= dataOd.Date && (DateTime)w["data"] <= dataDo));
         }
 
@@ -224,8 +244,8 @@ namespace SelroTro.MotoDB
                 return Wiersze(Pozycje, p => (int)p["art_id"] == articleId).Select(p => new { p, d = Dokument((int)p["dok_id"]) })
                     .Where(x => x.d != null && (int)x.d["filia_id"] == filia_id && (int)x.d["nr_magazynu"] == depotId
                         && (DateTime)x.d["data"] >= fromDate.Date && (DateTime)x.d["data"] <= toDate)
-                    .Select(x => new DocumentTurnoverInfoDto { DocumentId = (int)x.d["dok_id"], DocumentNumber = (string)x.d["numer"],
-                        DocumentType = (string)x.d["rodzaj"], Date = (DateTime)x.d["data"], Quantity = (decimal)x.p["ilosc"] }).ToArray();
+                    .Select(x => new DocumentTurnoverInfoDto { DocumentId = (int)x.d["dok_id"], DocumentNumber = x.d["numer"] as string,
+                        DocumentType = x.d["rodzaj"].ToString(), Date = (DateTime)x.d["data"], Quantity = (decimal)x.p["ilosc"] }).ToArray();
         }
 
         public DataTable ZwrocDokumentyArt(int idArt, string rodzajMag, string rodzajSp, string rodzajKor, int nrMag, int filia_id, DateTime dataOd,
@@ -243,18 +263,18 @@ namespace SelroTro.MotoDB
         public string[] ZwrocPozycjeDokumentuRaportPrefiksObroty(int idKon, string prefiks, DateTime data)
         {
             lock (Blokada)
-                return Teksty(Wiersze(Pozycje, p => ((string)p["indeks"]).StartsWith(prefiks ?? string.Empty)
+                return Teksty(Wiersze(Pozycje, p => (SVArtykul.Artykul((int)p["art_id"])?["prefiks_indeks"] as string ?? string.Empty).StartsWith(prefiks ?? string.Empty)
                     && Wiersze(Dokumenty, w => (int)w["dok_id"] == (int)p["dok_id"] && (int)w["kontr_id"] == idKon && (DateTime)w["data"] >= data.Date).Any()));
         }
 
         public DataTable ZwrocDokumentyWZ(int[] kontr_id, int obsluga_id)
         {
-            return Naglowek(w => (string)w["rodzaj"] == "WZ" && kontr_id.Contains((int)w["kontr_id"]) && (obsluga_id == 0 || (int)w["uzyt_id"] == obsluga_id));
+            return Naglowek(w => (char)w["rodzaj"] == Wz && kontr_id.Contains((int)w["kontr_id"]) && (obsluga_id == 0 || (int)w["uzyt_id"] == obsluga_id));
         }
 
         public DataTable ZaladujRezerwacjeKontrahenta(int[] kontr_id, int obsluga_id)
         {
-            return Naglowek(w => (string)w["rodzaj"] == "RZ" && kontr_id.Contains((int)w["kontr_id"]) && (obsluga_id == 0 || (int)w["uzyt_id"] == obsluga_id));
+            return Naglowek(w => (char)w["rodzaj"] == Rezerwacja && kontr_id.Contains((int)w["kontr_id"]) && (obsluga_id == 0 || (int)w["uzyt_id"] == obsluga_id));
         }
 
         public bool AktualizujNumerPrzewozowy(int idDok, string numer)
@@ -264,7 +284,7 @@ namespace SelroTro.MotoDB
 
         public DataTable ZwrocWzRaport(DateTime dataOd, DateTime dataDo, int uzyt_id, char docelowo, bool tylko_wazne, int kontr_id, bool fiks, int[] filia, int? sprzedawca)
         {
-            return Naglowek(w => (string)w["rodzaj"] == "WZ" && (DateTime)w["data"] >= dataOd.Date && (DateTime)w["data"] <= dataDo
+            return Naglowek(w => (char)w["rodzaj"] == Wz && (DateTime)w["data"] >= dataOd.Date && (DateTime)w["data"] <= dataDo
                 && (uzyt_id == 0 || (int)w["uzyt_id"] == uzyt_id) && (docelowo == '\0' || docelowo == ' ' || (string)w["docelowo"] == docelowo.ToString())
                 && (kontr_id == 0 || (int)w["kontr_id"] == kontr_id) && (filia == null || filia.Length == 0 || filia.Contains((int)w["filia_id"]))
                 && (sprzedawca == null || (int)w["uzyt_id"] == sprzedawca));
@@ -318,7 +338,7 @@ namespace SelroTro.MotoDB
         public DataTable ZwrocDokumentyPZDoZwrotu(int art_id, int kontr_id, int nr_mag, bool regeneracja, bool zwrotMM)
         {
             lock (Blokada)
-                return Tabela(Dokumenty, Wiersze(Dokumenty, w => (string)w["rodzaj"] == (zwrotMM ? "PZM" : "PZ") && (int)w["nr_magazynu"] == nr_mag
+                return Tabela(Dokumenty, Wiersze(Dokumenty, w => (char)w["rodzaj"] == (zwrotMM ? PzM : Zakup) && (int)w["nr_magazynu"] == nr_mag
                     && (zwrotMM || (int)w["kontr_id"] == kontr_id) && PozycjeDokumentu((int)w["dok_id"]).Any(p => (int)p["art_id"] == art_id)));
         }
 
@@ -352,7 +372,7 @@ namespace SelroTro.MotoDB
             lock (Blokada)
             {
                 var w = Dokument(dok_id);
-                return w != null && Jest((string)w["rodzaj"], rodzaj) ? Tekst(w) : null;
+                return w != null && Jest(w["rodzaj"].ToString(), rodzaj) ? Tekst(w) : null;
             }
         }
 
@@ -361,7 +381,7 @@ namespace SelroTro.MotoDB
         {
             lock (Blokada)
                 return Strona(Lista(kontr_id, rodzaj, docelowo, filia_id, data_od, data_do, 0, filtr_uwagi, uzytkownik_id)
-                    .Where(w => ((string)w["numer"]).StartsWith(filtr ?? string.Empty, StringComparison.OrdinalIgnoreCase)), rozmiar);
+                    .Where(w => (w["numer"] as string ?? string.Empty).StartsWith(filtr ?? string.Empty, StringComparison.OrdinalIgnoreCase)), rozmiar);
         }
 
         public string[] ZaladujDokumentSpMag_Id(int dok_id, int kontr_id, string rodzaj, string podtyp, int rozmiar, string status, string docelowo,
@@ -381,7 +401,7 @@ namespace SelroTro.MotoDB
         public DataTable ZaladujPozycjeKorektyZbiorczej(int dok_id)
         {
             lock (Blokada)
-                return Tabela(Pozycje, Powiazane(dok_id, "KOR").SelectMany(k => PozycjeDokumentu((int)k["dok_id"])));
+                return Tabela(Pozycje, Powiazane(dok_id, Korekta).SelectMany(k => PozycjeDokumentu((int)k["dok_id"])));
         }
 
         public DataSet ZaladujNaglowekDokumentuSpMag_Id(int dok_id, string rodzaj, out string numer_korygowanej)
@@ -395,20 +415,20 @@ namespace SelroTro.MotoDB
 
         public DateTime ZaladujDateTransakcjiDokumentuSp(int dok_id)
         {
-            return Czytaj<DateTime>(dok_id, "data_transakcji");
+            return Czytaj<DateTime>(dok_id, "data");
         }
 
         public int[] PobierzIdDokumentuSprzedazyOrazNrSposobuPlatnosciPoNazwie(string nazwa_dokumentu)
         {
             lock (Blokada)
-                return Wiersze(Dokumenty, w => !(bool)w["mag"] && (string)w["numer"] == nazwa_dokumentu)
+                return Wiersze(Dokumenty, w => !Magazynowy(w) && w["numer"] as string == nazwa_dokumentu)
                     .SelectMany(w => new[] { (int)w["dok_id"], (int)w["nr_sposobu_platnosci"] }).Take(2).ToArray();
         }
 
         public string[] ZaladujDokumentySpMagKorektyDlaFA(string rodzaj, string podtyp, int dok_id)
         {
             lock (Blokada)
-                return Teksty(Wiersze(Dokumenty, w => (int)w["korygowany_id"] == dok_id && Jest((string)w["rodzaj"], rodzaj)));
+                return Teksty(Wiersze(Dokumenty, w => (int)w["korygowany_id"] == dok_id && Jest(w["rodzaj"].ToString(), rodzaj)));
         }
 
         public DataTable ZaladujAdnotacjeDokumentu(int dok_id, bool sp_mag)
@@ -448,9 +468,8 @@ namespace SelroTro.MotoDB
                 dokmag_new = 0;
                 if (zrodlo == null)
                     return null;
-                var wz = KopiaDokumentu(zrodlo, true, "WZ");
+                var wz = KopiaDokumentu(zrodlo, Wz);
                 wz["powiazany_id"] = zrodlo["powiazany_id"];
-                wz["w_przygotowaniu"] = false;
                 wz["wydrukowany"] = drukuj_fizycznie;
                 dokmag_new = (int)wz["dok_id"];
                 PrzeniesPozycje(PozycjeDokumentu(dokmag_id), dokmag_new, false);
@@ -482,8 +501,8 @@ namespace SelroTro.MotoDB
 
         public DataTable ZaladujNiewydrukowaneDokumentySp(int kontr_id, string rodzaj, int filia_id)
         {
-            return Naglowek(w => !(bool)w["mag"] && !(bool)w["wydrukowany"] && (kontr_id == 0 || (int)w["kontr_id"] == kontr_id)
-                && Jest((string)w["rodzaj"], rodzaj) && (int)w["filia_id"] == filia_id);
+            return Naglowek(w => !Magazynowy(w) && !(bool)w["wydrukowany"] && (kontr_id == 0 || (int)w["kontr_id"] == kontr_id)
+                && Jest(w["rodzaj"].ToString(), rodzaj) && (int)w["filia_id"] == filia_id);
         }
 
         /// <summary>Makes the document a pro forma with its values summed from its positions; a new one when there is no such document.</summary>
@@ -491,17 +510,16 @@ namespace SelroTro.MotoDB
         {
             lock (Blokada)
             {
-                var w = Dokument(doksp_id) ?? NowyDokument(false, "PF", kontr_id, filia_id, uzyt_id);
-                if ((string)w["rodzaj"] != "PF")
-                    w["numer"] = Numer("PF", (int)w["dok_id"]);
-                w["rodzaj"] = "PF";
+                var w = Dokument(doksp_id) ?? NowyDokument(Proforma, kontr_id, filia_id, uzyt_id);
+                if ((char)w["rodzaj"] != Proforma || WPrzygotowaniu(w))
+                    w["numer"] = Numer(Proforma, (int)w["dok_id"]);
+                w["rodzaj"] = Proforma;
                 w["uwagi"] = uwagi;
                 w["drukowanie_uwag"] = drukowanie_uwag;
                 w["skonto"] = skonto;
                 w["uzyt_id"] = uzyt_id;
                 w["filia_id"] = filia_id;
                 w["kontr_id"] = kontr_id;
-                w["w_przygotowaniu"] = false;
                 Podsumuj((int)w["dok_id"]);
                 return true;
             }
@@ -511,7 +529,7 @@ namespace SelroTro.MotoDB
         {
             lock (Blokada)
             {
-                var pf = Wiersze(Dokumenty, w => (int)w["dok_id"] == doksp_id && (string)w["rodzaj"] == "PF");
+                var pf = Wiersze(Dokumenty, w => (int)w["dok_id"] == doksp_id && (char)w["rodzaj"] == Proforma);
                 UsunDokumenty(pf);
                 return pf.Any();
             }
@@ -525,8 +543,8 @@ namespace SelroTro.MotoDB
                 var stary = Dokument(doksp_id_old);
                 if (stary == null)
                     return false;
-                var nowy = Dokument(doksp_id_new) ?? KopiaDokumentu(stary, false, rodzaj_new);
-                nowy["rodzaj"] = rodzaj_new;
+                var nowy = Dokument(doksp_id_new) ?? KopiaDokumentu(stary, rodzaj_new[0]);
+                nowy["rodzaj"] = rodzaj_new[0];
                 nowy["uzyt_id"] = uzyt_id;
                 PrzeniesPozycje(PozycjeDokumentu(doksp_id_old), (int)nowy["dok_id"], false);
                 UsunDokumenty(new[] { stary });
@@ -550,7 +568,7 @@ namespace SelroTro.MotoDB
                 numerFkz = null;
                 if (korekty.Count == 0)
                     return false;
-                var fkz = NowyDokument(false, "FKZ", kontr_id, filia_id, uzyt_id);
+                var fkz = NowyDokument(KorektaZbiorcza, kontr_id, filia_id, uzyt_id);
                 fkz["nr_waluty"] = nr_waluty;
                 fkz["nr_sposobu_platnosci"] = nrSposobuPlatnosci;
                 korekty.ForEach(k => k["powiazany_id"] = fkz["dok_id"]);
@@ -570,7 +588,7 @@ namespace SelroTro.MotoDB
         public int PobierzIdDokumentuFKZ(string numerDokumentu)
         {
             lock (Blokada)
-                return Wiersze(Dokumenty, w => (string)w["rodzaj"] == "FKZ" && (string)w["numer"] == numerDokumentu).Select(w => (int)w["dok_id"]).FirstOrDefault();
+                return Wiersze(Dokumenty, w => (char)w["rodzaj"] == KorektaZbiorcza && w["numer"] as string == numerDokumentu).Select(w => (int)w["dok_id"]).FirstOrDefault();
         }
 
         public string WydrukujKorekteZbiorcza(int zbiorcza_id, string stacja, int uzyt_id, string drukPdf)
@@ -590,11 +608,11 @@ namespace SelroTro.MotoDB
             {
                 var ruchy = Wiersze(Pozycje, p => (int)p["art_id"] == art_id).Select(p => new { p, d = Dokument((int)p["dok_id"]) })
                     .Where(x => x.d != null && (int)x.d["nr_magazynu"] == nr_magazynu).ToList();
-                Func<string[], decimal> suma = rodzaje => ruchy.Where(x => rodzaje.Contains((string)x.d["rodzaj"])).Sum(x => (decimal)x.p["ilosc"]);
+                Func<char[], decimal> suma = rodzaje => ruchy.Where(x => rodzaje.Contains((char)x.d["rodzaj"])).Sum(x => (decimal)x.p["ilosc"]);
                 decimal przych = suma(przychody), rozch = suma(rozchody);
-                var braki = ruchy.Where(x => (string)x.d["rodzaj"] == "WZD").Sum(x => (decimal)x.p["ilosc"] - (decimal)x.p["zeskanowano"]);
-                return string.Join("|", licz_przych_rozch ? przych : 0, licz_przych_rozch ? rozch : 0, licz_wz ? suma(new[] { "WZ" }) : 0,
-                    licz_rz ? suma(new[] { "RZ" }) : 0, licz_pozostalo ? przych - rozch : 0, licz_wzd_braki ? braki : 0);
+                var braki = ruchy.Where(x => (char)x.d["rodzaj"] == Wzd).Sum(x => (decimal)x.p["ilosc"] - (decimal)x.p["zeskanowano"]);
+                return string.Join("|", licz_przych_rozch ? przych : 0, licz_przych_rozch ? rozch : 0, licz_wz ? suma(new[] { Wz }) : 0,
+                    licz_rz ? suma(new[] { Rezerwacja }) : 0, licz_pozostalo ? przych - rozch : 0, licz_wzd_braki ? braki : 0);
             }
         }
 
@@ -610,7 +628,7 @@ namespace SelroTro.MotoDB
 
         public DataTable ZaladujKorektyPrzygDlaKontr(int kontr_id)
         {
-            return Naglowek(w => (string)w["rodzaj"] == "KOR" && (bool)w["w_przygotowaniu"] && (int)w["kontr_id"] == kontr_id);
+            return Naglowek(w => (char)w["rodzaj"] == Korekta && WPrzygotowaniu(w) && (int)w["kontr_id"] == kontr_id);
         }
 
         private static void UstawWZ(DataRow w, string uwagi, char drukowanie_uwag, int uzyt_id, string docelowo, char zbiorcze_wydanie, string autoFA, string czy_wz_komisowa, int priorytetId)
@@ -663,13 +681,13 @@ namespace SelroTro.MotoDB
         /// <summary>The branch's WZ of the contractor that no sales document holds yet.</summary>
         public DataTable ZaladujWZDoFakturowania(int kontr_id, string docelowo_in, int filia_id, string nipx)
         {
-            return Naglowek(w => (string)w["rodzaj"] == "WZ" && (int)w["kontr_id"] == kontr_id && (int)w["filia_id"] == filia_id
+            return Naglowek(w => (char)w["rodzaj"] == Wz && (int)w["kontr_id"] == kontr_id && (int)w["filia_id"] == filia_id
                 && (int)w["powiazany_id"] == 0 && Jest((string)w["docelowo"], docelowo_in));
         }
 
         public DataTable ZaladujWZDNaRW(int kontr_id, int filia_id)
         {
-            return Naglowek(w => (string)w["rodzaj"] == "WZD" && (int)w["kontr_id"] == kontr_id && (int)w["filia_id"] == filia_id);
+            return Naglowek(w => (char)w["rodzaj"] == Wzd && (int)w["kontr_id"] == kontr_id && (int)w["filia_id"] == filia_id);
         }
 
         /// <summary>Edits the sales document; usun_splaty drops its additional payments. Returns how many documents changed.</summary>
@@ -681,14 +699,14 @@ namespace SelroTro.MotoDB
             {
                 w["skonto"] = skonto;
                 w["nr_sposobu_platnosci"] = nr_sposobu_platnosci;
-                w["termin_platnosci"] = termin_platnosci;
+                w["termin"] = termin_platnosci;
                 w["uwagi"] = uwagi;
                 w["drukowanie_uwag"] = drukowanie_uwag.ToString();
                 w["uzyt_id"] = uzyt_id;
                 w["nr_faktora"] = nr_faktora;
                 w["tytul_korekty_id"] = tytul_korekty_id;
                 w["nr_fak_dost"] = nr_fak_dost;
-                w["data_transakcji"] = data_transakcji;
+                w["data"] = data_transakcji;
                 w["pomijany_rotacja"] = pomijany_rotacja.ToString();
                 w["tytul_korekty"] = tytul_korekty;
                 w["pochodzenie_korekty"] = pochodzenie_korekty;
@@ -715,7 +733,7 @@ namespace SelroTro.MotoDB
         public string[] OdczytajNrDokIExternalIdZDokumentu(int dokmag_id)
         {
             lock (Blokada)
-                return Wiersze(Dokumenty, w => (int)w["dok_id"] == dokmag_id).SelectMany(w => new[] { (string)w["numer"], (string)w["external_id"] }).ToArray();
+                return Wiersze(Dokumenty, w => (int)w["dok_id"] == dokmag_id).SelectMany(w => new[] { w["numer"] as string, (string)w["external_id"] }).ToArray();
         }
 
         public int OdczytajNrMagazynuZDokumentu(int dokmag_id)
@@ -736,7 +754,7 @@ namespace SelroTro.MotoDB
 
         public DataTable ZaladujNaglowekDokumentuZbiorcza(int dok_id)
         {
-            return Naglowek(w => (int)w["dok_id"] == dok_id && (string)w["rodzaj"] == "FKZ");
+            return Naglowek(w => (int)w["dok_id"] == dok_id && (char)w["rodzaj"] == KorektaZbiorcza);
         }
 
         public DataTable ZaladujNaglowekDokumentuPowiazanego(int dok_id, bool mag_sp)
@@ -750,10 +768,10 @@ namespace SelroTro.MotoDB
         {
             var wynik = new DataSet();
             lock (Blokada)
-                foreach (var rodzaj in new[] { "PZM", "WZ" })
+                foreach (var rodzaj in new[] { PzM, Wz })
                 {
                     var tabela = Tabela(Dokumenty, Powiazane(doksp_id, rodzaj));
-                    tabela.TableName = rodzaj == "PZM" ? "PzM" : "Wz";
+                    tabela.TableName = rodzaj == PzM ? "PzM" : "Wz";
                     wynik.Tables.Add(tabela);
                 }
             return wynik;
@@ -761,14 +779,14 @@ namespace SelroTro.MotoDB
 
         public DataTable ZaladujPzKDlaKorekty(int dok_id)
         {
-            return Naglowek(w => (string)w["rodzaj"] == "PZK" && (int)w["korygowany_id"] == dok_id);
+            return Naglowek(w => (char)w["rodzaj"] == KorektaZakupu && (int)w["korygowany_id"] == dok_id);
         }
 
         public bool UsunKorektePrzygot(int doksp_id, int doksp_id_kor, int uzyt_id, int sposob_podsumowania, int filia_id)
         {
             lock (Blokada)
             {
-                var korekty = Wiersze(Dokumenty, w => (int)w["dok_id"] == doksp_id_kor && (int)w["korygowany_id"] == doksp_id && (bool)w["w_przygotowaniu"]);
+                var korekty = Wiersze(Dokumenty, w => (int)w["dok_id"] == doksp_id_kor && (int)w["korygowany_id"] == doksp_id && WPrzygotowaniu(w));
                 UsunDokumenty(korekty);
                 return korekty.Any();
             }
@@ -780,9 +798,9 @@ namespace SelroTro.MotoDB
             lock (Blokada)
             {
                 var paragon = Dokument(doksp_id_par);
-                if (paragon == null || (string)paragon["rodzaj"] != "PA")
+                if (paragon == null || (char)paragon["rodzaj"] != Paragon)
                     return null;
-                var faktura = KopiaDokumentu(paragon, false, "FA");
+                var faktura = KopiaDokumentu(paragon, Faktura);
                 faktura["uzyt_id"] = uzyt_id;
                 PrzeniesPozycje(PozycjeDokumentu(doksp_id_par), (int)faktura["dok_id"], true);
                 paragon["powiazany_id"] = faktura["dok_id"];
@@ -827,7 +845,7 @@ namespace SelroTro.MotoDB
 
         public bool AktualizujTerminPlatnosci(int dok_id, bool mag_sp, DateTime termin_platnosci, int uzyt_id)
         {
-            return Zmien(dok_id, w => w["termin_platnosci"] = termin_platnosci);
+            return Zmien(dok_id, w => w["termin"] = termin_platnosci);
         }
 
         public bool EdytujDokumentPZ(int dokpz_id, int nr_sposobu_platnosci, DateTime termin_platnosci, string uwagi, char drukowanie_uwag, string nr_fak_dostawcy,
@@ -836,18 +854,18 @@ namespace SelroTro.MotoDB
             return Zmien(dokpz_id, w =>
             {
                 w["nr_sposobu_platnosci"] = nr_sposobu_platnosci;
-                w["termin_platnosci"] = termin_platnosci;
+                w["termin"] = termin_platnosci;
                 w["uwagi"] = uwagi;
                 w["drukowanie_uwag"] = drukowanie_uwag.ToString();
                 w["nr_fak_dost"] = nr_fak_dostawcy;
-                w["data_transakcji"] = data_transakcji;
+                w["data"] = data_transakcji;
             });
         }
 
         public bool CzyJestKorektaPrzyg(int doksp_id)
         {
             lock (Blokada)
-                return Wiersze(Dokumenty, w => (int)w["korygowany_id"] == doksp_id && (bool)w["w_przygotowaniu"]).Any();
+                return Wiersze(Dokumenty, w => (int)w["korygowany_id"] == doksp_id && WPrzygotowaniu(w)).Any();
         }
 
         public DataTable ZwrocFaktureSprzedazy(int poz_mp_id)
@@ -855,7 +873,7 @@ namespace SelroTro.MotoDB
             lock (Blokada)
             {
                 var dok_id = Wiersze(Pozycje, p => (int)p["poz_id"] == poz_mp_id).Select(p => (int)p["dok_id"]).FirstOrDefault();
-                return Tabela(Dokumenty, Wiersze(Dokumenty, w => dok_id != 0 && (int)w["dok_id"] == dok_id && !(bool)w["mag"]));
+                return Tabela(Dokumenty, Wiersze(Dokumenty, w => dok_id != 0 && (int)w["dok_id"] == dok_id && !Magazynowy(w)));
             }
         }
 
@@ -868,7 +886,7 @@ namespace SelroTro.MotoDB
                 if (wz == null)
                     return null;
                 PrzeniesPozycje(Wiersze(Pozycje, p => lista_pozid.Contains((int)p["poz_id"])), dokmag_id_new, false);
-                return (string)wz["numer"];
+                return wz["numer"] as string;
             }
         }
 
@@ -879,17 +897,16 @@ namespace SelroTro.MotoDB
                 return Teksty(Wiersze(Dokumenty, w => zrodlo != 0 && (int)w["dok_id"] == zrodlo));
         }
 
-        /// <summary>A new empty WZ in preparation for the contractor; returns its id.</summary>
+        /// <summary>Returns the number of the new WZ of the contractor, in the warehouse and branch.</summary>
         public string UtworzNowaWZPrzeniesienie(int kontr_id, int uzyt_id, decimal kurs, int nr_waluty, int nr_magazynu, int filia_id)
         {
             lock (Blokada)
             {
-                var wz = NowyDokument(true, "WZ", kontr_id, filia_id, uzyt_id);
+                var wz = NowyDokument(Wz, kontr_id, filia_id, uzyt_id);
                 wz["kurs"] = kurs;
                 wz["nr_waluty"] = nr_waluty;
                 wz["nr_magazynu"] = nr_magazynu;
-                wz["w_przygotowaniu"] = true;
-                return wz["dok_id"].ToString();
+                return (string)wz["numer"];
             }
         }
 
@@ -961,7 +978,7 @@ namespace SelroTro.MotoDB
 
         public DataTable ZaladujNaglowekAutomatycznegoDokumentuWzd(int kontrId)
         {
-            return Naglowek(w => (string)w["rodzaj"] == "WZD" && (int)w["kontr_id"] == kontrId && (bool)w["w_przygotowaniu"]);
+            return Naglowek(w => (char)w["rodzaj"] == Wzd && (int)w["kontr_id"] == kontrId && WPrzygotowaniu(w));
         }
 
         /// <summary>The deliveries (PZ) that brought the article of the position.</summary>
@@ -971,8 +988,8 @@ namespace SelroTro.MotoDB
             {
                 var art_id = Wiersze(Pozycje, p => (int)p["poz_id"] == pozId).Select(p => (int?)p["art_id"]).FirstOrDefault();
                 return Wiersze(Pozycje, p => (int)p["art_id"] == art_id).Select(p => Dokument((int)p["dok_id"]))
-                    .Where(d => d != null && przychody.Contains((string)d["rodzaj"])).Distinct()
-                    .Select(d => new ClAutoWzdDaneDostawyDto { DokumentId = (int)d["dok_id"], Numer = (string)d["numer"], Data = (DateTime)d["data"] }).ToArray();
+                    .Where(d => d != null && przychody.Contains((char)d["rodzaj"])).Distinct()
+                    .Select(d => new ClAutoWzdDaneDostawyDto { DokumentId = (int)d["dok_id"], Numer = d["numer"] as string, Data = (DateTime)d["data"] }).ToArray();
             }
         }
 
@@ -980,7 +997,7 @@ namespace SelroTro.MotoDB
         public int ZwrocLiczbeOtwartychRZInternetowych()
         {
             lock (Blokada)
-                return Wiersze(Dokumenty, w => (string)w["rodzaj"] == "RZ" && (string)w["external_id"] != string.Empty).Count();
+                return Wiersze(Dokumenty, w => (char)w["rodzaj"] == Rezerwacja && (string)w["external_id"] != string.Empty).Count();
         }
 
         public ClAutoWzdPozycjaKorektyDto[] ZwrocPozycjeKorekty(int dokspId)
@@ -1024,7 +1041,7 @@ namespace SelroTro.MotoDB
         public WydrukDataDto ZwrocDaneDlaEtykietyWz(string numerWz)
         {
             lock (Blokada)
-                return Wiersze(Dokumenty, w => (string)w["rodzaj"] == "WZ" && (string)w["numer"] == numerWz)
+                return Wiersze(Dokumenty, w => (char)w["rodzaj"] == Wz && w["numer"] as string == numerWz)
                     .Select(w => new WydrukDataDto { Numer = numerWz, KontrId = (int)w["kontr_id"], Data = (DateTime)w["data"] }).FirstOrDefault();
         }
 
@@ -1082,7 +1099,7 @@ namespace SelroTro.MotoDB
         public string[] ZwrocPozycjeOczekujaceDlaRezerwacji(string dokument_rezerwacja)
         {
             lock (Blokada)
-                return Teksty(Wiersze(Dokumenty, w => (string)w["rodzaj"] == "RZ" && (string)w["numer"] == dokument_rezerwacja)
+                return Teksty(Wiersze(Dokumenty, w => (char)w["rodzaj"] == Rezerwacja && w["numer"] as string == dokument_rezerwacja)
                     .SelectMany(w => PozycjeDokumentu((int)w["dok_id"])));
         }
 
@@ -1090,7 +1107,23 @@ namespace SelroTro.MotoDB
         public bool CheckIfOnlyOnInvoice(int dokId, bool dokMag)
         {
             lock (Blokada)
-                return !dokMag && Dokument(dokId) != null && !Wiersze(Dokumenty, w => (bool)w["mag"] && (int)w["powiazany_id"] == dokId).Any();
+                return !dokMag && Dokument(dokId) != null && !Wiersze(Dokumenty, w => Magazynowy(w) && (int)w["powiazany_id"] == dokId).Any();
+        }
+
+        /// <summary>
+        /// The contractor's purchase positions of the period, one line each (number|date|article|quantity|price);
+        /// regeneracje keeps those of articles with a regeneration.
+        /// </summary>
+        public string RaportZakupyZwroty(int kontrId, DateTime dataOd, DateTime dataDo, bool regeneracje)
+        {
+            var pozycje = SVRaport.Czytaj(() => (from d in SVRaport.Dokumenty(dataOd, dataDo, Zakup)
+                                                 where (int)d["kontr_id"] == kontrId
+                                                 from p in Pozycje.Rows.Cast<DataRow>()
+                                                 where (int)p["dok_id"] == (int)d["dok_id"]
+                                                     && (!regeneracje || SVArtykul.regeneracje.Rows.Cast<DataRow>().Any(r => (int)r["artzr_id"] == (int)p["art_id"]))
+                                                 select string.Join("|", d["numer"], d["data"], SVArtykul.Artykul((int)p["art_id"])?["prefiks_indeks"], p["ilosc"], p["cena"]))
+                .ToList());
+            return string.Join(Environment.NewLine, pozycje);
         }
     }
 }

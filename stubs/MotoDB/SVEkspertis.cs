@@ -13,7 +13,7 @@ namespace SelroTro.MotoDB
         public string[] ZwrocRoznice(DateTime dataOd, DateTime dataDo, string typDokumentu)
         {
             lock (SVDokument.Blokada)
-                return SVDokument.Wiersze(SVDokument.Dokumenty, w => (string)w["rodzaj"] == typDokumentu && (DateTime)w["data"] >= dataOd.Date
+                return SVDokument.Wiersze(SVDokument.Dokumenty, w => w["rodzaj"].ToString() == typDokumentu && (DateTime)w["data"] >= dataOd.Date
                     && (DateTime)w["data"] <= dataDo).Select(SVDokument.Tekst).ToArray();
         }
     }

@@ -28,22 +28,36 @@ namespace SelroTro.Zwrotnica.Tests
         {
             var zw = new ZWDokument();
             int kontr = new Random().Next(100000, 200000);
+            var dzis = DateTime.Today;
+            // ZWSprzedaz is not in the build yet: its stand-in prepares the documents and their positions.
+            var sprzedaz = new MotoDB.SVSprzedaz();
+            int Przygotuj(char rodzaj, decimal ilosc, decimal cena)
+            {
+                int id = sprzedaz.UtworzDokumentSpPrzygot(rodzaj, kontr, 1, 1m, 0, 0m, 1, dzis, 'N', "", 'N', "", dzis, Uzyt, 0, 0, Filia, "");
+                sprzedaz.NowaPozycjaProformyPlus(id, 501, kontr, Uzyt, ilosc, cena, 0m, 1, 1, 1, null, 0, 'N', true, 'F');
+                return id;
+            }
 
-            var mm = zw.ZapiszNowyDokumentMM(0, kontr, 1, 1m, 100m, 23m, "do filii 4", 'T', Uzyt, 1, 2, 123m, false, true, 'T', "st1", Filia, 4, 0, false);
-            Assert.StartsWith("MM ", mm.DocumentNumber);
+            int mmPrzyg = Przygotuj('M', 2m, 10m);
+            var mm = zw.ZapiszNowyDokumentMM(mmPrzyg, kontr, 1, 1m, 20m, 0m, "do filii 4", 'T', Uzyt, 1, 2, 20m, false, true, 'T', "st1", Filia, 4, 0, false);
+            Assert.StartsWith("MM/", mm.DocumentNumber);
+            Assert.Equal(0, zw.ZaladujNaglowekDokumentu(mmPrzyg, false).Rows.Count);
             var pzmWz = zw.ZwrocDokumentyPzMWz_DlaMM(mm.DocumentId);
             Assert.Equal(4, (int)pzmWz.Tables["PzM"].Rows.Cast<DataRow>().Single()["filia_id"]);
             int wz = (int)pzmWz.Tables["Wz"].Rows.Cast<DataRow>().Single()["dok_id"];
-            Assert.True(zw.ZapiszProforme(0, "proforma", "T", 2m, Uzyt, kontr));
+            Assert.Equal(2m, zw.ZaladujPozycjeDokumentu(wz, "WZ", "N").Rows.Cast<DataRow>().Single()["ilosc"]);
+            Assert.True(zw.ZapiszProforme(Przygotuj('O', 3m, 5m), "proforma", "T", 2m, Uzyt, kontr));
 
-            Assert.Equal(new[] { "PF", "WZ", "MM" }, Lista(zw, kontr, null).Select(d => d.Split('|')[2]));
-            string[] pf = Lista(zw, kontr, "PF").Single().Split('|');
+            Assert.Equal(new[] { "O", "W", "M" }, Lista(zw, kontr, null).Select(d => d.Split('|')[1]));
+            string[] pf = Lista(zw, kontr, "O").Single().Split('|');
             int pfId = int.Parse(pf[0]);
             DataRow naglowek = zw.ZaladujNaglowekDokumentu(pfId, false).Rows[0];
             Assert.Equal("proforma", naglowek["uwagi"]);
-            Assert.Equal(2m, naglowek["skonto"]);
+            Assert.Equal(15m, naglowek["netto"]);
             Assert.Equal(mm.DocumentNumber, zw.ZaladujNaglowekDokumentu(mm.DocumentId, false).Rows[0]["numer"]);
-            Assert.Equal(0, zw.ZaladujPozycjeDokumentu(mm.DocumentId, "MM", "T").Rows.Count);
+            var pozycja = zw.ZaladujPozycjeDokumentu(mm.DocumentId, "MM", "T").Rows.Cast<DataRow>().Single();
+            Assert.Equal(501, pozycja["art_id"]);
+            Assert.Equal(10m, pozycja["cena"]);
 
             int pilne = zw.ZapiszPriorytet(1, "Pilne " + kontr, "dzisiaj");
             Assert.Contains(zw.ZwrocPriorytetyWz(), p => p.PriorytetId == pilne && p.Nazwa == "Pilne " + kontr);
@@ -52,7 +66,7 @@ namespace SelroTro.Zwrotnica.Tests
             Assert.Equal("F", zw.OdczytajDocelowoZDokumentuWZ(wz));
             Assert.True(zw.SprawdzCzyPriorytetUzywany(pilne));
             Assert.Equal(1, zw.EdytujSposobPlatnosciWDokumentSp(pfId, 3));
-            Assert.Equal(new[] { pfId, 3 }, zw.PobierzIdDokumentuSprzedazyOrazNrSposobuPlatnosciPoNazwie(pf[3]));
+            Assert.Equal(new[] { pfId, 3 }, zw.PobierzIdDokumentuSprzedazyOrazNrSposobuPlatnosciPoNazwie(pf[2]));
             Assert.True(zw.AktualizujPriorytetWz(pilne, 2, "Bardzo pilne " + kontr, "teraz"));
             Assert.Equal(2, zw.ZwrocPriorytetyWz().Single(p => p.PriorytetId == pilne).Kolejnosc);
             Assert.True(zw.UsunPriorytetWz(pilne));

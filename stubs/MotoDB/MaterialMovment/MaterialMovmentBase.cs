@@ -19,15 +19,16 @@ namespace SelroTro.MotoDB.MaterialMovment
         {
             lock (SVDokument.Blokada)
             {
-                var mm = SVDokument.NowyDokument(false, "MM", kontr_id, filia_id, uzyt_id);
+                var mm = SVDokument.NowyDokument(SVDokument.Mm, kontr_id, filia_id, uzyt_id);
                 mm["nr_waluty"] = nr_waluty;
                 mm["kurs"] = kurs;
                 mm["uwagi"] = uwagi;
                 mm["drukowanie_uwag"] = drukowanie_uwag.ToString();
                 mm["nr_magazynu"] = nr_magazynu_zrodlo;
-                mm["nr_magazynu_docel"] = nr_magazynu_docel;
+                mm["mag_docelowy"] = nr_magazynu_docel;
                 mm["filia_docel_id"] = filia_docel_id;
-                mm["w_przygotowaniu"] = w_przygotowaniu;
+                if (w_przygotowaniu)
+                    mm["numer"] = System.DBNull.Value;
                 int mm_id = (int)mm["dok_id"];
                 var stary = SVDokument.Dokument(dokMM_id_old);
                 if (stary != null)
@@ -39,16 +40,16 @@ namespace SelroTro.MotoDB.MaterialMovment
                 mm["vat"] = vat;
                 if (!w_przygotowaniu && wydanie_magazynowe == 'T')
                 {
-                    Wydaj(mm, "WZ", filia_id, nr_magazynu_zrodlo)["wydrukowany"] = wydrukWz;
-                    Wydaj(mm, "PZM", filia_docel_id, nr_magazynu_docel);
+                    Wydaj(mm, SVDokument.Wz, filia_id, nr_magazynu_zrodlo)["wydrukowany"] = wydrukWz;
+                    Wydaj(mm, SVDokument.PzM, filia_docel_id, nr_magazynu_docel);
                 }
-                return new MaterialMovementCreationInfo { DocumentId = mm_id, DocumentNumber = (string)mm["numer"] };
+                return new MaterialMovementCreationInfo { DocumentId = mm_id, DocumentNumber = mm["numer"] as string };
             }
         }
 
-        protected static DataRow Wydaj(DataRow mm, string rodzaj, int filia_id, int nr_magazynu)
+        protected static DataRow Wydaj(DataRow mm, char rodzaj, int filia_id, int nr_magazynu)
         {
-            var w = SVDokument.KopiaDokumentu(mm, true, rodzaj);
+            var w = SVDokument.KopiaDokumentu(mm, rodzaj);
             w["filia_id"] = filia_id;
             w["nr_magazynu"] = nr_magazynu;
             SVDokument.PrzeniesPozycje(SVDokument.PozycjeDokumentu((int)mm["dok_id"]), (int)w["dok_id"], true);
@@ -60,7 +61,7 @@ namespace SelroTro.MotoDB.MaterialMovment
         {
             lock (SVDokument.Blokada)
                 SVDokument.UsunDokumenty(SVDokument.Wiersze(SVDokument.Dokumenty, w => (int)w["dok_id"] == DokMM_id
-                    || ((int)w["powiazany_id"] == DokMM_id && new[] { "WZ", "PZM" }.Contains((string)w["rodzaj"]))));
+                    || ((int)w["powiazany_id"] == DokMM_id && new[] { SVDokument.Wz, SVDokument.PzM }.Contains((char)w["rodzaj"]))));
         }
 
         public void ZapiszFilieMagazynDocelowy(int dokspId, int filiaId, int nrMagazynu)
@@ -73,7 +74,7 @@ namespace SelroTro.MotoDB.MaterialMovment
             lock (SVDokument.Blokada)
             {
                 var w = SVDokument.Dokument(dokspId);
-                return w == null ? null : new MMFiliaMagazynDocelowyDto { FiliaId = (int)w["filia_docel_id"], NrMagazynu = (int)w["nr_magazynu_docel"] };
+                return w == null ? null : new MMFiliaMagazynDocelowyDto { FiliaId = (int)w["filia_docel_id"], NrMagazynu = (int)w["mag_docelowy"] };
             }
         }
     }

@@ -9,16 +9,16 @@ namespace SelroTro.MotoDB.MaterialMovment
             lock (SVDokument.Blokada)
             {
                 var wz = SVDokument.Dokument(dokmag_id);
-                if (wz == null || (string)wz["rodzaj"] != "WZ")
+                if (wz == null || (char)wz["rodzaj"] != SVDokument.Wz)
                     return false;
-                var mm = SVDokument.KopiaDokumentu(wz, false, "MM");
+                var mm = SVDokument.KopiaDokumentu(wz, SVDokument.Mm);
                 mm["uzyt_id"] = uzyt_id;
                 mm["filia_id"] = filia_id;
                 mm["filia_docel_id"] = filia_id_docel;
-                mm["nr_magazynu_docel"] = nr_mag_docel;
+                mm["mag_docelowy"] = nr_mag_docel;
                 SVDokument.PrzeniesPozycje(SVDokument.PozycjeDokumentu(dokmag_id), (int)mm["dok_id"], true);
                 wz["powiazany_id"] = mm["dok_id"];
-                Wydaj(mm, "PZM", filia_id_docel, nr_mag_docel);
+                Wydaj(mm, SVDokument.PzM, filia_id_docel, nr_mag_docel);
                 return true;
             }
         }
