@@ -1,4 +1,4 @@
-// Stand-in for the back end that this repository does not hold: where a returned article goes back to.
+// Stand-in for the back end that this repository does not hold: where the goods of a return or shortage go back to.
 namespace SelroTro.MotoCls
 {
     public class LokalizacjaZwroty

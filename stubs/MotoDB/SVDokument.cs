@@ -14,42 +14,41 @@ namespace SelroTro.MotoDB
     /// <summary>
     /// One set of document rows for every service that keeps or reads documents. A document is a
     /// sales one (invoice 'F', receipt 'P', pro forma 'O', correction 'K', collective correction 'C',
-    /// MM 'M', reservation 'R') or a warehouse one (WZ 'W', WZD 'D', purchase 'Z', PZM 'I', purchase
-    /// correction 'J'); it counts once it has a number (a sales document gets it when it is issued),
-    /// before that it is in preparation. A document links to the one it came from or belongs to
-    /// through powiazany_id and to the one it corrects through korygowany_id. Rows that go out as a
-    /// string are their values joined with '|'. The other document stand-ins (SVSprzedaz,
-    /// MaterialMovment, SVTaxFree, SVEkspertis, SVRaport) read and write these rows.
+    /// MM 'M', reservation 'B'), a warehouse one (WZ 'W', purchase 'Z', PZM 'I', purchase correction
+    /// 'J') or one of SVDostawa's (delivery 'D', return 'R', goods exchange 'T'); it counts once it
+    /// has a number (a sales document gets it when it is issued) and is in preparation before that or
+    /// while w_przygotowaniu is set. A document links to the one it came from or belongs to through
+    /// powiazany and to the one it corrects through korygowany_id. Rows that go out as a string are
+    /// their values joined with '|'. The other document stand-ins (SVSprzedaz, SVDostawa,
+    /// MaterialMovment, SVTaxFree, SVEkspertis, SVRaport, SVInne) read and write these rows.
     /// </summary>
     public class SVDokument
     {
-        internal const char Faktura = 'F', Paragon = 'P', Wz = 'W', Mm = 'M', Zakup = 'Z';
-        internal const char Proforma = 'O', Korekta = 'K', KorektaZbiorcza = 'C', Rezerwacja = 'R', Wzd = 'D', PzM = 'I', KorektaZakupu = 'J';
+        internal const char Faktura = 'F', Paragon = 'P', Wz = 'W', Mm = 'M', Zakup = 'Z', Dostawa = 'D', Zwrot = 'R', ZamianaTowarowa = 'T';
+        internal const char Proforma = 'O', Korekta = 'K', KorektaZbiorcza = 'C', Rezerwacja = 'B', PzM = 'I', KorektaZakupu = 'J';
 
         internal static readonly object Blokada = new object();
-        internal static readonly DataTable Dokumenty = TabelaWPamieci.ZDomyslnymi(TabelaWPamieci.Utworz("dokumenty", "dok_id:int", "rodzaj:char",
-            "numer", "data:date", "kontr_id:int", "filia_id:int", "nr_magazynu:int", "mag_docelowy:int", "uzyt_id:int", "nr_sposobu_platnosci:int",
-            "termin:date", "skonto:decimal", "netto:decimal", "vat:decimal", "nr_waluty:int", "kurs:decimal", "uwagi", "drukowanie_uwag",
-            "docelowo", "zbiorcze_wydanie", "autoFA", "odbior_osobisty:bool", "wz_komisowa", "specjalna:bool", "priorytet_id:int", "trasa_odbior",
-            "trasa_id:int", "dostawa_id:int", "numer_przewozowy", "external_id", "powiazany_id:int", "korygowany_id:int", "wydrukowany:bool",
-            "fiskalny:bool", "zablokowal:int", "skanowany:bool", "status_mag:int", "reklamowa:bool", "filia_docel_id:int", "nr_faktora:int",
-            "tytul_korekty_id:int", "tytul_korekty", "pochodzenie_korekty", "nr_fak_dost", "pomijany_rotacja", "mpp:bool"));
-        internal static readonly DataTable Pozycje = TabelaWPamieci.ZDomyslnymi(TabelaWPamieci.Utworz("pozycje", "poz_id:int", "dok_id:int",
-            "art_id:int", "ilosc:decimal", "cena:decimal", "stawka_vat:decimal", "zeskanowano:decimal"));
-        private static readonly DataTable numeracje = TabelaWPamieci.ZDomyslnymi(TabelaWPamieci.Utworz("numeracje", "num_id:int", "rodzaj:char",
-            "format", "zerowanie:char", "numer:int", "domyslny:bool"));
+        internal static readonly DataTable Dokumenty = TabelaWPamieci.Utworz("dokumenty", "dok_id:int", "rodzaj:char", "numer", "data:date",
+            "kontr_id:int", "filia_id:int", "nr_magazynu:int", "mag_docelowy:int", "uzyt_id:int", "nr_sposobu_platnosci:int", "termin:date",
+            "kontr_skrot", "kurs:decimal", "netto:decimal", "vat:decimal", "wartosc:decimal", "uwagi", "numer_fak_dost", "rodzaj_pz:char",
+            "elektroniczny:char", "zrodlo", "komis:bool", "zerowy_vat:bool", "marza:decimal", "powiazany:int", "w_trakcie:bool",
+            "w_przygotowaniu:bool", "sprawdzona:bool", "mag_pm", "dane_spr", "skasowany:bool", "skonto:decimal", "nr_waluty:int",
+            "drukowanie_uwag", "docelowo", "zbiorcze_wydanie", "autoFA", "odbior_osobisty:bool", "wz_komisowa", "specjalna:bool",
+            "priorytet_id:int", "trasa_odbior", "trasa_id:int", "dostawa_id:int", "numer_przewozowy", "external_id", "korygowany_id:int",
+            "wydrukowany:bool", "fiskalny:bool", "zablokowal:int", "skanowany:bool", "status_mag:int", "reklamowa:bool", "filia_docel_id:int",
+            "nr_faktora:int", "tytul_korekty_id:int", "tytul_korekty", "pochodzenie_korekty", "pomijany_rotacja", "mpp:bool");
+        internal static readonly DataTable Pozycje = TabelaWPamieci.Utworz("pozycje", "poz_id:int", "dok_id:int", "art_id:int", "ilosc:decimal",
+            "cena:decimal", "ilosc_w_dostawie:decimal", "cena_zbytu:decimal", "cena_bazowa:decimal", "nr_stawki_vat:int", "nr_magazynu:int",
+            "uwagi", "komis:bool", "ilosc_skan:decimal", "znacznik_skan:char", "pozreg_id:int", "pozzr_id:int", "tryb");
+        private static readonly DataTable numeracje = TabelaWPamieci.Utworz("numeracje", "num_id:int", "rodzaj:char", "format", "zerowanie:char",
+            "numer:int", "domyslny:bool");
         private static readonly DataTable priorytety = TabelaWPamieci.Utworz("priorytety", "priorytet_id:int", "kolejnosc:int", "nazwa", "opis");
         private static readonly DataTable adnotacje = TabelaWPamieci.Utworz("adnotacje_dokumentow", "dok_id:int", "sp_mag:bool", "adn_id:int");
         private static readonly DataTable dodatkowePlatnosci = TabelaWPamieci.Utworz("dodatkowe_platnosci", "doksp_id:int", "nr_sposobu_platnosci:int", "wartosc:decimal");
-        private static readonly char[] magazynowe = { Wz, Wzd, Zakup, PzM, KorektaZakupu }, przychody = { Zakup, PzM }, rozchody = { Wz, Wzd };
-        private static readonly string[] prefiksy = { "FA", "PA", "PF", "KOR", "FKZ", "MM", "RZ", "WZ", "WZD", "PZ", "PZM", "PZK" };
+        private static readonly char[] magazynowe = { Wz, Zwrot, Zakup, PzM, KorektaZakupu, Dostawa, ZamianaTowarowa }, przychody = { Zakup, PzM },
+            rozchody = { Wz, Zwrot };
+        private static readonly string[] prefiksy = { "FA", "PA", "PF", "KOR", "FKZ", "MM", "RZ", "WZ", "PZ", "PZM", "PZK", "PzD", "WzD", "ZT" };
         private static int ostatnieId;
-
-        /// <summary>A document has no number until it is issued.</summary>
-        static SVDokument()
-        {
-            Dokumenty.Columns["numer"].DefaultValue = DBNull.Value;
-        }
 
         internal static IEnumerable<DataRow> Wiersze(DataTable tabela, Func<DataRow, bool> warunek)
         {
@@ -86,7 +85,7 @@ namespace SelroTro.MotoDB
 
         private static IEnumerable<DataRow> Powiazane(int dok_id, params char[] rodzaje)
         {
-            return Wiersze(Dokumenty, w => (int)w["powiazany_id"] == dok_id && rodzaje.Contains((char)w["rodzaj"]));
+            return Wiersze(Dokumenty, w => (int)w["powiazany"] == dok_id && rodzaje.Contains((char)w["rodzaj"]));
         }
 
         internal static bool Magazynowy(DataRow w)
@@ -96,12 +95,12 @@ namespace SelroTro.MotoDB
 
         internal static bool WPrzygotowaniu(DataRow w)
         {
-            return w["numer"] == DBNull.Value;
+            return w["numer"] == DBNull.Value || (bool)w["w_przygotowaniu"];
         }
 
         internal static string Numer(char rodzaj, int dok_id)
         {
-            return prefiksy["FPOKCMRWDZIJ".IndexOf(rodzaj)] + "/" + dok_id;
+            return prefiksy["FPOKCMBWZIJDRT".IndexOf(rodzaj)] + "/" + dok_id;
         }
 
         /// <summary>A new document of the kind, numbered "prefix/id", dated today; the caller fills the rest.</summary>
@@ -129,8 +128,8 @@ namespace SelroTro.MotoDB
             w["dok_id"] = id;
             w["numer"] = numer;
             w["rodzaj"] = rodzaj;
-            w["powiazany_id"] = zrodlo["dok_id"];
-            w["wydrukowany"] = false;
+            w["powiazany"] = zrodlo["dok_id"];
+            w["wydrukowany"] = w["w_przygotowaniu"] = false;
             return w;
         }
 
@@ -150,7 +149,7 @@ namespace SelroTro.MotoDB
                 Podsumuj(id);
         }
 
-        /// <summary>Net and VAT of a document from its positions.</summary>
+        /// <summary>The net value of a document from its positions; its VAT stays as it was given.</summary>
         internal static void Podsumuj(int dok_id)
         {
             var w = Dokument(dok_id);
@@ -158,7 +157,7 @@ namespace SelroTro.MotoDB
                 return;
             var pozycje = PozycjeDokumentu(dok_id);
             w["netto"] = pozycje.Sum(p => (decimal)p["ilosc"] * (decimal)p["cena"]);
-            w["vat"] = Math.Round(pozycje.Sum(p => (decimal)p["ilosc"] * (decimal)p["cena"] * (decimal)p["stawka_vat"] / 100m), 2);
+            w["wartosc"] = (decimal)w["netto"] + (decimal)w["vat"];
         }
 
         /// <summary>Removes documents with their positions.</summary>
@@ -188,7 +187,7 @@ namespace SelroTro.MotoDB
             lock (Blokada)
             {
                 var w = Dokument(dok_id);
-                return w == null ? default(T) : (T)w[kolumna];
+                return w != null && w[kolumna] is T wartosc ? wartosc : default(T);
             }
         }
 
@@ -216,9 +215,9 @@ namespace SelroTro.MotoDB
             int sort_kontr, string filtr_uwagi, int uzytkownik_id)
         {
             var lista = Wiersze(Dokumenty, w => (kontr_id == 0 || (int)w["kontr_id"] == kontr_id) && Jest(w["rodzaj"].ToString(), rodzaj)
-                && Jest((string)w["docelowo"], docelowo) && (filia_id == 0 || (int)w["filia_id"] == filia_id)
+                && Jest(w["docelowo"] as string, docelowo) && (filia_id == 0 || (int)w["filia_id"] == filia_id)
                 && (DateTime)w["data"] >= data_od.Date && (DateTime)w["data"] <= data_do
-                && (string.IsNullOrEmpty(filtr_uwagi) || ((string)w["uwagi"]).Contains(filtr_uwagi))
+                && (string.IsNullOrEmpty(filtr_uwagi) || (w["uwagi"] as string ?? string.Empty).Contains(filtr_uwagi))
                 && (uzytkownik_id == 0 || (int)w["uzyt_id"] == uzytkownik_id)).OrderByDescending(w => (int)w["dok_id"]);
             return (sort_kontr != 0 ? lista.OrderBy(w => (int)w["kontr_id"]) : lista).ToList();
         }
@@ -285,7 +284,7 @@ namespace SelroTro.MotoDB
         public DataTable ZwrocWzRaport(DateTime dataOd, DateTime dataDo, int uzyt_id, char docelowo, bool tylko_wazne, int kontr_id, bool fiks, int[] filia, int? sprzedawca)
         {
             return Naglowek(w => (char)w["rodzaj"] == Wz && (DateTime)w["data"] >= dataOd.Date && (DateTime)w["data"] <= dataDo
-                && (uzyt_id == 0 || (int)w["uzyt_id"] == uzyt_id) && (docelowo == '\0' || docelowo == ' ' || (string)w["docelowo"] == docelowo.ToString())
+                && (uzyt_id == 0 || (int)w["uzyt_id"] == uzyt_id) && (docelowo == '\0' || docelowo == ' ' || w["docelowo"] as string == docelowo.ToString())
                 && (kontr_id == 0 || (int)w["kontr_id"] == kontr_id) && (filia == null || filia.Length == 0 || filia.Contains((int)w["filia_id"]))
                 && (sprzedawca == null || (int)w["uzyt_id"] == sprzedawca));
         }
@@ -351,7 +350,7 @@ namespace SelroTro.MotoDB
         public string[] ZwrocDokumentyDoceloweDlaPZ(int dokmag_id)
         {
             lock (Blokada)
-                return Teksty(Wiersze(Dokumenty, w => (int)w["powiazany_id"] == dokmag_id));
+                return Teksty(Wiersze(Dokumenty, w => (int)w["powiazany"] == dokmag_id));
         }
 
         public string[] ZaladujDokumentySpMag(int kontr_id, string rodzaj, string podtyp, int dok_id, bool gora_dol, int rozmiar, string status, string docelowo,
@@ -469,7 +468,7 @@ namespace SelroTro.MotoDB
                 if (zrodlo == null)
                     return null;
                 var wz = KopiaDokumentu(zrodlo, Wz);
-                wz["powiazany_id"] = zrodlo["powiazany_id"];
+                wz["powiazany"] = zrodlo["powiazany"];
                 wz["wydrukowany"] = drukuj_fizycznie;
                 dokmag_new = (int)wz["dok_id"];
                 PrzeniesPozycje(PozycjeDokumentu(dokmag_id), dokmag_new, false);
@@ -514,6 +513,7 @@ namespace SelroTro.MotoDB
                 if ((char)w["rodzaj"] != Proforma || WPrzygotowaniu(w))
                     w["numer"] = Numer(Proforma, (int)w["dok_id"]);
                 w["rodzaj"] = Proforma;
+                w["w_przygotowaniu"] = false;
                 w["uwagi"] = uwagi;
                 w["drukowanie_uwag"] = drukowanie_uwag;
                 w["skonto"] = skonto;
@@ -571,7 +571,7 @@ namespace SelroTro.MotoDB
                 var fkz = NowyDokument(KorektaZbiorcza, kontr_id, filia_id, uzyt_id);
                 fkz["nr_waluty"] = nr_waluty;
                 fkz["nr_sposobu_platnosci"] = nrSposobuPlatnosci;
-                korekty.ForEach(k => k["powiazany_id"] = fkz["dok_id"]);
+                korekty.ForEach(k => k["powiazany"] = fkz["dok_id"]);
                 fkz["netto"] = korekty.Sum(k => (decimal)k["netto"]);
                 fkz["vat"] = korekty.Sum(k => (decimal)k["vat"]);
                 wartoscPln = (decimal)fkz["netto"] + (decimal)fkz["vat"];
@@ -610,7 +610,7 @@ namespace SelroTro.MotoDB
                     .Where(x => x.d != null && (int)x.d["nr_magazynu"] == nr_magazynu).ToList();
                 Func<char[], decimal> suma = rodzaje => ruchy.Where(x => rodzaje.Contains((char)x.d["rodzaj"])).Sum(x => (decimal)x.p["ilosc"]);
                 decimal przych = suma(przychody), rozch = suma(rozchody);
-                var braki = ruchy.Where(x => (char)x.d["rodzaj"] == Wzd).Sum(x => (decimal)x.p["ilosc"] - (decimal)x.p["zeskanowano"]);
+                var braki = ruchy.Where(x => (char)x.d["rodzaj"] == Zwrot).Sum(x => (decimal)x.p["ilosc"] - (decimal)x.p["ilosc_skan"]);
                 return string.Join("|", licz_przych_rozch ? przych : 0, licz_przych_rozch ? rozch : 0, licz_wz ? suma(new[] { Wz }) : 0,
                     licz_rz ? suma(new[] { Rezerwacja }) : 0, licz_pozostalo ? przych - rozch : 0, licz_wzd_braki ? braki : 0);
             }
@@ -618,7 +618,7 @@ namespace SelroTro.MotoDB
 
         public bool SprawdzPrzypisanieDoDokSp(int dokmag_id)
         {
-            return Czytaj<int>(dokmag_id, "powiazany_id") != 0;
+            return Czytaj<int>(dokmag_id, "powiazany") != 0;
         }
 
         public bool PrzeliczCenyNaWZ(int dok_id, int kontr_id, int uzyt_id, int sposob_podsumowania)
@@ -682,12 +682,12 @@ namespace SelroTro.MotoDB
         public DataTable ZaladujWZDoFakturowania(int kontr_id, string docelowo_in, int filia_id, string nipx)
         {
             return Naglowek(w => (char)w["rodzaj"] == Wz && (int)w["kontr_id"] == kontr_id && (int)w["filia_id"] == filia_id
-                && (int)w["powiazany_id"] == 0 && Jest((string)w["docelowo"], docelowo_in));
+                && (int)w["powiazany"] == 0 && Jest(w["docelowo"] as string, docelowo_in));
         }
 
         public DataTable ZaladujWZDNaRW(int kontr_id, int filia_id)
         {
-            return Naglowek(w => (char)w["rodzaj"] == Wzd && (int)w["kontr_id"] == kontr_id && (int)w["filia_id"] == filia_id);
+            return Naglowek(w => (char)w["rodzaj"] == Zwrot && (int)w["kontr_id"] == kontr_id && (int)w["filia_id"] == filia_id);
         }
 
         /// <summary>Edits the sales document; usun_splaty drops its additional payments. Returns how many documents changed.</summary>
@@ -705,7 +705,7 @@ namespace SelroTro.MotoDB
                 w["uzyt_id"] = uzyt_id;
                 w["nr_faktora"] = nr_faktora;
                 w["tytul_korekty_id"] = tytul_korekty_id;
-                w["nr_fak_dost"] = nr_fak_dost;
+                w["numer_fak_dost"] = nr_fak_dost;
                 w["data"] = data_transakcji;
                 w["pomijany_rotacja"] = pomijany_rotacja.ToString();
                 w["tytul_korekty"] = tytul_korekty;
@@ -733,7 +733,7 @@ namespace SelroTro.MotoDB
         public string[] OdczytajNrDokIExternalIdZDokumentu(int dokmag_id)
         {
             lock (Blokada)
-                return Wiersze(Dokumenty, w => (int)w["dok_id"] == dokmag_id).SelectMany(w => new[] { w["numer"] as string, (string)w["external_id"] }).ToArray();
+                return Wiersze(Dokumenty, w => (int)w["dok_id"] == dokmag_id).SelectMany(w => new[] { w["numer"] as string, w["external_id"] as string }).ToArray();
         }
 
         public int OdczytajNrMagazynuZDokumentu(int dokmag_id)
@@ -744,7 +744,7 @@ namespace SelroTro.MotoDB
         public string[] ZwrocNumerDokumentuSpJezeliJestExternalId(int doksp_id)
         {
             var numery = OdczytajNrDokIExternalIdZDokumentu(doksp_id);
-            return numery.Length == 2 && numery[1] != string.Empty ? numery : new string[0];
+            return numery.Length == 2 && !string.IsNullOrEmpty(numery[1]) ? numery : new string[0];
         }
 
         public DataTable ZaladujNaglowekDokumentu(int dok_id, bool mag_sp)
@@ -759,7 +759,7 @@ namespace SelroTro.MotoDB
 
         public DataTable ZaladujNaglowekDokumentuPowiazanego(int dok_id, bool mag_sp)
         {
-            var powiazany = Czytaj<int>(dok_id, "powiazany_id");
+            var powiazany = Czytaj<int>(dok_id, "powiazany");
             return Naglowek(w => powiazany != 0 && (int)w["dok_id"] == powiazany);
         }
 
@@ -803,7 +803,7 @@ namespace SelroTro.MotoDB
                 var faktura = KopiaDokumentu(paragon, Faktura);
                 faktura["uzyt_id"] = uzyt_id;
                 PrzeniesPozycje(PozycjeDokumentu(doksp_id_par), (int)faktura["dok_id"], true);
-                paragon["powiazany_id"] = faktura["dok_id"];
+                paragon["powiazany"] = faktura["dok_id"];
                 return (string)faktura["numer"];
             }
         }
@@ -857,7 +857,7 @@ namespace SelroTro.MotoDB
                 w["termin"] = termin_platnosci;
                 w["uwagi"] = uwagi;
                 w["drukowanie_uwag"] = drukowanie_uwag.ToString();
-                w["nr_fak_dost"] = nr_fak_dostawcy;
+                w["numer_fak_dost"] = nr_fak_dostawcy;
                 w["data"] = data_transakcji;
             });
         }
@@ -892,7 +892,7 @@ namespace SelroTro.MotoDB
 
         public string[] ZwrocDaneZrodloweDokumentuZD(int zd_id)
         {
-            var zrodlo = Czytaj<int>(zd_id, "powiazany_id");
+            var zrodlo = Czytaj<int>(zd_id, "powiazany");
             lock (Blokada)
                 return Teksty(Wiersze(Dokumenty, w => zrodlo != 0 && (int)w["dok_id"] == zrodlo));
         }
@@ -929,7 +929,7 @@ namespace SelroTro.MotoDB
         {
             lock (Blokada)
                 return priorytety.Rows.Cast<DataRow>().OrderBy(p => (int)p["kolejnosc"]).Select(p => new DcPriorytetWz { PriorytetId = (int)p["priorytet_id"],
-                    Kolejnosc = (int)p["kolejnosc"], Nazwa = (string)p["nazwa"], Opis = (string)p["opis"] }).ToArray();
+                    Kolejnosc = (int)p["kolejnosc"], Nazwa = p["nazwa"] as string, Opis = p["opis"] as string }).ToArray();
         }
 
         public bool AktualizujPriorytetWz(int priorytetId, int kolejnosc, string nazwa, string opis)
@@ -976,9 +976,12 @@ namespace SelroTro.MotoDB
             return Czytaj<bool>(dokmagId, "skanowany");
         }
 
+        /// <summary>The contractor's latest saved return (WzD): an automatic one is saved as it is made.</summary>
         public DataTable ZaladujNaglowekAutomatycznegoDokumentuWzd(int kontrId)
         {
-            return Naglowek(w => (char)w["rodzaj"] == Wzd && (int)w["kontr_id"] == kontrId && WPrzygotowaniu(w));
+            lock (Blokada)
+                return Tabela(Dokumenty, Wiersze(Dokumenty, w => (char)w["rodzaj"] == Zwrot && (int)w["kontr_id"] == kontrId && !WPrzygotowaniu(w))
+                    .Reverse().Take(1));
         }
 
         /// <summary>The deliveries (PZ) that brought the article of the position.</summary>
@@ -997,7 +1000,7 @@ namespace SelroTro.MotoDB
         public int ZwrocLiczbeOtwartychRZInternetowych()
         {
             lock (Blokada)
-                return Wiersze(Dokumenty, w => (char)w["rodzaj"] == Rezerwacja && (string)w["external_id"] != string.Empty).Count();
+                return Wiersze(Dokumenty, w => (char)w["rodzaj"] == Rezerwacja && !string.IsNullOrEmpty(w["external_id"] as string)).Count();
         }
 
         public ClAutoWzdPozycjaKorektyDto[] ZwrocPozycjeKorekty(int dokspId)
@@ -1011,14 +1014,14 @@ namespace SelroTro.MotoDB
         {
             lock (Blokada)
                 foreach (var p in Wiersze(Pozycje, p => (int)p["poz_id"] == pozId))
-                    p["zeskanowano"] = (decimal)p["zeskanowano"] + ilosc;
+                    p["ilosc_skan"] = (decimal)p["ilosc_skan"] + ilosc;
         }
 
         public IloscZeskanowanychPozycjiDto[] ZwrocIloscZeskanowanychDlaPozycjiWz(int[] pozycjeWZ)
         {
             lock (Blokada)
                 return Wiersze(Pozycje, p => pozycjeWZ.Contains((int)p["poz_id"]))
-                    .Select(p => new IloscZeskanowanychPozycjiDto { PozId = (int)p["poz_id"], Ilosc = (decimal)p["zeskanowano"] }).ToArray();
+                    .Select(p => new IloscZeskanowanychPozycjiDto { PozId = (int)p["poz_id"], Ilosc = (decimal)p["ilosc_skan"] }).ToArray();
         }
 
         public void UstawStatusMagazynowyWz(int dokmagId, int status)
@@ -1032,7 +1035,7 @@ namespace SelroTro.MotoDB
             lock (Blokada)
             {
                 foreach (var p in PozycjeDokumentu(command.DokmagId))
-                    p["ilosc"] = p["zeskanowano"];
+                    p["ilosc"] = p["ilosc_skan"];
                 TabelaWPamieci.Usun(Pozycje, p => (int)p["dok_id"] == command.DokmagId && (decimal)p["ilosc"] == 0);
                 Podsumuj(command.DokmagId);
             }
@@ -1107,7 +1110,7 @@ namespace SelroTro.MotoDB
         public bool CheckIfOnlyOnInvoice(int dokId, bool dokMag)
         {
             lock (Blokada)
-                return !dokMag && Dokument(dokId) != null && !Wiersze(Dokumenty, w => Magazynowy(w) && (int)w["powiazany_id"] == dokId).Any();
+                return !dokMag && Dokument(dokId) != null && !Wiersze(Dokumenty, w => Magazynowy(w) && (int)w["powiazany"] == dokId).Any();
         }
 
         /// <summary>

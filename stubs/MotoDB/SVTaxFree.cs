@@ -12,8 +12,8 @@ namespace SelroTro.MotoDB
     /// </summary>
     public class SVTaxFree
     {
-        private static readonly DataTable dokumenty = TabelaWPamieci.ZDomyslnymi(TabelaWPamieci.Utworz("taxfree", "tf_id:int", "filia_id:int", "numer",
-            "doksp_id:int", "data_wystawienia:date", "tf_kontr_id:int", "uzyt_id:int", "rozliczone:bool", "wydrukowany:bool", "wydrukowal:int", "data_wydruku:date"));
+        private static readonly DataTable dokumenty = TabelaWPamieci.Utworz("taxfree", "tf_id:int", "filia_id:int", "numer",
+            "doksp_id:int", "data_wystawienia:date", "tf_kontr_id:int", "uzyt_id:int", "rozliczone:bool", "wydrukowany:bool", "wydrukowal:int", "data_wydruku:date");
         private static readonly DataTable pozycje = TabelaWPamieci.Utworz("taxfree_pozycje", "tf_id:int", "poz_id:int", "pozycja");
         private static readonly DataTable kontrahenci = TabelaWPamieci.Utworz("taxfree_kontrahenci", "tf_kontr_id:int", "nazwisko", "imie", "panstwo",
             "kod", "miasto", "ulica", "nr_paszportu", "uzyt_id:int");

@@ -7,7 +7,7 @@ namespace SelroTro.MotoDB
 {
     internal static class TabelaWPamieci
     {
-        /// <summary>Columns as "name" (string) or "name:int", "name:decimal", "name:bool", "name:date", "name:char".</summary>
+        /// <summary>Columns as "name" (string) or "name:int", "name:decimal", "name:bool", "name:date", "name:char"; a number, flag or date not given is zero.</summary>
         public static DataTable Utworz(string nazwa, params string[] kolumny)
         {
             var tabela = new DataTable(nazwa);
@@ -20,17 +20,10 @@ namespace SelroTro.MotoDB
                     : czesci[1] == "bool" ? typeof(bool)
                     : czesci[1] == "char" ? typeof(char)
                     : typeof(DateTime);
-                tabela.Columns.Add(czesci[0], typ);
+                var kolumnaTabeli = tabela.Columns.Add(czesci[0], typ);
+                if (typ != typeof(string))
+                    kolumnaTabeli.DefaultValue = Activator.CreateInstance(typ);
             }
-            return tabela;
-        }
-
-        /// <summary>Gives every column a default ("" for text, DateTime.MinValue for dates, 0 or false otherwise).</summary>
-        public static DataTable ZDomyslnymi(DataTable tabela)
-        {
-            foreach (DataColumn kolumna in tabela.Columns)
-                kolumna.DefaultValue = kolumna.DataType == typeof(string) ? string.Empty
-                    : kolumna.DataType == typeof(DateTime) ? DateTime.MinValue : Activator.CreateInstance(kolumna.DataType);
             return tabela;
         }
 

@@ -27,8 +27,7 @@ namespace SelroTro.MotoDB.MaterialMovment
                 mm["nr_magazynu"] = nr_magazynu_zrodlo;
                 mm["mag_docelowy"] = nr_magazynu_docel;
                 mm["filia_docel_id"] = filia_docel_id;
-                if (w_przygotowaniu)
-                    mm["numer"] = System.DBNull.Value;
+                mm["w_przygotowaniu"] = w_przygotowaniu;
                 int mm_id = (int)mm["dok_id"];
                 var stary = SVDokument.Dokument(dokMM_id_old);
                 if (stary != null)
