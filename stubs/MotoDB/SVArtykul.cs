@@ -7,6 +7,7 @@ using SelroTro.MotoDB.Dtos;
 using SelroTro.Ogolne.Abstractions.Articles;
 using SelroTro.Ogolne.Dto.Artykuly;
 using SelroTro.Ogolne.Models;
+using static SelroTro.MotoDB.TabelaWPamieci;
 
 namespace SelroTro.MotoDB
 {
@@ -35,7 +36,7 @@ namespace SelroTro.MotoDB
         private static readonly DataTable numeryDostawcy = TabelaWPamieci.Utworz("numery_dostawcy", "art_id:int", "kontr_id:int", "numer");
         internal static readonly DataTable lokacje = TabelaWPamieci.Utworz("lokacje", "art_id:int", "nr_magazynu:int", "lokacja");
         internal static readonly DataTable artykulyLokalizacji = TabelaWPamieci.Utworz("artykuly_lokalizacji", "art_id:int", "lokalizacja_id:int",
-            "magazyn_id:int", "stan:decimal", "domyslna:bool");
+            "magazyn_id:int", "stan:decimal", "domyslna:bool", "mag_id:int");
         private static readonly DataTable zestawy = TabelaWPamieci.Utworz("zestawy", "zest_id:int", "art_id:int");
         internal static readonly DataTable regeneracje = TabelaWPamieci.Utworz("regeneracje", "reg_id:int", "artzr_id:int", "cena_zbytu:decimal",
             "nr_waluty:int", "nr_jm:int", "nr_stawki_vat:int", "uzyt_id:int", "manager_id:int", "opis", "aktywny", "tylko_fa");
@@ -49,16 +50,6 @@ namespace SelroTro.MotoDB
         private static readonly List<string> cenyZbytu = new List<string>();
         private static readonly List<string> mapowaniaRegeneracji = new List<string>();
         private static int ostatnieId;
-
-        private static IEnumerable<DataRow> Wiersze(DataTable tabela, Func<DataRow, bool> warunek)
-        {
-            return tabela.Rows.Cast<DataRow>().Where(warunek).ToList();
-        }
-
-        private static string Tekst(DataRow w)
-        {
-            return w == null ? null : string.Join("|", w.ItemArray.Select(v => Convert.ToString(v)));
-        }
 
         private static bool Usun(DataTable tabela, Func<DataRow, bool> warunek)
         {
