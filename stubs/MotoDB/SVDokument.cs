@@ -13,41 +13,46 @@ namespace SelroTro.MotoDB
 {
     /// <summary>
     /// One set of document rows for every service that keeps or reads documents. A document is a
-    /// sales one (invoice 'F', receipt 'P', pro forma 'O', correction 'K', collective correction 'C',
-    /// MM 'M', reservation 'B'), a warehouse one (WZ 'W', purchase 'Z', PZM 'I', purchase correction
+    /// sales one (invoice 'F', receipt 'P', pro forma 'O', correction 'K', collective correction 'C'),
+    /// a warehouse one (WZ 'W', MM 'M', purchase 'Z', reservation 'E', PZM 'I', purchase correction
     /// 'J') or one of SVDostawa's (delivery 'D', return 'R', goods exchange 'T'); it counts once it
     /// has a number (a sales document gets it when it is issued) and is in preparation before that or
-    /// while w_przygotowaniu is set. A document links to the one it came from or belongs to through
-    /// powiazany and to the one it corrects through korygowany_id. Rows that go out as a string are
-    /// their values joined with '|'. The other document stand-ins (SVSprzedaz, SVDostawa,
-    /// MaterialMovment, SVTaxFree, SVEkspertis, SVRaport, SVInne) read and write these rows.
+    /// while w_przygotowaniu is set. A position taken over from another names it in pozzr_id (a sales
+    /// line its WZ or reservation line, a correction line the corrected one). A document links to the
+    /// one it came from or belongs to through powiazany and to the one it corrects through
+    /// korygowany_id. Rows that go out as a string are their values joined with '|'. The other
+    /// document stand-ins (SVSprzedaz, SVDostawa, MaterialMovment, SVTaxFree, SVEkspertis, SVRaport,
+    /// SVInne) read and write these rows.
     /// </summary>
     public class SVDokument
     {
-        internal const char Faktura = 'F', Paragon = 'P', Wz = 'W', Mm = 'M', Zakup = 'Z', Dostawa = 'D', Zwrot = 'R', ZamianaTowarowa = 'T';
-        internal const char Proforma = 'O', Korekta = 'K', KorektaZbiorcza = 'C', Rezerwacja = 'B', PzM = 'I', KorektaZakupu = 'J';
+        internal const char Faktura = 'F', Paragon = 'P', Wz = 'W', Mm = 'M', Zakup = 'Z', Dostawa = 'D', Zwrot = 'R', ZamianaTowarowa = 'T',
+            Proforma = 'O', Korekta = 'K', Rezerwacja = 'E';
+        internal const char KorektaZbiorcza = 'C', PzM = 'I', KorektaZakupu = 'J';
 
         internal static readonly object Blokada = new object();
         internal static readonly DataTable Dokumenty = TabelaWPamieci.Utworz("dokumenty", "dok_id:int", "rodzaj:char", "numer", "data:date",
             "kontr_id:int", "filia_id:int", "nr_magazynu:int", "mag_docelowy:int", "uzyt_id:int", "nr_sposobu_platnosci:int", "termin:date",
             "kontr_skrot", "kurs:decimal", "netto:decimal", "vat:decimal", "wartosc:decimal", "uwagi", "numer_fak_dost", "rodzaj_pz:char",
             "elektroniczny:char", "zrodlo", "komis:bool", "zerowy_vat:bool", "marza:decimal", "powiazany:int", "w_trakcie:bool",
-            "w_przygotowaniu:bool", "sprawdzona:bool", "mag_pm", "dane_spr", "skasowany:bool", "skonto:decimal", "nr_waluty:int",
-            "drukowanie_uwag", "docelowo", "zbiorcze_wydanie", "autoFA", "odbior_osobisty:bool", "wz_komisowa", "specjalna:bool",
-            "priorytet_id:int", "trasa_odbior", "trasa_id:int", "dostawa_id:int", "numer_przewozowy", "external_id", "korygowany_id:int",
-            "wydrukowany:bool", "fiskalny:bool", "zablokowal:int", "skanowany:bool", "status_mag:int", "reklamowa:bool", "filia_docel_id:int",
-            "nr_faktora:int", "tytul_korekty_id:int", "tytul_korekty", "pochodzenie_korekty", "pomijany_rotacja", "mpp:bool");
+            "w_przygotowaniu:bool", "sprawdzona:bool", "mag_pm", "dane_spr", "skasowany:bool", "nr_waluty:int", "trasa", "dostawa_id:int",
+            "trasa_id:int", "wyslana_mailem:bool", "zamknieta:bool", "anulowany:bool", "wystawiony:date", "ksef_numer", "numer_referencyjny",
+            "numer_sesji", "xml", "skonto:decimal", "drukowanie_uwag", "docelowo", "zbiorcze_wydanie", "autoFA", "odbior_osobisty:bool",
+            "wz_komisowa", "specjalna:bool", "priorytet_id:int", "numer_przewozowy", "external_id", "korygowany_id:int", "wydrukowany:bool",
+            "fiskalny:bool", "zablokowal:int", "skanowany:bool", "status_mag:int", "reklamowa:bool", "filia_docel_id:int", "nr_faktora:int",
+            "tytul_korekty_id:int", "tytul_korekty", "pochodzenie_korekty", "pomijany_rotacja", "mpp:bool");
         internal static readonly DataTable Pozycje = TabelaWPamieci.Utworz("pozycje", "poz_id:int", "dok_id:int", "art_id:int", "ilosc:decimal",
             "cena:decimal", "ilosc_w_dostawie:decimal", "cena_zbytu:decimal", "cena_bazowa:decimal", "nr_stawki_vat:int", "nr_magazynu:int",
-            "uwagi", "komis:bool", "ilosc_skan:decimal", "znacznik_skan:char", "pozreg_id:int", "pozzr_id:int", "tryb");
+            "uwagi", "komis:bool", "ilosc_skan:decimal", "znacznik_skan:char", "pozreg_id:int", "pozzr_id:int", "tryb", "nazwa",
+            "oczekujaca:bool", "specjalna:bool", "promocja:bool");
         private static readonly DataTable numeracje = TabelaWPamieci.Utworz("numeracje", "num_id:int", "rodzaj:char", "format", "zerowanie:char",
             "numer:int", "domyslny:bool");
         private static readonly DataTable priorytety = TabelaWPamieci.Utworz("priorytety", "priorytet_id:int", "kolejnosc:int", "nazwa", "opis");
         private static readonly DataTable adnotacje = TabelaWPamieci.Utworz("adnotacje_dokumentow", "dok_id:int", "sp_mag:bool", "adn_id:int");
         private static readonly DataTable dodatkowePlatnosci = TabelaWPamieci.Utworz("dodatkowe_platnosci", "doksp_id:int", "nr_sposobu_platnosci:int", "wartosc:decimal");
-        private static readonly char[] magazynowe = { Wz, Zwrot, Zakup, PzM, KorektaZakupu, Dostawa, ZamianaTowarowa }, przychody = { Zakup, PzM },
+        private static readonly char[] magazynowe = { Rezerwacja, Wz, Mm, Zakup, Dostawa, Zwrot, ZamianaTowarowa, PzM, KorektaZakupu }, przychody = { Zakup, PzM },
             rozchody = { Wz, Zwrot };
-        private static readonly string[] prefiksy = { "FA", "PA", "PF", "KOR", "FKZ", "MM", "RZ", "WZ", "PZ", "PZM", "PZK", "PzD", "WzD", "ZT" };
+        private static readonly string[] prefiksy = { "FA", "PA", "PF", "KF", "FKZ", "MM", "RZ", "WZ", "PZ", "PZM", "PZK", "PzD", "WzD", "ZT" };
         private static int ostatnieId;
 
         internal static IEnumerable<DataRow> Wiersze(DataTable tabela, Func<DataRow, bool> warunek)
@@ -90,7 +95,12 @@ namespace SelroTro.MotoDB
 
         internal static bool Magazynowy(DataRow w)
         {
-            return magazynowe.Contains((char)w["rodzaj"]);
+            return Magazynowy((char)w["rodzaj"]);
+        }
+
+        internal static bool Magazynowy(char rodzaj)
+        {
+            return magazynowe.Contains(rodzaj);
         }
 
         internal static bool WPrzygotowaniu(DataRow w)
@@ -100,7 +110,7 @@ namespace SelroTro.MotoDB
 
         internal static string Numer(char rodzaj, int dok_id)
         {
-            return prefiksy["FPOKCMBWZIJDRT".IndexOf(rodzaj)] + "/" + dok_id;
+            return prefiksy["FPOKCMEWZIJDRT".IndexOf(rodzaj)] + "/" + dok_id;
         }
 
         /// <summary>A new document of the kind, numbered "prefix/id", dated today; the caller fills the rest.</summary>
@@ -662,7 +672,7 @@ namespace SelroTro.MotoDB
                 UstawWZ(w, uwagi, drukowanie_uwag, uzyt_id, docelowo, zbiorcze_wydanie, autoFA, czy_wz_komisowa, priorytetId);
                 w["specjalna"] = specjalna;
                 w["odbior_osobisty"] = czyOdbiorOsobisty;
-                w["trasa_odbior"] = trasaOdbior;
+                w["trasa"] = trasaOdbior;
                 w["dostawa_id"] = dostawaId;
                 w["trasa_id"] = trasaId;
             });
@@ -1098,12 +1108,12 @@ namespace SelroTro.MotoDB
                 return Wiersze(Dokumenty, w => (int)w["korygowany_id"] == dokId).Select(w => (int)w["dok_id"]).FirstOrDefault();
         }
 
-        /// <summary>The positions of the reservation with that number.</summary>
+        /// <summary>The positions of the reservation with that number that wait for the goods.</summary>
         public string[] ZwrocPozycjeOczekujaceDlaRezerwacji(string dokument_rezerwacja)
         {
             lock (Blokada)
                 return Teksty(Wiersze(Dokumenty, w => (char)w["rodzaj"] == Rezerwacja && w["numer"] as string == dokument_rezerwacja)
-                    .SelectMany(w => PozycjeDokumentu((int)w["dok_id"])));
+                    .SelectMany(w => PozycjeDokumentu((int)w["dok_id"])).Where(p => (bool)p["oczekujaca"]));
         }
 
         /// <summary>A sales document is only on the invoice when no warehouse document belongs to it.</summary>

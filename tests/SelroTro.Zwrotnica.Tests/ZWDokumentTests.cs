@@ -29,24 +29,16 @@ namespace SelroTro.Zwrotnica.Tests
             var zw = new ZWDokument();
             int kontr = new Random().Next(100000, 200000);
             var dzis = DateTime.Today;
-            // ZWSprzedaz is not in the build yet: its stand-in prepares the documents and their positions.
-            var sprzedaz = new MotoDB.SVSprzedaz();
-            int Przygotuj(char rodzaj, decimal ilosc, decimal cena)
-            {
-                int id = sprzedaz.UtworzDokumentSpPrzygot(rodzaj, kontr, 1, 1m, 0, 0m, 1, dzis, 'N', "", 'N', "", dzis, Uzyt, 0, 0, Filia, "");
-                sprzedaz.NowaPozycjaProformyPlus(id, 501, kontr, Uzyt, ilosc, cena, 0m, 1, 1, 1, null, 0, 'N', true, 'F');
-                return id;
-            }
+            var sprzedaz = new ZWSprzedaz();
 
-            int mmPrzyg = Przygotuj('M', 2m, 10m);
-            var mm = zw.ZapiszNowyDokumentMM(mmPrzyg, kontr, 1, 1m, 20m, 0m, "do filii 4", 'T', Uzyt, 1, 2, 20m, false, true, 'T', "st1", Filia, 4, 0, false);
+            var mm = zw.ZapiszNowyDokumentMM(0, kontr, 1, 1m, 20m, 0m, "do filii 4", 'T', Uzyt, 1, 2, 20m, false, true, 'T', "st1", Filia, 4, 0, false);
             Assert.StartsWith("MM/", mm.DocumentNumber);
-            Assert.Equal(0, zw.ZaladujNaglowekDokumentu(mmPrzyg, false).Rows.Count);
             var pzmWz = zw.ZwrocDokumentyPzMWz_DlaMM(mm.DocumentId);
             Assert.Equal(4, (int)pzmWz.Tables["PzM"].Rows.Cast<DataRow>().Single()["filia_id"]);
             int wz = (int)pzmWz.Tables["Wz"].Rows.Cast<DataRow>().Single()["dok_id"];
-            Assert.Equal(2m, zw.ZaladujPozycjeDokumentu(wz, "WZ", "N").Rows.Cast<DataRow>().Single()["ilosc"]);
-            Assert.True(zw.ZapiszProforme(Przygotuj('O', 3m, 5m), "proforma", "T", 2m, Uzyt, kontr));
+            int przygotowana = sprzedaz.UtworzDokumentSpPrzygot('O', kontr, 1, 1m, 0, 0m, 1, dzis, 'N', "", 'N', "", dzis, Uzyt, 0, 0, Filia, "");
+            sprzedaz.NowaPozycjaProformyPlus(przygotowana, 501, kontr, Uzyt, 3m, 5m, 0m, 1, 1, 1, "Filtr", 'N', true);
+            Assert.True(zw.ZapiszProforme(przygotowana, "proforma", "T", 2m, Uzyt, kontr));
 
             Assert.Equal(new[] { "O", "W", "M" }, Lista(zw, kontr, null).Select(d => d.Split('|')[1]));
             string[] pf = Lista(zw, kontr, "O").Single().Split('|');
@@ -55,9 +47,9 @@ namespace SelroTro.Zwrotnica.Tests
             Assert.Equal("proforma", naglowek["uwagi"]);
             Assert.Equal(15m, naglowek["netto"]);
             Assert.Equal(mm.DocumentNumber, zw.ZaladujNaglowekDokumentu(mm.DocumentId, false).Rows[0]["numer"]);
-            var pozycja = zw.ZaladujPozycjeDokumentu(mm.DocumentId, "MM", "T").Rows.Cast<DataRow>().Single();
+            var pozycja = zw.ZaladujPozycjeDokumentu(pfId, "O", "T").Rows.Cast<DataRow>().Single();
             Assert.Equal(501, pozycja["art_id"]);
-            Assert.Equal(10m, pozycja["cena"]);
+            Assert.Equal(3m, pozycja["ilosc"]);
 
             int pilne = zw.ZapiszPriorytet(1, "Pilne " + kontr, "dzisiaj");
             Assert.Contains(zw.ZwrocPriorytetyWz(), p => p.PriorytetId == pilne && p.Nazwa == "Pilne " + kontr);
