@@ -31,7 +31,7 @@ namespace SelroTro.MotoDB.BasePrice
         public void SetArticleBasePriceFromDeliveryNotePosition(int deliveryNoteId)
         {
             lock (SVDokument.Blokada)
-                foreach (var w in SVDostawa.PozycjeDokumentu(deliveryNoteId).ToList())
+                foreach (var w in SVDokument.PozycjeDokumentu(deliveryNoteId).ToList())
                     CenyArtykulow[(int)w["art_id"]] = (decimal)w["cena_bazowa"];
         }
     }
