@@ -44,7 +44,8 @@ namespace SelroTro.MotoDB
         internal static readonly DataTable Pozycje = TabelaWPamieci.Utworz("pozycje", "poz_id:int", "dok_id:int", "art_id:int", "ilosc:decimal",
             "cena:decimal", "ilosc_w_dostawie:decimal", "cena_zbytu:decimal", "cena_bazowa:decimal", "nr_stawki_vat:int", "nr_magazynu:int",
             "uwagi", "komis:bool", "ilosc_skan:decimal", "znacznik_skan:char", "pozreg_id:int", "pozzr_id:int", "tryb", "nazwa",
-            "oczekujaca:bool", "specjalna:bool", "promocja:bool");
+            "oczekujaca:bool", "specjalna:bool", "promocja:bool", "rabat:decimal", "docelowo", "sztywna_cena", "pozdost_id:int", "marza:decimal",
+            "niezwracalny", "segment", "mnoznik:decimal");
         private static readonly DataTable numeracje = TabelaWPamieci.Utworz("numeracje", "num_id:int", "rodzaj:char", "format", "zerowanie:char",
             "numer:int", "domyslny:bool");
         private static readonly DataTable priorytety = TabelaWPamieci.Utworz("priorytety", "priorytet_id:int", "kolejnosc:int", "nazwa", "opis");

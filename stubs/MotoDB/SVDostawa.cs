@@ -22,7 +22,7 @@ namespace SelroTro.MotoDB
     /// </summary>
     public class SVDostawa
     {
-        private static readonly DataTable skany = TabelaWPamieci.Utworz("skany", "poz_skan_id:int", "poz_id:int", "ilosc:decimal", "uzyt_id:int");
+        internal static readonly DataTable skany = TabelaWPamieci.Utworz("skany", "poz_skan_id:int", "poz_id:int", "ilosc:decimal", "uzyt_id:int", "data:date");
         private static readonly DataTable plusyInne = TabelaWPamieci.Utworz("plusy_inne", "doksp_id:int", "ilosc:int", "opis", "paleta_dost_id:int");
         private static readonly DataTable skasowaneBraki = TabelaWPamieci.Utworz("skasowane_braki", "poz_id:int", "art_id:int", "ilosc:decimal",
             "filia_id:int", "data:date", "uwagi");
@@ -71,7 +71,7 @@ namespace SelroTro.MotoDB
             TabelaWPamieci.Usun(Dokumenty, w => (int)w["dok_id"] == doksp_id);
         }
 
-        private static LokalizacjaZwroty Lokalizacja(int art_id, int nr_magazynu, decimal ilosc)
+        internal static LokalizacjaZwroty Lokalizacja(int art_id, int nr_magazynu, decimal ilosc)
         {
             var lokacja = new SVArtykul().ZwrocLokalizacjeArtykulow(new[] { art_id }, nr_magazynu).FirstOrDefault();
             return new LokalizacjaZwroty { ArtId = art_id, Lokalizacja = lokacja?.Location, Ilosc = ilosc };
@@ -780,7 +780,7 @@ namespace SelroTro.MotoDB
 
         private static void Skanuj(DataRow p, decimal ilosc, char znacznik, int uzyt_id)
         {
-            skany.Rows.Add(NoweId(), p["poz_id"], ilosc, uzyt_id);
+            skany.Rows.Add(NoweId(), p["poz_id"], ilosc, uzyt_id, DateTime.Now);
             p["ilosc_skan"] = (decimal)p["ilosc_skan"] + ilosc;
             p["znacznik_skan"] = znacznik;
         }

@@ -21,7 +21,7 @@ namespace SelroTro.MotoDB
     public class SVSprzedaz
     {
         private static readonly object blokada = SVDokument.Blokada;
-        private static readonly DataTable skasowane = TabelaWPamieci.Utworz("skasowane", "id:int", "rodzaj", "kontr_id:int",
+        internal static readonly DataTable skasowane = TabelaWPamieci.Utworz("skasowane", "id:int", "rodzaj", "kontr_id:int",
             "filia_id:int", "uzyt_id:int", "art_id:int", "ilosc:decimal", "powod", "data:date");
         private static readonly DataTable noty = TabelaWPamieci.Utworz("noty", "nota_id:int", "nota_poz_id:int", "rodzaj", "filia_id:int",
             "uzyt_id:int", "nr_dostawcy", "nr_platnosci:int", "termin_platnosci:date", "zwrocona:bool", "wydrukowana:bool");

@@ -7,7 +7,7 @@ namespace PBR.Contest.API
 {
     public class ContestService
     {
-        internal static readonly DataTable Oznaczenia = TabelaWPamieci.Utworz("oznaczenia_konkursow", "dok_id:int", "poz_id:int", "art_id:int", "ilosc:decimal");
+        private static readonly DataTable Oznaczenia = TabelaWPamieci.Utworz("oznaczenia_konkursow", "dok_id:int", "poz_id:int", "art_id:int", "ilosc:decimal");
 
         /// <summary>Marks each position of the document once, with its article and quantity.</summary>
         public void AddContestMakrsForSaleDocument(int documentId)
