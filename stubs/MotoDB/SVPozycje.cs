@@ -77,9 +77,13 @@ namespace SelroTro.MotoDB
             historia.Rows.Add(p["poz_id"], DateTime.Now, uzyt_id, opis);
         }
 
-        private static decimal ZRabatem(decimal cena, decimal rabat)
+        /// <summary>The price with the discount taken off, the discount, and the name when one is given.</summary>
+        private static void UstawCene(DataRow p, decimal cena, decimal rabat, string nazwa)
         {
-            return cena * (100 - rabat) / 100;
+            p["cena"] = cena * (100 - rabat) / 100;
+            p["rabat"] = rabat;
+            if (!string.IsNullOrEmpty(nazwa))
+                p["nazwa"] = nazwa;
         }
 
         private static string Indeks(int art_id, string kolumna = "prefiks_indeks")
@@ -213,9 +217,9 @@ namespace SelroTro.MotoDB
             lock (Blokada)
             {
                 var pozycje = Pozycje(warunek);
+                var dokumenty = pozycje.Select(p => (int)p["dok_id"]).Distinct().ToList();
                 pozycje.ForEach(SVDokument.Pozycje.Rows.Remove);
-                foreach (var dok_id in pozycje.Select(p => (int)p["dok_id"]).Distinct())
-                    Podsumuj(dok_id);
+                dokumenty.ForEach(Podsumuj);
                 return pozycje.Count > 0;
             }
         }
@@ -392,12 +396,9 @@ namespace SelroTro.MotoDB
         {
             return Zmien(poz_id, uzyt_id, "zmieniona", p =>
             {
-                p["cena"] = ZRabatem(cena, rabat);
-                p["rabat"] = rabat;
+                UstawCene(p, cena, rabat, nazwa);
                 p["docelowo"] = docelowo.ToString();
                 p["sztywna_cena"] = sztywna_cena.ToString();
-                if (!string.IsNullOrEmpty(nazwa))
-                    p["nazwa"] = nazwa;
             }, Rezerwacja);
         }
 
@@ -417,14 +418,11 @@ namespace SelroTro.MotoDB
             {
                 p["uwagi"] = uwagi;
                 p["ilosc"] = ilosc;
-                p["cena"] = ZRabatem(cena, rabat);
-                p["rabat"] = rabat;
+                UstawCene(p, cena, rabat, nazwa);
                 p["docelowo"] = docel.ToString();
                 p["specjalna"] = specjalna;
                 p["sztywna_cena"] = sztywna_cena;
                 p["niezwracalny"] = niezwracalny.ToString();
-                if (!string.IsNullOrEmpty(nazwa))
-                    p["nazwa"] = nazwa;
             }, Rezerwacja) ? poz_id : 0;
         }
 
@@ -438,11 +436,8 @@ namespace SelroTro.MotoDB
             return Sprawdz(poz_id, p => NaDokumencie(p, WPrzygotowaniu)) && Zmien(poz_id, uzyt_id, "zmieniona", p =>
             {
                 p["ilosc"] = ilosc;
-                p["cena"] = ZRabatem(cena, rabat);
-                p["rabat"] = rabat;
+                UstawCene(p, cena, rabat, nazwa);
                 p["sztywna_cena"] = sztywna_cena.ToString();
-                if (!string.IsNullOrEmpty(nazwa))
-                    p["nazwa"] = nazwa;
             }, Proforma);
         }
 
@@ -455,12 +450,9 @@ namespace SelroTro.MotoDB
                 if ((decimal)p["ilosc"] > ilosc)
                     zwroty.Add(SVDostawa.Lokalizacja((int)p["art_id"], (int)Dokument((int)p["dok_id"])["nr_magazynu"], (decimal)p["ilosc"] - ilosc));
                 p["ilosc"] = ilosc;
-                p["cena"] = ZRabatem(cena, rabat);
-                p["rabat"] = rabat;
+                UstawCene(p, cena, rabat, nazwa);
                 p["sztywna_cena"] = sztywna_cena.ToString();
                 p["docelowo"] = docelowo.ToString();
-                if (!string.IsNullOrEmpty(nazwa))
-                    p["nazwa"] = nazwa;
             }, Wz);
             lokalizacjaZwrot = zwroty.ToArray();
             return zmieniona ? poz_id : 0;
@@ -477,12 +469,9 @@ namespace SelroTro.MotoDB
                 var nowa = SVDokument.Pozycje.Rows.Add(p.ItemArray);
                 nowa["poz_id"] = NoweId();
                 nowa["ilosc"] = nowa_ilosc;
-                nowa["cena"] = ZRabatem(cena, rabat);
-                nowa["rabat"] = rabat;
+                UstawCene(nowa, cena, rabat, nazwa);
                 nowa["sztywna_cena"] = sztywna_cena.ToString();
                 nowa["docelowo"] = docelowo.ToString();
-                if (!string.IsNullOrEmpty(nazwa))
-                    nowa["nazwa"] = nazwa;
                 Zapisz(nowa, uzyt_id, "wydzielona z " + poz_id);
                 return Zmien(poz_id, uzyt_id, "rozdzielona", x => x["ilosc"] = (decimal)x["ilosc"] - nowa_ilosc);
             }
