@@ -407,6 +407,14 @@ namespace SelroTro.MotoDB
                 return TabelaWPamieci.Wybierz(Pozycje, p => (int)p["dok_id"] == dok_id);
         }
 
+        /// <summary>The positions of the WZ with that number.</summary>
+        public DataTable ZaladujPozycjeDokumentuWzNumer(string numerDok)
+        {
+            lock (Blokada)
+                return Tabela(Pozycje, Wiersze(Dokumenty, w => (char)w["rodzaj"] == Wz && w["numer"] as string == numerDok)
+                    .SelectMany(w => PozycjeDokumentu((int)w["dok_id"])));
+        }
+
         public DataTable ZaladujPozycjeKorektyZbiorczej(int dok_id)
         {
             lock (Blokada)
