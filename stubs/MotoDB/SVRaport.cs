@@ -55,7 +55,7 @@ namespace SelroTro.MotoDB
                 && rodzaje.Contains((char)d["rodzaj"]) && d["numer"] != DBNull.Value);
         }
 
-        private static IEnumerable<DataRow> Sprzedaz(DateTime dataOd, DateTime dataDo)
+        internal static IEnumerable<DataRow> Sprzedaz(DateTime dataOd, DateTime dataDo)
         {
             return Dokumenty(dataOd, dataDo, SVDokument.Faktura, SVDokument.Paragon);
         }
@@ -65,12 +65,12 @@ namespace SelroTro.MotoDB
             return Wiersze(SVDokument.Pozycje).Where(p => (int)p["dok_id"] == (int)dokument["dok_id"]);
         }
 
-        private static IEnumerable<DataRow> Pozycje(IEnumerable<DataRow> dokumenty)
+        internal static IEnumerable<DataRow> Pozycje(IEnumerable<DataRow> dokumenty)
         {
             return dokumenty.SelectMany(d => Pozycje(d));
         }
 
-        private static decimal Wartosc(IEnumerable<DataRow> pozycje)
+        internal static decimal Wartosc(IEnumerable<DataRow> pozycje)
         {
             return pozycje.Sum(p => (decimal)p["ilosc"] * (decimal)p["cena"]);
         }
