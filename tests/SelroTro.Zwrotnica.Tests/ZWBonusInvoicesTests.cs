@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using PBR.Bonuses.Common.Entities;
 using PBR.Bonuses.Common.QueryResults;
-using SelroTro.MotoDB;
 using SelroTro.MotoDB.Dtos;
 using SelroTro.Ogolne;
 using Xunit;
@@ -23,7 +22,7 @@ namespace SelroTro.Zwrotnica.Tests
         {
             var zw = new ZWBonusInvoices();
             string u = new Random().Next(100000, 200000).ToString(), prefiks = "B" + u;
-            int grupa = int.Parse(u), kontr_id;
+            int grupa = int.Parse(u), uzyt_id = grupa, kontr_id;
             var dzis = DateTime.Today;
             Assert.Equal('T', new ZWKontrahent().ZapiszKontrahenta(new[] { new ContractorInsertParameterDto { Field = "nazwa", NewValue = "Auto Bonus" } },
                 "BON" + u, new Dictionary<int, string>(), new int[0], new string[0], 7, null, out kontr_id));
@@ -36,12 +35,12 @@ namespace SelroTro.Zwrotnica.Tests
                 artykuly.ZapiszArtykul(new List<string> { "Czesc " + i }, (i == 0 ? prefiks : "X" + u) + " " + i, 0m, dzis, dzis, 0, 1, ref art[i]);
             Assert.True(artykuly.ChangeArticleDiscoutGroup(grupa, art[1]));
 
-            // ZWSprzedaz is not in the build yet: its stand-in issues the contractor's invoice (100 + 30 + 1000).
-            var sprzedaz = new SVSprzedaz();
-            int faktura = sprzedaz.UtworzDokumentSpPrzygot('F', kontr_id, 1, 1m, 0, 0m, 1, dzis, 'N', "", 'N', "", dzis, 1, 0, 0, 7, "");
+            // The contractor's invoice, by a user of its own: 100 of the prefix's article, 30 of the group's, 1000 of the other.
+            var sprzedaz = new ZWSprzedaz();
+            int faktura = sprzedaz.UtworzDokumentSpPrzygot('F', kontr_id, 1, 1m, 0, 0m, 1, dzis, 'N', "", 'N', "", dzis, uzyt_id, 0, 0, 7, "");
             foreach (var (art_id, ilosc, cena) in new[] { (art[0], 2m, 50m), (art[1], 1m, 30m), (art[2], 1m, 1000m) })
-                sprzedaz.NowaPozycjaProformyPlus(faktura, art_id, kontr_id, 1, ilosc, cena, 0m, 1, 1, 1, null, 0, 'N', false, 'F');
-            sprzedaz.WystawDokumentSp(faktura, 1m, 0, 0, 1, "", "", "", dzis, kontr_id);
+                sprzedaz.NowaPozycjaProformyPlus(faktura, art_id, kontr_id, uzyt_id, ilosc, cena, 0m, 1, 1, 1, null, 'N', false);
+            Assert.Equal(faktura, sprzedaz.WystawDokumentSp(faktura, 1m, 0, 0, uzyt_id, "", "", "", dzis, kontr_id));
 
             var prog = new BonusThreshold { ThresholdValue = 200m, BonusPercentage = 10m, DateFrom = dzis, DateTo = dzis };
             prog.Id = zw.CreateBonusThreshold(prog, kontr_id);
