@@ -28,11 +28,6 @@ namespace SelroTro.MotoDB
             "filia_id:int", "data:date", "uwagi");
         private static readonly List<int> doSkanowania = new List<int>();
 
-        private static IEnumerable<DataRow> Wiersze(DataTable tabela, Func<DataRow, bool> warunek)
-        {
-            return tabela.Rows.Cast<DataRow>().Where(warunek).ToList();
-        }
-
         private static string[] Teksty(IEnumerable<DataRow> wiersze)
         {
             return wiersze.Select(w => string.Join("|", w.ItemArray.Select(v => Convert.ToString(v)))).ToArray();
@@ -41,11 +36,6 @@ namespace SelroTro.MotoDB
         internal static DataRow Pozycja(int poz_id)
         {
             return Wiersze(Pozycje, w => (int)w["poz_id"] == poz_id).FirstOrDefault();
-        }
-
-        internal static IEnumerable<DataRow> PozycjeDokumentu(int doksp_id)
-        {
-            return Wiersze(Pozycje, w => (int)w["dok_id"] == doksp_id);
         }
 
         private static DataRow PozycjaDokumentu(int doksp_id, int poz_id)

@@ -149,7 +149,7 @@ namespace SelroTro.MotoDB
 
         private static bool Magazynowy(char rodzaj)
         {
-            return "EWMZDRT".IndexOf(rodzaj) >= 0;
+            return SVDokument.Magazynowy(rodzaj);
         }
 
         internal static int NowaRezerwacja(int filia_id, int kontr_id, int uzyt_id, decimal kurs, int nr_waluty, int nr_magazynu,
