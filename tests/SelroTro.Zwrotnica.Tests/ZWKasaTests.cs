@@ -17,13 +17,13 @@ namespace SelroTro.Zwrotnica.Tests
             CLOgolne.AktualnieWybranaFilia = Filia;
         }
 
-        private static int Dokument(ZWKasa zw, int rap_id, char rodzaj, params decimal[] wartosci)
+        private static int Dokument(ZWKasa zw, int rap_id, int kasjer, char rodzaj, params decimal[] wartosci)
         {
-            Assert.True(zw.ZapiszDokumentKasowy(rap_id, DateTime.Today, 55, Uzyt, rodzaj, false, 0, 0, 'Z', Filia, "", out int dok_id, out string dok_nr));
+            Assert.True(zw.ZapiszDokumentKasowy(rap_id, DateTime.Today, 55, kasjer, rodzaj, false, 0, 0, 'Z', Filia, "", out int dok_id, out string dok_nr));
             Assert.Equal("K" + rodzaj + "/" + dok_id, dok_nr);
             for (int i = 0; i < wartosci.Length; i++)
             {
-                Assert.True(zw.ZapiszPozycjeDokumenuKasowego(dok_id, 0, "FV/" + i, wartosci[i], Uzyt, out _, out int poz_nr));
+                Assert.True(zw.ZapiszPozycjeDokumenuKasowego(dok_id, 0, "FV/" + i, wartosci[i], kasjer, out _, out int poz_nr));
                 Assert.Equal(i + 1, poz_nr);
             }
             return dok_id;
@@ -34,16 +34,18 @@ namespace SelroTro.Zwrotnica.Tests
         {
             var zw = new ZWKasa();
             int nr_kasy = new Random().Next(100000, 200000);
+            new ZWUzytkownik().ZapiszUzytkownika(new[] { "Kasjer " + nr_kasy }, "k" + nr_kasy, "", out int kasjer);
 
             Assert.Equal(0, zw.ZwrocOtwartyLubNowyRaport(nr_kasy, Uzyt, false).Rows.Count);
             int rap = (int)zw.ZwrocOtwartyLubNowyRaport(nr_kasy, Uzyt, true).Rows.Cast<DataRow>().Single()["rap_id"];
             Assert.Equal(rap, (int)zw.ZwrocRaportyKasowe('O', nr_kasy).Rows.Cast<DataRow>().Single()["rap_id"]);
 
-            int wplata = Dokument(zw, rap, 'P', 100m, 50m);
-            int wyplata = Dokument(zw, rap, 'W', 30m);
+            int wplata = Dokument(zw, rap, kasjer, 'P', 100m, 50m);
+            int wyplata = Dokument(zw, rap, kasjer, 'W', 30m);
             var dokumenty = zw.ZwrocDokumentyKasowe(rap, 0, 0, null, null).Rows.Cast<DataRow>();
             Assert.Equal(new[] { wplata, wyplata }, dokumenty.Select(d => (int)d["dok_id"]));
             Assert.Equal(new[] { 150m, 30m }, dokumenty.Select(d => (decimal)d["wartosc"]));
+            Assert.Equal("Kasjer " + nr_kasy, Assert.Single(zw.GetUsersForGivenCashDocument(rap, 0, 0)).Name);
             var pozycje = zw.ZwrocPozycjeDokumentuKasowego(wplata).Rows.Cast<DataRow>().Select(p => (int)p["poz_id"]).ToArray();
             Assert.Equal(2, pozycje.Length);
 
@@ -51,7 +53,7 @@ namespace SelroTro.Zwrotnica.Tests
             Assert.True(zw.UsunPozycjeDokumentuKasowego(pozycje[0], wplata, Uzyt, false));
             var pozostala = zw.ZwrocPozycjeDokumentuKasowego(wplata).Rows.Cast<DataRow>().Single();
             Assert.Equal("FV/1 czesc", pozostala["opis"]);
-            Assert.Equal(30m, zw.ZwrocDokumentyKasowe(rap, 0, 0, new[] { Uzyt }, null).Rows.Cast<DataRow>().First()["wartosc"]);
+            Assert.Equal(30m, zw.ZwrocDokumentyKasowe(rap, 0, 0, new[] { kasjer }, null).Rows.Cast<DataRow>().First()["wartosc"]);
             Assert.Contains(zw.RaportSkasowaneSplaty(DateTime.Today, DateTime.Today).Rows.Cast<DataRow>(), p => (int)p["poz_id"] == pozycje[0]);
 
             Assert.True(zw.ZamknijRaportKasowy(rap, Uzyt));
