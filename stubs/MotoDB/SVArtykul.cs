@@ -885,5 +885,12 @@ namespace SelroTro.MotoDB
                     .Select(g => new WarehouseStock { ArticleId = g.Key.art, WarehouseId = g.Key.mag, Quantity = g.Sum(w => (decimal)w["stan"]) })
                     .ToList();
         }
+
+        /// <summary>The units of measure that SVJednostkaMiary keeps: number|unit|default|active.</summary>
+        public string[] ZwrocSlownikJednostkiMiar()
+        {
+            lock (SVJednostkaMiary.blokada)
+                return SVJednostkaMiary.jednostki.Rows.Cast<DataRow>().Select(w => string.Join("|", w.ItemArray)).ToArray();
+        }
     }
 }

@@ -1,4 +1,4 @@
-// Stand-in for the back end that this repository does not hold: the branch's settings, logos and saved document prints kept in memory.
+// Stand-in for the back end that this repository does not hold: the branch's settings, logos, saved document prints and payment methods kept in memory.
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -21,6 +21,11 @@ namespace SelroTro.MotoDB
         private static readonly DataTable wydruki = TabelaWPamieci.Utworz("wydruki", "dok_id", "html");
         private static readonly Dictionary<string, byte[]> loga = new Dictionary<string, byte[]>();
         private static readonly HashSet<int> przeniesioneLokalizacje = new HashSet<int>();
+        /// <summary>The payment methods; one of them is the cash one and one the card one.</summary>
+        private static readonly DataTable sposobyPlatnosci = TabelaWPamieci.Utworz("sposoby_platnosci", "nr_sposobu_platnosci:int", "nazwa",
+            "zadluzajacy:bool", "posrednik:bool", "odblok_got:bool", "odroczenie:int", "kasa:bool", "wydruk_eko:bool", "faktura:bool",
+            "paragon:bool", "rozliczenia", "korekta_fa:bool", "korekta_pg:bool", "gotowka:bool", "polcard:bool");
+        private static int ostatniSposobPlatnosci;
 
         internal static string Wartosc(int filia_id, string pole)
         {
@@ -198,6 +203,40 @@ namespace SelroTro.MotoDB
                 var dokument = int.TryParse(documentId, out dok_id) ? SVDokument.Dokument(dok_id) : null;
                 return dokument == null ? null : dokument["numer"] as string;
             }
+        }
+
+        private static void UstawJedyny(string pole, int nr_sposobu_platnosci)
+        {
+            lock (blokada)
+                foreach (DataRow w in sposobyPlatnosci.Rows)
+                    w[pole] = (int)w["nr_sposobu_platnosci"] == nr_sposobu_platnosci;
+        }
+
+        public void UstawPlatnoscGotowka(int nr_sposobu_platnosci)
+        {
+            UstawJedyny("gotowka", nr_sposobu_platnosci);
+        }
+
+        public void UstawPlatnoscPolcard(int nr_sposobu_platnosci)
+        {
+            UstawJedyny("polcard", nr_sposobu_platnosci);
+        }
+
+        public void ZapiszNowySposobPlatnosci(string nazwa, bool zadluzajacy, bool posrednik, int odroczenie, bool kasa,
+            bool wydruk_eko, bool faktura, bool paragon, string rozliczenia, bool korekta_fa, bool korekta_pg)
+        {
+            lock (blokada)
+                sposobyPlatnosci.Rows.Add(++ostatniSposobPlatnosci, nazwa, zadluzajacy, posrednik, false, odroczenie, kasa, wydruk_eko, faktura,
+                    paragon, rozliczenia, korekta_fa, korekta_pg, false, false);
+        }
+
+        public void EdytujSposobPlatnosci(int nr_sposobu_platnosci, string nazwa, bool zadluzajacy, bool odblok_got,
+            int odroczenie, bool kasa, bool wydruk_eko, bool faktura, bool paragon, string rozliczenia, bool korekta_fa, bool korekta_pg)
+        {
+            lock (blokada)
+                foreach (var w in sposobyPlatnosci.Rows.Cast<DataRow>().Where(r => (int)r["nr_sposobu_platnosci"] == nr_sposobu_platnosci))
+                    w.ItemArray = new object[] { nr_sposobu_platnosci, nazwa, zadluzajacy, w["posrednik"], odblok_got, odroczenie, kasa, wydruk_eko,
+                        faktura, paragon, rozliczenia, korekta_fa, korekta_pg, w["gotowka"], w["polcard"] };
         }
     }
 }

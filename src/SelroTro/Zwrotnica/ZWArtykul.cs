@@ -10,7 +10,7 @@ using SelroTro.MotoDB.Dtos;
 using SelroTro.MotoDB.GrupyRabatowe.Services;
 using SelroTro.MotoDB.Utilities.ConnectionHandler;
 using SimpleArticleDto = SelroTro.MotoDB.Dtos.SimpleArticleDto;
-using SelroTro.Ogolne.Slowniki.Models.DiscoutGroupsUnit;
+using static SelroTro.Ogolne.Slowniki.Models.DiscoutGroupsUnit;
 using Newtonsoft.Json;
 using SelroTro.Ogolne.Dto.Artykuly;
 using SelroTro.Ogolne.Abstractions.Articles;

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using SelroTro.Ogolne.Dto.Prints;
 using SelroTro.Ogolne.Models;
-using SelroTro.Ogolne.Slowniki.Models.DiscoutGroupsUnit;
+using static SelroTro.Ogolne.Slowniki.Models.DiscoutGroupsUnit;
 
 namespace SelroTro.Zwrotnica
 {

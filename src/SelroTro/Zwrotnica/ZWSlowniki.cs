@@ -1515,7 +1515,7 @@ namespace SelroTro.Zwrotnica
                 string strid = JsonConvert.SerializeObject(id);
                 var wsSl = new Zwrotnica.WSSlownikiRef.WSSlowniki();
                 wsSl.CookieContainer = CLOgolne.UstawCiacho(wsSl.Url);
-                wsSl.RemoveDiscoutGroupFromDictionary(strid, positionType);
+                wsSl.RemoveDiscoutGroupFromDictionary(strid, (WSSlownikiRef.DictionaryPositionType)positionType);
             }
             else
             {

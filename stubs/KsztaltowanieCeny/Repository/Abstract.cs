@@ -1,7 +1,7 @@
 // Stand-in for the back end that this repository does not hold: the interfaces of the price shaping services.
 using System;
 using System.Collections.Generic;
-using SelroTro.Ogolne.Slowniki.Models.DiscoutGroupsUnit;
+using static SelroTro.Ogolne.Slowniki.Models.DiscoutGroupsUnit;
 
 namespace SelroTro.KsztaltowanieCeny.Repository.Abstract
 {

@@ -1,4 +1,4 @@
-// Stand-in for the back end that this repository does not hold: the price shaping sources over the discount groups, the articles that SVArtykul keeps and their prices.
+// Stand-in for the back end that this repository does not hold: the price shaping sources over the discount groups that SVRabaty keeps, the articles that SVArtykul keeps and their prices.
 using System.Collections.Generic;
 using System.Data;
 using System.Linq;
@@ -11,51 +11,49 @@ using SelroTro.Ogolne.Slowniki.Interfaces.DiscountGroup;
 
 namespace SelroTro.MotoDB.KsztaltowanieCeny.Services
 {
+    /// <summary>The discount groups are those that SVRabaty keeps.</summary>
     public class DiscountGroupSource : IDiscountGroupSource
     {
-        private static readonly List<DiscountGroupDTO> grupy = new List<DiscountGroupDTO>();
-        private static int ostatnieId;
-
-        private static DiscountGroupDTO[] Wybierz(System.Func<DiscountGroupDTO, bool> warunek)
+        private static DiscountGroupDTO[] Wybierz(System.Func<DataRow, bool> warunek)
         {
-            lock (grupy)
-                return grupy.Where(warunek).Select(g => new DiscountGroupDTO { Id = g.Id, Name = g.Name }).ToArray();
+            lock (SVRabaty.blokada)
+                return SVRabaty.grupy.Rows.Cast<DataRow>().Where(warunek)
+                    .Select(w => new DiscountGroupDTO { Id = (int)w["nr_grupy"], Name = (string)w["nazwa"] }).ToArray();
         }
 
         public void CreateNew(DiscountGroupDTO position)
         {
-            lock (grupy)
+            lock (SVRabaty.blokada)
             {
-                position.Id = ++ostatnieId;
-                grupy.Add(new DiscountGroupDTO { Id = position.Id, Name = position.Name });
+                new SVRabaty().ZapiszGrupeRabatowa(position.Name);
+                position.Id = (int)SVRabaty.grupy.Rows[SVRabaty.grupy.Rows.Count - 1]["nr_grupy"];
             }
         }
 
         public void EditPosition(DiscountGroupDTO position)
         {
-            lock (grupy)
-                grupy.Where(g => g.Id == position.Id).ToList().ForEach(g => g.Name = position.Name);
+            new SVRabaty().EdytujGrupeRabatowa(position.Id, position.Name);
         }
 
         public DiscountGroupDTO GetPositionByGroupName(string groupName)
         {
-            return Wybierz(g => g.Name == groupName).FirstOrDefault();
+            return Wybierz(w => (string)w["nazwa"] == groupName).FirstOrDefault();
         }
 
         public DiscountGroupDTO[] GetAllPositions()
         {
-            return Wybierz(g => true);
+            return Wybierz(w => true);
         }
 
         public DiscountGroupDTO[] GetAllPositions(int id)
         {
-            return Wybierz(g => g.Id == id);
+            return Wybierz(w => (int)w["nr_grupy"] == id);
         }
 
         public void RemovePositions(int[] ids)
         {
-            lock (grupy)
-                grupy.RemoveAll(g => ids.Contains(g.Id));
+            lock (SVRabaty.blokada)
+                TabelaWPamieci.Usun(SVRabaty.grupy, w => ids.Contains((int)w["nr_grupy"]));
         }
     }
 

@@ -1,5 +1,5 @@
 using System.Collections.Generic;
-using SelroTro.Ogolne.Slowniki.Models.DiscoutGroupsUnit;
+using static SelroTro.Ogolne.Slowniki.Models.DiscoutGroupsUnit;
 
 namespace SelroTro.Ogolne.Interfaces
 {

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using SelroTro.KsztaltowanieCeny.Repository.Abstract;
 using SelroTro.KsztaltowanieCeny.Repository.Models;
-using SelroTro.Ogolne.Slowniki.Models.DiscoutGroupsUnit;
+using static SelroTro.Ogolne.Slowniki.Models.DiscoutGroupsUnit;
 
 namespace SelroTro.KsztaltowanieCeny.Repository.Services.Branches
 {

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using SelroTro.MotoDB.Utilities.ConnectionHandler;
 using SelroTro.Ogolne.Interfaces;
-using SelroTro.Ogolne.Slowniki.Models.DiscoutGroupsUnit;
+using static SelroTro.Ogolne.Slowniki.Models.DiscoutGroupsUnit;
 
 namespace SelroTro.MotoDB.GrupyRabatowe.Services
 {
