@@ -20,7 +20,7 @@ namespace SelroTro.MotoDB
     /// </summary>
     public class SVRabaty
     {
-        private const char Tak = 'T', Nie = 'N', Podpieta = 'P';
+        private const char Tak = 'T', Nie = 'N';
 
         internal static readonly object blokada = new object();
         private static readonly DataTable rabaty = TabelaWPamieci.Utworz("rabaty", "kontr_id:int", "grupa_id:int", "wartosc", "kontrola:bool", "min_marza:decimal");
@@ -184,11 +184,9 @@ namespace SelroTro.MotoDB
             return string.Join(", ", podpiecia);
         }
 
-        /// <summary>T: deleted with its profiles' discounts; P: attached (SprawdzPodpiecieGrupyRabatowej), kept; N: no such group.</summary>
+        /// <summary>T: deleted with its profiles' discounts; N: no such group.</summary>
         public char UsunGrupeRabatowa(int nrGrupy)
         {
-            if (SprawdzPodpiecieGrupyRabatowej(nrGrupy) != string.Empty)
-                return Podpieta;
             lock (blokada)
             {
                 jednostki.RemoveAll(j => j.Position.DiscoutGroupId == nrGrupy);
