@@ -9,8 +9,8 @@ namespace SelroTro.MotoDB
     /// <summary>The VAT rates (number, default and active "T"/"N", mark, percent, fiscal marks) and a converter per article prefix.</summary>
     public class SVCeny
     {
-        private static readonly object blokada = new object();
-        private static readonly DataTable stawkiVat = TabelaWPamieci.Utworz("stawki_vat", "nr_stawki:int", "domyslna", "aktywna", "oznaczenie",
+        internal static readonly object blokada = new object();
+        internal static readonly DataTable stawkiVat = TabelaWPamieci.Utworz("stawki_vat", "nr_stawki:int", "domyslna", "aktywna", "oznaczenie",
             "procent:int", "fisk_char", "fisk_int");
         private static readonly Dictionary<string, decimal> przelicznikiPrefiks = new Dictionary<string, decimal>();
 

@@ -5,7 +5,9 @@ using System.Data;
 using System.Globalization;
 using System.Linq;
 using SelroTro.MotoCls;
+using SelroTro.MotoDB.ColorMarkerDB;
 using SelroTro.MotoDB.Dtos;
+using SelroTro.MotoDB.ProceduryVATGTU;
 
 namespace SelroTro.MotoDB
 {
@@ -20,19 +22,45 @@ namespace SelroTro.MotoDB
     /// </summary>
     public class SVImportEksport
     {
-        /// <summary>The dictionaries by rodzaj; kod is a code of the entry (a group's symbol, a currency's code, a branch's NIP).</summary>
+        /// <summary>The dictionaries by rodzaj that no other stand-in keeps; kod is a code of the entry (a branch's NIP).</summary>
         private static readonly DataTable slowniki = TabelaWPamieci.Utworz("slowniki", "rodzaj", "id:int", "nazwa", "parent_id:int", "kod");
         private static readonly DataTable kategorie = TabelaWPamieci.Utworz("kategorie", "kat_id:int", "nazwa", "parent_id:int");
         private static readonly DataTable atrybuty = TabelaWPamieci.Utworz("atrybuty", "atr_id:int", "art_id:int", "nazwa", "wartosc");
-        private static int ostatnieId;
 
         private static List<DataRow> Wiersze(DataTable tabela, Func<DataRow, bool> warunek)
         {
             return SVRaport.Czytaj(() => tabela.Rows.Cast<DataRow>().Where(warunek).ToList());
         }
 
+        /// <summary>The dictionaries that other stand-ins keep, each row as id, nazwa, parent_id, kod.</summary>
+        private static readonly Dictionary<string, Func<IEnumerable<object[]>>> trzymane = new Dictionary<string, Func<IEnumerable<object[]>>>
+        {
+            { "waluty", () => Trzymany(SVKursyWalut.blokada, SVKursyWalut.waluty, w => new[] { w["nr_waluty"], w["symbol"], 0, w["symbol"] }) },
+            { "stawki_vat", () => Trzymany(SVCeny.blokada, SVCeny.stawkiVat, w => new[] { w["nr_stawki"], w["oznaczenie"], 0, w["oznaczenie"] }) },
+            { "grupy_rabatowe", () => Trzymany(SVRabaty.blokada, SVRabaty.grupy, w => new[] { w["nr_grupy"], w["nazwa"], w["parent_id"], w["kod"] }) },
+            { "jednostki_miary", () => Trzymany(SVJednostkaMiary.blokada, SVJednostkaMiary.jednostki, w => new[] { w["nr_jm"], w["jm"], 0, w["jm"] }) },
+            { "sposoby_platnosci", () => Trzymany(SVInne.blokada, SVInne.sposobyPlatnosci, w => new[] { w["nr_sposobu_platnosci"], w["nazwa"], 0, null }) },
+            { "gtu", () => GTUCodeDefinitionRepository.Wiersze(GTUCodeDefinitionRepository.Artykul).Select(w => new[] { w["id"], w["kod"], 0, w["kod"] }) },
+            { "kolory_artykulow", () => ColorMarkerDefinitionRepository.Znaczniki(ColorMarkerDefinitionRepository.artykuly).Select(k => new object[] { k.Id, k.Description, 0, null }) },
+            { "kolory_kontrahentow", () => ColorMarkerDefinitionRepository.Znaczniki(ColorMarkerDefinitionRepository.kontrahenci).Select(k => new object[] { k.Id, k.Description, 0, null }) }
+        };
+
+        private static IEnumerable<object[]> Trzymany(object blokada, DataTable tabela, Func<DataRow, object[]> wiersz)
+        {
+            lock (blokada)
+                return tabela.Rows.Cast<DataRow>().Select(wiersz).ToList();
+        }
+
         internal static IEnumerable<DataRow> Slownik(string rodzaj)
         {
+            Func<IEnumerable<object[]>> trzymany;
+            if (trzymane.TryGetValue(rodzaj, out trzymany))
+            {
+                var tabela = slowniki.Clone();
+                foreach (var w in trzymany())
+                    tabela.Rows.Add(new object[] { rodzaj }.Concat(w).ToArray());
+                return tabela.Rows.Cast<DataRow>().ToList();
+            }
             lock (slowniki)
                 return slowniki.Rows.Cast<DataRow>().Where(w => (string)w["rodzaj"] == rodzaj).ToList();
         }
@@ -251,11 +279,11 @@ namespace SelroTro.MotoDB
         public string[] ImportGrupRabatowych(string[] listaGrupRabatowych, bool nadpiszIstniejace, int uzytId)
         {
             var odrzucone = new List<string>();
-            lock (slowniki)
+            lock (SVRabaty.blokada)
                 foreach (var linia in listaGrupRabatowych)
                 {
                     var pola = linia.Split('|');
-                    var grupy = slowniki.Rows.Cast<DataRow>().Where(w => (string)w["rodzaj"] == "grupy_rabatowe").ToList();
+                    var grupy = SVRabaty.grupy.Rows.Cast<DataRow>().ToList();
                     var nadrzedna = pola.Length > 2 && pola[2].Length > 0 ? grupy.FirstOrDefault(w => (string)w["kod"] == pola[2]) : null;
                     var w0 = grupy.FirstOrDefault(w => (string)w["kod"] == pola[0]);
                     if (pola.Length < 2 || (pola.Length > 2 && pola[2].Length > 0 && nadrzedna == null) || (w0 != null && !nadpiszIstniejace))
@@ -263,10 +291,10 @@ namespace SelroTro.MotoDB
                         odrzucone.Add(linia);
                         continue;
                     }
-                    var w1 = w0 ?? slowniki.Rows.Add("grupy_rabatowe", ++ostatnieId);
+                    var w1 = w0 ?? SVRabaty.DodajGrupe(pola[1]);
                     w1["nazwa"] = pola[1];
                     w1["kod"] = pola[0];
-                    w1["parent_id"] = nadrzedna == null ? 0 : nadrzedna["id"];
+                    w1["parent_id"] = nadrzedna == null ? 0 : nadrzedna["nr_grupy"];
                 }
             return odrzucone.ToArray();
         }

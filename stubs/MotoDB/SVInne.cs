@@ -16,13 +16,13 @@ namespace SelroTro.MotoDB
     public class SVInne
     {
         internal const string Tak = "T";
-        private static readonly object blokada = new object();
+        internal static readonly object blokada = new object();
         private static readonly DataTable ustawienia = TabelaWPamieci.Utworz("ustawienia", "filia_id:int", "pole", "wartosc");
         private static readonly DataTable wydruki = TabelaWPamieci.Utworz("wydruki", "dok_id", "html");
         private static readonly Dictionary<string, byte[]> loga = new Dictionary<string, byte[]>();
         private static readonly HashSet<int> przeniesioneLokalizacje = new HashSet<int>();
         /// <summary>The payment methods; one of them is the cash one and one the card one.</summary>
-        private static readonly DataTable sposobyPlatnosci = TabelaWPamieci.Utworz("sposoby_platnosci", "nr_sposobu_platnosci:int", "nazwa",
+        internal static readonly DataTable sposobyPlatnosci = TabelaWPamieci.Utworz("sposoby_platnosci", "nr_sposobu_platnosci:int", "nazwa",
             "zadluzajacy:bool", "posrednik:bool", "odblok_got:bool", "odroczenie:int", "kasa:bool", "wydruk_eko:bool", "faktura:bool",
             "paragon:bool", "rozliczenia", "korekta_fa:bool", "korekta_pg:bool", "gotowka:bool", "polcard:bool");
         private static int ostatniSposobPlatnosci;

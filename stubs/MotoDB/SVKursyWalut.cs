@@ -13,8 +13,8 @@ namespace SelroTro.MotoDB
     /// </summary>
     public class SVKursyWalut
     {
-        private static readonly object blokada = new object();
-        private static readonly DataTable waluty = TabelaWPamieci.Utworz("waluty", "nr_waluty:int", "symbol", "panstwo", "aktywna:char", "domyslna:bool");
+        internal static readonly object blokada = new object();
+        internal static readonly DataTable waluty = TabelaWPamieci.Utworz("waluty", "nr_waluty:int", "symbol", "panstwo", "aktywna:char", "domyslna:bool");
         private static readonly DataTable tabele = TabelaWPamieci.Utworz("tabele_kursow", "id_tabeli:int", "rodzaj:char", "numer_tabeli",
             "data_obowiazywania:date", "data_publikacji:date");
         private static readonly DataTable kursy = TabelaWPamieci.Utworz("kursy", "id_tabeli:int", "nr_waluty:int", "kurs:decimal");

@@ -14,7 +14,8 @@ namespace SelroTro.MotoDB
     /// One row per contractor and discount group: the discount as the caller wrote it, whether the
     /// minimum margin is controlled on the group (not when the group is in brak_bezpiecznika) and
     /// that margin (min_marza holds "group|margin" strings, as the discounts travel to the service).
-    /// The discount groups (the price shaping's ones too) and the discount profiles are rows of their
+    /// The discount groups (the price shaping's and the imported ones too, with their code and parent
+    /// group) and the discount profiles are rows of their
     /// own; a profile's discount on a group is the unit at the group's place (its other ids 0).
     /// Rows that go out as a string are their values joined with '|'.
     /// </summary>
@@ -25,7 +26,7 @@ namespace SelroTro.MotoDB
         internal static readonly object blokada = new object();
         private static readonly DataTable rabaty = TabelaWPamieci.Utworz("rabaty", "kontr_id:int", "grupa_id:int", "wartosc", "kontrola:bool", "min_marza:decimal");
         internal static readonly DataTable grupy = TabelaWPamieci.Utworz("grupy_rabatowe", "nr_grupy:int", "nazwa", "prawo_edycji:char",
-            "min_marza:decimal", "s_min_marza:decimal", "nowa:bool");
+            "min_marza:decimal", "s_min_marza:decimal", "nowa:bool", "kod", "parent_id:int");
         internal static readonly DataTable profile = TabelaWPamieci.Utworz("profile_rabatowe", "nr_profilu:int", "nazwa", "znacznik");
         /// <summary>The discounts of the profiles at the places of the discount groups.</summary>
         internal static readonly List<DiscoutGroupsUnit> jednostki = new List<DiscoutGroupsUnit>();
@@ -35,6 +36,19 @@ namespace SelroTro.MotoDB
         {
             grupy.Columns["prawo_edycji"].DefaultValue = Tak;
             grupy.Columns["min_marza"].DefaultValue = grupy.Columns["s_min_marza"].DefaultValue = 0m;
+            grupy.Columns["kod"].DefaultValue = string.Empty;
+            grupy.Columns["parent_id"].DefaultValue = 0;
+        }
+
+        /// <summary>A new group, counted among the new ones.</summary>
+        internal static DataRow DodajGrupe(string nazwa)
+        {
+            var w = grupy.NewRow();
+            w["nr_grupy"] = NoweId();
+            w["nazwa"] = nazwa;
+            w["nowa"] = true;
+            grupy.Rows.Add(w);
+            return w;
         }
 
         internal static DataRow Grupa(int nr_grupy)
@@ -137,13 +151,7 @@ namespace SelroTro.MotoDB
         public bool ZapiszGrupeRabatowa(string nazwaGrupy)
         {
             lock (blokada)
-            {
-                var w = grupy.NewRow();
-                w["nr_grupy"] = NoweId();
-                w["nazwa"] = nazwaGrupy;
-                w["nowa"] = true;
-                grupy.Rows.Add(w);
-            }
+                DodajGrupe(nazwaGrupy);
             return true;
         }
 

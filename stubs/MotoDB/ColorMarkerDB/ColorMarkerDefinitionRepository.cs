@@ -8,10 +8,10 @@ namespace SelroTro.MotoDB.ColorMarkerDB
     /// <summary>A colour's description, per colour id; the articles' colours and the contractors' are separate.</summary>
     public class ColorMarkerDefinitionRepository
     {
-        private static readonly SortedDictionary<int, string> artykuly = new SortedDictionary<int, string>();
-        private static readonly SortedDictionary<int, string> kontrahenci = new SortedDictionary<int, string>();
+        internal static readonly SortedDictionary<int, string> artykuly = new SortedDictionary<int, string>();
+        internal static readonly SortedDictionary<int, string> kontrahenci = new SortedDictionary<int, string>();
 
-        private static ColorMarker[] Znaczniki(SortedDictionary<int, string> znaczniki)
+        internal static ColorMarker[] Znaczniki(SortedDictionary<int, string> znaczniki)
         {
             lock (znaczniki)
                 return znaczniki.Select(z => new ColorMarker { Id = z.Key, Description = z.Value }).ToArray();

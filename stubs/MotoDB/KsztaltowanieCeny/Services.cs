@@ -24,10 +24,7 @@ namespace SelroTro.MotoDB.KsztaltowanieCeny.Services
         public void CreateNew(DiscountGroupDTO position)
         {
             lock (SVRabaty.blokada)
-            {
-                new SVRabaty().ZapiszGrupeRabatowa(position.Name);
-                position.Id = (int)SVRabaty.grupy.Rows[SVRabaty.grupy.Rows.Count - 1]["nr_grupy"];
-            }
+                position.Id = (int)SVRabaty.DodajGrupe(position.Name)["nr_grupy"];
         }
 
         public void EditPosition(DiscountGroupDTO position)

@@ -9,13 +9,21 @@ namespace SelroTro.MotoDB.ProceduryVATGTU
     /// <summary>The GTU codes that articles, sales documents and purchase documents may take, each list of its own.</summary>
     public class GTUCodeDefinitionRepository
     {
-        private const string Artykul = "A", Sprzedaz = "S", Zakup = "Z";
-        private static readonly DataTable kody = TabelaWPamieci.Utworz("gtu_kody", "rodzaj", "kod", "uzyt_id:int");
+        private const string Sprzedaz = "S", Zakup = "Z";
+        internal const string Artykul = "A";
+        private static readonly DataTable kody = TabelaWPamieci.Utworz("gtu_kody", "id:int", "rodzaj", "kod", "uzyt_id:int");
+        private static int ostatnieId;
+
+        /// <summary>The codes of the list as their rows: id, list, code, user.</summary>
+        internal static List<DataRow> Wiersze(string rodzaj)
+        {
+            lock (kody)
+                return kody.Rows.Cast<DataRow>().Where(w => (string)w["rodzaj"] == rodzaj).ToList();
+        }
 
         private static GTUKod[] Kody(string rodzaj)
         {
-            lock (kody)
-                return kody.Rows.Cast<DataRow>().Where(w => (string)w["rodzaj"] == rodzaj).Select(w => new GTUKod { Kod = (string)w["kod"] }).ToArray();
+            return Wiersze(rodzaj).Select(w => new GTUKod { Kod = (string)w["kod"] }).ToArray();
         }
 
         /// <summary>A code already on the list stays once.</summary>
@@ -23,7 +31,7 @@ namespace SelroTro.MotoDB.ProceduryVATGTU
         {
             lock (kody)
                 foreach (var gtu in gtuList.Where(g => Kody(rodzaj).All(k => k.Kod != g.Kod)))
-                    kody.Rows.Add(rodzaj, gtu.Kod, userId);
+                    kody.Rows.Add(++ostatnieId, rodzaj, gtu.Kod, userId);
         }
 
         private static void Usun(string rodzaj, GTUKod kod)
