@@ -93,7 +93,7 @@ namespace SelroTro.Zwrotnica.Tests
         }
 
         [Fact]
-        public void TrybWD_WysylaKodyGTUIMapujeJeWObieStrony()
+        public void TrybWD_MapujeKodyGTUIJednostkiRabatoweMiedzyTypamiProxyILokalnymi()
         {
             using (var petla = new PetlaSoap("<GetArticleGTUResponse xmlns=\"http://dictionaries-service.example/\"><GetArticleGTUResult><GTUKod><Kod>GTU_07</Kod></GTUKod><GTUKod><Kod>GTU_12</Kod></GTUKod></GetArticleGTUResult></GetArticleGTUResponse>"))
             {
@@ -106,6 +106,13 @@ namespace SelroTro.Zwrotnica.Tests
             {
                 petla.Wywolaj(Usluga, ZwrotnicaRodzaj.WD, () => new ZWSlowniki().DelArticleGTU(new GTUKod { Kod = "GTU_03" }, 9));
                 Assert.Contains("<kod><Kod>GTU_03</Kod></kod><userId>9</userId>", petla.Tresc);
+            }
+            using (var petla = new PetlaSoap("<ZapiszRabatyDoProfilu_ksztaltowanieCenyResponse xmlns=\"http://dictionaries-service.example/\" />"))
+            {
+                var jednostka = new DiscoutGroupsUnit { Position = new DiscoutGroupsUnit.DiscoutGroupPosition { DiscoutGroupId = 3, RotationId = 8 }, ProfileNo = 2, Value = 7.5m };
+                petla.Wywolaj(Usluga, ZwrotnicaRodzaj.WD, () => new ZWSlowniki().ZapiszRabatyDoProfilu_ksztaltowanieCeny(new List<DiscoutGroupsUnit> { jednostka }, null));
+                Assert.Contains("<DiscoutGroupsUnit><Position><DiscoutGroupId>3</DiscoutGroupId><SubGroupId>0</SubGroupId><RotationId>8</RotationId>", petla.Tresc);
+                Assert.Contains("<ProfileNo>2</ProfileNo><Value>7.5</Value>", petla.Tresc);
             }
         }
 
