@@ -2,7 +2,7 @@ using System.Collections.Generic;
 using System.Linq;
 using SelroTro.Ogolne;
 using SelroTro.Zwrotnica;
-using MotoDB;
+using SelroTro.MotoDB;
 
 namespace OnlineSuppliers.API
 {
