@@ -4,6 +4,7 @@ using System.Collections.Generic;
 using System.Data;
 using System.Globalization;
 using System.Linq;
+using PBR.Articles.AttributesAndCategories.API;
 using SelroTro.MotoCls;
 using SelroTro.MotoDB.Dtos;
 
@@ -22,8 +23,6 @@ namespace SelroTro.MotoDB
     {
         /// <summary>The dictionaries by rodzaj; kod is a code of the entry (a group's symbol, a currency's code, a branch's NIP).</summary>
         private static readonly DataTable slowniki = TabelaWPamieci.Utworz("slowniki", "rodzaj", "id:int", "nazwa", "parent_id:int", "kod");
-        private static readonly DataTable kategorie = TabelaWPamieci.Utworz("kategorie", "kat_id:int", "nazwa", "parent_id:int");
-        private static readonly DataTable atrybuty = TabelaWPamieci.Utworz("atrybuty", "atr_id:int", "art_id:int", "nazwa", "wartosc");
         private static int ostatnieId;
 
         private static List<DataRow> Wiersze(DataTable tabela, Func<DataRow, bool> warunek)
@@ -551,16 +550,21 @@ namespace SelroTro.MotoDB
             return Wiersze(SVKontrahent.kontrahenci, w => !string.IsNullOrEmpty(w["kraj"] as string)).Select(w => (string)w["kraj"]).Distinct().ToArray();
         }
 
+        /// <summary>The categories of the article attributes (PBR.Articles.AttributesAndCategories keeps them).</summary>
         public DataTable ReturnCategoriesToExportPBR2()
         {
-            lock (kategorie)
-                return kategorie.Copy();
+            lock (SVArtykul.blokada)
+                return AttributesAndCategoriesTables.kategorie.Copy();
         }
 
+        /// <summary>The attribute of each article that has one: nazwa is its category's name, wartosc the attribute's.</summary>
         public DataTable ReturnAttributesToExportPBR2()
         {
-            lock (atrybuty)
-                return atrybuty.Copy();
+            var tabela = TabelaWPamieci.Utworz("atrybuty", "atr_id:int", "art_id:int", "nazwa", "wartosc");
+            lock (SVArtykul.blokada)
+                foreach (var a in AttributesAndCategoriesTables.Artykuly().Where(a => a.AttributeId != null))
+                    tabela.Rows.Add(a.AttributeId, a.Id, a.CategoryName, a.AttributeName);
+            return tabela;
         }
     }
 }
