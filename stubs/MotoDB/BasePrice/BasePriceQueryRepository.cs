@@ -25,7 +25,7 @@ namespace SelroTro.MotoDB.BasePrice
         public IEnumerable<DeliveryPositionBasePriceDto> GetAllBasePriceFromDeliveryNote(int deliveryNoteId)
         {
             lock (SVDokument.Blokada)
-                return SVDostawa.PozycjeDokumentu(deliveryNoteId).Select(w => new DeliveryPositionBasePriceDto
+                return SVDokument.PozycjeDokumentu(deliveryNoteId).Select(w => new DeliveryPositionBasePriceDto
                 {
                     DeliveryNoteId = deliveryNoteId, PositionId = (int)w["poz_id"], ArticleId = (int)w["art_id"], BasePrice = (decimal)w["cena_bazowa"]
                 }).ToList();
