@@ -1,4 +1,4 @@
-// Stand-in for the back end that this repository does not hold: the branch's sales and warehouse documents and their positions kept in memory.
+// Stand-in for the back end that this repository does not hold: the branch's sales and warehouse documents, their positions and the annotations they print kept in memory.
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -8,6 +8,7 @@ using SelroTro.MotoCls.PriorytetyWz;
 using SelroTro.MotoDB.AutoWzd;
 using SelroTro.MotoDB.Documents.Commands;
 using SelroTro.Ogolne.Dto.Dokument;
+using SelroTro.Ogolne.Models.Documents;
 
 namespace SelroTro.MotoDB
 {
@@ -53,6 +54,11 @@ namespace SelroTro.MotoDB
         private static readonly char[] magazynowe = { Rezerwacja, Wz, Mm, Zakup, Dostawa, Zwrot, ZamianaTowarowa, PzM, KorektaZakupu }, przychody = { Zakup, PzM },
             rozchody = { Wz, Zwrot };
         private static readonly string[] prefiksy = { "FA", "PA", "PF", "KF", "FKZ", "MM", "RZ", "WZ", "PZ", "PZM", "PZK", "PzD", "WzD", "ZT" };
+        /// <summary>The annotations that documents print, each with the kinds of documents it is for.</summary>
+        private static readonly DataTable slownikAdnotacji = TabelaWPamieci.Utworz("adnotacje", "adn_id:int", "aktywna:bool", "nazwa", "tekst",
+            "na_fv:bool", "na_wz:bool", "na_faex:bool", "na_fp:bool", "nr_waluty:int", "skonterm:int", "kontr_id:int", "uzyt_id:int",
+            "przedprocesowe:bool", "przypomnienie:bool", "taxfreestopka:bool", "split_payment_wartosc:decimal", "split_payment_waluta:int",
+            "split_payment_pln:bool");
         private static int ostatnieId;
 
         internal static IEnumerable<DataRow> Wiersze(DataTable tabela, Func<DataRow, bool> warunek)
@@ -1137,6 +1143,51 @@ namespace SelroTro.MotoDB
                                                  select string.Join("|", d["numer"], d["data"], SVArtykul.Artykul((int)p["art_id"])?["prefiks_indeks"], p["ilosc"], p["cena"]))
                 .ToList());
             return string.Join(Environment.NewLine, pozycje);
+        }
+
+        private static object[] Adnotacja(int adn_id, DocAnnotation da)
+        {
+            return new object[] { adn_id, da.Aktywna, da.Nazwa, da.Tekst, da.NaFV, da.NaWZ, da.NaFAEx, da.NaFP, da.NrWaluty, da.Skonterm,
+                da.Kontr_id, da.UzytId, da.Przedprocesowe, da.Przypomnienie, da.Taxfreestopka, da.SplitPaymentValue, da.SplitPaymentCurrency,
+                da.SplitPaymentPLN };
+        }
+
+        private static bool NazwaZajeta(string nazwa, int poza_adn_id)
+        {
+            return slownikAdnotacji.Rows.Cast<DataRow>().Any(w => (string)w["nazwa"] == nazwa && (int)w["adn_id"] != poza_adn_id);
+        }
+
+        /// <summary>The active annotations, or, not aktywna, all of them.</summary>
+        public DataTable ZaladujAdnotacje(bool aktywna)
+        {
+            lock (Blokada)
+                return TabelaWPamieci.Wybierz(slownikAdnotacji, w => !aktywna || (bool)w["aktywna"]);
+        }
+
+        public char ZapiszAdnotacje(DocAnnotation da)
+        {
+            lock (Blokada)
+                slownikAdnotacji.Rows.Add(Adnotacja(NoweId(), da));
+            return 'T';
+        }
+
+        /// <summary>T: changed; N: no such annotation, or Sprawdz_nazwe and another annotation has the name.</summary>
+        public char AktualizujAdnotacje(DocAnnotation da)
+        {
+            lock (Blokada)
+            {
+                var w = slownikAdnotacji.Rows.Cast<DataRow>().FirstOrDefault(r => (int)r["adn_id"] == da.Adn_id);
+                if (w == null || (da.Sprawdz_nazwe && NazwaZajeta(da.Nazwa, da.Adn_id)))
+                    return 'N';
+                w.ItemArray = Adnotacja(da.Adn_id, da);
+                return 'T';
+            }
+        }
+
+        public bool UsunAdnotacje(int adn_id)
+        {
+            lock (Blokada)
+                return TabelaWPamieci.Usun(slownikAdnotacji, w => (int)w["adn_id"] == adn_id) > 0;
         }
     }
 }
