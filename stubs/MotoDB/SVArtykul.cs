@@ -913,5 +913,12 @@ namespace SelroTro.MotoDB
             lock (blokada)
                 return Usun(cenySpecjalne, c => listaKontr.Contains((int)c["kontr_id"]));
         }
+
+        /// <summary>The units of measure that SVJednostkaMiary keeps: number|unit|default|active.</summary>
+        public string[] ZwrocSlownikJednostkiMiar()
+        {
+            lock (SVJednostkaMiary.blokada)
+                return SVJednostkaMiary.jednostki.Rows.Cast<DataRow>().Select(w => string.Join("|", w.ItemArray)).ToArray();
+        }
     }
 }
