@@ -186,7 +186,7 @@ namespace SelroTro.MotoDB
             return cena * (100 - rabat) / 100;
         }
 
-        /// <summary>Issues a prepared document that has positions: it gets its number and the date of sale; 0 otherwise.</summary>
+        /// <summary>Issues a prepared document that has positions: it gets its number and the date of sale (an invoice, receipt or correction becomes a receivable); 0 otherwise.</summary>
         private static int Wystaw(DataRow d, DateTime data_sprzedazy)
         {
             if (!Przygotowany(d) || PozycjeDokumentow((int)d["dok_id"]).Count == 0)
@@ -196,6 +196,8 @@ namespace SelroTro.MotoDB
                 : rodzaj == SVDokument.Proforma ? "PF/" : rodzaj + "/") + d["dok_id"];
             d["data"] = data_sprzedazy;
             d["wystawiony"] = DateTime.Now;
+            if (rodzaj == SVDokument.Faktura || rodzaj == SVDokument.Paragon || rodzaj == SVDokument.Korekta)
+                SVWierzytelnosc.Dodaj(d);
             return (int)d["dok_id"];
         }
 
