@@ -24,7 +24,8 @@ namespace SelroTro.MotoDB
         internal static readonly DataTable kontrahenci = TabelaWPamieci.Utworz("kontrahenci", "kontr_id:int", "skrot", "nazwa", "nip", "fiks",
             "kod", "miejscowosc", "ulica_nr", "telefon", "kraj", "rodzaj", "typ:int", "obsluga:int", "sposob_plat:int", "faktor",
             "status_spolki", "profil_rab:int", "motonet", "aktywny:bool", "dostawca:bool", "zablokowany:bool", "mpf:bool",
-            "central_id:int", "uzyt_id:int", "data_zmiany:date", "kody_jpk");
+            "central_id:int", "uzyt_id:int", "data_zmiany:date", "kody_jpk", "email", "uwagi", "uwagi_wz", "nr_waluty:int",
+            "filia_id:int", "dokument");
         private static readonly DataTable odbiorcy = TabelaWPamieci.Utworz("odbiorcy", "kontr_id:int", "nazwa", "kod", "miejscowosc", "ulica_nr");
         private static readonly DataTable historia = TabelaWPamieci.Utworz("historia", "kontr_id:int", "data:date", "uzyt_id:int", "opis");
         private static readonly DataTable pesele = TabelaWPamieci.Utworz("pesele", "kontr_id:int", "pesel");

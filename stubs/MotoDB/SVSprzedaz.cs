@@ -4,8 +4,12 @@ using System.Collections.Generic;
 using System.Data;
 using System.Globalization;
 using System.Linq;
+using PBR.Integrations.BaseLinker.Common.Entities;
+using PBR.Integrations.BaseLinker.Common.Enums;
+using PBR.Integrations.BaseLinker.DB.Cmd;
 using PBR.KSeF.Structures;
 using SelroTro.MotoCls;
+using SelroTro.MotoCls.Models.Contractor;
 
 namespace SelroTro.MotoDB
 {
@@ -1211,5 +1215,69 @@ namespace SelroTro.MotoDB
                     : string.Empty;
             }
         }
+
+        #region The shop's orders
+
+        private static DataRow ArtykulZamowienia(OrderProduct p)
+        {
+            lock (SVArtykul.blokada)
+                return p.ArticleId.HasValue ? SVArtykul.Artykul(p.ArticleId.Value)
+                    : Wiersze(SVArtykul.artykuly, a => a["prefiks_indeks"] as string == p.SKU).FirstOrDefault();
+        }
+
+        /// <summary>The order has got as far as its furthest document; the contractor and the time are its latest document's.</summary>
+        private static OrderProcessingDetails Szczegoly(OrderProcessingDocumentNumbers n)
+        {
+            var ostatni = SVDokument.Dokument(new SaleDocumentNumbersDBCommands().GetLatestDocumentId(n));
+            DataRow kontrahent;
+            lock (SVKontrahent.blokada)
+                kontrahent = SVKontrahent.Kontrahent(Liczba(ostatni, "kontr_id"));
+            return new OrderProcessingDetails
+            {
+                OrderState = n.InvoiceNumber != null ? OrderProcessingState.Invoice : n.ReceipeNumber != null ? OrderProcessingState.Receipt
+                    : n.WZNumber != null ? OrderProcessingState.WZ : OrderProcessingState.Reservation,
+                ProcessingNumbers = n, LatestDocumentId = Liczba(ostatni, "dok_id"), LastModificationDateTime = (DateTime)ostatni["data"],
+                Comments = Dokument(n.Id, SVDokument.Rezerwacja)?["uwagi"] as string, ContratorShortName = kontrahent?["skrot"] as string, Errors = new string[0]
+            };
+        }
+
+        /// <summary>
+        /// A reservation of the order's products at their net prices, which belongs to the order's id;
+        /// none when the contractor has a lock not lifted or an article of the order is not held (the
+        /// errors say which).
+        /// </summary>
+        public OrderProcessingDetails CreateNewReservationFromBaselinkerOrder(ContractorExtendedInfo contractorInfo, Order orderBaseLinker, ContractorLockInfo contractorLockInfo)
+        {
+            if (contractorLockInfo?.LockKind != null && contractorLockInfo.UnLockKind == null)
+                return new OrderProcessingDetails { OrderState = OrderProcessingState.Error, Errors = new[] { "Kontrahent " + contractorInfo.Id + " jest zablokowany" } };
+            lock (blokada)
+            {
+                var pozycje = (orderBaseLinker.Products ?? new OrderProduct[0]).Select(p => new { p, a = ArtykulZamowienia(p) }).ToList();
+                var bledy = pozycje.Where(x => x.a == null).Select(x => "Nie ma artykulu " + (x.p.SKU ?? x.p.Name)).ToArray();
+                if (bledy.Length > 0)
+                    return new OrderProcessingDetails { OrderState = OrderProcessingState.Error, Errors = bledy };
+                int rez_id = NowaRezerwacja(contractorInfo.BranchId, contractorInfo.Id, 0, 1, contractorInfo.CurrencyNumber, 0, null, 0, 0);
+                SVDokument.Dokument(rez_id)["uwagi"] = orderBaseLinker.UserComments;
+                foreach (var x in pozycje)
+                    NowaPozycja(rez_id, (int)x.a["art_id"], Nazwa((int)x.a["art_id"], null), x.p.Quantity, decimal.Round(x.p.PriceBrutto * 100 / (100 + x.p.TaxRate), 2));
+                SaleDocumentNumbersDBCommands.Powiaz(rez_id, orderBaseLinker.OrderId.ToString());
+                return Szczegoly(SaleDocumentNumbersDBCommands.Numery(orderBaseLinker.OrderId.ToString()));
+            }
+        }
+
+        /// <summary>The orders of the reservations and of the external ids that have documents; a reservation of no order stands alone.</summary>
+        public OrderProcessingDetails[] GetReservationDetails(int[] dokmag_ids, string[] external_ids)
+        {
+            lock (blokada)
+            {
+                var rezerwacje = (dokmag_ids ?? new int[0]).Select(id => Dokument(id, SVDokument.Rezerwacja)).Where(d => d != null).ToList();
+                var zamowienia = rezerwacje.Select(d => SaleDocumentNumbersDBCommands.Zewnetrzny((int)d["dok_id"])).Concat(external_ids ?? new string[0])
+                    .Where(z => z != null).Distinct().Select(z => SaleDocumentNumbersDBCommands.Numery(z)).Where(n => n != null);
+                return zamowienia.Concat(rezerwacje.Where(d => SaleDocumentNumbersDBCommands.Zewnetrzny((int)d["dok_id"]) == null)
+                    .Select(d => SaleDocumentNumbersDBCommands.Numery(null, new[] { d }))).Select(Szczegoly).ToArray();
+            }
+        }
+
+        #endregion
     }
 }

@@ -22,6 +22,9 @@ namespace SelroTro.Zwrotnica
                 {
                     cfg.CreateMissingTypeMaps = true;
                     cfg.AddProfiles(typeof(MapowanieKonfiguracja).Assembly);
+                    // WSInne's extended contractor: made on demand after the plain contractor's map, it fails to cast.
+                    cfg.CreateMap<MotoCls.Models.Contractor.ContractorExtendedInfo, WSInneRef.ContractorExtendedInfo>();
+                    cfg.CreateMap<WSInneRef.ContractorExtendedInfo, MotoCls.Models.Contractor.ContractorExtendedInfo>();
                     cfg.CreateMap<Ogolne.Consts.ContractorKind, WSRaportRef.ContractorKind>().ConvertUsing<Profiles.Converters.ContractorKindConverter>();
                     cfg.CreateMap<Ogolne.Consts.ContractorType, WSRaportRef.ContractorType>().ConvertUsing<Profiles.Converters.ContractorTypeConverter>();
                 });
