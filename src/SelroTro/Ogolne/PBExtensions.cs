@@ -4,11 +4,10 @@ namespace SelroTro.Ogolne
 {
     public static class PBExtensions
     {
-        /// <summary>A number written with a dot or a comma; zero when the text is not a number.</summary>
-        public static decimal ToDecimal(string tekst)
+        /// <summary>A number written with a decimal point or a decimal comma, as the service and the client send them.</summary>
+        public static decimal ToDecimal(this string tekst)
         {
-            decimal wynik;
-            return decimal.TryParse((tekst ?? string.Empty).Replace(',', '.'), NumberStyles.Number, CultureInfo.InvariantCulture, out wynik) ? wynik : 0m;
+            return decimal.Parse(tekst.Trim().Replace(',', '.'), NumberStyles.Number, CultureInfo.InvariantCulture);
         }
     }
 }
