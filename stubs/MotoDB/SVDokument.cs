@@ -50,7 +50,7 @@ namespace SelroTro.MotoDB
         private static readonly DataTable priorytety = TabelaWPamieci.Utworz("priorytety", "priorytet_id:int", "kolejnosc:int", "nazwa", "opis");
         private static readonly DataTable adnotacje = TabelaWPamieci.Utworz("adnotacje_dokumentow", "dok_id:int", "sp_mag:bool", "adn_id:int");
         private static readonly DataTable dodatkowePlatnosci = TabelaWPamieci.Utworz("dodatkowe_platnosci", "doksp_id:int", "nr_sposobu_platnosci:int", "wartosc:decimal");
-        private static readonly char[] magazynowe = { Rezerwacja, Wz, Mm, Zakup, Dostawa, Zwrot, ZamianaTowarowa, PzM, KorektaZakupu }, przychody = { Zakup, PzM },
+        internal static readonly char[] magazynowe = { Rezerwacja, Wz, Mm, Zakup, Dostawa, Zwrot, ZamianaTowarowa, PzM, KorektaZakupu }, przychody = { Zakup, PzM },
             rozchody = { Wz, Zwrot };
         private static readonly string[] prefiksy = { "FA", "PA", "PF", "KF", "FKZ", "MM", "RZ", "WZ", "PZ", "PZM", "PZK", "PzD", "WzD", "ZT" };
         private static int ostatnieId;

@@ -55,7 +55,7 @@ namespace SelroTro.MotoDB
                 && rodzaje.Contains((char)d["rodzaj"]) && d["numer"] != DBNull.Value);
         }
 
-        private static IEnumerable<DataRow> Sprzedaz(DateTime dataOd, DateTime dataDo)
+        internal static IEnumerable<DataRow> Sprzedaz(DateTime dataOd, DateTime dataDo)
         {
             return Dokumenty(dataOd, dataDo, SVDokument.Faktura, SVDokument.Paragon);
         }
@@ -65,12 +65,12 @@ namespace SelroTro.MotoDB
             return Wiersze(SVDokument.Pozycje).Where(p => (int)p["dok_id"] == (int)dokument["dok_id"]);
         }
 
-        private static IEnumerable<DataRow> Pozycje(IEnumerable<DataRow> dokumenty)
+        internal static IEnumerable<DataRow> Pozycje(IEnumerable<DataRow> dokumenty)
         {
             return dokumenty.SelectMany(d => Pozycje(d));
         }
 
-        private static decimal Wartosc(IEnumerable<DataRow> pozycje)
+        internal static decimal Wartosc(IEnumerable<DataRow> pozycje)
         {
             return pozycje.Sum(p => (decimal)p["ilosc"] * (decimal)p["cena"]);
         }
@@ -81,18 +81,18 @@ namespace SelroTro.MotoDB
         }
 
         /// <summary>At the price of the article's last purchase, 0 when it was never bought.</summary>
-        private static decimal Koszt(IEnumerable<DataRow> pozycje)
+        internal static decimal Koszt(IEnumerable<DataRow> pozycje)
         {
             var zakupy = Pozycje(Dokumenty(DateTime.MinValue, DateTime.MaxValue, SVDokument.Zakup)).OrderBy(p => (int)p["poz_id"]).ToList();
             return pozycje.Sum(p => (decimal)p["ilosc"] * ((decimal?)zakupy.LastOrDefault(z => (int)z["art_id"] == (int)p["art_id"])?["cena"] ?? 0m));
         }
 
-        private static bool Dowolny(int id, object wartosc)
+        internal static bool Dowolny(int id, object wartosc)
         {
             return id == 0 || id == (int)wartosc;
         }
 
-        private static bool Dowolny(int[] lista, object wartosc)
+        internal static bool Dowolny(int[] lista, object wartosc)
         {
             return lista == null || lista.Length == 0 || lista.Contains((int)wartosc);
         }
@@ -113,7 +113,7 @@ namespace SelroTro.MotoDB
             return prefiksy == null || prefiksy.Length == 0 || prefiksy.Contains(Artykul(art_id)?["prefiks"] as string);
         }
 
-        private static bool ZRegeneracja(object art_id)
+        internal static bool ZRegeneracja(object art_id)
         {
             return Wiersze(SVArtykul.regeneracje).Any(r => (int)r["artzr_id"] == (int)art_id);
         }
@@ -151,7 +151,7 @@ namespace SelroTro.MotoDB
 
         private static readonly string[] KolumnyPozycji = { "dok_id:int", "numer", "data:date", "kontr_id:int", "prefiks_indeks", "ilosc:decimal", "cena:decimal" };
 
-        private static IEnumerable<object[]> PozycjeZDokumentem(IEnumerable<DataRow> dokumenty, Func<DataRow, bool> warunek)
+        internal static IEnumerable<object[]> PozycjeZDokumentem(IEnumerable<DataRow> dokumenty, Func<DataRow, bool> warunek)
         {
             return dokumenty.SelectMany(d => Pozycje(d).Where(warunek).Select(p => new[] { d["dok_id"], d["numer"], d["data"], d["kontr_id"],
                 PrefiksIndeks(p["art_id"]), p["ilosc"], p["cena"] }));
