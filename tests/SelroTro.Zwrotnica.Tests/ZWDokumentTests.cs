@@ -9,7 +9,7 @@ namespace SelroTro.Zwrotnica.Tests
 {
     public class ZWDokumentTests
     {
-        private const int Filia = 3, Uzyt = 7;
+        private const int Filia = 3, Uzyt = 90007;
 
         public ZWDokumentTests()
         {

@@ -17,6 +17,8 @@ namespace SelroTro.Zwrotnica.Tests
 {
     public class ZWImportEksportTests
     {
+        // A user that no test creates, so the per-user reports of other tests keep only their own documents.
+        private const int Uzyt = 90001;
         private static readonly Random los = new Random();
 
         public ZWImportEksportTests()
@@ -28,10 +30,10 @@ namespace SelroTro.Zwrotnica.Tests
         /// <summary>An invoice issued on the day with one position, as the sales job leaves it; returns its id.</summary>
         private static int Faktura(int kontr_id, int art_id, DateTime data, decimal ilosc, decimal cena)
         {
-            var sprzedaz = new SVSprzedaz();
-            int dok = sprzedaz.UtworzDokumentSpPrzygot('F', kontr_id, 1, 1m, 0, 0m, 1, data, 'N', "", 'N', "", data, 1, 0, 0, 1, "");
-            sprzedaz.NowaPozycjaProformyPlus(dok, art_id, kontr_id, 1, ilosc, cena, 0m, 1, 1, 1, "", 0, 'N', false, 'F');
-            return sprzedaz.WystawDokumentSp(dok, 1m, 0, 0, 1, "", "", "", data, kontr_id);
+            var sprzedaz = new ZWSprzedaz();
+            int dok = sprzedaz.UtworzDokumentSpPrzygot('F', kontr_id, 1, 1m, 0, 0m, 1, data, 'N', "", 'N', "", data, Uzyt, 0, 0, 1, "");
+            sprzedaz.NowaPozycjaProformyPlus(dok, art_id, kontr_id, Uzyt, ilosc, cena, 0m, 1, 1, 1, "", 'N', false);
+            return sprzedaz.WystawDokumentSp(dok, 1m, 0, 0, Uzyt, "", "", "", data, kontr_id);
         }
 
         /// <summary>Imports an article of the price list with its price, VAT rate and GTU code; returns its id.</summary>
@@ -87,7 +89,8 @@ namespace SelroTro.Zwrotnica.Tests
             }
             Assert.Null(jpk.Export(new ExportJpkFaQuery { ExportVersion = "V1", DateFrom = data, DateTo = data }));
 
-            string wz = new SVDokument().UtworzNowaWZPrzeniesienie(kontr_id, 1, 1m, 1, u, 1);
+            CLOgolne.AktualnieWybranaFilia = 1;
+            string wz = new ZWDokument().UtworzNowaWZPrzeniesienie(kontr_id, Uzyt, 1m, 1, u);
             var mag = Xml(jpk.Export(new ExportJpkMagQuery { DateFrom = DateTime.Today, DateTo = DateTime.Today, DepotId = u }, Mapper.Instance));
             Assert.Equal(wz, mag.Element("WZ").Element("Dokument").Element("Numer").Value);
             Assert.Equal("0", mag.Element("PZ").Element("Ctrl").Element("LiczbaWierszy").Value);

@@ -13,7 +13,7 @@ namespace SelroTro.Zwrotnica.Tests
     public class ZWPozycjeTests
     {
         private const string Ustawienie = "Zwrotnica_WSPozycjeRef_WSPozycje";
-        private const int Filia = 6, Uzyt = 12, Mag = 3;
+        private const int Filia = 6, Uzyt = 90012, Mag = 3;
 
         public ZWPozycjeTests()
         {

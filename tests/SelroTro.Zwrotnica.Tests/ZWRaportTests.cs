@@ -40,20 +40,20 @@ namespace SelroTro.Zwrotnica.Tests
             int tr_id = (int)trasy.ZwrocSlownikTras().Rows.Cast<DataRow>().Single(t => (string)t["symbol"] == "T" + u)["tr_id"];
             Assert.True(trasy.ZapiszDostaweKontrahenta(kontr_id, tr_id, trasy.ZapiszDostawa("Rano " + u, "08:00", 1, "", 'S', "D" + u), ""));
 
-            // ZWSprzedaz and ZWDokument are not in the build yet: their stand-ins save.
             new ZWUzytkownik().ZapiszUzytkownika(new[] { "Handlowiec " + u }, "h" + u, "", out int uzyt_id);
-            var sprzedaz = new SVSprzedaz();
+            var sprzedaz = new ZWSprzedaz();
             int Wystaw(char rodzaj, int art_id, decimal ilosc, decimal cena)
             {
                 int id = sprzedaz.UtworzDokumentSpPrzygot(rodzaj, kontr_id, 1, 1m, 0, 0m, 1, dzis, 'N', "", 'N', "", dzis, uzyt_id, 0, 0, filia, "");
-                sprzedaz.NowaPozycjaProformyPlus(id, art_id, kontr_id, uzyt_id, ilosc, cena, 0m, 1, 1, 1, null, 0, 'N', false, 'F');
+                sprzedaz.NowaPozycjaProformyPlus(id, art_id, kontr_id, uzyt_id, ilosc, cena, 0m, 1, 1, 1, null, 'N', false);
                 return id;
             }
             int faktura = Wystaw('F', art[0], 2m, 10m), paragon = Wystaw('P', art[1], 1m, 5m);
             Assert.Empty(raport.RaportNaglowkiDokumentowSprzedazy(dzis, dzis, kontr_id, new List<string>(), true, "", "", filia).Rows);
             Assert.Equal(faktura, sprzedaz.WystawDokumentSp(faktura, 1m, 0, 0, uzyt_id, "", "", "", dzis, kontr_id));
             Assert.Equal(paragon, sprzedaz.WystawDokumentSp(paragon, 1m, 0, 0, uzyt_id, "", "", "", dzis, kontr_id));
-            string wz = new SVDokument().UtworzNowaWZPrzeniesienie(kontr_id, uzyt_id, 1m, 1, 1, filia);
+            CLOgolne.AktualnieWybranaFilia = filia;
+            string wz = new ZWDokument().UtworzNowaWZPrzeniesienie(kontr_id, uzyt_id, 1m, 1, 1);
 
             var naglowki = raport.RaportNaglowkiDokumentowSprzedazy(dzis, dzis, kontr_id, new List<string> { prefiks }, false, "", "", filia);
             Assert.Equal(20m, naglowki.Rows.Cast<DataRow>().Single(d => (int)d["dok_id"] == faktura)["wartosc"]);
