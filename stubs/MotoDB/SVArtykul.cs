@@ -97,9 +97,20 @@ namespace SelroTro.MotoDB
             return idki.Select(Artykul).Where(w => w != null);
         }
 
-        private static decimal Stan(int art_id)
+        internal static decimal Stan(int art_id)
         {
             return Wiersze(artykulyLokalizacji, w => (int)w["art_id"] == art_id).Sum(w => (decimal)w["stan"]);
+        }
+
+        /// <summary>The contractor's special price of the article on the day: an imported one, else the one kept on the article; null when there is none.</summary>
+        internal static decimal? CenaSpecjalna(int art_id, int kontr_id, DateTime dzien)
+        {
+            var c = Wiersze(cenySpecjalne, w => (int)w["art_id"] == art_id && (int)w["kontr_id"] == kontr_id
+                && SVMagazyn.WOkresie(dzien, (DateTime)w["data_od"], (DateTime)w["data_do"])).FirstOrDefault();
+            var a = Artykul(art_id);
+            return c != null ? (decimal)c["cena"]
+                : a != null && kontr_id != 0 && (int)a["kontr_id"] == kontr_id && SVMagazyn.WOkresie(dzien, (DateTime)a["cena_spec_od"], (DateTime)a["cena_spec_do"])
+                ? (decimal)a["cena_spec"] : (decimal?)null;
         }
 
         /// <summary>The prefix is the longest held prefix that prefiks_indeks starts with; the rest is the index.</summary>

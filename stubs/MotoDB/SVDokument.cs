@@ -844,9 +844,14 @@ namespace SelroTro.MotoDB
             return Zmien(dok_id, w => w["kontr_id"] = kontr_id);
         }
 
+        /// <summary>The print waits in the station's print queue, which SVKontrolaWydruku keeps.</summary>
         public void WydrukujOryginal(int dok_id, string stacja, int filia_id, int znacznik, string rodzaj, string rodzaj_wz, int uzyt_id, string drukPDF)
         {
-            Zmien(dok_id, w => w["wydrukowany"] = true);
+            Zmien(dok_id, w =>
+            {
+                w["wydrukowany"] = true;
+                SVKontrolaWydruku.DodajDoKolejki(w, stacja, filia_id, uzyt_id);
+            });
         }
 
         public bool DefiskalizujDokument(int doksp_id, int uzyt_id)

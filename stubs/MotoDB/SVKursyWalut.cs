@@ -41,6 +41,23 @@ namespace SelroTro.MotoDB
             }
         }
 
+        /// <summary>The currency with the number, or with the symbol when one is given; null when it is not held.</summary>
+        internal static DataRow Waluta(int nr_waluty, string symbol = null)
+        {
+            return waluty.Rows.Cast<DataRow>().FirstOrDefault(w => symbol == null ? (int)w["nr_waluty"] == nr_waluty : (string)w["symbol"] == symbol);
+        }
+
+        /// <summary>The currency's rate in the newest table that holds it; 1 for the default currency, null when there is none.</summary>
+        internal static decimal? Kurs(DataRow waluta)
+        {
+            if ((bool)waluta["domyslna"])
+                return 1m;
+            return (from k in kursy.Rows.Cast<DataRow>()
+                    where (int)k["nr_waluty"] == (int)waluta["nr_waluty"]
+                    orderby (DateTime)Wiersz(tabele, "id_tabeli", (int)k["id_tabeli"])["data_obowiazywania"] descending
+                    select (decimal?)k["kurs"]).FirstOrDefault();
+        }
+
         public DataTable ZwrocTabeleWalut()
         {
             lock (blokada)

@@ -28,7 +28,7 @@ namespace SelroTro.MotoDB
         private const int NaTerminalu = 1;
 
         internal static readonly object Blokada = SVArtykul.blokada;
-        private static readonly DataTable magazyny = Utworz("magazyny", "nr_mag:int", "nazwa", "filia_id:int", "dane");
+        internal static readonly DataTable magazyny = Utworz("magazyny", "nr_mag:int", "nazwa", "filia_id:int", "dane");
         private static readonly DataTable karty = Utworz("karty", "mag_id:int", "nr_mag:int", "art_id:int", "dane", "stan:decimal", "lokalizacja");
         private static readonly DataTable lokalizacje = Utworz("lokalizacje", "lokalizacja_id:int", "nr_magazynu:int", "kolejnosc:int",
             "nazwa", "opis", "kod_kreskowy", "komis", "lada", "zwroty", "komis_temp", "zwrot_tymcz");

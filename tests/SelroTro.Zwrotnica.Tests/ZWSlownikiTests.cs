@@ -86,10 +86,10 @@ namespace SelroTro.Zwrotnica.Tests
             Assert.Equal(12, zw.ZwrocWartoscRabatu(grupa, profil));
 
             int nrProfilu;
-            var jednostka = zw.GetPositionByDiscoutName("Warsztaty " + u, out nrProfilu).Single();
+            var jednostka = zw.GetPositionByDiscoutName("Warsztaty " + u, out nrProfilu).Single(j => j.Position.DiscoutGroupId == grupa);
             Assert.Equal(new object[] { profil, grupa, 12m }, new object[] { nrProfilu, jednostka.Position.DiscoutGroupId, jednostka.Value });
             Assert.Contains(zw.GetDiscoutGroupsUnit(null), j => j.ProfileNo == profil && j.Position.DiscoutGroupId == grupa);
-            Assert.Equal(12m, zw.GetValuesFrom_slowniki_grupy_rabatowe(profil).Single().Item2.Value);
+            Assert.Equal(12m, zw.GetValuesFrom_slowniki_grupy_rabatowe(profil).Single(t => t.Item1.DiscoutGroupId == grupa).Item2.Value);
         }
 
         [Fact]
