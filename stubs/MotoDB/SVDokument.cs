@@ -16,7 +16,8 @@ namespace SelroTro.MotoDB
     /// One set of document rows for every service that keeps or reads documents. A document is a
     /// sales one (invoice 'F', receipt 'P', pro forma 'O', correction 'K', collective correction 'C'),
     /// a warehouse one (WZ 'W', MM 'M', purchase 'Z', reservation 'E', PZM 'I', purchase correction
-    /// 'J') or one of SVDostawa's (delivery 'D', return 'R', goods exchange 'T'); it counts once it
+    /// 'J'), one of SVDostawa's (delivery 'D', return 'R', goods exchange 'T') or an inventory's surplus
+    /// '+' or shortage '-' (SVRemanentRynek's); it counts once it
     /// has a number (a sales document gets it when it is issued) and is in preparation before that or
     /// while w_przygotowaniu is set. A position taken over from another names it in pozzr_id (a sales
     /// line its WZ or reservation line, a correction line the corrected one). A document links to the
@@ -29,7 +30,7 @@ namespace SelroTro.MotoDB
     {
         internal const char Faktura = 'F', Paragon = 'P', Wz = 'W', Mm = 'M', Zakup = 'Z', Dostawa = 'D', Zwrot = 'R', ZamianaTowarowa = 'T',
             Proforma = 'O', Korekta = 'K', Rezerwacja = 'E';
-        internal const char KorektaZbiorcza = 'C', PzM = 'I', KorektaZakupu = 'J';
+        internal const char KorektaZbiorcza = 'C', PzM = 'I', KorektaZakupu = 'J', RemanentPlus = '+', RemanentMinus = '-';
 
         internal static readonly object Blokada = new object();
         internal static readonly DataTable Dokumenty = TabelaWPamieci.Utworz("dokumenty", "dok_id:int", "rodzaj:char", "numer", "data:date",
@@ -51,9 +52,10 @@ namespace SelroTro.MotoDB
         private static readonly DataTable priorytety = TabelaWPamieci.Utworz("priorytety", "priorytet_id:int", "kolejnosc:int", "nazwa", "opis");
         private static readonly DataTable adnotacje = TabelaWPamieci.Utworz("adnotacje_dokumentow", "dok_id:int", "sp_mag:bool", "adn_id:int");
         private static readonly DataTable dodatkowePlatnosci = TabelaWPamieci.Utworz("dodatkowe_platnosci", "doksp_id:int", "nr_sposobu_platnosci:int", "wartosc:decimal");
-        private static readonly char[] magazynowe = { Rezerwacja, Wz, Mm, Zakup, Dostawa, Zwrot, ZamianaTowarowa, PzM, KorektaZakupu }, przychody = { Zakup, PzM },
+        private static readonly char[] magazynowe = { Rezerwacja, Wz, Mm, Zakup, Dostawa, Zwrot, ZamianaTowarowa, PzM, KorektaZakupu,
+            RemanentPlus, RemanentMinus }, przychody = { Zakup, PzM },
             rozchody = { Wz, Zwrot };
-        private static readonly string[] prefiksy = { "FA", "PA", "PF", "KF", "FKZ", "MM", "RZ", "WZ", "PZ", "PZM", "PZK", "PzD", "WzD", "ZT" };
+        private static readonly string[] prefiksy = { "FA", "PA", "PF", "KF", "FKZ", "MM", "RZ", "WZ", "PZ", "PZM", "PZK", "PzD", "WzD", "ZT", "PlusR", "MinR" };
         /// <summary>The annotations that documents print, each with the kinds of documents it is for.</summary>
         private static readonly DataTable slownikAdnotacji = TabelaWPamieci.Utworz("adnotacje", "adn_id:int", "aktywna:bool", "nazwa", "tekst",
             "na_fv:bool", "na_wz:bool", "na_faex:bool", "na_fp:bool", "nr_waluty:int", "skonterm:int", "kontr_id:int", "uzyt_id:int",
@@ -116,7 +118,7 @@ namespace SelroTro.MotoDB
 
         internal static string Numer(char rodzaj, int dok_id)
         {
-            return prefiksy["FPOKCMEWZIJDRT".IndexOf(rodzaj)] + "/" + dok_id;
+            return prefiksy["FPOKCMEWZIJDRT+-".IndexOf(rodzaj)] + "/" + dok_id;
         }
 
         /// <summary>A new document of the kind, numbered "prefix/id", dated today; the caller fills the rest.</summary>

@@ -28,9 +28,9 @@ namespace SelroTro.MotoDB
         private const int NaTerminalu = 1;
 
         internal static readonly object Blokada = SVArtykul.blokada;
-        private static readonly DataTable magazyny = Utworz("magazyny", "nr_mag:int", "nazwa", "filia_id:int", "dane");
+        internal static readonly DataTable magazyny = Utworz("magazyny", "nr_mag:int", "nazwa", "filia_id:int", "dane");
         private static readonly DataTable karty = Utworz("karty", "mag_id:int", "nr_mag:int", "art_id:int", "dane", "stan:decimal", "lokalizacja");
-        private static readonly DataTable lokalizacje = Utworz("lokalizacje", "lokalizacja_id:int", "nr_magazynu:int", "kolejnosc:int",
+        internal static readonly DataTable lokalizacje = Utworz("lokalizacje", "lokalizacja_id:int", "nr_magazynu:int", "kolejnosc:int",
             "nazwa", "opis", "kod_kreskowy", "komis", "lada", "zwroty", "komis_temp", "zwrot_tymcz");
         internal static readonly DataTable Wydania = Utworz("wydania", "wydanie_id:int", "dokmag_id:int", "filia_id:int", "status:int",
             "uzyt_id:int", "data:date", "zweryfikowano:date");
@@ -129,6 +129,11 @@ namespace SelroTro.MotoDB
                 return Wybierz(magazyny, w => (int)w["filia_id"] == branchId);
         }
 
+        internal static int Filia(int nr_mag)
+        {
+            return (int?)Jeden(magazyny, "nr_mag", nr_mag)?["filia_id"] ?? 0;
+        }
+
         /// <summary>Every warehouse: the stand-in keeps no user rights.</summary>
         public DataTable ZwrocMagazynyDlaUzytkownika(int uzyt_id)
         {
@@ -186,17 +191,17 @@ namespace SelroTro.MotoDB
 
         #region Lokalizacje
 
-        private static DataRow Lokalizacja(int lokalizacjaId)
+        internal static DataRow Lokalizacja(int lokalizacjaId)
         {
             return Jeden(lokalizacje, "lokalizacja_id", lokalizacjaId);
         }
 
-        private static IEnumerable<DataRow> LokalizacjeMagazynu(int nrMagazynu)
+        internal static IEnumerable<DataRow> LokalizacjeMagazynu(int nrMagazynu)
         {
             return Wiersze(lokalizacje, w => (int)w["nr_magazynu"] == nrMagazynu).OrderBy(w => (int)w["kolejnosc"]);
         }
 
-        private static bool MaFlage(DataRow lokalizacja, string flaga)
+        internal static bool MaFlage(DataRow lokalizacja, string flaga)
         {
             return lokalizacja != null && Tak.Equals(lokalizacja[flaga]);
         }

@@ -518,9 +518,10 @@ namespace SelroTro.MotoDB
             return Czytaj(() => ArtykulyZeStanem(Artykuly(query.Prefix), query.DepotId, query.OnlyNonZero).Select(a => Tekst(a)).ToArray());
         }
 
+        /// <summary>The articles of the prefix with their stock in the warehouse filtr (in all of them when 0).</summary>
         public string[] RaportRemanent(int filtr, string prefiks)
         {
-            return Czytaj(() => ArtykulyZeStanem(Artykuly(prefiks), 0, false).Select(a => Tekst(a)).ToArray());
+            return Czytaj(() => ArtykulyZeStanem(Artykuly(prefiks), filtr, false).Select(a => Tekst(a)).ToArray());
         }
 
         /// <summary>The articles of the prefix that no sales or WZ document of the branches took in the period.</summary>

@@ -11,13 +11,22 @@ using SelroTro.Ogolne.Models.Inventory;
 using SelroTro.Reports;
 using SelroTro.RemanentRynek.Services;
 using AutoMapper;
-using SelroTro.Ogolne.Extenders;
 using SelroTro.MotoDB.Remanent.Abstract;
 using SelroTro.MotoDB.Remanent.Helpers;
 using SelroTro.MotoDB.Remanent.Services;
 using SelroTro.MotoDB.Reports.EnedOfInvetoryYear;
 using SelroTro.MotoDB.Reports.EndOfInvetoryYear.Abstract;
 using SelroTro.MotoDB.Reports.EndOfInvetoryYear.Models;
+// The proxy types of WSRemanentRef share these names; the unqualified names mean the local types.
+using InventoryPartial = SelroTro.Ogolne.Models.Inventory.InventoryPartial;
+using InventoryPartialScan = SelroTro.Ogolne.Models.Inventory.InventoryPartialScan;
+using SummaryPartialInvetory = SelroTro.Ogolne.Models.Inventory.SummaryPartialInvetory;
+using UnclosedPartialInventoryDocuments = SelroTro.Ogolne.Models.Inventory.UnclosedPartialInventoryDocuments;
+using InventoryLocalisationStatus = SelroTro.Ogolne.Models.Inventory.InventoryLocalisationStatus;
+using CommissionInventoryItem = SelroTro.Ogolne.Models.Inventory.CommissionInventoryItem;
+using ClosePartialInventoryDTO = SelroTro.Ogolne.Dto.Magazyn.ClosePartialInventoryDTO;
+using ResultReportData = SelroTro.Reports.ResultReportData;
+using InputEOIYReportData = SelroTro.MotoDB.Reports.EndOfInvetoryYear.Models.InputEOIYReportData;
 
 namespace SelroTro.Zwrotnica
 {
