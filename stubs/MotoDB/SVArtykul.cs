@@ -33,7 +33,7 @@ namespace SelroTro.MotoDB
         internal static readonly DataTable zamienniki = TabelaWPamieci.Utworz("zamienniki", "art_id:int", "zam_id:int", "typ:int");
         internal static readonly DataTable kody = TabelaWPamieci.Utworz("kody", "art_id:int", "kod", "typ");
         internal static readonly DataTable numery = TabelaWPamieci.Utworz("numery", "art_id:int", "numer");
-        private static readonly DataTable numeryDostawcy = TabelaWPamieci.Utworz("numery_dostawcy", "art_id:int", "kontr_id:int", "numer");
+        internal static readonly DataTable numeryDostawcy = TabelaWPamieci.Utworz("numery_dostawcy", "art_id:int", "kontr_id:int", "numer");
         internal static readonly DataTable lokacje = TabelaWPamieci.Utworz("lokacje", "art_id:int", "nr_magazynu:int", "lokacja");
         internal static readonly DataTable artykulyLokalizacji = TabelaWPamieci.Utworz("artykuly_lokalizacji", "art_id:int", "lokalizacja_id:int",
             "magazyn_id:int", "stan:decimal", "domyslna:bool", "mag_id:int");
@@ -49,7 +49,40 @@ namespace SelroTro.MotoDB
         private static readonly DataTable sciezki = TabelaWPamieci.Utworz("sciezki", "sciezka", "prefiksy");
         private static readonly List<string> cenyZbytu = new List<string>();
         private static readonly List<string> mapowaniaRegeneracji = new List<string>();
+        /// <summary>What changed of an article, as it happens: its location in a warehouse (lokacje) and its stock there (stany).</summary>
+        internal static readonly DataTable historia = TabelaWPamieci.Utworz("historia_artykulow", "hist_id:int", "art_id:int", "tabela",
+            "nr_magazynu:int", "data:date", "przed", "po");
+        internal const string HistoriaLokacji = "lokacje", HistoriaStanow = "stany";
         private static int ostatnieId;
+
+        static SVArtykul()
+        {
+            // The stock on a location changes here and in the stand-ins that share the rows; each change is one of the article's stock in the warehouse.
+            artykulyLokalizacji.RowChanging += (s, e) =>
+            {
+                if (e.Action == DataRowAction.Add)
+                    ZapiszZmianeStanu(e.Row, (decimal)e.Row["stan"]);
+            };
+            artykulyLokalizacji.RowDeleting += (s, e) => ZapiszZmianeStanu(e.Row, -(decimal)e.Row["stan"]);
+            artykulyLokalizacji.ColumnChanging += (s, e) =>
+            {
+                if (e.Column.ColumnName == "stan" && e.Row.RowState != DataRowState.Detached)
+                    ZapiszZmianeStanu(e.Row, Convert.ToDecimal(e.ProposedValue) - (decimal)e.Row["stan"]);
+            };
+        }
+
+        private static void ZapiszHistorie(int art_id, string tabela, int nr_magazynu, object przed, object po)
+        {
+            historia.Rows.Add(++ostatnieId, art_id, tabela, nr_magazynu, DateTime.Now, Tekst(przed), Tekst(po));
+        }
+
+        private static void ZapiszZmianeStanu(DataRow link, decimal zmiana)
+        {
+            int art_id = (int)link["art_id"], nr_magazynu = (int)link["magazyn_id"];
+            decimal przed = Wiersze(artykulyLokalizacji, w => (int)w["art_id"] == art_id && (int)w["magazyn_id"] == nr_magazynu).Sum(w => (decimal)w["stan"]);
+            if (zmiana != 0)
+                ZapiszHistorie(art_id, HistoriaStanow, nr_magazynu, przed, przed + zmiana);
+        }
 
         private static bool Usun(DataTable tabela, Func<DataRow, bool> warunek)
         {
@@ -160,8 +193,11 @@ namespace SelroTro.MotoDB
             lock (blokada)
                 foreach (var id in artykuly_id)
                 {
+                    var stara = Wiersze(lokacje, w => (int)w["art_id"] == id && (int)w["nr_magazynu"] == nr_magazynu).Select(w => w["lokacja"]).FirstOrDefault();
                     Usun(lokacje, w => (int)w["art_id"] == id && (int)w["nr_magazynu"] == nr_magazynu);
                     lokacje.Rows.Add(id, nr_magazynu, lokacja);
+                    if (!Equals(stara, lokacja))
+                        ZapiszHistorie(id, HistoriaLokacji, nr_magazynu, stara ?? string.Empty, lokacja);
                 }
         }
 

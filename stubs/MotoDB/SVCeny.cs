@@ -1,14 +1,22 @@
-// Stand-in for the back end that this repository does not hold: the VAT rates and the prefixes' price converters kept in memory.
+// Stand-in for the back end that this repository does not hold: the VAT rates and the prefixes' price converters kept in memory, and the price calls over the other stand-ins' rows.
+using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Globalization;
 using System.Linq;
+using SelroTro.MotoDB.KsztaltowanieCeny.Services;
 
 namespace SelroTro.MotoDB
 {
-    /// <summary>The VAT rates (number, default and active "T"/"N", mark, percent, fiscal marks) and a converter per article prefix.</summary>
+    /// <summary>
+    /// The VAT rates (number, default and active "T"/"N", mark, percent, fiscal marks) and a converter per article prefix.
+    /// The rates of a currency are those of SVKursyWalut's rate tables of a kind: export 'E', retail 'D', special 'S' and
+    /// the NBP's (its table A, 'A'). The retail prices are the price shaping's prices of the articles.
+    /// </summary>
     public class SVCeny
     {
+        private const char KursyEksportowe = 'E', KursyDetaliczne = 'D', KursySpecjalne = 'S', KursyNBP = 'A';
+
         internal static readonly object blokada = new object();
         internal static readonly DataTable stawkiVat = TabelaWPamieci.Utworz("stawki_vat", "nr_stawki:int", "domyslna", "aktywna", "oznaczenie",
             "procent:int", "fisk_char", "fisk_int");
@@ -26,6 +34,73 @@ namespace SelroTro.MotoDB
         {
             lock (blokada)
                 return new Dictionary<string, decimal>(przelicznikiPrefiks);
+        }
+
+        public string[] ZwrocKursyExportoweDlaWaluty(DateTime data)
+        {
+            return SVKursyWalut.KursyNaDzien(KursyEksportowe, data);
+        }
+
+        public string[] ZwrocKursyDetaliczneDlaWaluty(DateTime data)
+        {
+            return SVKursyWalut.KursyNaDzien(KursyDetaliczne, data);
+        }
+
+        public string[] ZwrocKursySpecjalneDlaWaluty(DateTime data)
+        {
+            return SVKursyWalut.KursyNaDzien(KursySpecjalne, data);
+        }
+
+        public string[] ZwrocKursyNBPDlaWaluty(DateTime data)
+        {
+            return SVKursyWalut.KursyNaDzien(KursyNBP, data);
+        }
+
+        public DataTable ZaladujTabeleStawkiVAT()
+        {
+            lock (blokada)
+                return stawkiVat.Copy();
+        }
+
+        /// <summary>The percent stays; false when there is no such rate.</summary>
+        public bool EdytujStawkeVat(int nr_stawki, string domyslna, string aktywna, string oznaczenie, string fisk_char, string fisk_int)
+        {
+            lock (blokada)
+            {
+                var w = TabelaWPamieci.Wiersze(stawkiVat, s => (int)s["nr_stawki"] == nr_stawki).FirstOrDefault();
+                if (w != null)
+                    w.ItemArray = new object[] { nr_stawki, domyslna, aktywna, oznaczenie, w["procent"], fisk_char, fisk_int };
+                return w != null;
+            }
+        }
+
+        /// <summary>The new rate takes the next number.</summary>
+        public bool ZapiszStawkeVat(string domyslna, string aktywna, string oznaczenie, int procent, string fisk_char, string fisk_int)
+        {
+            lock (blokada)
+                stawkiVat.Rows.Add(stawkiVat.Rows.Cast<DataRow>().Select(w => (int)w["nr_stawki"]).DefaultIfEmpty().Max() + 1,
+                    domyslna, aktywna, oznaczenie, procent, fisk_char, fisk_int);
+            return true;
+        }
+
+        /// <summary>
+        /// Changes by procent percent the retail prices of the articles of the prefix, as one change of the price history;
+        /// false when the prefix has no article. The price group, the purchase price, the warehouse, the parameter and the
+        /// regenerations are not kept apart by the stand-in.
+        /// </summary>
+        public bool ModyfikacjaCenDetalicznych(int nr_grupy, string prefiks, int ktora_cena_zak, decimal procent, int uzyt_id, int nr_magazynu, int parametr, bool bezREG)
+        {
+            List<int> artykuly;
+            lock (SVArtykul.blokada)
+                artykuly = TabelaWPamieci.Wiersze(SVArtykul.artykuly, w => (string)w["prefiks"] == prefiks).Select(w => (int)w["art_id"]).ToList();
+            PriceChangeSource.ZmienCeny(artykuly, Guid.NewGuid().ToString(), procent, uzyt_id);
+            return artykuly.Count > 0;
+        }
+
+        /// <summary>The discount groups whose minimum margin is not controlled for the contractor (SVRabaty's).</summary>
+        public int[] ZaladujGrupyBezKontroliMarzy(int kontr_id)
+        {
+            return SVRabaty.RabatyKontrahenta(kontr_id).Rows.Cast<DataRow>().Where(w => !(bool)w["kontrola"]).Select(w => (int)w["grupa_id"]).ToArray();
         }
     }
 }

@@ -178,6 +178,18 @@ namespace SelroTro.MotoDB
                         select Tekst(t["id_tabeli"], t["numer_tabeli"], t["data_obowiazywania"], k["kurs"])).ToArray();
         }
 
+        /// <summary>Each currency's rate (currency|rate) in the newest table of the kind that is valid on the date and holds it.</summary>
+        internal static string[] KursyNaDzien(char rodzaj, DateTime data)
+        {
+            lock (blokada)
+                return (from k in kursy.Rows.Cast<DataRow>()
+                        let t = Wiersz(tabele, "id_tabeli", (int)k["id_tabeli"])
+                        where (char)t["rodzaj"] == rodzaj && ((DateTime)t["data_obowiazywania"]).Date <= data.Date
+                        orderby (DateTime)t["data_obowiazywania"] descending, (int)t["id_tabeli"] descending
+                        group k by (int)k["nr_waluty"] into g
+                        select Tekst(g.Key, g.First()["kurs"])).ToArray();
+        }
+
         /// <summary>The documents hold no currency of their own, so the value is already in the default one.</summary>
         public decimal PrzeliczWartoscDlaNieaktywnejWaluty(decimal wartosc, int dokspId)
         {

@@ -87,7 +87,7 @@ namespace SelroTro.MotoDB
             return pozycje.Sum(p => (decimal)p["ilosc"] * ((decimal?)zakupy.LastOrDefault(z => (int)z["art_id"] == (int)p["art_id"])?["cena"] ?? 0m));
         }
 
-        private static bool Dowolny(int id, object wartosc)
+        internal static bool Dowolny(int id, object wartosc)
         {
             return id == 0 || id == (int)wartosc;
         }
@@ -118,13 +118,13 @@ namespace SelroTro.MotoDB
             return Wiersze(SVArtykul.regeneracje).Any(r => (int)r["artzr_id"] == (int)art_id);
         }
 
-        private static decimal Stan(object art_id, int nrMag)
+        internal static decimal Stan(object art_id, int nrMag)
         {
             return Wiersze(SVArtykul.artykulyLokalizacji).Where(l => (int)l["art_id"] == (int)art_id && Dowolny(nrMag, l["magazyn_id"]))
                 .Sum(l => (decimal)l["stan"]);
         }
 
-        private static IEnumerable<DataRow> Artykuly(string prefiks)
+        internal static IEnumerable<DataRow> Artykuly(string prefiks)
         {
             return Wiersze(SVArtykul.artykuly).Where(a => MaPrefiks(a["art_id"], prefiks));
         }

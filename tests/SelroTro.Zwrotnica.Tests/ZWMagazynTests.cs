@@ -17,7 +17,7 @@ namespace SelroTro.Zwrotnica.Tests
             CLOgolne.KierunekDane = ZwrotnicaRodzaj.SQL;
         }
 
-        private static IEnumerable<object> Kolumna(DataTable tabela, string kolumna)
+        internal static IEnumerable<object> Kolumna(DataTable tabela, string kolumna)
         {
             return tabela.Rows.Cast<DataRow>().Select(w => w[kolumna]);
         }

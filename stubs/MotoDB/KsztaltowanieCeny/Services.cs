@@ -136,9 +136,15 @@ namespace SelroTro.MotoDB.KsztaltowanieCeny.Services
         /// <summary>Raises the prices of the filtered articles by the price modifier, in percent, under the filter's change.</summary>
         public void SaveNewPrices(FiltersDTO filter)
         {
-            decimal mnoznik = 1 + new SettingsSource().GetPriceModifier() / 100m;
-            new PriceChangeService().ChangePrice(ArticleSource.Filtruj(filter)
-                .Select(a => new PriceGeneratorDictionary { ChangeID = filter.ChangeID, ArticleID = a.ArticleID, NewPrice = decimal.Round(a.Price * mnoznik, 2) }).ToArray());
+            ZmienCeny(ArticleSource.Filtruj(filter).Select(a => a.ArticleID), filter.ChangeID, new SettingsSource().GetPriceModifier(), 0);
+        }
+
+        /// <summary>Changes the prices of the articles by procent percent, under the change changeId (SVCeny's change of retail prices too).</summary>
+        internal static void ZmienCeny(IEnumerable<int> artykuly, string changeId, decimal procent, int userId)
+        {
+            decimal mnoznik = 1 + procent / 100m;
+            new PriceChangeService().ChangePrice(artykuly
+                .Select(a => new PriceGeneratorDictionary { ChangeID = changeId, ArticleID = a, NewPrice = decimal.Round(PriceChangeService.Cena(a) * mnoznik, 2), UserID = userId }).ToArray());
         }
     }
 
