@@ -51,7 +51,7 @@ namespace SelroTro.MotoDB
         private static readonly DataTable priorytety = TabelaWPamieci.Utworz("priorytety", "priorytet_id:int", "kolejnosc:int", "nazwa", "opis");
         private static readonly DataTable adnotacje = TabelaWPamieci.Utworz("adnotacje_dokumentow", "dok_id:int", "sp_mag:bool", "adn_id:int");
         private static readonly DataTable dodatkowePlatnosci = TabelaWPamieci.Utworz("dodatkowe_platnosci", "doksp_id:int", "nr_sposobu_platnosci:int", "wartosc:decimal");
-        private static readonly char[] magazynowe = { Rezerwacja, Wz, Mm, Zakup, Dostawa, Zwrot, ZamianaTowarowa, PzM, KorektaZakupu }, przychody = { Zakup, PzM },
+        internal static readonly char[] magazynowe = { Rezerwacja, Wz, Mm, Zakup, Dostawa, Zwrot, ZamianaTowarowa, PzM, KorektaZakupu }, przychody = { Zakup, PzM },
             rozchody = { Wz, Zwrot };
         private static readonly string[] prefiksy = { "FA", "PA", "PF", "KF", "FKZ", "MM", "RZ", "WZ", "PZ", "PZM", "PZK", "PzD", "WzD", "ZT" };
         /// <summary>The annotations that documents print, each with the kinds of documents it is for.</summary>
@@ -411,6 +411,14 @@ namespace SelroTro.MotoDB
         {
             lock (Blokada)
                 return TabelaWPamieci.Wybierz(Pozycje, p => (int)p["dok_id"] == dok_id);
+        }
+
+        /// <summary>The positions of the WZ with that number.</summary>
+        public DataTable ZaladujPozycjeDokumentuWzNumer(string numerDok)
+        {
+            lock (Blokada)
+                return Tabela(Pozycje, Wiersze(Dokumenty, w => (char)w["rodzaj"] == Wz && w["numer"] as string == numerDok)
+                    .SelectMany(w => PozycjeDokumentu((int)w["dok_id"])));
         }
 
         public DataTable ZaladujPozycjeKorektyZbiorczej(int dok_id)
