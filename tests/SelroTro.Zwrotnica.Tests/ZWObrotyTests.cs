@@ -70,20 +70,20 @@ namespace SelroTro.Zwrotnica.Tests
             Assert.True(artykuly.ZapiszArtykulRegeneracja(art[1], 90m, 1, 1, 1, 1, 0, "po regeneracji", "T"));
 
             var sprzedaz = new ZWSprzedaz();
-            int faktura = sprzedaz.UtworzDokumentSpPrzygot('F', kontr, 1, 1m, 0, 0m, 1, DateTime.Today, 'N', "", 'N', "", DateTime.Today, 1, 0, 0, filia, "");
-            sprzedaz.NowaPozycjaProformyPlus(faktura, art[0], kontr, 1, 2m, 30m, 0m, 1, 1, 1, null, 'N', false);
-            sprzedaz.NowaPozycjaProformyPlus(faktura, art[1], kontr, 1, 1m, 90m, 0m, 1, 1, 1, null, 'N', false);
-            int paragon = sprzedaz.UtworzDokumentSpPrzygot('P', inny, 1, 1m, 0, 0m, 1, DateTime.Today, 'N', "", 'N', "", DateTime.Today, 1, 0, 0, filia, "");
-            sprzedaz.NowaPozycjaProformyPlus(paragon, art[0], inny, 1, 1m, 35m, 0m, 1, 1, 1, null, 'N', false);
+            int faktura = sprzedaz.UtworzDokumentSpPrzygot('F', kontr, 1, 1m, 0, 0m, 1, DateTime.Today, 'N', "", 'N', "", DateTime.Today, u, 0, 0, filia, "");
+            sprzedaz.NowaPozycjaProformyPlus(faktura, art[0], kontr, u, 2m, 30m, 0m, 1, 1, 1, null, 'N', false);
+            sprzedaz.NowaPozycjaProformyPlus(faktura, art[1], kontr, u, 1m, 90m, 0m, 1, 1, 1, null, 'N', false);
+            int paragon = sprzedaz.UtworzDokumentSpPrzygot('P', inny, 1, 1m, 0, 0m, 1, DateTime.Today, 'N', "", 'N', "", DateTime.Today, u, 0, 0, filia, "");
+            sprzedaz.NowaPozycjaProformyPlus(paragon, art[0], inny, u, 1m, 35m, 0m, 1, 1, 1, null, 'N', false);
 
             // Documents still in preparation make no turnover.
             Assert.Empty(zw.GenerateTurnoversForDate(DateTime.Today, kontr, filia, 0));
-            sprzedaz.WystawDokumentSp(faktura, 1m, 0, 0, 1, "", "", "", DateTime.Today, kontr);
-            sprzedaz.WystawDokumentSp(paragon, 1m, 0, 0, 1, "", "", "", DateTime.Today, inny);
+            sprzedaz.WystawDokumentSp(faktura, 1m, 0, 0, u, "", "", "", DateTime.Today, kontr);
+            sprzedaz.WystawDokumentSp(paragon, 1m, 0, 0, u, "", "", "", DateTime.Today, inny);
             Assert.Equal(new[] { prefiks + "|F|150|150|0" }, zw.GenerateTurnoversForDate(DateTime.Today, kontr, filia, 0));
 
             Assert.True(zw.PodsumujWartoscObotow(DateTime.Today, DateTime.Today));
-            Assert.Equal(new[] { kontr + "|DS" + u + "|150|0|150", inny + "|IN" + u + "|35|0|35" },
+            Assert.Equal(new[] { kontr + "|DS" + u + "|150|0|150", inny + "|IN" + u + "|35|0|35" }.OrderBy(k => k, StringComparer.Ordinal),
                 zw.ZwrocObrotySumaKontrahent(new[] { kontr, inny }, null, DateTime.Today, DateTime.Today, filia, 0, ' ', false));
             Assert.Equal(new[] { inny + "|IN" + u }, zw.ZwrocKontrahentowObrotyNO("Contractor", DateTime.Today, DateTime.Today, null, 'F', ' ')
                 .Intersect(new[] { kontr + "|DS" + u, inny + "|IN" + u }));
