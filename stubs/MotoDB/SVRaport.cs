@@ -118,13 +118,13 @@ namespace SelroTro.MotoDB
             return Wiersze(SVArtykul.regeneracje).Any(r => (int)r["artzr_id"] == (int)art_id);
         }
 
-        private static decimal Stan(object art_id, int nrMag)
+        internal static decimal Stan(object art_id, int nrMag)
         {
             return Wiersze(SVArtykul.artykulyLokalizacji).Where(l => (int)l["art_id"] == (int)art_id && Dowolny(nrMag, l["magazyn_id"]))
                 .Sum(l => (decimal)l["stan"]);
         }
 
-        private static IEnumerable<DataRow> Artykuly(string prefiks)
+        internal static IEnumerable<DataRow> Artykuly(string prefiks)
         {
             return Wiersze(SVArtykul.artykuly).Where(a => MaPrefiks(a["art_id"], prefiks));
         }
@@ -518,9 +518,10 @@ namespace SelroTro.MotoDB
             return Czytaj(() => ArtykulyZeStanem(Artykuly(query.Prefix), query.DepotId, query.OnlyNonZero).Select(a => Tekst(a)).ToArray());
         }
 
+        /// <summary>The articles of the prefix with their stock in the warehouse filtr (in all of them when 0).</summary>
         public string[] RaportRemanent(int filtr, string prefiks)
         {
-            return Czytaj(() => ArtykulyZeStanem(Artykuly(prefiks), 0, false).Select(a => Tekst(a)).ToArray());
+            return Czytaj(() => ArtykulyZeStanem(Artykuly(prefiks), filtr, false).Select(a => Tekst(a)).ToArray());
         }
 
         /// <summary>The articles of the prefix that no sales or WZ document of the branches took in the period.</summary>
