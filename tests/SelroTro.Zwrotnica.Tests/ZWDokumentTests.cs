@@ -88,6 +88,22 @@ namespace SelroTro.Zwrotnica.Tests
         }
 
         [Fact]
+        public void DokumentMM_ZapamietujeCelIZnikaZDokumentamiKtoreWystawil()
+        {
+            var zw = new ZWDokument();
+            var mm = zw.ZapiszNowyDokumentMM(0, 7, 1, 1m, 5m, 0m, "", 'T', Uzyt, 1, 2, 5m, false, true, 'T', "st1", Filia, 4, 0, false);
+            zw.ZapiszFilieMagazynDocelowy(mm.DocumentId, 5, 3);
+            var cel = zw.ZwrocMMFilieMagazynDocelowy(mm.DocumentId);
+            Assert.Equal(new[] { 5, 3 }, new[] { cel.FiliaId, cel.NrMagazynu });
+
+            zw.UsunDokumentMM(mm.DocumentId, Uzyt);
+            var pzmWz = zw.ZwrocDokumentyPzMWz_DlaMM(mm.DocumentId);
+            Assert.Empty(pzmWz.Tables["PzM"].Rows);
+            Assert.Empty(pzmWz.Tables["Wz"].Rows);
+            Assert.Null(zw.ZwrocMMFilieMagazynDocelowy(mm.DocumentId));
+        }
+
+        [Fact]
         public void TrybSieciowy_ZapisMM_MapujeWynikNaModelAlboRzucaBladSerwisu()
         {
             Ogolne.Models.Documents.MaterialMovementCreationInfo mm = null;

@@ -60,12 +60,12 @@ namespace SelroTro.MotoDB.MaterialMovment
         {
             lock (SVDokument.Blokada)
                 SVDokument.UsunDokumenty(SVDokument.Wiersze(SVDokument.Dokumenty, w => (int)w["dok_id"] == DokMM_id
-                    || ((int)w["powiazany_id"] == DokMM_id && new[] { SVDokument.Wz, SVDokument.PzM }.Contains((char)w["rodzaj"]))));
+                    || ((int)w["powiazany"] == DokMM_id && new[] { SVDokument.Wz, SVDokument.PzM }.Contains((char)w["rodzaj"]))));
         }
 
         public void ZapiszFilieMagazynDocelowy(int dokspId, int filiaId, int nrMagazynu)
         {
-            SVDokument.Zmien(dokspId, w => { w["filia_docel_id"] = filiaId; w["nr_magazynu_docel"] = nrMagazynu; });
+            SVDokument.Zmien(dokspId, w => { w["filia_docel_id"] = filiaId; w["mag_docelowy"] = nrMagazynu; });
         }
 
         public MMFiliaMagazynDocelowyDto ZwrocMMFilieMagazynDocelowy(int dokspId)

@@ -17,7 +17,6 @@ namespace SelroTro.MotoDB.MaterialMovment
                 mm["filia_docel_id"] = filia_id_docel;
                 mm["mag_docelowy"] = nr_mag_docel;
                 SVDokument.PrzeniesPozycje(SVDokument.PozycjeDokumentu(dokmag_id), (int)mm["dok_id"], true);
-                wz["powiazany_id"] = mm["dok_id"];
                 Wydaj(mm, SVDokument.PzM, filia_id_docel, nr_mag_docel);
                 return true;
             }
