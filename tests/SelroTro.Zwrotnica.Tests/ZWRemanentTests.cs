@@ -167,12 +167,13 @@ namespace SelroTro.Zwrotnica.Tests
 
             Assert.Equal(2m, zw.ZwrocStanRZDoRem(klocki, mag));
             string[] lista_rezerwacji;
-            Assert.Empty(zw.SprawdzDanePrzedMigawka(Prefiks, false, 0, mag, out lista_rezerwacji));
+            // Other tests' documents may lie in a warehouse of the same number: only this test's are looked at.
+            Assert.DoesNotContain(zw.SprawdzDanePrzedMigawka(Prefiks, false, 0, mag, out lista_rezerwacji), w => Pola(w, 0) == rez.ToString());
             Assert.Equal(new[] { klocki + "|2" }, lista_rezerwacji.Select(w => Pola(w, 1, 2)));
 
             int minus = zw.PrzeniesRZNaMinR(mag, Uzyt);
             Assert.Equal(0m, zw.ZwrocStanRZDoRem(klocki, mag));
-            Assert.Equal(minus.ToString(), Pola(zw.SprawdzDanePrzedMigawka(Prefiks, false, 0, mag, out lista_rezerwacji).Single(), 0));
+            Assert.Contains(zw.SprawdzDanePrzedMigawka(Prefiks, false, 0, mag, out lista_rezerwacji), w => Pola(w, 0) == minus.ToString());
             Assert.Empty(lista_rezerwacji);
             Assert.Equal(0, zw.UtworzPustyDokRem("X", mag, Uzyt));
             Assert.Equal(1, zw.ZamknijMinusRem(minus, Uzyt, false));
