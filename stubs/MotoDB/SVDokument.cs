@@ -372,12 +372,14 @@ namespace SelroTro.MotoDB
                 return Teksty(Wiersze(Dokumenty, w => (int)w["powiazany"] == dokmag_id));
         }
 
+        /// <summary>The list, also by podtyp (the kind of a PZ, rodzaj_pz) and status (W issued, A cancelled; one in preparation has neither).</summary>
         public string[] ZaladujDokumentySpMag(int kontr_id, string rodzaj, string podtyp, int dok_id, bool gora_dol, int rozmiar, string status, string docelowo,
             int filia_id, DateTime data_od, DateTime data_do, int sort_kontr, string filtr_uwagi, int uzytkownik_id, bool ukryjSystemowe)
         {
             lock (Blokada)
             {
-                var lista = Lista(kontr_id, rodzaj, docelowo, filia_id, data_od, data_do, sort_kontr, filtr_uwagi, uzytkownik_id);
+                var lista = Lista(kontr_id, rodzaj, docelowo, filia_id, data_od, data_do, sort_kontr, filtr_uwagi, uzytkownik_id).Where(w => Jest(w["rodzaj_pz"].ToString(), podtyp)
+                    && Jest((bool)w["anulowany"] ? "A" : WPrzygotowaniu(w) ? null : "W", status)).ToList();
                 if (dok_id != 0)
                     lista = gora_dol ? lista.Where(w => (int)w["dok_id"] > dok_id).Reverse().Take(rozmiar > 0 ? rozmiar : int.MaxValue).Reverse().ToList()
                         : lista.Where(w => (int)w["dok_id"] < dok_id).ToList();

@@ -117,7 +117,7 @@ namespace SelroTro.MotoDB
             }
         }
 
-        /// <summary>A receipt (PZ) of the given positions of the delivery; null when the delivery is not held.</summary>
+        /// <summary>A receipt (PZ) of the given positions of the delivery, with their base prices; null when the delivery is not held.</summary>
         internal static string CzesciowaPZ(IEnumerable<int> pozycje, int pzd_id, int nr_magazynu, int uzyt_id, string uwagi,
             bool aktualizacja_cenBazowych, out int dokpz_id)
         {
@@ -132,7 +132,7 @@ namespace SelroTro.MotoDB
                 dokpz_id = (int)pz["dok_id"];
                 foreach (var p in PozycjeDokumentu(pzd_id).Where(p => pozycje.Contains((int)p["poz_id"])))
                 {
-                    NowaPozycja(dokpz_id, (int)p["art_id"], (decimal)p["ilosc"], (decimal)p["cena"], (int)p["nr_stawki_vat"], nr_magazynu);
+                    NowaPozycja(dokpz_id, (int)p["art_id"], (decimal)p["ilosc"], (decimal)p["cena"], (int)p["nr_stawki_vat"], nr_magazynu)["cena_bazowa"] = p["cena_bazowa"];
                     if (aktualizacja_cenBazowych)
                         new BasePriceCommandRepository().SetArticleBasePrice((int)p["art_id"], (decimal)p["cena_bazowa"]);
                 }

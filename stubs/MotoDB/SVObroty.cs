@@ -17,7 +17,7 @@ namespace SelroTro.MotoDB
     /// kept apart by ZapiszObrotyRegeneracjeUslugi ('U', 'R'). A warehouse's stock value is saved from
     /// its documents or as an increase. The reads sum the rows held: a number, id or level of 0, a null
     /// or empty list or prefix, a kind that is not a letter and a null carer do not restrict; the carer
-    /// and kind of a contractor are SVKontrahent's. The margin is the net value less the cost; a period
+    /// and kind of a contractor are SVKontrahent's, a product manager's (manager_id) prefixes SVUprawnienia's. The margin is the net value less the cost; a period
     /// is a day (level 0), a month (1) or a year (2). Rows go out as their values joined with '|'.
     /// </summary>
     public class SVObroty
@@ -57,11 +57,12 @@ namespace SelroTro.MotoDB
         }
 
         private static IEnumerable<DataRow> Obroty(DateTime dataOd, DateTime dataDo, int filia_id = 0, int nr_magazynu = 0, char rodzaj_obr = ' ',
-            int? opiekun_id = null, char rodzaj_kontr = ' ', int[] kontrahent = null, string[] prefiks = null, DataTable tabela = null)
+            int? opiekun_id = null, char rodzaj_kontr = ' ', int[] kontrahent = null, string[] prefiks = null, DataTable tabela = null, int manager_id = 0)
         {
             return (tabela ?? obroty).Rows.Cast<DataRow>().Where(w => ((DateTime)w["data"]).Date >= dataOd.Date && ((DateTime)w["data"]).Date <= dataDo.Date
                 && SVRaport.Dowolny(filia_id, w["filia_id"]) && SVRaport.Dowolny(nr_magazynu, w["nr_magazynu"]) && Litera(rodzaj_obr, w["rodzaj"])
-                && SVRaport.Dowolny(kontrahent, w["kontr_id"]) && MaPrefiks(w, prefiks) && Kontrahenta(w["kontr_id"], opiekun_id, rodzaj_kontr)).ToList();
+                && SVRaport.Dowolny(kontrahent, w["kontr_id"]) && MaPrefiks(w, prefiks) && Kontrahenta(w["kontr_id"], opiekun_id, rodzaj_kontr)
+                && (manager_id == 0 || TabelaWPamieci.Wiersze(SVUprawnienia.Prefiksy, m => (int)m["uzyt_id"] == manager_id && Equals(m["prefiks"], w["prefiks"])).Count > 0)).ToList();
         }
 
         /// <summary>The turnover rows, with the contractors' services when they count.</summary>
@@ -206,7 +207,7 @@ namespace SelroTro.MotoDB
         {
             return Czytaj(() =>
             {
-                var wiersze = Obroty(dataPocz, dataKonc, filia_id, nr_magazynu, rodzaj_obrotow, opiekun_id, rodzaj_kontr);
+                var wiersze = Obroty(dataPocz, dataKonc, filia_id, nr_magazynu, rodzaj_obrotow, opiekun_id, rodzaj_kontr, manager_id: manager_id);
                 var sumy = Sumy(wiersze);
                 return new[] { sumy[0], Suma(wiersze, "brutto"), sumy[1], sumy[2] };
             });
@@ -218,8 +219,8 @@ namespace SelroTro.MotoDB
             int.TryParse(poziom, out var p);
             return Czytaj(() =>
             {
-                var dodatkowe = Obroty(dataPocz, dataKon, filia_id, nr_magazynu, ' ', opiekun_id, rodzaj_kontr, tabela: regeneracjeUslugi).ToLookup(w => Okres(w["data"], p));
-                return Obroty(dataPocz, dataKon, filia_id, nr_magazynu, rodzaj_obrotow, opiekun_id, rodzaj_kontr).GroupBy(w => Okres(w["data"], p)).OrderBy(g => g.Key)
+                var dodatkowe = Obroty(dataPocz, dataKon, filia_id, nr_magazynu, ' ', opiekun_id, rodzaj_kontr, tabela: regeneracjeUslugi, manager_id: manager_id).ToLookup(w => Okres(w["data"], p));
+                return Obroty(dataPocz, dataKon, filia_id, nr_magazynu, rodzaj_obrotow, opiekun_id, rodzaj_kontr, manager_id: manager_id).GroupBy(w => Okres(w["data"], p)).OrderBy(g => g.Key)
                     .ToDictionary(g => g.Key, g =>
                     {
                         var sumy = Sumy(g);
@@ -231,7 +232,7 @@ namespace SelroTro.MotoDB
         /// <summary>Per contractor, prefix and day.</summary>
         public string[] ZwrocObroty(int[] kontrahent, string[] prefiks, DateTime dataPocz, DateTime dataKonc, int filia_id, int nr_magazynu, int manager_id, char rodzaj_obrotow)
         {
-            return Czytaj(() => Grupuj(Obroty(dataPocz, dataKonc, filia_id, nr_magazynu, rodzaj_obrotow, kontrahent: kontrahent, prefiks: prefiks),
+            return Czytaj(() => Grupuj(Obroty(dataPocz, dataKonc, filia_id, nr_magazynu, rodzaj_obrotow, kontrahent: kontrahent, prefiks: prefiks, manager_id: manager_id),
                 w => new[] { w["kontr_id"], w["prefiks"], Dzien((DateTime)w["data"]) }));
         }
 
@@ -244,13 +245,13 @@ namespace SelroTro.MotoDB
 
         public string[] ZwrocObrotyKontrahentowEksport(DateTime dataPocz, DateTime dataKon, int filia_id, int nr_magazynu, int manager_id, int? opiekun_id, char rodzaj_obr, char rodzaj_kontr)
         {
-            return Czytaj(() => Grupuj(Obroty(dataPocz, dataKon, filia_id, nr_magazynu, rodzaj_obr, opiekun_id, rodzaj_kontr),
+            return Czytaj(() => Grupuj(Obroty(dataPocz, dataKon, filia_id, nr_magazynu, rodzaj_obr, opiekun_id, rodzaj_kontr, manager_id: manager_id),
                 w => new[] { w["kontr_id"], Skrot(w["kontr_id"]), SVKontrahent.Kontrahent((int)w["kontr_id"])?["nip"] }));
         }
 
         public string[] ZwrocObrotyPrefiksowEksport(DateTime dataPocz, DateTime dataKon, int filia_id, int nr_magazynu, int manager_id, int? opiekun_id, char rodzaj_obr, char rodzaj_kontr)
         {
-            return ZwrocObrotySumaPrefiksy(null, dataPocz, dataKon, filia_id, nr_magazynu, opiekun_id, rodzaj_obr, rodzaj_kontr);
+            return Czytaj(() => Grupuj(Obroty(dataPocz, dataKon, filia_id, nr_magazynu, rodzaj_obr, opiekun_id, rodzaj_kontr, manager_id: manager_id), w => new[] { w["prefiks"] }));
         }
 
         public string[] ZwrocObrotySumaKontrahent(int[] kontrahent, int? obsluga_id, DateTime dataPocz, DateTime dataKonc, int filia_id, int nr_magazynu, char rodzaj_obr, bool uwzglednijMarzeZaUslugi)
@@ -266,7 +267,7 @@ namespace SelroTro.MotoDB
 
         public string[] ZwrocObrotySumaKontrahentPrefiks(int[] kontrahent, DateTime dataPocz, DateTime dataKon, int filia_id, int nr_magazynu, int manager_id, char rodzaj_obr)
         {
-            return Czytaj(() => Grupuj(Obroty(dataPocz, dataKon, filia_id, nr_magazynu, rodzaj_obr, kontrahent: kontrahent), w => new[] { w["kontr_id"], w["prefiks"] }));
+            return Czytaj(() => Grupuj(Obroty(dataPocz, dataKon, filia_id, nr_magazynu, rodzaj_obr, kontrahent: kontrahent, manager_id: manager_id), w => new[] { w["kontr_id"], w["prefiks"] }));
         }
 
         public string[] ZwrocObrotyKontrahentaPrefiks(DateTime dataPocz, DateTime dataKon, int[] kontr, int poziom, char rodzaj_obr, bool uwzglednijMarzeZaUslugi)
@@ -380,31 +381,31 @@ namespace SelroTro.MotoDB
             return true;
         }
 
-        private static decimal[] RegeneracjeUslugi(char rodzaj, DateTime dataPocz, DateTime dataKon, int kontr_id, string prefiks, int filia_id, int nr_magazynu, int? opiekun_id)
+        private static decimal[] RegeneracjeUslugi(char rodzaj, DateTime dataPocz, DateTime dataKon, int kontr_id, string prefiks, int filia_id, int nr_magazynu, int? opiekun_id, int manager_id)
         {
             return Czytaj(() => Sumy(Obroty(dataPocz, dataKon, filia_id, nr_magazynu, rodzaj, opiekun_id, kontrahent: kontr_id == 0 ? null : new[] { kontr_id },
-                prefiks: new[] { prefiks }, tabela: regeneracjeUslugi)));
+                prefiks: new[] { prefiks }, tabela: regeneracjeUslugi, manager_id: manager_id)));
         }
 
         /// <summary>Net value, cost and margin of the regenerated articles.</summary>
         public decimal[] ZwrocObrotyRegeneracjeSuma(DateTime dataPocz, DateTime dataKon, int filia_id, int nr_magazynu, int manager_id, int? opiekun_id)
         {
-            return RegeneracjeUslugi(Regeneracja, dataPocz, dataKon, 0, null, filia_id, nr_magazynu, opiekun_id);
+            return RegeneracjeUslugi(Regeneracja, dataPocz, dataKon, 0, null, filia_id, nr_magazynu, opiekun_id, manager_id);
         }
 
         public decimal[] ZwrocObrotyUslugiSuma(DateTime dataPocz, DateTime dataKon, int filia_id, int nr_magazynu, int manager_id, int? opiekun_id)
         {
-            return RegeneracjeUslugi(Usluga, dataPocz, dataKon, 0, null, filia_id, nr_magazynu, opiekun_id);
+            return RegeneracjeUslugi(Usluga, dataPocz, dataKon, 0, null, filia_id, nr_magazynu, opiekun_id, manager_id);
         }
 
         public decimal[] ZwrocObrotyRegeneracjeSzczegoly(DateTime dataPocz, DateTime dataKon, int kontr_id, string prefiks, int filia_id, int nr_magazynu, int manager_id, int? opiekun_id)
         {
-            return RegeneracjeUslugi(Regeneracja, dataPocz, dataKon, kontr_id, prefiks, filia_id, nr_magazynu, opiekun_id);
+            return RegeneracjeUslugi(Regeneracja, dataPocz, dataKon, kontr_id, prefiks, filia_id, nr_magazynu, opiekun_id, manager_id);
         }
 
         public decimal[] ZwrocObrotyUslugiSzczegoly(DateTime dataPocz, DateTime dataKon, int kontr_id, string prefiks, int filia_id, int nr_magazynu, int manager_id, int? opiekun_id)
         {
-            return RegeneracjeUslugi(Usluga, dataPocz, dataKon, kontr_id, prefiks, filia_id, nr_magazynu, opiekun_id);
+            return RegeneracjeUslugi(Usluga, dataPocz, dataKon, kontr_id, prefiks, filia_id, nr_magazynu, opiekun_id, manager_id);
         }
 
         #endregion

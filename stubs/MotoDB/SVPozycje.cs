@@ -362,13 +362,13 @@ namespace SelroTro.MotoDB
             }
         }
 
-        /// <summary>Another article makes a new position in place of the old one, its id written back to poz_id.</summary>
+        /// <summary>Another article makes a new position in place of the old one, its id written back to poz_id; an MM out of preparation refuses it (false) and keeps the old one.</summary>
         public bool EdytujPozycjeMM(int doksp_id, ref int poz_id, int art_id, int nr_magazynu, decimal ilosc_przed, decimal ilosc_po, decimal cena, int nr_stawki_vat, int uzyt_id)
         {
             lock (Blokada)
             {
                 var p = Pozycja(poz_id, Mm);
-                if (p == null || (int)p["dok_id"] != doksp_id)
+                if (p == null || (int)p["dok_id"] != doksp_id || ((int)p["art_id"] != art_id && !WPrzygotowaniu(Dokument(doksp_id))))
                     return false;
                 if ((int)p["art_id"] != art_id)
                 {

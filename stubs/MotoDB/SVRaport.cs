@@ -665,10 +665,12 @@ namespace SelroTro.MotoDB
                 GrupyArtykulow().GroupBy(g => Tekst(g.Skip(2).ToArray())).Select(g => g.First().Skip(2).Concat(new object[] { g.Count() }).ToArray())));
         }
 
+        /// <summary>The users (only the active ones when asked) of the branch, as SVUzytkownik's users' branches hold them.</summary>
         public DataTable RaportUprawnieniaUzytkownikow(bool tylkoAktywni, int filiaId)
         {
             return Czytaj(() => Tabela("uzytkownicy", new[] { "uzyt_id:int", "login", "nazwa", "aktywny:bool" },
-                Wiersze(SVUzytkownik.Uzytkownicy).Where(u => !tylkoAktywni || (bool)u["aktywny"])
+                Wiersze(SVUzytkownik.Uzytkownicy).Where(u => (!tylkoAktywni || (bool)u["aktywny"]) && (filiaId == 0
+                    || Wiersze(SVUzytkownik.filieUzytkownika).Any(f => (int)f["uzyt_id"] == (int)u["uzyt_id"] && (int)f["filia_id"] == filiaId)))
                     .Select(u => new[] { u["uzyt_id"], u["login"], u["nazwa"], u["aktywny"] })));
         }
 

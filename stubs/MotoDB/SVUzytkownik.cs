@@ -31,7 +31,7 @@ namespace SelroTro.MotoDB
         private static readonly string[] polaFilii = { "nazwa", "centrala", "filia_nadrzedna" };
         internal static readonly DataTable Filie = Utworz("filie", "filia_id:int", "skrot", "nazwa", "centrala",
             "filia_nadrzedna:int", "kontr_tech_id:int");
-        private static readonly DataTable filieUzytkownika = Utworz("filie_uzytkownika", "uzyt_id:int", "filia_id:int", "domyslna:bool");
+        internal static readonly DataTable filieUzytkownika = Utworz("filie_uzytkownika", "uzyt_id:int", "filia_id:int", "domyslna:bool");
         private static readonly DataTable logowaniaSG = Utworz("logowania_sg", "uzyt_id:int", "uzytkownik", "nazwa_komp", "cpu_id", "data:date");
         private static readonly DataTable ubiteKody = Utworz("ubite_kody", "uzyt_id:int", "kod");
         private static int ostatniUzytkownik, ostatniaFilia;
@@ -167,12 +167,18 @@ namespace SelroTro.MotoDB
             }
         }
 
+        /// <summary>The user goes with his branches, permissions and prefixes (SVUprawnienia's); his open log-ins (SVLog's) are closed.</summary>
         public bool UsunUzytkownika(int uzyt_id)
         {
             lock (Blokada)
             {
-                Usun(filieUzytkownika, w => (int)w["uzyt_id"] == uzyt_id);
-                return Usun(Uzytkownicy, w => (int)w["uzyt_id"] == uzyt_id) > 0;
+                if (Usun(Uzytkownicy, w => (int)w["uzyt_id"] == uzyt_id) == 0)
+                    return false;
+                foreach (var tabela in new[] { filieUzytkownika, SVUprawnienia.Nadane, SVUprawnienia.Prefiksy })
+                    Usun(tabela, w => (int)w["uzyt_id"] == uzyt_id);
+                foreach (var w in Wiersze(SVLog.Logowania, w => (int)w["uzyt_id"] == uzyt_id && w.IsNull("data_do")))
+                    w["data_do"] = DateTime.Now;
+                return true;
             }
         }
 

@@ -38,6 +38,9 @@ namespace SelroTro.Zwrotnica.Tests
             int wz = (int)pzmWz.Tables["Wz"].Rows.Cast<DataRow>().Single()["dok_id"];
             int przygotowana = sprzedaz.UtworzDokumentSpPrzygot('O', kontr, 1, 1m, 0, 0m, 1, dzis, 'N', "", 'N', "", dzis, Uzyt, 0, 0, Filia, "");
             sprzedaz.NowaPozycjaProformyPlus(przygotowana, 501, kontr, Uzyt, 3m, 5m, 0m, 1, 1, 1, "Filtr", 'N', true);
+            // Status W leaves the proforma in preparation out; none of them is a PZ of kind W.
+            Assert.Equal(new[] { "W", "M", "" }, zw.ZaladujDokumentySpMag(kontr, null, null, 0, false, 0, "W", null, dzis, dzis, 0, Filia, null, 0, false)
+                .Select(d => d.Split('|')[1]).Concat(new[] { string.Concat(zw.ZaladujDokumentySpMag(kontr, null, "W", 0, false, 0, null, null, dzis, dzis, 0, Filia, null, 0, false)) }));
             Assert.True(zw.ZapiszProforme(przygotowana, "proforma", "T", 2m, Uzyt, kontr));
 
             Assert.Equal(new[] { "O", "W", "M" }, Lista(zw, kontr, null).Select(d => d.Split('|')[1]));

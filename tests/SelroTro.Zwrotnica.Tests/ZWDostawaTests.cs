@@ -76,6 +76,9 @@ namespace SelroTro.Zwrotnica.Tests
             Assert.Equal(12m, zw.GetBasePriceFromDeliveryNoteArticle(art[0]));
             zw.SetArticleBasePriceFromDeliveryNotePosition(pzd);
             Assert.Equal(12m, zw.GetBasePrice(art[0]));
+            // The receipt's positions carry the delivery's base price; the article's is still its delivery position's.
+            zw.UtworzCzesciowePZ(new[] { poz }, pzd, 1, false, 'N', "", 'N', mag, false, 'T', false, false, out int pz);
+            Assert.Equal("12|12", zw.GetAllBasePriceFromDeliveryNote(pz).Single().BasePrice + "|" + zw.GetBasePriceFromDeliveryNoteArticle(art[0]));
 
             // Inbound history: saved, read back, confirmed.
             var przyjecie = new InboundSupply { DocumentNumber = numerPzD, PositionId = poz, ArticleId = art[0], Quantity = 4m };

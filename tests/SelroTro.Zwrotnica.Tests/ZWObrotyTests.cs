@@ -42,6 +42,9 @@ namespace SelroTro.Zwrotnica.Tests
             Assert.Equal(new[] { a + "|140|90|50", b + "|50|20|30" }, zw.ZwrocObrotySumaPrefiksy(null, dzien1, dzien2, filia, mag, null, ' ', ' '));
             Assert.Equal(new[] { "F|140|90|50", "P|50|20|30" }, zw.ZwrocObrotySumaTyp(dzien1, dzien2, filia, mag));
             Assert.Equal(new[] { 140m, 172.2m, 90m, 50m }, zw.ZwrocObroty(dzien1, dzien2, filia, mag, 0, null, 'F', ' '));
+            // A product manager's turnover is that of his prefixes.
+            Assert.True(new ZWUprawnienia().ZapiszUprawnieniaPrefiks(filia, new List<string> { b }));
+            Assert.Equal(new[] { 50m, 61.5m, 20m, 30m }, zw.ZwrocObroty(dzien1, dzien2, filia, mag, filia, null, ' ', ' '));
             Assert.Equal(new[] { "2023-03-01|100|60|40", "2023-03-02|40|30|10" }, zw.ZwrocObrotySumaTyp("F", dzien1, dzien2, 0, filia, mag));
 
             // Saving a day again puts its values in place of the old ones.

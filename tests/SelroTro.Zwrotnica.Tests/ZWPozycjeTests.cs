@@ -48,6 +48,9 @@ namespace SelroTro.Zwrotnica.Tests
             Assert.True(zw.EdytujPozycjeMM(mm, ref poz, art2, Mag, 2m, 3m, 11m, 1, Uzyt));
             Assert.Empty(zw.ZaladujPozycje(pierwsza).Rows);
             Assert.Equal(art2 + "|3|11", Pozycja(zw.ZaladujPozycje(poz), "art_id", "ilosc", "cena"));
+            // Issued, the MM refuses another article and keeps the position.
+            mm = new ZWDokument().ZapiszNowyDokumentMM(mm, kontr, 1, 1m, 0m, 0m, "", 'N', Uzyt, Mag, Mag + 1, 0m, false, false, 'N', "", Filia, Filia, 0, false).DocumentId;
+            Assert.False(zw.EdytujPozycjeMM(mm, ref poz, art1, Mag, 3m, 3m, 11m, 1, Uzyt) || Pozycja(zw.ZaladujPozycje(poz), "art_id") != art2.ToString());
             Assert.True(zw.UsunPozycjeMM(new[] { poz.ToString() }, Mag));
             Assert.Empty(zw.ZaladujPozycje(poz).Rows);
 

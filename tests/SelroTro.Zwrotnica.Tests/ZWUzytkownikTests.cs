@@ -54,6 +54,7 @@ namespace SelroTro.Zwrotnica.Tests
             Assert.Equal("Oddzial Poznan " + u, zw.ZwrocFiliePodrzedne(c).Single().Nazwa);
             Assert.True(zw.ZapiszFilieDlaUzytkownika(new[] { c.ToString(), o.ToString() }, jan, o));
             Assert.Equal(new[] { false, true }, zw.ZwrocFilieDlaUzytkownika(jan, false).Rows.Cast<DataRow>().Select(f => (bool)f["domyslna"]));
+            Assert.Equal(new[] { jan }, new ZWRaport().RaportUprawnieniaUzytkownikow(false, o).Rows.Cast<DataRow>().Select(r => (int)r["uzyt_id"]));
 
             Assert.True(upr.ZapiszProfilUprawnien("Sprzedawcy " + u));
             int profil = upr.GetGroupPermissions().Single(g => g.GroupName == "Sprzedawcy " + u).GroupId;
@@ -72,7 +73,12 @@ namespace SelroTro.Zwrotnica.Tests
             Assert.Equal(new[] { "SPR" + u }, upr.ZwrocKodyUprawnien(anna, 0, c));
             Assert.Equal(new[] { "C" + u }, upr.ZwrocFilieZUprawnieniem(anna, 0, "SPR" + u, false));
 
+            zw.ZapiszZalogowanieDoPB(jan, "jan" + u, "1.0", "KASA1", "Windows 10");
+            Assert.True(upr.ZapiszUprawnieniaPrefiks(jan, new List<string> { "P" + u }));
             Assert.True(zw.UsunUzytkownika(jan));
+            // His permissions and prefixes go with him, his open log-in is closed.
+            Assert.Equal("0|0|0", upr.ZwrocListeUprawnien(jan, 0).Length + "|" + upr.ZwrocUprawnieniaPrefiks(jan).Length + "|"
+                + zw.ZwrocListeLogowaniaDoPB(jan, DateTime.Today, DateTime.Now.AddMinutes(1)).Rows.Cast<DataRow>().Count(r => r.IsNull("data_do")));
             Assert.Empty(zw.ZwrocUzytkownika(jan).Rows);
             Assert.Empty(zw.ZwrocFilieDlaUzytkownika(jan, false).Rows);
             Assert.Contains(anna + "|Anna " + u, zw.ZwrocSlownikUzytkownikow());

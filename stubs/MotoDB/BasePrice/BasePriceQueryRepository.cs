@@ -14,11 +14,12 @@ namespace SelroTro.MotoDB.BasePrice
                 return BasePriceCommandRepository.CenyArtykulow.TryGetValue(articleId, out var cena) ? cena : 0m;
         }
 
-        /// <summary>The base price of the article on its latest delivery position.</summary>
+        /// <summary>The base price of the article on its latest delivery (PzD) position.</summary>
         public decimal GetBasePriceFromDeliveryNoteArticle(int articleId)
         {
             lock (SVDokument.Blokada)
-                return SVDokument.Pozycje.Rows.Cast<System.Data.DataRow>().Where(w => (int)w["art_id"] == articleId)
+                return SVDokument.Pozycje.Rows.Cast<System.Data.DataRow>().Where(w => (int)w["art_id"] == articleId
+                    && SVDokument.Dokument((int)w["dok_id"])?["rodzaj"] as char? == SVDokument.Dostawa)
                     .Select(w => (decimal)w["cena_bazowa"]).LastOrDefault();
         }
 
