@@ -1,14 +1,14 @@
 namespace SelroTro.Ogolne
 {
     /// <summary>
-    /// Where the data switch sends a call: SQL is the local data layer, WebSerwis the SOAP web
-    /// service. The other names are the ones the callers compare with; each of them stands for
-    /// the web-service branch.
+    /// Where the data switch sends a call: WebSerwis (0, as the callers' own KierunekDane == 0
+    /// tests take it) is the SOAP web service, SQL (1) the local data layer. The other names are
+    /// the ones the callers compare with; each of them stands for the web-service branch.
     /// </summary>
     public enum ZwrotnicaRodzaj
     {
-        SQL = 0,
-        WebSerwis = 1,
+        WebSerwis = 0,
+        SQL = 1,
         WS = WebSerwis,
         Webservice = WebSerwis,
         Siec = WebSerwis,
