@@ -859,7 +859,7 @@ namespace SelroTro.MotoDB
         public DataTable ZwrocPlusyWDostawieInne(int doksp_id)
         {
             lock (Blokada)
-                return TabelaWPamieci.Wybierz(plusyInne, w => (int)w["dok_id"] == doksp_id);
+                return TabelaWPamieci.Wybierz(plusyInne, w => (int)w["doksp_id"] == doksp_id);
         }
 
         public bool UstawZnacznikSprawdzonejDostawy(int doksp_id, int uzyt_id, string mag_pm, string dane_do_akt_pz)

@@ -8,15 +8,15 @@ using System.Linq;
 namespace SelroTro.MotoDB
 {
     /// <summary>
-    /// Commission goods come in deliveries (SVDostawa's) marked as commission ones, or as commission positions of a
-    /// delivery. The report lists the commission positions of the branch's deliveries from the contractor filtr (0: from
-    /// every one), with the article (SVArtykul's) and the value (quantity × price).
+    /// Commission goods come in deliveries (SVDostawa's, those not deleted) marked as commission ones, or as commission
+    /// positions of a delivery. The report lists the commission positions of the branch's deliveries from the contractor
+    /// filtr (0: from every one), with the article (SVArtykul's) and the value (quantity × price).
     /// </summary>
     public class SVKomis
     {
         private static IEnumerable<DataRow> PozycjeKomisowe(Func<DataRow, bool> dostawa)
         {
-            var dostawy = SVDokument.Wiersze(SVDokument.Dokumenty, d => (char)d["rodzaj"] == SVDokument.Dostawa && dostawa(d)).ToList();
+            var dostawy = SVDokument.Wiersze(SVDokument.Dokumenty, d => (char)d["rodzaj"] == SVDokument.Dostawa && !(bool)d["skasowany"] && dostawa(d)).ToList();
             return SVRaport.Pozycje(dostawy).Where(p => (bool)p["komis"] || dostawy.Any(d => (int)d["dok_id"] == (int)p["dok_id"] && (bool)d["komis"]));
         }
 

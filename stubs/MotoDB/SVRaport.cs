@@ -49,10 +49,17 @@ namespace SelroTro.MotoDB
             return tabela.Rows.Cast<DataRow>();
         }
 
+        /// <summary>The numbered documents of the kinds in the period; those cancelled (AnulujDokumentSp) are left out.</summary>
         internal static IEnumerable<DataRow> Dokumenty(DateTime dataOd, DateTime dataDo, params char[] rodzaje)
         {
             return Wiersze(SVDokument.Dokumenty).Where(d => ((DateTime)d["data"]).Date >= dataOd.Date && ((DateTime)d["data"]).Date <= dataDo.Date
-                && rodzaje.Contains((char)d["rodzaj"]) && d["numer"] != DBNull.Value);
+                && rodzaje.Contains((char)d["rodzaj"]) && d["numer"] != DBNull.Value && !(d["anulowany"] as bool? ?? false));
+        }
+
+        /// <summary>Whether the document counts in the rotation: not marked pomijany_rotacja 'T' (EdytujDokumentSp).</summary>
+        internal static bool WRotacji(DataRow dokument)
+        {
+            return dokument["pomijany_rotacja"] as string != "T";
         }
 
         internal static IEnumerable<DataRow> Sprzedaz(DateTime dataOd, DateTime dataDo)
@@ -524,13 +531,13 @@ namespace SelroTro.MotoDB
             return Czytaj(() => ArtykulyZeStanem(Artykuly(prefiks), filtr, false).Select(a => Tekst(a)).ToArray());
         }
 
-        /// <summary>The articles of the prefix that no sales or WZ document of the branches took in the period.</summary>
+        /// <summary>The articles of the prefix that no sales or WZ document of the branches, counted in the rotation, took in the period.</summary>
         public DataTable RaportNierotujaceArtykuly(DateTime dataOd, DateTime dataDo, string prefiks, bool tylkoNiezerowe, int[] filie, int nrMag)
         {
             return Czytaj(() =>
             {
                 var sprzedane = new HashSet<int>(Pozycje(Dokumenty(dataOd, dataDo, SVDokument.Faktura, SVDokument.Paragon, SVDokument.Wz)
-                    .Where(d => Dowolny(filie, d["filia_id"]))).Select(p => (int)p["art_id"]));
+                    .Where(d => Dowolny(filie, d["filia_id"]) && WRotacji(d))).Select(p => (int)p["art_id"]));
                 return Tabela("nierotujace", KolumnyArtykulu,
                     ArtykulyZeStanem(Artykuly(prefiks).Where(a => !sprzedane.Contains((int)a["art_id"])), nrMag, tylkoNiezerowe));
             });

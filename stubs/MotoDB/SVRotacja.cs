@@ -7,7 +7,8 @@ namespace SelroTro.MotoDB
 {
     /// <summary>
     /// The articles of the prefix (every one when empty) whose prefix-index or name holds filtr and, unless idDostawca
-    /// is 0, that have a number of that supplier. Okres1..3 are the quantities sold (the issued invoices and receipts) in
+    /// is 0, that have a number of that supplier. Okres1..3 are the quantities sold (the issued invoices and receipts, not
+    /// cancelled nor marked pomijany_rotacja 'T') in
     /// the last three periods of okres days, the newest ending today, Srednia their mean; the stock is the one in the
     /// warehouse nrMag (0: in every one), the lost sale that of the three periods. Zamowic is what, beyond the stock,
     /// covers the mean daily sale over dostawa + zapas days, in whole pieces. filtrEmptyRotation leaves out the articles
@@ -25,7 +26,7 @@ namespace SelroTro.MotoDB
                 .Select(a =>
                 {
                     int art_id = (int)a["art_id"];
-                    var okresy = Enumerable.Range(1, 3).Select(i => SVRaport.Pozycje(SVRaport.Sprzedaz(poczatek(i), poczatek(i - 1).AddDays(-1)))
+                    var okresy = Enumerable.Range(1, 3).Select(i => SVRaport.Pozycje(SVRaport.Sprzedaz(poczatek(i), poczatek(i - 1).AddDays(-1)).Where(SVRaport.WRotacji))
                         .Where(p => (int)p["art_id"] == art_id).Sum(p => (decimal)p["ilosc"])).ToArray();
                     var r = new CLRotacja
                     {

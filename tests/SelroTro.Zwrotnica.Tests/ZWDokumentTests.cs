@@ -31,7 +31,7 @@ namespace SelroTro.Zwrotnica.Tests
             var dzis = DateTime.Today;
             var sprzedaz = new ZWSprzedaz();
 
-            var mm = zw.ZapiszNowyDokumentMM(0, kontr, 1, 1m, 20m, 0m, "do filii 4", 'T', Uzyt, 1, 2, 20m, false, true, 'T', "st1", Filia, 4, 0, false);
+            var mm = zw.ZapiszNowyDokumentMM(0, kontr, 1, 1m, 77m, 10m, "do filii 4", 'T', Uzyt, 1, 2, 87m, false, true, 'T', "st1", Filia, 4, 0, false);
             Assert.StartsWith("MM/", mm.DocumentNumber);
             var pzmWz = zw.ZwrocDokumentyPzMWz_DlaMM(mm.DocumentId);
             Assert.Equal(4, (int)pzmWz.Tables["PzM"].Rows.Cast<DataRow>().Single()["filia_id"]);
@@ -46,7 +46,8 @@ namespace SelroTro.Zwrotnica.Tests
             DataRow naglowek = zw.ZaladujNaglowekDokumentu(pfId, false).Rows[0];
             Assert.Equal("proforma", naglowek["uwagi"]);
             Assert.Equal(15m, naglowek["netto"]);
-            Assert.Equal(mm.DocumentNumber, zw.ZaladujNaglowekDokumentu(mm.DocumentId, false).Rows[0]["numer"]);
+            var mmNaglowek = zw.ZaladujNaglowekDokumentu(mm.DocumentId, false).Rows[0];
+            Assert.Equal(new object[] { mm.DocumentNumber, 77m, 10m, 87m }, new[] { mmNaglowek["numer"], mmNaglowek["netto"], mmNaglowek["vat"], mmNaglowek["wartosc"] });
             var pozycja = zw.ZaladujPozycjeDokumentu(pfId, "O", "T").Rows.Cast<DataRow>().Single();
             Assert.Equal(501, pozycja["art_id"]);
             Assert.Equal(3m, pozycja["ilosc"]);

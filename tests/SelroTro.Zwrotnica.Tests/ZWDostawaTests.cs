@@ -55,6 +55,8 @@ namespace SelroTro.Zwrotnica.Tests
             Assert.Equal(2, zw.ZwrocSzczegolySkanowaniaPozycjiDostawy(poz).Rows.Count);
             Assert.Empty(zw.ZwrocBrakiWDostawie(pzd).Rows);
             Assert.Equal(1m, zw.ZwrocPlusyWDostawie(pzd).Rows.Cast<DataRow>().Single()["roznica"]);
+            zw.ZapiszSkanowaniePlusDostawy(2, "obcy towar", pzd, 0);
+            Assert.Equal("obcy towar", zw.ZwrocPlusyWDostawieInne(pzd).Rows.Cast<DataRow>().Single()["opis"]);
 
             // A return of the delivered article: its position, an edit and the delete give back the location.
             zw.ZapiszNoweWzDZwrot(kontr_id, 22m, 5m, "zwrot", 'N', 1m, 1, 0, 1, filia, mag, numerPzD, 0, "FV/" + u, false, out int wzd);

@@ -41,6 +41,9 @@ namespace SelroTro.Zwrotnica.Tests
                 var dostawa = new ZWDostawa();
                 foreach (var (pozycje, komis) in new[] { (new[] { art[0] + "|2|10", art[1] + "|1|5" }, true), (new[] { art[0] + "|3|10" }, false) })
                     dostawa.UtworzNowePzD(pozycje, kontr_id, dzis, 1, 1m, 1, dzis, "komis", 'N', 1, 'N', "FV/" + u, 0, 0m, 'N', false, komis, false, out string numer);
+                // A deleted commission delivery, which the report leaves out too.
+                Assert.True(dostawa.SkasujDokumentDostawy(dostawa.UtworzNowePzD(new[] { art[1] + "|4|5" }, kontr_id, dzis, 1, 1m, 1, dzis, "komis", 'N', 1, 'N',
+                    "FV/" + u, 0, 0m, 'N', false, true, false, out string skasowana), false, false, 1));
 
                 var raport = zw.ZaladujRaportKomisowy(kontr_id);
                 Assert.Equal(new object[] { prefiks + " 0", prefiks + " 1" }, raport.Rows.Cast<DataRow>().Select(w => w["prefiks_indeks"]));

@@ -31,9 +31,11 @@ namespace SelroTro.Zwrotnica.Tests
             var magazyn = new ZWMagazyn();
             Assert.True(magazyn.DodajLokalizacjaDoArtykulu(art[0], magazyn.ZapiszLokalizacje(1, "R-" + u, "regal", nrMag, "N", "N", "N", "N", "N"), u, 4m, 1));
             var sprzedaz = new ZWSprzedaz();
+            var faktury = new List<int>();
             foreach (var (data, ilosc) in new[] { (dzis, 6m), (dzis.AddDays(-15), 3m) })
             {
                 int faktura = sprzedaz.UtworzDokumentSpPrzygot('F', kontr_id, 1, 1m, 0, 0m, 1, data, 'N', "", 'N', "", data, uzyt_id, 0, 0, u, "");
+                faktury.Add(faktura);
                 sprzedaz.NowaPozycjaProformyPlus(faktura, art[0], kontr_id, uzyt_id, ilosc, 80m, 0m, 1, 1, 1, null, 'N', false);
                 Assert.Equal(faktura, sprzedaz.WystawDokumentSp(faktura, 1m, 0, 0, uzyt_id, "", "", "", data, kontr_id));
             }
@@ -49,6 +51,12 @@ namespace SelroTro.Zwrotnica.Tests
             // Without the articles that sold nothing; a filter that no article matches gives none.
             Assert.Equal(new[] { art[0] }, zw.PobierzRotacje(prefiks, 10, nrMag, 20, 10, null, 0, 0, null, 0, true).Select(r => r.ArtId));
             Assert.Empty(zw.PobierzRotacje(prefiks, 10, nrMag, 20, 10, null, 0, 0, "brak" + u, 0, false));
+
+            // A cancelled invoice and one marked to be left out of the rotation sell nothing there.
+            sprzedaz.AnulujDokumentSp(faktury[1], null, kontr_id, "anulowana", 0, u, uzyt_id, false, false, out _);
+            Assert.Equal(new[] { 6m, 0m }, zw.PobierzRotacje(prefiks, 10, nrMag, 20, 10, null, 0, 0, null, 0, false).Select(r => r.Okres1 + r.Okres2));
+            Assert.Equal(1, new ZWDokument().EdytujDokumentSp(faktury[0], 0m, 1, dzis, "", 'N', uzyt_id, 0, 0, "", dzis, 'T', "", "", false, false));
+            Assert.Empty(zw.PobierzRotacje(prefiks, 10, nrMag, 20, 10, null, 0, 0, null, 0, true));
         }
 
         [Fact]

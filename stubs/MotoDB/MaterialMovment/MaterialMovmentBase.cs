@@ -37,6 +37,7 @@ namespace SelroTro.MotoDB.MaterialMovment
                 }
                 mm["netto"] = netto;
                 mm["vat"] = vat;
+                mm["wartosc"] = wartosc;
                 if (!w_przygotowaniu && wydanie_magazynowe == 'T')
                 {
                     Wydaj(mm, SVDokument.Wz, filia_id, nr_magazynu_zrodlo)["wydrukowany"] = wydrukWz;
