@@ -379,7 +379,7 @@ namespace SelroTro.MotoDB
             lock (Blokada)
             {
                 var lista = Lista(kontr_id, rodzaj, docelowo, filia_id, data_od, data_do, sort_kontr, filtr_uwagi, uzytkownik_id).Where(w => Jest(w["rodzaj_pz"].ToString(), podtyp)
-                    && Jest((bool)w["anulowany"] ? "A" : WPrzygotowaniu(w) ? null : "W", status)).ToList();
+                    && Jest(w["anulowany"] as bool? == true ? "A" : WPrzygotowaniu(w) ? null : "W", status)).ToList();
                 if (dok_id != 0)
                     lista = gora_dol ? lista.Where(w => (int)w["dok_id"] > dok_id).Reverse().Take(rozmiar > 0 ? rozmiar : int.MaxValue).Reverse().ToList()
                         : lista.Where(w => (int)w["dok_id"] < dok_id).ToList();
