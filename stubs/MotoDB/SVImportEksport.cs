@@ -23,7 +23,7 @@ namespace SelroTro.MotoDB
     /// </summary>
     public class SVImportEksport
     {
-        /// <summary>The dictionaries by rodzaj that no other stand-in keeps; kod is a code of the entry (a branch's NIP).</summary>
+        /// <summary>The columns of a dictionary's rows; kod is a code of the entry (a branch's NIP).</summary>
         private static readonly DataTable slowniki = TabelaWPamieci.Utworz("slowniki", "rodzaj", "id:int", "nazwa", "parent_id:int", "kod");
 
         private static List<DataRow> Wiersze(DataTable tabela, Func<DataRow, bool> warunek)
@@ -31,7 +31,7 @@ namespace SelroTro.MotoDB
             return SVRaport.Czytaj(() => tabela.Rows.Cast<DataRow>().Where(warunek).ToList());
         }
 
-        /// <summary>The dictionaries that other stand-ins keep, each row as id, nazwa, parent_id, kod.</summary>
+        /// <summary>The dictionaries, each kept by another stand-in, each row as id, nazwa, parent_id, kod.</summary>
         private static readonly Dictionary<string, Func<IEnumerable<object[]>>> trzymane = new Dictionary<string, Func<IEnumerable<object[]>>>
         {
             { "waluty", () => Trzymany(SVKursyWalut.blokada, SVKursyWalut.waluty, w => new[] { w["nr_waluty"], w["symbol"], 0, w["symbol"] }) },
@@ -39,6 +39,8 @@ namespace SelroTro.MotoDB
             { "grupy_rabatowe", () => Trzymany(SVRabaty.blokada, SVRabaty.grupy, w => new[] { w["nr_grupy"], w["nazwa"], w["parent_id"], w["kod"] }) },
             { "jednostki_miary", () => Trzymany(SVJednostkaMiary.blokada, SVJednostkaMiary.jednostki, w => new[] { w["nr_jm"], w["jm"], 0, w["jm"] }) },
             { "sposoby_platnosci", () => Trzymany(SVInne.blokada, SVInne.sposobyPlatnosci, w => new[] { w["nr_sposobu_platnosci"], w["nazwa"], 0, null }) },
+            { "filie", () => Trzymany(SVUzytkownik.Blokada, SVUzytkownik.Filie, w => new[] { w["filia_id"], w["nazwa"], w["filia_nadrzedna"], w["nip"] }) },
+            { "uzytkownicy", () => Trzymany(SVUzytkownik.Blokada, SVUzytkownik.Uzytkownicy, w => new[] { w["uzyt_id"], w["nazwa"], 0, null }) },
             { "gtu", () => GTUCodeDefinitionRepository.Wiersze(GTUCodeDefinitionRepository.Artykul).Select(w => new[] { w["id"], w["kod"], 0, w["kod"] }) },
             { "kolory_artykulow", () => ColorMarkerDefinitionRepository.Znaczniki(ColorMarkerDefinitionRepository.artykuly).Select(k => new object[] { k.Id, k.Description, 0, null }) },
             { "kolory_kontrahentow", () => ColorMarkerDefinitionRepository.Znaczniki(ColorMarkerDefinitionRepository.kontrahenci).Select(k => new object[] { k.Id, k.Description, 0, null }) }
@@ -52,16 +54,10 @@ namespace SelroTro.MotoDB
 
         internal static IEnumerable<DataRow> Slownik(string rodzaj)
         {
-            Func<IEnumerable<object[]>> trzymany;
-            if (trzymane.TryGetValue(rodzaj, out trzymany))
-            {
-                var tabela = slowniki.Clone();
-                foreach (var w in trzymany())
-                    tabela.Rows.Add(new object[] { rodzaj }.Concat(w).ToArray());
-                return tabela.Rows.Cast<DataRow>().ToList();
-            }
-            lock (slowniki)
-                return slowniki.Rows.Cast<DataRow>().Where(w => (string)w["rodzaj"] == rodzaj).ToList();
+            var tabela = slowniki.Clone();
+            foreach (var w in trzymane[rodzaj]())
+                tabela.Rows.Add(new object[] { rodzaj }.Concat(w).ToArray());
+            return tabela.Rows.Cast<DataRow>().ToList();
         }
 
         /// <summary>The numbered documents of the kinds, of the period, that match.</summary>

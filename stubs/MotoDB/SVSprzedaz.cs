@@ -10,6 +10,7 @@ using PBR.Integrations.BaseLinker.DB.Cmd;
 using PBR.KSeF.Structures;
 using SelroTro.MotoCls;
 using SelroTro.MotoCls.Models.Contractor;
+using SelroTro.Ogolne;
 
 namespace SelroTro.MotoDB
 {
@@ -1071,13 +1072,19 @@ namespace SelroTro.MotoDB
             }
         }
 
-        /// <summary>The stand-ins hold no register of branches: the branch is known by its id; a contractor by its file.</summary>
+        /// <summary>The document's branch with its name and tax number from SVUzytkownik's branches; a contractor from its file.</summary>
         public Contrahent LoadBranchData(int doksp_id)
         {
             lock (blokada)
             {
                 var d = Dokument(doksp_id);
-                return d == null ? null : new Contrahent { Id = (int)d["filia_id"] };
+                if (d == null)
+                    return null;
+                lock (SVUzytkownik.Blokada)
+                {
+                    var f = SVUzytkownik.Filia((int)d["filia_id"]);
+                    return new Contrahent { Id = (int)d["filia_id"], Name = f?["nazwa"] as string, Nip = f?["nip"] as string };
+                }
             }
         }
 
@@ -1108,15 +1115,17 @@ namespace SelroTro.MotoDB
                 }).ToArray();
         }
 
-        /// <summary>The KSeF service, the branch's tax number, the users' tokens and the key are not held by the stand-ins.</summary>
+        /// <summary>The KSeF service, the users' tokens and the key are not held by the stand-ins.</summary>
         public KSeFLinksLibrary LoadKSeFLinks()
         {
             return null;
         }
 
+        /// <summary>The tax number of the branch chosen in CLOgolne.AktualnieWybranaFilia (SVUzytkownik's row); null when there is none.</summary>
         public string ReturnBranchNIP()
         {
-            return null;
+            lock (SVUzytkownik.Blokada)
+                return SVUzytkownik.Filia(CLOgolne.AktualnieWybranaFilia)?["nip"] as string;
         }
 
         public string LoadUserToken(int userID)

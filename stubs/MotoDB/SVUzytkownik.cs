@@ -16,8 +16,8 @@ namespace SelroTro.MotoDB
     /// branches and the users' branches. ListaInsert holds a user's values in the caller's order:
     /// name, typ ("A" is an administrator), aktywny, priv_sprzedaz, obsluga_kontr, obsluga_art,
     /// magazyn and win_login ("T"/"N" for the flags); the values left out keep their defaults, and
-    /// dane keeps them all as they come. A branch's list holds its name, centrala and
-    /// filia_nadrzedna. Users go out in lists as "uzyt_id|nazwa".
+    /// dane keeps them all as they come. A branch's list holds its name, centrala,
+    /// filia_nadrzedna and nip (its tax number). Users go out in lists as "uzyt_id|nazwa".
     /// </summary>
     public class SVUzytkownik
     {
@@ -28,9 +28,9 @@ namespace SelroTro.MotoDB
         internal static readonly DataTable Uzytkownicy = Utworz("uzytkownicy", "uzyt_id:int", "login", "nazwa", "dane", "aktywny:bool",
             "haslo", "win_login", "typ", "priv_sprzedaz", "obsluga_kontr", "obsluga_art", "magazyn", "kod_kreskowy");
         private static readonly string[] polaUzytkownika = { "nazwa", "typ", "aktywny", "priv_sprzedaz", "obsluga_kontr", "obsluga_art", "magazyn", "win_login" };
-        private static readonly string[] polaFilii = { "nazwa", "centrala", "filia_nadrzedna" };
+        private static readonly string[] polaFilii = { "nazwa", "centrala", "filia_nadrzedna", "nip" };
         internal static readonly DataTable Filie = Utworz("filie", "filia_id:int", "skrot", "nazwa", "centrala",
-            "filia_nadrzedna:int", "kontr_tech_id:int");
+            "filia_nadrzedna:int", "kontr_tech_id:int", "nip");
         private static readonly DataTable filieUzytkownika = Utworz("filie_uzytkownika", "uzyt_id:int", "filia_id:int", "domyslna:bool");
         private static readonly DataTable logowaniaSG = Utworz("logowania_sg", "uzyt_id:int", "uzytkownik", "nazwa_komp", "cpu_id", "data:date");
         private static readonly DataTable ubiteKody = Utworz("ubite_kody", "uzyt_id:int", "kod");
@@ -50,7 +50,7 @@ namespace SelroTro.MotoDB
             return Wiersze(Uzytkownicy, w => (int)w["uzyt_id"] == uzyt_id).FirstOrDefault();
         }
 
-        private static DataRow Filia(int filia_id)
+        internal static DataRow Filia(int filia_id)
         {
             return Wiersze(Filie, w => (int)w["filia_id"] == filia_id).FirstOrDefault();
         }

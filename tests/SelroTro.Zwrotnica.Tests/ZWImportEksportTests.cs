@@ -78,11 +78,17 @@ namespace SelroTro.Zwrotnica.Tests
             Assert.Equal(new[] { "GTU_07" }, zw.GetGtuCodesOfDocument(faktura));
             Assert.Equal(new[] { "TP" }, zw.ZwrocKodyJpkSprzedaz(faktura.ToString()));
 
+            // The branch, with its tax number, is the JPK's Podmiot1 and an entry of the branches' dictionary.
+            var uzytkownik = new ZWUzytkownik();
+            Assert.Equal('T', uzytkownik.ZapiszFilie(new List<string> { "Moto Oddzial " + u, "N", "0", "PL" + u }, "J" + u));
+            CLOgolne.AktualnieWybranaFilia = (int)uzytkownik.ZwrocWszystkieFilie().Select("skrot = 'J" + u + "'").Single()["filia_id"];
+            Assert.Contains(CLOgolne.AktualnieWybranaFilia + "|Moto Oddzial " + u, zw.DajSlownikFilie(false));
             var jpk = new ZWJPK();
             foreach (var wersja in new[] { "v1", "v2", "v3", "v4" })
             {
                 var fa = Xml(jpk.Export(new ExportJpkFaQuery { ExportVersion = wersja, DateFrom = data, DateTo = data }));
                 Assert.Equal(wersja.Substring(1), fa.Element("Naglowek").Element("WariantFormularza").Value);
+                Assert.Equal("PL" + u + "|Moto Oddzial " + u, fa.Element("Podmiot1").Element("NIP").Value + "|" + fa.Element("Podmiot1").Element("PelnaNazwa").Value);
                 Assert.Equal(new[] { "FA/" + faktura + "|Auto Serwis|5250000001|123" },
                     fa.Elements("Faktura").Select(f => f.Element("Numer").Value + "|" + f.Element("Nabywca").Value + "|" + f.Element("NIPNabywcy").Value + "|" + f.Element("Brutto").Value));
                 Assert.Equal("Klocki", fa.Element("FakturaWiersz").Element("Nazwa").Value);

@@ -68,6 +68,16 @@ namespace SelroTro.Zwrotnica.Tests
             Assert.Equal("FA/" + doksp, faktura.InvoiceNumber);
             Assert.Equal(72m, faktura.NetValue);
             Assert.Equal(1, zw.LoadBranchData(doksp).Id);
+            // A document of a branch of the test's own carries the branch's name and tax number, as is the chosen branch's NIP.
+            var uzytkownik = new ZWUzytkownik();
+            uzytkownik.ZapiszFilie(new List<string> { "Oddzial " + u, "N", "0", "52" + u }, "SP" + u);
+            int filia = (int)uzytkownik.ZwrocWszystkieFilie().Select("skrot = 'SP" + u + "'").Single()["filia_id"];
+            var oddzial = zw.LoadBranchData(zw.UtworzDokumentSpPrzygot('F', kontr_id, 1, 1m, 0, 0m, 1, DateTime.Today, 'N', "", 'N', "",
+                DateTime.Today, uzyt_id, 0, 0, filia, ""));
+            Assert.Equal(filia + "|Oddzial " + u + "|52" + u, oddzial.Id + "|" + oddzial.Name + "|" + oddzial.Nip);
+            CLOgolne.AktualnieWybranaFilia = filia;
+            Assert.Equal("52" + u, zw.ReturnBranchNIP());
+            CLOgolne.AktualnieWybranaFilia = 1;
             var kontrahent = zw.LoadContrahentData(doksp);
             Assert.Equal(kontr_id + "|Auto Serwis|88" + u, kontrahent.Id + "|" + kontrahent.Name + "|" + kontrahent.Nip);
             Assert.Equal(new[] { "Filtr oleju:36", "Klocki:36" }, zw.LoadInvoicePositions(doksp).Select(l => l.Name + ":" + l.NetValue.ToString("0.##")));

@@ -29,6 +29,7 @@ namespace SelroTro.Zwrotnica.Tests
             Assert.Equal('N', zw.ZapiszUzytkownika(new[] { "Drugi Jan" }, "JAN" + u, "inne", out trzeci));
             Assert.Equal(0, trzeci);
             Assert.Equal("Jan " + u, zw.ZwrocUzytkownika(jan).Rows[0]["nazwa"]);
+            Assert.Contains(jan + "|Jan " + u, new ZWImportEksport().DajSlownikUzytkownikow(false));
             Assert.True(zw.SprawdzObslugeArtykulow(jan));
 
             var dane = zw.ZaladujUzytkownikaLogowanie("jan" + u, "", "haslo");

@@ -1,4 +1,4 @@
-// Stand-in for the back end that this repository does not hold: the branch and currency dictionaries, read from the import/export dictionaries.
+// Stand-in for the back end that this repository does not hold: the branch and currency dictionaries, read from the import/export dictionaries (SVUzytkownik's branches, SVKursyWalut's currencies).
 using System.Data;
 using System.Linq;
 using SelroTro.Ogolne;
@@ -6,7 +6,7 @@ using SelroTro.Ogolne.Abstractions.Slowniki;
 
 namespace SelroTro.MotoDB.Slowniki
 {
-    /// <summary>The branch chosen in CLOgolne.AktualnieWybranaFilia; a branch's kod is its NIP. Null when there is none.</summary>
+    /// <summary>The branch chosen in CLOgolne.AktualnieWybranaFilia, with its name and NIP as ZapiszFilie/AktualizujFilie saved them. Null when there is none.</summary>
     public class MainBranchRepository : IMainBranchRepository
     {
         public MainBranchRepository(IDbConnection connection)
