@@ -7,12 +7,13 @@ namespace SelroTro.MotoDB.Articles.Commands
 {
     public class ArticleDBCommands
     {
-        /// <summary>null when the branch does not hold the article; no VAT rate is kept with the articles.</summary>
+        /// <summary>null when the branch does not hold the article; its VAT rate is the percent kept with it (stawka_vat).</summary>
         public SimpleArticle GetSimpleArticle(int artId)
         {
             lock (SVArtykul.blokada)
                 return SVArtykul.artykuly.Rows.Cast<DataRow>().Where(a => (int)a["art_id"] == artId)
-                    .Select(a => new SimpleArticle { Id = artId, Name = a["nazwa"] as string, PrefixIndex = a["prefiks_indeks"] as string }).FirstOrDefault();
+                    .Select(a => new SimpleArticle { Id = artId, Name = a["nazwa"] as string, PrefixIndex = a["prefiks_indeks"] as string,
+                        PercentVatRate = a["stawka_vat"] as decimal? ?? 0m }).FirstOrDefault();
         }
     }
 }

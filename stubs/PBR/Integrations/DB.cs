@@ -251,11 +251,12 @@ namespace PBR.Integrations.BaseLinker.DB.Cmd
             return decimal.Round(szczegoly.BaseSalesPrice * (100 - rabat) / 100, 2);
         }
 
-        /// <summary>The prefixes other than "0"; no individual rate is kept for them, so each is 0.</summary>
+        /// <summary>The prefixes other than "0", each with its converter kept by SVCeny (0 for a prefix without one).</summary>
         public Dictionary<string, decimal> GetProductPrefixRate()
         {
+            var przeliczniki = new SVCeny().ZwrocPrzelicznikiPrefiks();
             return new SVArtykul().ZwrocTabelePrefiks().Rows.Cast<DataRow>().Select(r => r["prefiks"] as string).Where(p => p != null && p != "0")
-                .Distinct().ToDictionary(p => p, p => 0m);
+                .Distinct().ToDictionary(p => p, p => przeliczniki.TryGetValue(p, out var przelicznik) ? przelicznik : 0m);
         }
     }
 
