@@ -1,4 +1,4 @@
-// Stand-in for the back end that this repository does not hold: market complaints kept in memory.
+// Stand-in for the back end that this repository does not hold: market complaints kept in memory; a position's supplier read from SVDokument's deliveries.
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -80,10 +80,21 @@ namespace SelroTro.MotoDB
             }
         }
 
-        /// <summary>The complaints hold no supplier of their own, so a position yields none.</summary>
+        /// <summary>
+        /// The short name (SVKontrahent's) of the supplier of the last delivery or receipt (SVDostawa's, in SVDokument's rows)
+        /// that holds the article of the position; empty when there is none.
+        /// </summary>
         public string ZwrocDostawceReklRyn(int poz_id)
         {
-            return string.Empty;
+            lock (SVDokument.Blokada)
+            lock (SVKontrahent.blokada)
+            {
+                var art = TabelaWPamieci.Wiersze(SVDokument.Pozycje, p => (int)p["poz_id"] == poz_id).Select(p => p["art_id"]).FirstOrDefault();
+                var dokumenty = new HashSet<int>(TabelaWPamieci.Wiersze(SVDokument.Pozycje, p => p["art_id"].Equals(art)).Select(p => (int)p["dok_id"]));
+                var dostawa = TabelaWPamieci.Wiersze(SVDokument.Dokumenty, d => dokumenty.Contains((int)d["dok_id"])
+                    && ((char)d["rodzaj"] == SVDokument.Dostawa || (char)d["rodzaj"] == SVDokument.Zakup)).LastOrDefault();
+                return dostawa == null ? string.Empty : SVKontrahent.Kontrahent((int)dostawa["kontr_id"])?["skrot"] as string ?? string.Empty;
+            }
         }
 
         public bool EdytujReklamacjeRynek(int rekl_id, string numer_fabryczny, string marka, string model,
