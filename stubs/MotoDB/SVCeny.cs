@@ -11,7 +11,7 @@ namespace SelroTro.MotoDB
     /// <summary>
     /// The VAT rates (number, default and active "T"/"N", mark, percent, fiscal marks) and a converter per article prefix.
     /// The rates of a currency are those of SVKursyWalut's rate tables of a kind: export 'E', retail 'D', special 'S' and
-    /// the NBP's (its table A, 'A'). The retail prices are the price shaping's prices of the articles.
+    /// the NBP's (its table A, 'A'). The retail prices are the price shaping's prices of the articles (SVArtykul's).
     /// </summary>
     public class SVCeny
     {

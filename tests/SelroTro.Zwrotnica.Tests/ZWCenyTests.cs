@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Data;
 using System.Linq;
 using SelroTro.KsztaltowanieCeny.Repository.Models;
+using SelroTro.KsztaltowanieCeny.Repository.Models.History;
 using SelroTro.Ogolne;
 using Xunit;
 
@@ -56,10 +57,18 @@ namespace SelroTro.Zwrotnica.Tests
                 Assert.Equal('T', artykuly.ZapiszPrefiks(new List<string> { "Oleje" }, pref, 1));
                 Assert.Equal('T', artykuly.ZapiszArtykul(new List<string> { "Olej " + i }, pref + " " + i, 0m, dzis, dzis, 0, 1, ref art[i]));
             }
+            // The imported price reads the same in price shaping and the shop; the retail change is in today's history, the price list and the offer.
             var inne = new ZWInne();
-            inne.ChangePrice(art.Zip(new[] { 100m, 20m, 50m }, (a, c) => new PriceGeneratorDictionary { ChangeID = "C" + u, ArticleID = a, NewPrice = c, UserID = 1 }).ToArray());
+            Assert.Empty(new ZWImportEksport().AktualizacjaArtykulow(new[] { "prefiks_indeks", "cena" }, new[] { "", "decimal" },
+                new[] { prefiks + " 0|100", prefiks + " 1|20", prefiks + "X 2|50" }, 1, null, 1));
+            var przed = new object[] { inne.GetArticleByID(art, 1, null)[0].Price, inne.AllPositionsArticle(new Ogolne.Dto.KsztaltowanieCeny.FiltersDTO { Prefix = prefiks + " 0" }).Single().Price,
+                new ZWIntegrations().GetPriceDetails(prefiks + " 0").BaseSalesPrice };
             Assert.True(zw.ModyfikacjaCenDetalicznych(0, prefiks, 0, 10m, 1, 1, 0, true));
             Assert.Equal(new[] { 110m, 22m, 50m }, inne.GetArticleByID(art, 1, null).Select(p => p.Price));
+            var zmiana = inne.GetAllPositionsSimpleView(new HistoryFilters { DateFrom = dzis, DateTo = dzis }).SelectMany(h => inne.GetAllPositions(h.ChangeID)).Single(h => h.ArticleID == art[0]);
+            Assert.Equal(new object[] { 100m, 100m, 100m, 100m, 110m, prefiks + " 0|Olej 0|22.45|0", prefiks + " 0|Olej 0|110.0|110.0|0" },
+                przed.Concat(new object[] { zmiana.OldPrice, zmiana.NewPrice, new ZWMCOnlineCennik().ZwrocCennikOferte(waluta, "C" + u, true, out string[] bledy).Single(l => l.StartsWith(prefiks + " 0|")),
+                    new ZWGenerowanieOferty().DajOferteCenyStan("", new[] { prefiks }, 0, false, null, null, null, false)[0] }));
             Assert.False(zw.ModyfikacjaCenDetalicznych(0, "brak" + u, 0, 10m, 1, 1, 0, true));
 
             // The contractor's groups without margin control are those of its discounts left out of the control.

@@ -63,14 +63,17 @@ namespace SelroTro.Zwrotnica.Tests
                 Assert.True(zw.ZwrocZaliczkeDlaDokumentu(u, "ZK").Single().Rozliczona);
 
                 string zmiana = "Z" + u;
-                zw.ChangePrice(new[] { new PriceGeneratorDictionary { ChangeID = zmiana, ArticleID = u, NewPrice = 12.5m, UserID = 3 } });
-                Assert.Equal(12.5m, zw.GetArticleByID(new[] { u }, 1, null).Single().Price);
+                int art = 0;
+                new ZWArtykul().ZapiszArtykul(new List<string> { "Cena " + u }, zmiana + " 1", 0m, DateTime.Today, DateTime.Today, 0, 1, ref art);
+                zw.ChangePrice(new[] { new PriceGeneratorDictionary { ChangeID = zmiana, ArticleID = art, NewPrice = 12.5m, UserID = 3 },
+                    new PriceGeneratorDictionary { ChangeID = zmiana, ArticleID = -u, NewPrice = 1m, UserID = 3 } });
+                Assert.Equal(12.5m, zw.GetArticleByID(new[] { art }, 1, null).Single().Price);
                 var wpis = zw.GetAllPositions(zmiana).Single();
                 Assert.Equal(new[] { 0m, 12.5m }, new[] { wpis.OldPrice, wpis.NewPrice });
                 zw.SavePriceModifier(7.5m);
                 Assert.Equal(7.5m, zw.GetPriceModifier());
                 zw.ReverPriceChange(zmiana);
-                Assert.Equal(0m, zw.GetArticleByID(new[] { u }, 1, null).Single().Price);
+                Assert.Equal(0m, zw.GetArticleByID(new[] { art }, 1, null).Single().Price);
                 Assert.Empty(zw.GetAllPositions(zmiana));
             }
             finally

@@ -1,4 +1,4 @@
-// Stand-in for the back end that this repository does not hold: the prices of the articles and the history of their changes kept in memory.
+// Stand-in for the back end that this repository does not hold: the history of the changes of the articles' prices (SVArtykul's cena) kept in memory.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -60,7 +60,7 @@ namespace SelroTro.KsztaltowanieCeny.Repository.Services
         public IEnumerable<HistorySimple> GetAllPositionsSimpleView(HistoryFilters filter)
         {
             lock (blokada)
-                return historia.Where(h => h.Date >= filter.DateFrom && h.Date <= filter.DateTo).GroupBy(h => h.ChangeID)
+                return historia.Where(h => SVMagazyn.WOkresie(h.Date, filter.DateFrom, filter.DateTo)).GroupBy(h => h.ChangeID)
                     .Select(g => new HistorySimple { ChangeID = g.Key, Date = g.Min(h => h.Date), UserID = g.First().UserID, ArticlesCount = g.Select(h => h.ArticleID).Distinct().Count() })
                     .ToArray();
         }
@@ -69,11 +69,14 @@ namespace SelroTro.KsztaltowanieCeny.Repository.Services
         private static void Cofnij(Func<HistoryBase, bool> warunek)
         {
             lock (blokada)
+            lock (SVArtykul.blokada)
             {
                 var wpisy = historia.Where(warunek).OrderByDescending(h => h.Id).ToList();
                 foreach (var h in wpisy)
                 {
-                    PriceChangeService.Ceny[h.ArticleID] = h.OldPrice;
+                    var a = SVArtykul.Artykul(h.ArticleID);
+                    if (a != null)
+                        a["cena"] = h.OldPrice;
                     historia.Remove(h);
                 }
             }
@@ -94,27 +97,26 @@ namespace SelroTro.KsztaltowanieCeny.Repository.Services
 
     public class PriceChangeService
     {
-        /// <summary>The prices of the articles (by article id); an article without one costs 0.</summary>
-        internal static readonly Dictionary<int, decimal> Ceny = new Dictionary<int, decimal>();
-
+        /// <summary>The price of the article (SVArtykul's cena); an article that is not held costs 0.</summary>
         internal static decimal Cena(int art_id)
         {
-            lock (HistoryService.blokada)
-            {
-                decimal cena;
-                return Ceny.TryGetValue(art_id, out cena) ? cena : 0m;
-            }
+            lock (SVArtykul.blokada)
+                return SVArtykul.Artykul(art_id)?["cena"] as decimal? ?? 0m;
         }
 
-        /// <summary>Sets the new prices, each recorded in the history with the price it replaces.</summary>
+        /// <summary>Sets the new prices of the articles that SVArtykul holds, each recorded in the history with the price it replaces.</summary>
         public void ChangePrice(PriceGeneratorDictionary[] priceList)
         {
             var historia = new HistoryService();
             lock (HistoryService.blokada)
+            lock (SVArtykul.blokada)
                 foreach (var p in priceList)
                 {
-                    historia.CreateNew(new HistoryBase { ChangeID = p.ChangeID, ArticleID = p.ArticleID, OldPrice = Cena(p.ArticleID), NewPrice = p.NewPrice, UserID = p.UserID, Date = DateTime.Now });
-                    Ceny[p.ArticleID] = p.NewPrice;
+                    var a = SVArtykul.Artykul(p.ArticleID);
+                    if (a == null)
+                        continue;
+                    historia.CreateNew(new HistoryBase { ChangeID = p.ChangeID, ArticleID = p.ArticleID, OldPrice = (decimal)a["cena"], NewPrice = p.NewPrice, UserID = p.UserID, Date = DateTime.Now });
+                    a["cena"] = p.NewPrice;
                 }
         }
 
