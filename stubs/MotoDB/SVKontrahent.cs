@@ -4,6 +4,7 @@ using System.Collections.Generic;
 using System.Data;
 using System.Globalization;
 using System.Linq;
+using PBR.Integrations.BaseLinker.DB.Cmd;
 using SelroTro.MotoCls.Kontrahent;
 using SelroTro.MotoDB.Dtos;
 using SelroTro.MotoDB.Kontrahent.Models;
@@ -393,10 +394,21 @@ namespace SelroTro.MotoDB
             }
         }
 
-        /// <summary>What is overdue on the contractor's receivables; no WZ documents are held, so wz_kwota is 0.</summary>
+        /// <summary>The positions of the contractor's documents of the kind (SVDokument's rows) that no sales document has taken over.</summary>
+        private static List<DataRow> NiepodpietePozycje(int kontr_id, char rodzaj)
+        {
+            lock (SVDokument.Blokada)
+            {
+                var dokumenty = Wiersze(SVDokument.Dokumenty, d => (int)d["kontr_id"] == kontr_id && (char)d["rodzaj"] == rodzaj).Select(d => (int)d["dok_id"]).ToList();
+                var podpiete = new HashSet<int>(SVDokument.Pozycje.Rows.Cast<DataRow>().Select(p => p["pozzr_id"] as int? ?? 0));
+                return Wiersze(SVDokument.Pozycje, p => dokumenty.Contains((int)p["dok_id"]) && !podpiete.Contains((int)p["poz_id"]));
+            }
+        }
+
+        /// <summary>What is overdue on the contractor's receivables; wz_kwota is the net value of its WZ positions not yet invoiced.</summary>
         public string ZwrocAktualnePrzeterminowanie(int kontr_id, string nip, bool wz_jako_wierzytelnosc, int filia_id, out decimal wz_kwota)
         {
-            wz_kwota = 0;
+            wz_kwota = NiepodpietePozycje(kontr_id, SVDokument.Wz).Sum(p => (decimal)p["ilosc"] * (decimal)p["cena"]);
             return SVWierzytelnosc.Przeterminowane(kontr_id, DateTime.Today).ToString(CultureInfo.InvariantCulture);
         }
 
@@ -472,22 +484,39 @@ namespace SelroTro.MotoDB
             }
         }
 
-        /// <summary>Reservations belong to the sales documents, which this stand-in does not hold: none are overdue.</summary>
+        /// <summary>The positions of the contractor's reservations (SVSprzedaz's, in SVDokument's rows) not yet issued: no sales document has taken them over.</summary>
         public string[] RaportRezerwacjiZaleglych(int kontrId)
         {
-            return new string[0];
+            return Teksty(NiepodpietePozycje(kontrId, SVDokument.Rezerwacja));
         }
 
-        /// <summary>Documents are not held by this stand-in, so a contractor has none.</summary>
+        /// <summary>Whether SVDokument holds a document of the contractor.</summary>
         public bool SprawdzCzyIstniejaDokumentyKontrahenta(int kontr_id)
         {
-            return false;
+            lock (SVDokument.Blokada)
+                return Wiersze(SVDokument.Dokumenty, d => (int)d["kontr_id"] == kontr_id).Count > 0;
         }
 
-        /// <summary>Positions are not held by this stand-in: there is no price to recount.</summary>
+        /// <summary>
+        /// The waiting position (in SVDokument's rows) moves to a new reservation of the new contractor, as
+        /// SVSprzedaz.PrzeniesPozNaRZ moves it; answers its price, recounted for him (ContractorPriceDBCommands) when
+        /// przelicz_cene, and 0 when no waiting position has the id.
+        /// </summary>
         public decimal ZmienKontrahentaOczek(int poz_id, int kontr_id_new, int nr_waluty, int uzyt_id, bool przelicz_cene)
         {
-            return 0m;
+            lock (SVDokument.Blokada)
+            {
+                var p = Wiersze(SVDokument.Pozycje, x => (int)x["poz_id"] == poz_id && x["oczekujaca"] as bool? == true).FirstOrDefault();
+                var rz = p == null ? null : SVDokument.Dokument((int)p["dok_id"]);
+                if (rz == null || !new SVSprzedaz().PrzeniesPozNaRZ(new[] { poz_id }, uzyt_id, 0, (int)rz["filia_id"], kontr_id_new, (decimal)rz["kurs"],
+                    nr_waluty, (int)rz["nr_magazynu"], 0))
+                    return 0m;
+                if (przelicz_cene)
+                    lock (SVArtykul.blokada)
+                        p["cena"] = new ContractorPriceDBCommands().GetPrice((int)rz["filia_id"], SVArtykul.Artykul((int)p["art_id"])?["prefiks_indeks"] as string,
+                            kontr_id_new, Nie, nr_waluty);
+                return (decimal)p["cena"];
+            }
         }
 
         /// <summary>The suppliers; a foreign one has a country other than Poland.</summary>

@@ -4,10 +4,12 @@ using System.Collections.Generic;
 using System.Data;
 using System.Globalization;
 using System.Linq;
+using PBR.Integrations.BaseLinker.DB.Cmd;
 using ProfiBiznesRynkowy.Dostawy.DTO;
 using ProfiBiznesRynkowy.Dostawy.Queries.Queries;
 using SelroTro.MotoCls;
 using SelroTro.MotoDB.GrupyRabatowe.Services;
+using SelroTro.MotoDB.ProceduryVATGTU;
 using SelroTro.MotoDB.Reports.ProductGroupSales.Models.Enums;
 using SelroTro.Ogolne;
 using SelroTro.Ogolne.Consts;
@@ -179,11 +181,15 @@ namespace SelroTro.MotoDB
                 .Select(d => Tekst(Dokument(d))).ToArray());
         }
 
+        /// <summary>
+        /// Each document of the kind with its GTU codes joined with ',': those it carries (ProceduryVATGTU's rows), then
+        /// its articles' (as SVImportEksport.GetGtuCodesOfDocument answers), each once; empty when it has none.
+        /// </summary>
         public DataTable RaportKodyGTUNaDokumentach(DateTime dataOd, DateTime dataDo, char rodzajDok)
         {
-            // The stand-ins keep no GTU codes, so each document of the kind comes with an empty code.
             return Czytaj(() => Tabela("kody_gtu", new[] { "dok_id:int", "numer", "data:date", "gtu" },
-                Dokumenty(dataOd, dataDo, rodzajDok).Select(d => new[] { d["dok_id"], d["numer"], d["data"], string.Empty })));
+                Dokumenty(dataOd, dataDo, rodzajDok).Select(d => new[] { d["dok_id"], d["numer"], d["data"], string.Join(",",
+                    GTUCodeValueRepository.KodyDokumentu((int)d["dok_id"]).Union(new SVImportEksport().GetGtuCodesOfDocument((int)d["dok_id"]))) })));
         }
 
         /// <summary>Per kind of sales document: how many, their value, cost and margin.</summary>
@@ -589,16 +595,18 @@ namespace SelroTro.MotoDB
                 .Select(z => Tekst(PrefiksIndeks(z["art_id"]), z["filia_id"], z["data"], z["ilosc"])).ToArray());
         }
 
-        /// <summary>The stand-ins keep no internet orders, so none match.</summary>
+        /// <summary>The reservations made from shop orders (SaleDocumentNumbersDBCommands' links) of the contractor (null: all): id, number, date, contractor, order, value.</summary>
         public string[] RaportZamowieniaInternetowe(DateTime dataOd, DateTime dataDo, int? kontrId)
         {
-            return new string[0];
+            return Czytaj(() => Dokumenty(dataOd, dataDo, SVDokument.Rezerwacja).Where(d => Dowolny(kontrId ?? 0, d["kontr_id"]))
+                .Select(d => new { d, zamowienie = SaleDocumentNumbersDBCommands.Zewnetrzny((int)d["dok_id"]) }).Where(x => x.zamowienie != null)
+                .Select(x => Tekst(x.d["dok_id"], x.d["numer"], x.d["data"], x.d["kontr_id"], x.zamowienie, Wartosc(x.d))).ToArray());
         }
 
-        /// <summary>The stand-ins keep no deleted WZD positions, so none match.</summary>
+        /// <summary>The WZ positions deleted in the period, which SVSprzedaz keeps (as SVPozycje.ZaladujSkasowanePozycjeWZ reads them).</summary>
         public string[] ZwrocSkasowaneOdpietePozycjeWzd(DateTime dataOd, DateTime dataDo)
         {
-            return new string[0];
+            return new SVPozycje().ZaladujSkasowanePozycjeWZ(dataOd, dataDo).Rows.Cast<DataRow>().Select(s => Tekst(s.ItemArray)).ToArray();
         }
 
         /// <summary>The regenerations of the articles of the prefixes (separated by ',' or ';') and supplier, with their stock in the warehouse.</summary>
@@ -622,15 +630,17 @@ namespace SelroTro.MotoDB
         }
 
         /// <summary>
-        /// The stand-ins keep no GTU or split-payment marks on articles, so an article has neither:
-        /// the GTU filter keeps all articles when hasGtu is false and none when it is true, and the
-        /// MPP filter likewise with mpp.
+        /// The GTU filter keeps, when hasGtu, the articles whose GTU code (SVArtykul's) is one of gtuCodes (any code when
+        /// none are given), otherwise those without a code. The stand-ins keep no split-payment mark on articles, so the
+        /// MPP filter keeps all articles when mpp is false and none when it is true.
         /// </summary>
         public DataTable GetGtuMppArticles(ArticleGtuMppFilter filters, List<GTUKod> gtuCodes, bool mpp, bool hasGtu, bool articlesWithMoreThanZeroQuantity)
         {
-            bool odrzuc = (filters.HasFlag(ArticleGtuMppFilter.Gtu) && hasGtu) || (filters.HasFlag(ArticleGtuMppFilter.Mpp) && mpp);
-            return Czytaj(() => Tabela("gtu_mpp", KolumnyArtykulu,
-                ArtykulyZeStanem(Artykuly(null).Where(a => !odrzuc), 0, false).Where(a => !articlesWithMoreThanZeroQuantity || (decimal)a[3] > 0)));
+            bool odrzuc = filters.HasFlag(ArticleGtuMppFilter.Mpp) && mpp;
+            var kody = (gtuCodes ?? new List<GTUKod>()).Select(k => k.Kod).ToList();
+            Func<DataRow, bool> gtu = a => string.IsNullOrEmpty(a["gtu"] as string) ? !hasGtu : hasGtu && (kody.Count == 0 || kody.Contains((string)a["gtu"]));
+            return Czytaj(() => Tabela("gtu_mpp", KolumnyArtykulu, ArtykulyZeStanem(Artykuly(null).Where(a => !odrzuc
+                && (!filters.HasFlag(ArticleGtuMppFilter.Gtu) || gtu(a))), 0, false).Where(a => !articlesWithMoreThanZeroQuantity || (decimal)a[3] > 0)));
         }
 
         #endregion

@@ -10,6 +10,7 @@ using ProfiBiznesRynkowy.Integracje.Exports.Accounting.Jpk.Invoices;
 using ProfiBiznesRynkowy.Integrations.Jpk.Definitions.Queries;
 using SelroTro.MotoDB;
 using SelroTro.Ogolne;
+using SelroTro.Ogolne.Enums;
 using SelroTro.Ogolne.Integracje.Accounting.Xpertis;
 using Xunit;
 
@@ -76,6 +77,11 @@ namespace SelroTro.Zwrotnica.Tests
 
             int faktura = Faktura(kontr_id, art_id, data, 2m, (decimal)artykuly.Rows[0]["cena"]);
             Assert.Equal(new[] { "GTU_07" }, zw.GetGtuCodesOfDocument(faktura));
+            var raport = new ZWRaport();
+            Assert.Equal("GTU_07", raport.RaportKodyGTUNaDokumentach(data, data, 'F').Rows.Cast<DataRow>().Single(d => (int)d["dok_id"] == faktura)["gtu"]);
+            var gtu07 = new List<GTUKod> { new GTUKod { Kod = "GTU_07" } };
+            Assert.Equal(new[] { true, false }, new[] { true, false }.Select(maGtu => raport.GetGtuMppArticles(ArticleGtuMppFilter.Gtu, gtu07, false, maGtu, false)
+                .Rows.Cast<DataRow>().Any(a => (int)a["art_id"] == art_id)));
             Assert.Equal(new[] { "TP" }, zw.ZwrocKodyJpkSprzedaz(faktura.ToString()));
 
             var jpk = new ZWJPK();

@@ -103,6 +103,7 @@ namespace SelroTro.Zwrotnica.Tests
             Assert.Empty(zw.GetReservationDetails(null, new[] { u.ToString() }));
 
             var rez = zw.CreateNewReservationFromBaselinkerOrder(kontrahent, Zamowienie(u, produkt)).ProcessingNumbers;
+            Assert.StartsWith(rez.Id + "|" + rez.RZNumber + "|", new ZWRaport().RaportZamowieniaInternetowe(DateTime.Today, DateTime.Now, kontrahent.Id).Single());
             string wz = new SVDokument().UtworzNowaWZPrzeniesienie(kontrahent.Id, 1, 1m, 0, 1, 0);
             var numery = zw.UpdateDocumentXExternalReservation(new OrderProcessingDocumentNumbers { ExternalId = u.ToString(), RZNumber = rez.RZNumber, WZNumber = wz });
             Assert.Equal(new[] { rez.RZNumber, wz }, new[] { numery.RZNumber, numery.WZNumber });

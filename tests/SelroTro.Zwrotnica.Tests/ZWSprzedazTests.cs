@@ -43,6 +43,13 @@ namespace SelroTro.Zwrotnica.Tests
             int poz1 = int.Parse(r1[0]), poz2 = int.Parse(r2[0]);
             Assert.Equal(poz1.ToString(), zw.AktualizujRezerwacjeArtykuluNaMagazynie(art1, poz1, mag, 2, 3, kontr_id, 12m, 12m, "", uzyt_id,
                 rez, 1, 0, 'N', 'F', "", "pilne", false, false, 1, false, false, false)[0]);
+            var kontrahenci = new ZWKontrahent();
+            Assert.True(kontrahenci.SprawdzCzyIstniejaDokumentyKontrahenta(kontr_id));
+            Assert.Equal(new[] { poz1, poz2 }, kontrahenci.RaportRezerwacjiZaleglych(kontr_id).Select(p => int.Parse(p.Split('|')[0])));
+            // The waiting position goes to a contractor that no test saves (-u), at its price.
+            int oczek = int.Parse(zw.RezerwacjaArtykuluNaMagazynie(art2, mag, 1, false, true, kontr_id, 30m, 30m, rez, 1, 0, 'N', uzyt_id, 'F', "Klocki", "", 1, false, false, 30m, false)[0]);
+            Assert.Equal(30m, kontrahenci.ZmienKontrahentaOczek(oczek, -u, 1, uzyt_id, false));
+            Assert.Equal(oczek, (int)zw.ZaladujPozycjeRZ(-u, false, 0).Rows.Cast<DataRow>().Single()["poz_id"]);
 
             int rez2 = zw.UtworzNowaRezerwacje(kontr_id, 'N', uzyt_id, 1m, 1, mag, 0, 'F', 1, false);
             Rezerwuj(zw, art2, 5, 40m, 0, kontr_id, rez2, "Klocki");
@@ -62,6 +69,11 @@ namespace SelroTro.Zwrotnica.Tests
             Assert.Empty(zw.ZaladujListeRZ(kontr_id, false, mag).Rows);
             int wz = (int)zw.ZaladujListeWZ(kontr_id, false, mag).Rows.Cast<DataRow>().Single()["dok_id"];
             Assert.Equal(2, zw.ZaladujPozycjeWZ(kontr_id, wz).Rows.Count);
+            // Unhooked from the prepared invoice, the WZ is not invoiced: its value is the contractor's WZ amount.
+            Assert.True(zw.OdepnijWZOdPrzygotowania(doksp, wz, uzyt_id));
+            kontrahenci.ZwrocAktualnePrzeterminowanie(kontr_id, "", false, 1, out decimal wzKwota);
+            Assert.Equal(72m, wzKwota);
+            Assert.True(zw.PodepnijPozycjeDokMagDoSp(new[] { wz }, doksp, "F", 0, false, uzyt_id));
             Assert.Equal(doksp, zw.WystawDokumentSp(doksp, 1m, 0, 0, uzyt_id, "K1", "", "", DateTime.Today, kontr_id));
 
             var faktura = zw.LoadInvoiceDataFromDatabase(doksp);

@@ -103,6 +103,13 @@ namespace SelroTro.MotoDB.ProceduryVATGTU
                 .Select(w => (string)w["kod"]).ToList();
         }
 
+        /// <summary>The codes that the document carries, whatever its type.</summary>
+        internal static List<string> KodyDokumentu(int dokId)
+        {
+            lock (wartosci)
+                return wartosci.Rows.Cast<DataRow>().Where(w => (int)w["dok_id"] == dokId).Select(w => (string)w["kod"]).ToList();
+        }
+
         /// <summary>The document's codes joined with ','; null when it has none.</summary>
         public string GetDocumentGTUValue(int dokId, string docType)
         {
