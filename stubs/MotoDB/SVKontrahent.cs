@@ -399,9 +399,8 @@ namespace SelroTro.MotoDB
         {
             lock (SVDokument.Blokada)
             {
-                var dokumenty = Wiersze(SVDokument.Dokumenty, d => (int)d["kontr_id"] == kontr_id && (char)d["rodzaj"] == rodzaj).Select(d => (int)d["dok_id"]).ToList();
-                var podpiete = new HashSet<int>(SVDokument.Pozycje.Rows.Cast<DataRow>().Select(p => p["pozzr_id"] as int? ?? 0));
-                return Wiersze(SVDokument.Pozycje, p => dokumenty.Contains((int)p["dok_id"]) && !podpiete.Contains((int)p["poz_id"]));
+                var dokumenty = SVSprzedaz.Dokumenty(rodzaj, d => (int)d["kontr_id"] == kontr_id);
+                return Wiersze(SVDokument.Pozycje, p => dokumenty.Contains((int)p["dok_id"]) && SVSprzedaz.Wolna(p));
             }
         }
 

@@ -91,13 +91,13 @@ namespace SelroTro.MotoDB
             return Pozycje(p => dok_id.Contains((int)p["dok_id"]));
         }
 
-        private static List<int> Dokumenty(char rodzaj, Func<DataRow, bool> warunek)
+        internal static List<int> Dokumenty(char rodzaj, Func<DataRow, bool> warunek)
         {
             return Wiersze(SVDokument.Dokumenty, d => (char)d["rodzaj"] == rodzaj && warunek(d)).Select(d => (int)d["dok_id"]).ToList();
         }
 
         /// <summary>A position of a reservation or WZ that no sales document has taken over.</summary>
-        private static bool Wolna(DataRow p)
+        internal static bool Wolna(DataRow p)
         {
             return Pozycje(x => Liczba(x, "pozzr_id") == (int)p["poz_id"]).Count == 0;
         }
