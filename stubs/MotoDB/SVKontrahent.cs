@@ -507,15 +507,23 @@ namespace SelroTro.MotoDB
             {
                 var p = Wiersze(SVDokument.Pozycje, x => (int)x["poz_id"] == poz_id && x["oczekujaca"] as bool? == true).FirstOrDefault();
                 var rz = p == null ? null : SVDokument.Dokument((int)p["dok_id"]);
-                if (rz == null || !new SVSprzedaz().PrzeniesPozNaRZ(new[] { poz_id }, uzyt_id, 0, (int)rz["filia_id"], kontr_id_new, (decimal)rz["kurs"],
+                int filia_id = rz == null ? 0 : (int)rz["filia_id"];
+                if (rz == null || !new SVSprzedaz().PrzeniesPozNaRZ(new[] { poz_id }, uzyt_id, 0, filia_id, kontr_id_new, (decimal)rz["kurs"],
                     nr_waluty, (int)rz["nr_magazynu"], 0))
                     return 0m;
                 if (przelicz_cene)
-                    lock (SVArtykul.blokada)
-                        p["cena"] = new ContractorPriceDBCommands().GetPrice((int)rz["filia_id"], SVArtykul.Artykul((int)p["art_id"])?["prefiks_indeks"] as string,
-                            kontr_id_new, Nie, nr_waluty);
+                    PrzeliczCeny(new[] { p }, filia_id, kontr_id_new, nr_waluty);
                 return (decimal)p["cena"];
             }
+        }
+
+        /// <summary>The positions' prices recounted for the contractor (ContractorPriceDBCommands).</summary>
+        internal static void PrzeliczCeny(IEnumerable<DataRow> pozycje, int filia_id, int kontr_id, int nr_waluty)
+        {
+            lock (SVArtykul.blokada)
+                foreach (var p in pozycje)
+                    p["cena"] = new ContractorPriceDBCommands().GetPrice(filia_id, SVArtykul.Artykul((int)p["art_id"])?["prefiks_indeks"] as string,
+                        kontr_id, Nie, nr_waluty);
         }
 
         /// <summary>The suppliers; a foreign one has a country other than Poland.</summary>

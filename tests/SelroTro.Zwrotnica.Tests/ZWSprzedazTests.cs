@@ -49,6 +49,8 @@ namespace SelroTro.Zwrotnica.Tests
             // The waiting position goes to a contractor that no test saves (-u), at its price.
             int oczek = int.Parse(zw.RezerwacjaArtykuluNaMagazynie(art2, mag, 1, false, true, kontr_id, 30m, 30m, rez, 1, 0, 'N', uzyt_id, 'F', "Klocki", "", 1, false, false, 30m, false)[0]);
             Assert.Equal(30m, kontrahenci.ZmienKontrahentaOczek(oczek, -u, 1, uzyt_id, false));
+            // Alone on its reservation, it moves again, recounted: the branch does not hold the article, so its price is 0.
+            Assert.Equal(0m, kontrahenci.ZmienKontrahentaOczek(oczek, -u, 1, uzyt_id, true));
             Assert.Equal(oczek, (int)zw.ZaladujPozycjeRZ(-u, false, 0).Rows.Cast<DataRow>().Single()["poz_id"]);
 
             int rez2 = zw.UtworzNowaRezerwacje(kontr_id, 'N', uzyt_id, 1m, 1, mag, 0, 'F', 1, false);
