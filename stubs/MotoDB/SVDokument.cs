@@ -844,17 +844,25 @@ namespace SelroTro.MotoDB
 
         public bool ZmienKontrahentaDokumentu(int dok_id, string rodzaj, bool przelicz_ceny, int kontr_id, int uzyt_id, int sposob_podsumowania, bool kontrKasaPg)
         {
-            return Zmien(dok_id, w => w["kontr_id"] = kontr_id);
+            return Zmien(dok_id, w => { w["kontr_id"] = kontr_id; if (przelicz_ceny) PrzeliczCeny(w); });
         }
 
         public bool ZmienKontrahentaNaRZOczek(int[] lista, int kontr_id_new, int nr_waluty, int filia_id, int nr_mag, int uzyt_id, bool przelicz_ceny)
         {
-            return lista.Select(id => Zmien(id, w => { w["kontr_id"] = kontr_id_new; w["nr_waluty"] = nr_waluty; })).ToList().All(z => z);
+            return lista.Select(id => Zmien(id, w => { w["kontr_id"] = kontr_id_new; w["nr_waluty"] = nr_waluty; if (przelicz_ceny) PrzeliczCeny(w); }))
+                .ToList().All(z => z);
+        }
+
+        /// <summary>The document's positions at its contractor's prices, by SVKontrahent's rule for a waiting position, and its value.</summary>
+        private static void PrzeliczCeny(DataRow w)
+        {
+            SVKontrahent.PrzeliczCeny(PozycjeDokumentu((int)w["dok_id"]), (int)w["filia_id"], (int)w["kontr_id"], (int)w["nr_waluty"]);
+            Podsumuj((int)w["dok_id"]);
         }
 
         public bool ZmienKontrahentaDokumentuPZ(int dok_id, int kontr_id, string kontr_skrot, string fiks, int uzyt_id)
         {
-            return Zmien(dok_id, w => w["kontr_id"] = kontr_id);
+            return Zmien(dok_id, w => { w["kontr_id"] = kontr_id; w["kontr_skrot"] = kontr_skrot; });
         }
 
         /// <summary>The print waits in the station's print queue, which SVKontrolaWydruku keeps.</summary>
