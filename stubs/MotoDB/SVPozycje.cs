@@ -98,7 +98,7 @@ namespace SelroTro.MotoDB
             return !Pozycje(x => (int)x["pozzr_id"] == (int)p["poz_id"]).Any();
         }
 
-        private static DataRow Zrodlo(DataRow p)
+        internal static DataRow Zrodlo(DataRow p)
         {
             if (p == null)
                 return null;

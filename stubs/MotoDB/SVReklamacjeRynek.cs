@@ -81,17 +81,20 @@ namespace SelroTro.MotoDB
         }
 
         /// <summary>
-        /// The short name (SVKontrahent's) of the supplier of the last delivery or receipt (SVDostawa's, in SVDokument's rows)
-        /// that holds the article of the position; empty when there is none.
+        /// The short name (SVKontrahent's) of the supplier of the delivery or receipt (SVDostawa's, in SVDokument's rows, not
+        /// deleted) that the position's goods come from (SVPozycje's link), else of the last one that holds the article of the
+        /// position; empty when there is none.
         /// </summary>
         public string ZwrocDostawceReklRyn(int poz_id)
         {
             lock (SVDokument.Blokada)
             lock (SVKontrahent.blokada)
             {
-                var art = TabelaWPamieci.Wiersze(SVDokument.Pozycje, p => (int)p["poz_id"] == poz_id).Select(p => p["art_id"]).FirstOrDefault();
-                var dokumenty = new HashSet<int>(TabelaWPamieci.Wiersze(SVDokument.Pozycje, p => p["art_id"].Equals(art)).Select(p => (int)p["dok_id"]));
-                var dostawa = TabelaWPamieci.Wiersze(SVDokument.Dokumenty, d => dokumenty.Contains((int)d["dok_id"])
+                var poz = SVDostawa.Pozycja(poz_id);
+                var zrodlo = SVPozycje.Zrodlo(poz);
+                var dokumenty = new HashSet<int>(TabelaWPamieci.Wiersze(SVDokument.Pozycje, p => zrodlo == null ? p["art_id"].Equals(poz?["art_id"]) : p == zrodlo)
+                    .Select(p => (int)p["dok_id"]));
+                var dostawa = TabelaWPamieci.Wiersze(SVDokument.Dokumenty, d => dokumenty.Contains((int)d["dok_id"]) && !(bool)d["skasowany"]
                     && ((char)d["rodzaj"] == SVDokument.Dostawa || (char)d["rodzaj"] == SVDokument.Zakup)).LastOrDefault();
                 return dostawa == null ? string.Empty : SVKontrahent.Kontrahent((int)dostawa["kontr_id"])?["skrot"] as string ?? string.Empty;
             }
