@@ -106,8 +106,6 @@ namespace SelroTro.MotoDB
 
         private static object Wartosc(string typ, string tekst)
         {
-            if (tekst.Length == 0)
-                return DBNull.Value;
             switch (typ)
             {
                 case "int": return int.Parse(tekst, CultureInfo.InvariantCulture);
@@ -118,7 +116,7 @@ namespace SelroTro.MotoDB
             }
         }
 
-        /// <summary>Sets the row's columns from one line, all or none; the field at pomin is left out.</summary>
+        /// <summary>Sets the row's columns from one line, all or none; the field at pomin and empty fields are left out.</summary>
         private static bool Ustaw(DataRow w, string[] pola, string[] typy, string[] wartosci, int pomin = -1)
         {
             if (wartosci.Length != pola.Length)
@@ -127,7 +125,7 @@ namespace SelroTro.MotoDB
             try
             {
                 for (int i = 0; i < pola.Length; i++)
-                    if (i != pomin)
+                    if (i != pomin && wartosci[i].Length > 0)
                         w[pola[i]] = Wartosc(typy[i], wartosci[i]);
                 w.EndEdit();
                 return true;

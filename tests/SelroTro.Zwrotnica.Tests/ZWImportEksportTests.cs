@@ -62,7 +62,7 @@ namespace SelroTro.Zwrotnica.Tests
             var cennik = new[] { "P" + u + " 1|Klocki|120,50|23|GTU_07", "P" + u + " 2|Tarcza|dwiescie|23|" };
             Assert.Equal(new[] { "wiersz 2" }, zw.ImportArtykulow(new[] { "prefiks_indeks", "nazwa", "cena", "stawka_vat", "gtu" },
                 new[] { "", "", "decimal", "decimal", "" }, cennik, false, 1, new[] { "wiersz 1", "wiersz 2" }));
-            Assert.Empty(zw.AktualizacjaArtykulow(new[] { "prefiks_indeks", "cena" }, new[] { "", "decimal" }, new[] { "P" + u + " 1|50" }, 1, null, 1));
+            Assert.Empty(zw.AktualizacjaArtykulow(new[] { "prefiks_indeks", "cena" }, new[] { "", "decimal" }, new[] { "P" + u + " 1|50", "P" + u + " 1|" }, 1, null, 1));
             var artykuly = zw.ZwrocDaneDoExportu("artykuly", "art_id, nazwa, cena", "prefiks_indeks LIKE 'P" + u + " %'");
             Assert.Equal(new object[] { "Klocki", 50m }, new[] { artykuly.Rows.Cast<DataRow>().Single()["nazwa"], artykuly.Rows[0]["cena"] });
             int art_id = (int)artykuly.Rows[0]["art_id"];
