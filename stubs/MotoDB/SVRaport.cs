@@ -307,10 +307,11 @@ namespace SelroTro.MotoDB
                 }).ToArray());
         }
 
-        /// <summary>The articles of a user's sales (and of the WZ documents when either WZ option is set).</summary>
+        /// <summary>The articles of a user's sales (and of the WZ documents when either WZ option is set, of the corrections when korekty).</summary>
         public UserTurnoverReportLoadIndexesDto[] RaportObrotyPracownikowIndeksy(DateTime dataOd, DateTime dataDo, int tryb, bool wzNieprzypisane, bool wzPrzypisane, bool korekty, int filia, string prefiks, int uzytId)
         {
             var rodzaje = wzNieprzypisane || wzPrzypisane ? new[] { SVDokument.Faktura, SVDokument.Paragon, SVDokument.Wz } : new[] { SVDokument.Faktura, SVDokument.Paragon };
+            if (korekty) rodzaje = rodzaje.Concat(new[] { SVDokument.Korekta }).ToArray();
             return Czytaj(() => Pozycje(Dokumenty(dataOd, dataDo, rodzaje).Where(d => Dowolny(filia, d["filia_id"]) && Dowolny(uzytId, d["uzyt_id"])))
                 .Where(p => MaPrefiks(p["art_id"], prefiks)).GroupBy(p => PrefiksIndeks(p["art_id"]))
                 .Select(g => new UserTurnoverReportLoadIndexesDto { PrefixIndex = g.Key, Quantity = g.Sum(p => (decimal)p["ilosc"]), NetValue = Wartosc(g) })
@@ -344,7 +345,8 @@ namespace SelroTro.MotoDB
         public DataTable ZwrocWzPozycjeRaport(DateTime dataOd, DateTime dataDo, int obsId, char docelowo, bool tylkoNierozliczone, int kontrId, bool wgFiks, int filiaId)
         {
             return Czytaj(() => Tabela("pozycje_wz", KolumnyPozycji, PozycjeZDokumentem(Dokumenty(dataOd, dataDo, SVDokument.Wz)
-                .Where(d => Dowolny(obsId, d["uzyt_id"]) && Dowolny(kontrId, d["kontr_id"]) && Dowolny(filiaId, d["filia_id"])), p => true)));
+                .Where(d => Dowolny(obsId, d["uzyt_id"]) && Dowolny(kontrId, d["kontr_id"]) && Dowolny(filiaId, d["filia_id"])
+                    && (docelowo == '\0' || docelowo == ' ' || d["docelowo"] as string == docelowo.ToString())), p => !tylkoNierozliczone || SVSprzedaz.Wolna(p))));
         }
 
         #endregion
@@ -400,7 +402,7 @@ namespace SelroTro.MotoDB
             return Czytaj(() =>
             {
                 var wierzytelnosci = Wierzytelnosci(dataOd, dataDo, (w, d) => ((DateTime)w["termin"]).Date <= terminPlat.Date
-                    && Kontrahenta(w, kontrId, aktywniWszyscy, nrObslugi, sposobPlat)
+                    && Kontrahenta(w, kontrId, aktywniWszyscy, nrObslugi, sposobPlat) && (string.IsNullOrEmpty(fiks) || (string)Kontrahent(w["kontr_id"])?["fiks"] == fiks)
                     && (wszystkiefilieKontrahenta || d == null || Dowolny(filia, d["filia_id"]))
                     && (string.IsNullOrEmpty(rodzaj) || d != null && rodzaj.IndexOf((char)d["rodzaj"]) >= 0)
                     && (opcjaSplacania == WierzytelnosciAgregacja.OpcjeSplacenia.Wszystkie
@@ -468,8 +470,10 @@ namespace SelroTro.MotoDB
         {
             return Czytaj(() =>
             {
+                var prefiksyManagera = managerId == 0 ? null : new SVUprawnienia().ZwrocUprawnieniaPrefiks(managerId);
                 var pozycje = PozycjeZDokumentem(Dokumenty(dataOd, dataDo, SVDokument.Zakup).Where(d => Dowolny(kontrIdLista, d["kontr_id"])),
-                    p => MaPrefiks(p["art_id"], prefiks) && !(iBezRegeneracji && ZRegeneracja(p["art_id"])));
+                    p => MaPrefiks(p["art_id"], prefiks) && !(iBezRegeneracji && ZRegeneracja(p["art_id"]))
+                        && (prefiksyManagera == null || prefiksyManagera.Contains(Artykul(p["art_id"])?["prefiks"] as string)));
                 if (!iTylkoPodsumowanie)
                     return Tabela("zakupy", KolumnyPozycji, pozycje);
                 return Tabela("zakupy", new[] { "kontr_id:int", "wartosc:decimal" },
@@ -580,7 +584,7 @@ namespace SelroTro.MotoDB
         public DataTable RaportStrefyRegalyMagazyn(string prefiks, bool tylkoAktywne, bool tylkoNiezerowe, string[] listaStref)
         {
             return Czytaj(() => Tabela("strefy", KolumnyLokalizacji, NaLokalizacjach(0,
-                l => listaStref == null || listaStref.Length == 0 || listaStref.Any(l.StartsWith), a => MaPrefiks(a["art_id"], prefiks), tylkoNiezerowe)));
+                l => listaStref == null || listaStref.Length == 0 || listaStref.Any(l.StartsWith), a => MaPrefiks(a["art_id"], prefiks) && (!tylkoAktywne || (bool)a["aktywny"]), tylkoNiezerowe)));
         }
 
         public DataTable ZwrocZastepniki()

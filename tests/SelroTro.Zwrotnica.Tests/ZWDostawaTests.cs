@@ -81,6 +81,10 @@ namespace SelroTro.Zwrotnica.Tests
             // The receipt's positions carry the delivery's base price; the article's is still its delivery position's.
             zw.UtworzCzesciowePZ(new[] { poz }, pzd, 1, false, 'N', "", 'N', mag, false, 'T', false, false, out int pz);
             Assert.Equal("12|12", zw.GetAllBasePriceFromDeliveryNote(pz).Single().BasePrice + "|" + zw.GetBasePriceFromDeliveryNoteArticle(art[0]));
+            // A product manager's purchases are those of his prefixes: none for one without them.
+            Assert.True(new ZWUprawnienia().ZapiszUprawnieniaPrefiks(filia, new List<string> { prefiks }));
+            Assert.Equal("1|0", string.Join("|", new[] { filia, -filia }.Select(m => new ZWRaport().RaportZestawieniZakupow(new[] { kontr_id }, prefiks,
+                DateTime.Today, DateTime.Today, m, false, false, false, false, false, false).Rows.Count)));
 
             // Inbound history: saved, read back, confirmed.
             var przyjecie = new InboundSupply { DocumentNumber = numerPzD, PositionId = poz, ArticleId = art[0], Quantity = 4m };

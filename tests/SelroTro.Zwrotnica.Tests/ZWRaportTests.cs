@@ -75,6 +75,10 @@ namespace SelroTro.Zwrotnica.Tests
                 new ContractorType[0], ContractorKind.Default, false));
             Assert.Equal(uzyt_id + "|2|25|25", raport.RaportObrotyPracownikow(new UserTurnoverReportRepositoryQueryParams { DateFrom = dzis, DateTo = dzis, UserId = uzyt_id }).Single());
             Assert.Contains(raport.GetCustomerStaff(), s => s.Id == uzyt_id && s.Name == "Handlowiec " + u);
+            // The user's correction taking back the whole invoice counts only when corrections are asked for.
+            Assert.True(sprzedaz.WystawKorekteNaCalosc(faktura, 0, 0, dzis, "", "", "", uzyt_id));
+            Assert.Equal("2|0", string.Join("|", new[] { false, true }.Select(k => raport.RaportObrotyPracownikowIndeksy(dzis, dzis, 0, false, false, k,
+                prefiks, uzyt_id, filia).First().Quantity.ToString("0"))));
         }
 
         [Fact]

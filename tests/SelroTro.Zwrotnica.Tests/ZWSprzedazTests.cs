@@ -74,6 +74,10 @@ namespace SelroTro.Zwrotnica.Tests
             kontrahenci.ZwrocAktualnePrzeterminowanie(kontr_id, "", false, 1, out decimal wzKwota);
             Assert.Equal(72m, wzKwota);
             Assert.True(zw.PodepnijPozycjeDokMagDoSp(new[] { wz }, doksp, "F", 0, false, uzyt_id));
+            // Taken onto the invoice, the WZ positions are settled; a WZ for invoices (F) is not one for receipts (P).
+            Assert.True(new ZWDokument().EdytujDokumentWZ(wz, "", 'N', uzyt_id, "F", 'N', "N", "N", 0));
+            Assert.Equal("2|0|2|0", string.Join("|", new[] { "F0", "F1", " 0", "P0" }.Select(f => new ZWRaport().ZwrocWzPozycjeRaport(DateTime.Today,
+                DateTime.Today, 0, f[0], f[1] == '1', kontr_id, false, 0).Rows.Count)));
             Assert.Equal(doksp, zw.WystawDokumentSp(doksp, 1m, 0, 0, uzyt_id, "K1", "", "", DateTime.Today, kontr_id));
 
             var faktura = zw.LoadInvoiceDataFromDatabase(doksp);

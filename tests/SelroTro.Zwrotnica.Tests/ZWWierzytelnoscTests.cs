@@ -24,7 +24,8 @@ namespace SelroTro.Zwrotnica.Tests
             string u = new Random().Next(100000, 200000).ToString();
             int uzyt_id = int.Parse(u), kontr_id;
             var dzis = DateTime.Today;
-            Assert.Equal('T', new ZWKontrahent().ZapiszKontrahenta(new[] { new ContractorInsertParameterDto { Field = "nazwa", NewValue = "Auto Dlug" } },
+            Assert.Equal('T', new ZWKontrahent().ZapiszKontrahenta(new[] { new ContractorInsertParameterDto { Field = "nazwa", NewValue = "Auto Dlug" },
+                new ContractorInsertParameterDto { Field = "fiks", NewValue = "FX" + u } },
                 "DLG" + u, new Dictionary<int, string>(), new int[0], new string[0], 7, null, out kontr_id));
 
             // The contractor's two invoices, issued through ZWSprzedaz: 100 due ten days ago, 50 due in a week.
@@ -36,6 +37,9 @@ namespace SelroTro.Zwrotnica.Tests
                 return sprzedaz.WystawDokumentSp(id, 1m, 0, 0, uzyt_id, "", "", "", dzis, kontr_id);
             }
             int fa1 = Faktura(100m, dzis.AddDays(-10)), fa2 = Faktura(50m, dzis.AddDays(7));
+            // The receivables report of a fiks number is that of its contractors.
+            Assert.Equal("2|0", string.Join("|", new[] { "FX" + u, "FY" + u }.Select(f => new ZWRaport().ZwrocWierzytelnosciRaport(dzis, dzis, dzis.AddDays(7),
+                0, MotoCls.WierzytelnosciAgregacja.OpcjeSplacenia.Wszystkie, null, "", false, 0, f, false, 0).Rows.Count)));
 
             string[] Strona(int wierz_id, string wartSort, int ile, bool ostatnia, char splacona = 'W', bool przeterminowane = false, bool czesciowe = true)
             {
