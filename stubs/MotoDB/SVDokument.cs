@@ -227,17 +227,28 @@ namespace SelroTro.MotoDB
         }
 
         /// <summary>
+        /// Whether the document matches the filters (0 or an empty text matches all): podtyp is the kind of a PZ
+        /// (rodzaj_pz), status W issued or A cancelled (one in preparation has neither).
+        /// </summary>
+        private static bool Pasuje(DataRow w, int kontr_id, string rodzaj, string podtyp, string status, string docelowo, int filia_id,
+            string filtr_uwagi, int uzytkownik_id)
+        {
+            return (kontr_id == 0 || (int)w["kontr_id"] == kontr_id) && Jest(w["rodzaj"].ToString(), rodzaj) && Jest(w["rodzaj_pz"].ToString(), podtyp)
+                && Jest(w["anulowany"] as bool? == true ? "A" : WPrzygotowaniu(w) ? null : "W", status)
+                && Jest(w["docelowo"] as string, docelowo) && (filia_id == 0 || (int)w["filia_id"] == filia_id)
+                && (string.IsNullOrEmpty(filtr_uwagi) || (w["uwagi"] as string ?? string.Empty).Contains(filtr_uwagi))
+                && (uzytkownik_id == 0 || (int)w["uzyt_id"] == uzytkownik_id);
+        }
+
+        /// <summary>
         /// The document list: the documents that match the filters (0 or an empty text matches all),
         /// newest first, or by contractor when sort_kontr is set.
         /// </summary>
-        private static List<DataRow> Lista(int kontr_id, string rodzaj, string docelowo, int filia_id, DateTime data_od, DateTime data_do,
-            int sort_kontr, string filtr_uwagi, int uzytkownik_id)
+        private static List<DataRow> Lista(int kontr_id, string rodzaj, string podtyp, string status, string docelowo, int filia_id, DateTime data_od,
+            DateTime data_do, int sort_kontr, string filtr_uwagi, int uzytkownik_id)
         {
-            var lista = Wiersze(Dokumenty, w => (kontr_id == 0 || (int)w["kontr_id"] == kontr_id) && Jest(w["rodzaj"].ToString(), rodzaj)
-                && Jest(w["docelowo"] as string, docelowo) && (filia_id == 0 || (int)w["filia_id"] == filia_id)
-                && (DateTime)w["data"] >= data_od.Date && (DateTime)w["data"] <= data_do
-                && (string.IsNullOrEmpty(filtr_uwagi) || (w["uwagi"] as string ?? string.Empty).Contains(filtr_uwagi))
-                && (uzytkownik_id == 0 || (int)w["uzyt_id"] == uzytkownik_id)).OrderByDescending(w => (int)w["dok_id"]);
+            var lista = Wiersze(Dokumenty, w => Pasuje(w, kontr_id, rodzaj, podtyp, status, docelowo, filia_id, filtr_uwagi, uzytkownik_id)
+                && (DateTime)w["data"] >= data_od.Date && (DateTime)w["data"] <= data_do).OrderByDescending(w => (int)w["dok_id"]);
             return (sort_kontr != 0 ? lista.OrderBy(w => (int)w["kontr_id"]) : lista).ToList();
         }
 
@@ -372,14 +383,12 @@ namespace SelroTro.MotoDB
                 return Teksty(Wiersze(Dokumenty, w => (int)w["powiazany"] == dokmag_id));
         }
 
-        /// <summary>The list, also by podtyp (the kind of a PZ, rodzaj_pz) and status (W issued, A cancelled; one in preparation has neither).</summary>
         public string[] ZaladujDokumentySpMag(int kontr_id, string rodzaj, string podtyp, int dok_id, bool gora_dol, int rozmiar, string status, string docelowo,
             int filia_id, DateTime data_od, DateTime data_do, int sort_kontr, string filtr_uwagi, int uzytkownik_id, bool ukryjSystemowe)
         {
             lock (Blokada)
             {
-                var lista = Lista(kontr_id, rodzaj, docelowo, filia_id, data_od, data_do, sort_kontr, filtr_uwagi, uzytkownik_id).Where(w => Jest(w["rodzaj_pz"].ToString(), podtyp)
-                    && Jest(w["anulowany"] as bool? == true ? "A" : WPrzygotowaniu(w) ? null : "W", status)).ToList();
+                var lista = Lista(kontr_id, rodzaj, podtyp, status, docelowo, filia_id, data_od, data_do, sort_kontr, filtr_uwagi, uzytkownik_id);
                 if (dok_id != 0)
                     lista = gora_dol ? lista.Where(w => (int)w["dok_id"] > dok_id).Reverse().Take(rozmiar > 0 ? rozmiar : int.MaxValue).Reverse().ToList()
                         : lista.Where(w => (int)w["dok_id"] < dok_id).ToList();
@@ -392,7 +401,7 @@ namespace SelroTro.MotoDB
             lock (Blokada)
             {
                 var w = Dokument(dok_id);
-                return w != null && Jest(w["rodzaj"].ToString(), rodzaj) ? Tekst(w) : null;
+                return w != null && Pasuje(w, 0, rodzaj, podtyp, null, null, filia_id, filtr_uwagi, uzytkownik_id) ? Tekst(w) : null;
             }
         }
 
@@ -400,7 +409,7 @@ namespace SelroTro.MotoDB
             int filia_id, DateTime data_od, DateTime data_do, string filtr_uwagi, int uzytkownik_id, bool ukryjSystemowe)
         {
             lock (Blokada)
-                return Strona(Lista(kontr_id, rodzaj, docelowo, filia_id, data_od, data_do, 0, filtr_uwagi, uzytkownik_id)
+                return Strona(Lista(kontr_id, rodzaj, podtyp, status, docelowo, filia_id, data_od, data_do, 0, filtr_uwagi, uzytkownik_id)
                     .Where(w => (w["numer"] as string ?? string.Empty).StartsWith(filtr ?? string.Empty, StringComparison.OrdinalIgnoreCase)), rozmiar);
         }
 
@@ -408,7 +417,7 @@ namespace SelroTro.MotoDB
             int filia_id, DateTime data_od, DateTime data_do, int sort_kontr, string filtr_uwagi, int uzytkownik_id, bool ukryjSystemowe)
         {
             lock (Blokada)
-                return Strona(Lista(kontr_id, rodzaj, docelowo, filia_id, data_od, data_do, sort_kontr, filtr_uwagi, uzytkownik_id)
+                return Strona(Lista(kontr_id, rodzaj, podtyp, status, docelowo, filia_id, data_od, data_do, sort_kontr, filtr_uwagi, uzytkownik_id)
                     .Where(w => (int)w["dok_id"] <= dok_id), rozmiar);
         }
 

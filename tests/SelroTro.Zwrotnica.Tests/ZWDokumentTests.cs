@@ -41,6 +41,13 @@ namespace SelroTro.Zwrotnica.Tests
             // Status W leaves the proforma in preparation out; none of them is a PZ of kind W.
             Assert.Equal(new[] { "W", "M", "" }, zw.ZaladujDokumentySpMag(kontr, null, null, 0, false, 0, "W", null, dzis, dzis, 0, Filia, null, 0, false)
                 .Select(d => d.Split('|')[1]).Concat(new[] { string.Concat(zw.ZaladujDokumentySpMag(kontr, null, "W", 0, false, 0, null, null, dzis, dzis, 0, Filia, null, 0, false)) }));
+            // The one row narrows by the list's rules (kind of a PZ, branch, remarks, user); by number and by id by the kind of a PZ and the status.
+            Func<string, int, string, int, string> jeden = (podtyp, filia, uwagi, uzyt) => zw.ZaladujDokumentSpMag(mm.DocumentId, "M", podtyp, 0, filia, uwagi, uzyt, false)?.Split('|')[1];
+            Assert.Equal(new[] { "M", null, null, null, null, "M", "M", "", "", "", "" }, new[] { jeden(null, Filia, "filii", Uzyt), jeden("W", 0, null, 0),
+                jeden(null, 4, null, 0), jeden(null, 0, "inne", 0), jeden(null, 0, null, Uzyt + 1) }.Concat(new[] { ("W", (string)null), ("A", null), (null, "W") }
+                .SelectMany(f => new[] { zw.ZaladujDokumentSpMagKlawisz("MM/", kontr, "M", f.Item2, 0, f.Item1, null, dzis, dzis, Filia, null, 0, false),
+                    zw.ZaladujDokumentSpMag_Id(mm.DocumentId, kontr, "M", f.Item2, 0, f.Item1, null, dzis, dzis, 0, Filia, null, 0, false) })
+                .Select(l => string.Concat(l.Select(d => d.Split('|')[1])))));
             Assert.True(zw.ZapiszProforme(przygotowana, "proforma", "T", 2m, Uzyt, kontr));
 
             Assert.Equal(new[] { "O", "W", "M" }, Lista(zw, kontr, null).Select(d => d.Split('|')[1]));
