@@ -57,6 +57,8 @@ namespace SelroTro.MotoDB
 
         static SVArtykul()
         {
+            // An article is active unless saved otherwise.
+            artykuly.Columns["aktywny"].DefaultValue = true;
             // The stock on a location changes here and in the stand-ins that share the rows; each change is one of the article's stock in the warehouse.
             artykulyLokalizacji.RowChanging += (s, e) =>
             {
@@ -158,11 +160,17 @@ namespace SelroTro.MotoDB
             w["dane"] = string.Join("|", lista);
         }
 
+        /// <summary>Whether the article is listed: only active ones when asked, only those with stock in nrMag (0 = all warehouses) when asked.</summary>
+        private static bool Wymieniony(DataRow w, bool tylko_aktywne, bool tylko_niezerowe, int nrMag)
+        {
+            return (!tylko_aktywne || (bool)w["aktywny"]) && (!tylko_niezerowe || SVRaport.Stan(w["art_id"], nrMag) != 0);
+        }
+
         public string[] ZwrocArtykuly(int art_id, int kontrId, char ujemny_rabat, string poleSort, string wartosc_sort, bool tylko_aktywne, int rozmiar, int waluta, int waluta_domyslna, int nrMag, bool zaladujCeny, Dictionary<string, decimal> Przeliczniki, Dictionary<decimal, decimal> KursExportowy, Dictionary<decimal, decimal> KursDetal, bool tylko_niezerowe, bool zwrocStanMP, string prefiks, bool ostatnia, string filtr, bool kierunek, string FTS_filtr, TrybFiltrowaniaDanych tryb, int? nowoscIleDniOdZalozenia)
         {
             lock (blokada)
             {
-                var wynik = Wiersze(artykuly, w => (art_id == 0 || (int)w["art_id"] == art_id)
+                var wynik = Wiersze(artykuly, w => (art_id == 0 || (int)w["art_id"] == art_id) && Wymieniony(w, tylko_aktywne, tylko_niezerowe, nrMag)
                     && (string.IsNullOrEmpty(prefiks) || (string)w["prefiks"] == prefiks)
                     && (string.IsNullOrEmpty(filtr) || ((string)w["prefiks_indeks"]).Contains(filtr) || ((string)w["nazwa"]).Contains(filtr)));
                 return Teksty(rozmiar > 0 ? wynik.Take(rozmiar) : wynik);
@@ -456,8 +464,8 @@ namespace SelroTro.MotoDB
         public string[] ZwrocArtykulySzukaj(int kontrId, string filtr, char ujemny_rabat, string pole_sort, bool tylko_aktywne, int waluta, int waluta_domyslna, int nrMag, bool zaladujCeny, int tryb, Dictionary<string, decimal> przeliczniki, Dictionary<decimal, decimal> KursExportowy, Dictionary<decimal, decimal> KursDetalstring, bool zwrocStanMP, bool tylko_niezerowe)
         {
             lock (blokada)
-                return Teksty(Wiersze(artykuly, w => string.IsNullOrEmpty(filtr)
-                    || ((string)w["prefiks_indeks"]).Contains(filtr) || ((string)w["nazwa"]).Contains(filtr)));
+                return Teksty(Wiersze(artykuly, w => Wymieniony(w, tylko_aktywne, tylko_niezerowe, nrMag) && (string.IsNullOrEmpty(filtr)
+                    || ((string)w["prefiks_indeks"]).Contains(filtr) || ((string)w["nazwa"]).Contains(filtr))));
         }
 
         /// <summary>The article's own prefix-index first, then its additional numbers.</summary>

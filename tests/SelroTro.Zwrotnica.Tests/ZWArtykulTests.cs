@@ -43,6 +43,13 @@ namespace SelroTro.Zwrotnica.Tests
             Assert.Null(zw.ZwrocArtykulKodKreskowy("brak" + u));
             Assert.Equal(2, zw.ZaladujArtykuly(0, 0, 'N', null, null, false, 0, 0, 0, 1, false, null, null, null, false, false,
                 prefiks, false, null, false, null, default(Ogolne.Models.TrybFiltrowaniaDanych), null).Length);
+            // Only active ones, only those with stock in the warehouse (0 = all): the first gets stock in warehouse 1, the second is made inactive.
+            new ZWImportEksport().AktualizacjaMagazynu(new[] { "prefiks_indeks", "stan" }, new[] { "", "decimal" }, new[] { prefiks + " 0|5" }, 1, 1);
+            new ZWImportEksport().AktualizacjaArtykulow(new[] { "prefiks_indeks", "aktywny" }, new[] { "", "bool" }, new[] { prefiks + " 1|N" }, 1, null, 1);
+            Func<bool, bool, int, string> wybrane = (aktywne, niezerowe, nrMag) => string.Concat(zw.ZaladujArtykuly(0, 0, 'N', null, null, aktywne, 0, 0, 0, nrMag,
+                false, null, null, null, niezerowe, false, prefiks, false, null, false, null, default(Ogolne.Models.TrybFiltrowaniaDanych), null)
+                .Concat(zw.ZwrocArtykulySzukaj(0, prefiks, 'N', null, aktywne, 0, 0, nrMag, false, 0, null, null, null, false, niezerowe)).Select(a => a.Split('|')[0] + ";"));
+            Assert.Equal(new[] { $"{id[0]};{id[0]};", $"{id[0]};{id[0]};", "" }, new[] { wybrane(true, false, 1), wybrane(false, true, 0), wybrane(false, true, 2) });
 
             zw.UstawLokalizacjeArtykulow("A-01", 1, id);
             Assert.Equal(new[] { "A-01", "A-01" }, zw.ZwrocLokalizacjeArtykulow(id, 1).Select(l => l.Location));
