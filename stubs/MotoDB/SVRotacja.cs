@@ -12,7 +12,8 @@ namespace SelroTro.MotoDB
     /// the last three periods of okres days, the newest ending today, Srednia their mean; the stock is the one in the
     /// warehouse nrMag (0: in every one), the lost sale that of the three periods. Zamowic is what, beyond the stock,
     /// covers the mean daily sale over dostawa + zapas days, in whole pieces. filtrEmptyRotation leaves out the articles
-    /// that sold nothing. The rotation limit, the product manager and the clearance are not kept apart by the stand-in.
+    /// that sold nothing; idProductManag (0: any) keeps the articles of the product manager's prefixes. The rotation limit
+    /// and the clearance are not kept apart by the stand-in.
     /// </summary>
     public class SVRotacja
     {
@@ -20,8 +21,10 @@ namespace SelroTro.MotoDB
         {
             var dzis = DateTime.Today;
             Func<int, DateTime> poczatek = i => dzis.AddDays(1 - okres * i);
+            var prefiksyManagera = idProductManag == 0 ? null : new SVUprawnienia().ZwrocUprawnieniaPrefiks(idProductManag);
             return SVRaport.Czytaj(() => SVRaport.Artykuly(prefiks)
                 .Where(a => string.IsNullOrEmpty(filtr) || ((string)a["prefiks_indeks"] + " " + a["nazwa"]).IndexOf(filtr, StringComparison.OrdinalIgnoreCase) >= 0)
+                .Where(a => prefiksyManagera == null || prefiksyManagera.Contains((string)a["prefiks"]))
                 .Where(a => idDostawca == 0 || TabelaWPamieci.Wiersze(SVArtykul.numeryDostawcy, n => (int)n["art_id"] == (int)a["art_id"] && (int)n["kontr_id"] == idDostawca).Any())
                 .Select(a =>
                 {

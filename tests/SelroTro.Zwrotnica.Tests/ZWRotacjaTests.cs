@@ -47,6 +47,10 @@ namespace SelroTro.Zwrotnica.Tests
             Assert.Equal(new object[] { prefiks, "0", 6m, 3m, 0m, 3m, 4m, 5m },
                 new object[] { r0.Prefiks, r0.Indeks, r0.Okres1, r0.Okres2, r0.Okres3, r0.Srednia, r0.StanMagazynu, r0.Zamowic });
             Assert.Equal(new object[] { 0m, 0m, 0m }, new object[] { rotacje[1].Okres1, rotacje[1].StanMagazynu, rotacje[1].Zamowic });
+            // The product manager u holds the articles' prefix, u + 1 another one.
+            new ZWUprawnienia().ZapiszUprawnieniaPrefiks(u, new List<string> { prefiks });
+            new ZWUprawnienia().ZapiszUprawnieniaPrefiks(u + 1, new List<string> { "X" + u });
+            Assert.Equal(new[] { 2, 0 }, new[] { u, u + 1 }.Select(m => zw.PobierzRotacje(prefiks, 10, nrMag, 20, 10, null, m, 0, null, 0, false).Count));
 
             // Without the articles that sold nothing; a filter that no article matches gives none.
             Assert.Equal(new[] { art[0] }, zw.PobierzRotacje(prefiks, 10, nrMag, 20, 10, null, 0, 0, null, 0, true).Select(r => r.ArtId));
