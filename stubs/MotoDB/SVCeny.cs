@@ -84,15 +84,16 @@ namespace SelroTro.MotoDB
         }
 
         /// <summary>
-        /// Changes by procent percent the retail prices of the articles of the prefix, as one change of the price history;
-        /// false when the prefix has no article. The price group, the purchase price, the warehouse, the parameter and the
-        /// regenerations are not kept apart by the stand-in.
+        /// Changes by procent percent the retail prices of the articles of the prefix (with bezREG those without a regeneration),
+        /// as one change of the price history; false when there is no such article. The price group, the purchase price, the
+        /// warehouse and the parameter are not kept apart by the stand-in.
         /// </summary>
         public bool ModyfikacjaCenDetalicznych(int nr_grupy, string prefiks, int ktora_cena_zak, decimal procent, int uzyt_id, int nr_magazynu, int parametr, bool bezREG)
         {
             List<int> artykuly;
             lock (SVArtykul.blokada)
-                artykuly = TabelaWPamieci.Wiersze(SVArtykul.artykuly, w => (string)w["prefiks"] == prefiks).Select(w => (int)w["art_id"]).ToList();
+                artykuly = TabelaWPamieci.Wiersze(SVArtykul.artykuly, w => (string)w["prefiks"] == prefiks && !(bezREG && SVRaport.ZRegeneracja(w["art_id"])))
+                    .Select(w => (int)w["art_id"]).ToList();
             PriceChangeSource.ZmienCeny(artykuly, Guid.NewGuid().ToString(), procent, uzyt_id);
             return artykuly.Count > 0;
         }

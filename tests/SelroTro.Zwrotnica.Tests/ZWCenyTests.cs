@@ -70,6 +70,13 @@ namespace SelroTro.Zwrotnica.Tests
                 przed.Concat(new object[] { zmiana.OldPrice, zmiana.NewPrice, new ZWMCOnlineCennik().ZwrocCennikOferte(waluta, "C" + u, true, out string[] bledy).Single(l => l.StartsWith(prefiks + " 0|")),
                     new ZWGenerowanieOferty().DajOferteCenyStan("", new[] { prefiks }, 0, false, null, null, null, false)[0] }));
             Assert.False(zw.ModyfikacjaCenDetalicznych(0, "brak" + u, 0, 10m, 1, 1, 0, true));
+            // With bezREG the article with a regeneration keeps its price; without it, it changes too.
+            artykuly.ZapiszArtykulRegeneracja(art[1], 30m, 1, 1, 1, 1, 0, "regeneracja", "T");
+            Assert.Equal(new[] { 121m, 22m, 133.1m, 24.2m }, new[] { true, false }.SelectMany(bezREG =>
+            {
+                zw.ModyfikacjaCenDetalicznych(0, prefiks, 0, 10m, 1, 1, 0, bezREG);
+                return inne.GetArticleByID(art, 1, null).Take(2).Select(p => p.Price).ToList();
+            }));
 
             // The contractor's groups without margin control are those of its discounts left out of the control.
             int kontr_id = int.Parse(u);
