@@ -96,18 +96,23 @@ namespace SelroTro.MotoDB
                     .ToTable(true, "kontr_id", "kontr_skrot");
         }
 
-        private static int NowaPzD(string[] pozycje, int kontr_id, DateTime dataTrans, decimal kurs, string uwagi, int uzyt_id,
-            string numer_fakDost, decimal wartosc, char elektroniczny, int filia_id, char rodzaj_pz, bool komis, string zrodlo, out string numerPzD)
+        private static int NowaPzD(string[] pozycje, int kontr_id, DateTime dataTrans, int nr_waluty, decimal kurs, int nr_sposobu_platnosci,
+            DateTime termin_platnosci, string uwagi, int uzyt_id, string numer_fakDost, decimal wartosc, char elektroniczny, int filia_id,
+            char rodzaj_pz, bool zerowy_vat, bool komis, string zrodlo, out string numerPzD)
         {
             lock (Blokada)
             {
                 var d = NowyDokument(Dostawa, kontr_id, filia_id, 0, uzyt_id, uwagi);
                 d["data"] = dataTrans;
                 d["kurs"] = kurs;
+                d["nr_waluty"] = nr_waluty;
+                d["nr_sposobu_platnosci"] = nr_sposobu_platnosci;
+                d["termin"] = termin_platnosci;
                 d["numer_fak_dost"] = numer_fakDost ?? string.Empty;
                 d["wartosc"] = wartosc;
                 d["elektroniczny"] = elektroniczny;
                 d["rodzaj_pz"] = rodzaj_pz;
+                d["zerowy_vat"] = zerowy_vat;
                 d["komis"] = komis;
                 d["zrodlo"] = zrodlo;
                 foreach (var wartosci in pozycje.Select(p => p.Split('|')))
@@ -154,7 +159,10 @@ namespace SelroTro.MotoDB
                     return false;
                 d["kontr_id"] = kontr_id;
                 d["data"] = dataTrans;
+                d["nr_waluty"] = nr_waluty;
                 d["kurs"] = kurs;
+                d["nr_sposobu_platnosci"] = nr_sposobu_platnosci;
+                d["termin"] = termin_platnosci;
                 d["netto"] = netto;
                 d["vat"] = vat;
                 d["uwagi"] = uwagi;
@@ -175,8 +183,8 @@ namespace SelroTro.MotoDB
             decimal wartosc, int sposob_podsumowania, char elektroniczny, int filia_id, char rodzaj_pz, bool zerowy_vat, bool fa_komis,
             bool wz_komis, bool przeliczDetal, bool marzaNarzut, out string numerPzD)
         {
-            return NowaPzD(pozycje, kontr_id, dataTrans, kurs, uwagi, uzyt_id, numer_fakDost, wartosc, elektroniczny, filia_id, rodzaj_pz,
-                fa_komis, string.Empty, out numerPzD);
+            return NowaPzD(pozycje, kontr_id, dataTrans, nr_waluty, kurs, nr_sposobu_platnosci, termin_platnosci, uwagi, uzyt_id, numer_fakDost,
+                wartosc, elektroniczny, filia_id, rodzaj_pz, zerowy_vat, fa_komis, string.Empty, out numerPzD);
         }
 
         public int PrzyjmijPzDMotoFactory(string[] pozycje, int kontr_id, DateTime dataTrans, int nr_waluty, decimal kurs,
@@ -184,8 +192,8 @@ namespace SelroTro.MotoDB
             int id_tabeli_kursu, decimal wartosc, int sposob_podsumowania, char elektroniczny, int filia_id, char rodzaj_pz, bool marzaNarzut,
             out string numerPzD)
         {
-            return NowaPzD(pozycje, kontr_id, dataTrans, kurs, uwagi, uzyt_id, numer_fakDost, wartosc, elektroniczny, filia_id, rodzaj_pz,
-                false, "MF", out numerPzD);
+            return NowaPzD(pozycje, kontr_id, dataTrans, nr_waluty, kurs, nr_sposobu_platnosci, termin_platnosci, uwagi, uzyt_id, numer_fakDost,
+                wartosc, elektroniczny, filia_id, rodzaj_pz, false, false, "MF", out numerPzD);
         }
 
         public void ZakonczPrzyjmowanieWTrakcieDostawy(int dokDostId)
@@ -206,7 +214,11 @@ namespace SelroTro.MotoDB
             {
                 var numer = CzesciowaPZ(lista_pozidpzd, pzd_id, nr_magazynu, uzyt_id, uwagi, aktualizacja_cenBazowych, out dokpz_id);
                 if (numer != null)
+                {
                     Dokument(pzd_id)["w_trakcie"] = dostawaWTrakciePrzyjecia;
+                    Dokument(dokpz_id)["rodzaj_pz"] = rodzaj_pz;
+                    Dokument(dokpz_id)["komis"] = komis_przyjecie;
+                }
                 return numer;
             }
         }
@@ -426,6 +438,7 @@ namespace SelroTro.MotoDB
                 d["vat"] = vat;
                 d["wartosc"] = netto + vat;
                 d["kurs"] = kurs;
+                d["nr_waluty"] = nr_waluty;
                 d["numer_fak_dost"] = nr_fak_Dost ?? string.Empty;
                 d["powiazany"] = Wiersze(Dokumenty, w => w["numer"] as string == nr_dok_powiazanego).Select(w => (int)w["dok_id"]).FirstOrDefault();
                 d["w_przygotowaniu"] = !autoWzd;
@@ -521,6 +534,7 @@ namespace SelroTro.MotoDB
                     return null;
                 var wz = NowyDokument(Wz, Kontr_id, filia_id, Nr_magazynu, uzyt_id, Uwagi);
                 wz["powiazany"] = dokmag_id;
+                wz["nr_waluty"] = nr_waluty;
                 dokmag_new = (int)wz["dok_id"];
                 foreach (var p in PozycjeDokumentu(dokmag_id))
                     NowaPozycja(dokmag_new, (int)p["art_id"], (decimal)p["ilosc"], (decimal)p["cena"], (int)p["nr_stawki_vat"], Nr_magazynu);
@@ -553,7 +567,7 @@ namespace SelroTro.MotoDB
             }
         }
 
-        /// <summary>Takes the article into the return from the contractor's delivery position of it (of the supplier's invoice, when given).</summary>
+        /// <summary>Takes the article into the return from the contractor's delivery position of it (of the supplier's invoice, when given); with zwrotzPzm, from a PZM's position of it, of any contractor.</summary>
         public string[] ImportujArtykulDoZwrotu(string prefiks, string indeks, decimal ilosc, string faDost, int KontrId, int nrMagazynu,
             int dokmag_id, int uzyt_id, bool zwrotzPzm)
         {
@@ -563,7 +577,7 @@ namespace SelroTro.MotoDB
                 var zrodlo = Wiersze(Pozycje, w => (int)w["art_id"] == art_id).FirstOrDefault(w =>
                 {
                     var d = Dokument((int)w["dok_id"]);
-                    return d != null && (char)d["rodzaj"] == Dostawa && (int)d["kontr_id"] == KontrId
+                    return d != null && (char)d["rodzaj"] == (zwrotzPzm ? PzM : Dostawa) && (zwrotzPzm || (int)d["kontr_id"] == KontrId)
                         && (string.IsNullOrEmpty(faDost) || d["numer_fak_dost"] as string == faDost);
                 });
                 if (art_id == 0 || zrodlo == null)
@@ -601,6 +615,7 @@ namespace SelroTro.MotoDB
                 var wzd = Dokument(dokwzd_id) ?? NowyDokument(Zwrot, kontrZr_id, filia_id, nr_magazynu, uzyt_id, uwagi);
                 var pz = NowyDokument(Zakup, kontrDoc_id, filia_id, nr_magazynu, uzyt_id, uwagi);
                 zt["w_przygotowaniu"] = w_przygotowaniu;
+                zt["nr_waluty"] = wzd["nr_waluty"] = pz["nr_waluty"] = nr_waluty;
                 wzd["powiazany"] = pz["powiazany"] = zt["dok_id"];
                 dokZt_id_new = (int)zt["dok_id"];
                 dokWzd_id_new = (int)wzd["dok_id"];
@@ -629,6 +644,8 @@ namespace SelroTro.MotoDB
                 var pz = Wiersze(Dokumenty, w => (char)w["rodzaj"] == Zakup && (int)w["powiazany"] == dokzt_id).FirstOrDefault()
                     ?? NowyDokument(Zakup, kontrDoc_id, filia_id, nr_magazynu, uzyt_id, uwagi);
                 pz["powiazany"] = dokzt_id;
+                foreach (var d in new[] { zt, wzd, pz }.Where(d => d != null))
+                    d["nr_waluty"] = nr_waluty;
                 dokZt_id_new = dokzt_id;
                 dokPZ_id_new = (int)pz["dok_id"];
                 return true;

@@ -35,8 +35,10 @@ namespace SelroTro.Zwrotnica.Tests
             artykuly.UstawLokalizacjeArtykulow("R-" + u, mag, art);
 
             // Delivery and its positions: create two, edit one, delete the other (a second delete finds nothing).
-            int pzd = zw.UtworzNowePzD(new string[0], kontr_id, DateTime.Today, 1, 1m, 1, DateTime.Today, "dostawa", 'N', 1, 'T',
-                "FV/" + u, 0, 0m, 'N', false, false, false, out string numerPzD);
+            int pzd = zw.UtworzNowePzD(new string[0], kontr_id, DateTime.Today, 2, 1m, 3, DateTime.Today.AddDays(14), "dostawa", 'N', 1, 'T',
+                "FV/" + u, 0, 0m, 'N', true, false, false, out string numerPzD);
+            Assert.Equal(new object[] { pzd, 2, 3, DateTime.Today.AddDays(14), true }, new[] { "dok_id", "nr_waluty", "nr_sposobu_platnosci", "termin", "zerowy_vat" }
+                .Select(k => zw.ZaladujDokumentyDoZwrotu("PzD", kontr_id, 0).Rows[0][k]));
             int poz = zw.UtworzPozycjeDostawy(art[0], 5m, 5m, 10m, 1, 1, pzd, mag, 14m, 0m);
             int poz2 = zw.UtworzPozycjeDostawy(art[1], 2m, 2m, 20m, 1, 1, pzd, mag, 25m, 0m);
             Assert.Equal(poz, zw.EdytujPozycjeDostawy(poz, 0, 4m, 4m, 11m, 0m, 1, 1, pzd, 15m, "po korekcie", false, 0m));
@@ -59,8 +61,9 @@ namespace SelroTro.Zwrotnica.Tests
             Assert.Equal("obcy towar", zw.ZwrocPlusyWDostawieInne(pzd).Rows.Cast<DataRow>().Single()["opis"]);
 
             // A return of the delivered article: its position, an edit and the delete give back the location.
-            zw.ZapiszNoweWzDZwrot(kontr_id, 22m, 5m, "zwrot", 'N', 1m, 1, 0, 1, filia, mag, numerPzD, 0, "FV/" + u, false, out int wzd);
+            zw.ZapiszNoweWzDZwrot(kontr_id, 22m, 5m, "zwrot", 'N', 1m, 2, 0, 1, filia, mag, numerPzD, 0, "FV/" + u, false, out int wzd);
             Assert.Equal(wzd, (int)zw.ZaladujDokumentyDoZwrotu("WzD", kontr_id, mag).Rows[0]["dok_id"]);
+            Assert.Equal(2, zw.ZaladujDokumentyDoZwrotu("WzD", kontr_id, mag).Rows[0]["nr_waluty"]);
             int pozZw = zw.UtworzPozycjeZwrotu(art[0], poz, DateTime.Today, 3m, 11m, 1, 1, mag, wzd, "Z", kontr_id, 0);
             Assert.Equal(pozZw, (int)zw.ZwrocBlokadyDostawy(poz).Rows[0]["poz_id"]);
             Assert.True(zw.EdytujPozycjeZwrotu(pozZw, 1m, mag, "Z", 1, out LokalizacjaZwroty lokalizacja));
@@ -79,8 +82,9 @@ namespace SelroTro.Zwrotnica.Tests
             zw.SetArticleBasePriceFromDeliveryNotePosition(pzd);
             Assert.Equal(12m, zw.GetBasePrice(art[0]));
             // The receipt's positions carry the delivery's base price; the article's is still its delivery position's.
-            zw.UtworzCzesciowePZ(new[] { poz }, pzd, 1, false, 'N', "", 'N', mag, false, 'T', false, false, out int pz);
+            zw.UtworzCzesciowePZ(new[] { poz }, pzd, 1, false, 'N', "", 'N', mag, false, 'T', true, false, out int pz);
             Assert.Equal("12|12", zw.GetAllBasePriceFromDeliveryNote(pz).Single().BasePrice + "|" + zw.GetBasePriceFromDeliveryNoteArticle(art[0]));
+            Assert.Equal(new object[] { 'T', true }, new[] { "rodzaj_pz", "komis" }.Select(k => zw.ZwrocDokumentyPZKontrahneta(kontr_id).Rows.Cast<DataRow>().Single(w => (int)w["dok_id"] == pz)[k]));
 
             // Inbound history: saved, read back, confirmed.
             var przyjecie = new InboundSupply { DocumentNumber = numerPzD, PositionId = poz, ArticleId = art[0], Quantity = 4m };
