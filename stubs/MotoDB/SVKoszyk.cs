@@ -7,7 +7,7 @@ namespace SelroTro.MotoDB
         public int UtworzNowaRezerwacjeWKoszyku(int filia_id, int kontr_id, char drukowanie_uwag, int uzyt_id, decimal kurs, int nr_waluty, int nr_magazynu,
             int id_tabeli_kursu, char docelowo, bool odbiorOsobisty, string trasa, int dostawaId, int trasaId)
         {
-            return SVSprzedaz.NowaRezerwacja(filia_id, kontr_id, uzyt_id, kurs, nr_waluty, nr_magazynu, trasa, dostawaId, trasaId);
+            return SVSprzedaz.NowaRezerwacja(filia_id, kontr_id, uzyt_id, kurs, nr_waluty, nr_magazynu, trasa, dostawaId, trasaId, docelowo.ToString(), odbiorOsobisty);
         }
     }
 }

@@ -158,7 +158,7 @@ namespace SelroTro.MotoDB
         }
 
         internal static int NowaRezerwacja(int filia_id, int kontr_id, int uzyt_id, decimal kurs, int nr_waluty, int nr_magazynu,
-            string trasa, int dostawaId, int trasaId)
+            string trasa, int dostawaId, int trasaId, string docelowo = null, bool odbiorOsobisty = false)
         {
             lock (blokada)
             {
@@ -166,6 +166,8 @@ namespace SelroTro.MotoDB
                 d["trasa"] = trasa;
                 d["dostawa_id"] = dostawaId;
                 d["trasa_id"] = trasaId;
+                d["docelowo"] = docelowo;
+                d["odbior_osobisty"] = odbiorOsobisty;
                 return (int)d["dok_id"];
             }
         }
@@ -234,21 +236,30 @@ namespace SelroTro.MotoDB
             return nieznane.ToArray();
         }
 
-        private static string[] Rezerwuj(int rez_id, int art_id, decimal ilosc, decimal cena, decimal rabat, string zmieniona_nazwa, string uwagi, bool oczekujaca)
+        private static string[] Rezerwuj(int rez_id, int art_id, decimal ilosc, decimal cena, decimal rabat, string zmieniona_nazwa, string uwagi, bool oczekujaca,
+            int nr_magazynu, string sztywna_cena, string docelowo)
         {
             if (Dokument(rez_id, SVDokument.Rezerwacja) == null)
                 return new string[0];
             var p = NowaPozycja(rez_id, art_id, Nazwa(art_id, zmieniona_nazwa), ilosc, ZRabatem(cena, rabat), uwagi, oczekujaca);
+            p["nr_magazynu"] = nr_magazynu;
+            p["sztywna_cena"] = sztywna_cena;
+            p["docelowo"] = docelowo;
             return new[] { p["poz_id"].ToString(), rez_id.ToString() };
         }
 
-        private static string[] Aktualizuj(int poz_id, decimal ilosc, decimal cena, string zmieniona_nazwa, string uwagi, bool oczekujaca)
+        private static string[] Aktualizuj(int poz_id, decimal ilosc, decimal cena, string zmieniona_nazwa, string uwagi, bool oczekujaca,
+            int nr_magazynu, char sztywna_cena, string docelowo)
         {
             var p = PozycjeOId(new[] { poz_id }).FirstOrDefault();
             if (p == null)
                 return new string[0];
             p["ilosc"] = ilosc;
             p["cena"] = cena;
+            p["nr_magazynu"] = nr_magazynu;
+            p["sztywna_cena"] = sztywna_cena.ToString();
+            if (docelowo != null)
+                p["docelowo"] = docelowo;
             if (!string.IsNullOrEmpty(zmieniona_nazwa))
                 p["nazwa"] = zmieniona_nazwa;
             if (uwagi != null)
@@ -364,13 +375,13 @@ namespace SelroTro.MotoDB
                 return new string[0];
             }
             lock (blokada)
-                return Rezerwuj(rez_id, art_id, ilosc, cena, rabat, zmieniona_nazwa, uwagi, rezerwacja_oczekujaca);
+                return Rezerwuj(rez_id, art_id, ilosc, cena, rabat, zmieniona_nazwa, uwagi, rezerwacja_oczekujaca, nr_magazynu, sztywna_cena.ToString(), docelowo.ToString());
         }
 
         public string[] RezerwacjaZestawuNaMagazynie(int art_id, int nr_magazynu, decimal ilosc, int kontr_id, decimal cena, int rez_id, decimal rabat, char sztywna_cena, int uzyt_id, char docelowo, string zmieniona_nazwa, string uwagi, int sposob_podsumowania, bool odblokowanie_czasowe, int filia_id, bool drukujKodGTU)
         {
             lock (blokada)
-                return Rezerwuj(rez_id, art_id, ilosc, cena, rabat, zmieniona_nazwa, uwagi, false);
+                return Rezerwuj(rez_id, art_id, ilosc, cena, rabat, zmieniona_nazwa, uwagi, false, nr_magazynu, sztywna_cena.ToString(), docelowo.ToString());
         }
 
         /// <summary>The list holds the ids of the reserved positions.</summary>
@@ -383,19 +394,19 @@ namespace SelroTro.MotoDB
         public string[] AktualizujRezerwacjeArtykuluNaMagazynie(int art_id, int poz_id, int nr_magazynu, decimal ilosc_przed, decimal ilosc_po, int kontr_id, decimal cena, decimal cena_pln, string prefiks, int uzyt_id, int sposob_podsumowania, int filia_id, int rez_id, int nr_waluty_rez, decimal rabat, char sztywna_cena, char docelowo, string zmieniona_nazwa, string uwagi, bool zaloz_oczekujacy, bool sprzedaz_utracona, bool odblokowanie_czasowe, bool uzupelniaj_do_sprzedaznej, bool lada)
         {
             lock (blokada)
-                return Aktualizuj(poz_id, ilosc_po, ZRabatem(cena, rabat), zmieniona_nazwa, uwagi, zaloz_oczekujacy);
+                return Aktualizuj(poz_id, ilosc_po, ZRabatem(cena, rabat), zmieniona_nazwa, uwagi, zaloz_oczekujacy, nr_magazynu, sztywna_cena, docelowo.ToString());
         }
 
         public string[] UpdateStockTakingDocumentEntryStocks(int articleId, int entryId, int depotId, decimal quantityBefore, decimal quantityAfter, decimal unitPrice, int userId, int summaryType, int branchId, int bookingId, int currencyId, char isFixedPrice, string name)
         {
             lock (blokada)
-                return Aktualizuj(entryId, quantityAfter, unitPrice, name, null, false);
+                return Aktualizuj(entryId, quantityAfter, unitPrice, name, null, false, depotId, isFixedPrice, null);
         }
 
         public string[] AktualizujRezerwacjeZestawuNaMagazynie(int zest_id, int poz_id, int nr_magazynu, decimal ilosc_przed, decimal ilosc_po, int kontr_id, decimal cena_zbytu, string prefiks, int uzyt_id, int sposob_podsumowania, int filia_id, int rez_id, decimal rabat, char sztywna_cena, char docelowo, string zmieniona_nazwa, string uwagi, bool odblokowanie_czasowe, bool lada)
         {
             lock (blokada)
-                return Aktualizuj(poz_id, ilosc_po, ZRabatem(cena_zbytu, rabat), zmieniona_nazwa, uwagi, false);
+                return Aktualizuj(poz_id, ilosc_po, ZRabatem(cena_zbytu, rabat), zmieniona_nazwa, uwagi, false, nr_magazynu, sztywna_cena, docelowo.ToString());
         }
 
         public bool UsunPozycjeZestawZRezerwacji(int zest_id, int poz_id, int nr_magazynu, decimal ilosc, int uzyt_id, int sposob_podsumowania, int rez_id, int filia_id)
@@ -457,7 +468,7 @@ namespace SelroTro.MotoDB
 
         public int UtworzNowaRezerwacje(int filia_id, int kontr_id, char drukowanie_uwag, int uzyt_id, decimal kurs, int nr_waluty, int nr_magazynu, int id_tabeli_kursu, char docelowo, bool odbiorOsobisty)
         {
-            return NowaRezerwacja(filia_id, kontr_id, uzyt_id, kurs, nr_waluty, nr_magazynu, null, 0, 0);
+            return NowaRezerwacja(filia_id, kontr_id, uzyt_id, kurs, nr_waluty, nr_magazynu, null, 0, 0, docelowo.ToString(), odbiorOsobisty);
         }
 
         /// <summary>Moves the pending positions of the reservation to a new one; returns its id, or nothing when none wait.</summary>
@@ -505,7 +516,7 @@ namespace SelroTro.MotoDB
                     return new string[0];
                 if (Dokument(rez_id, SVDokument.Rezerwacja) == null)
                     rez_id = NowaRezerwacja(filia_id, kontr_id, uzyt_id, kurs, nr_waluty, nr_magazynu, null, 0, 0);
-                return Rezerwuj(rez_id, (int)artykul["art_id"], ilosc, cena, rabat, nazwa, uwagi, rezerwacja_oczekujaca);
+                return Rezerwuj(rez_id, (int)artykul["art_id"], ilosc, cena, rabat, nazwa, uwagi, rezerwacja_oczekujaca, nr_magazynu, null, docel);
             }
         }
 
@@ -524,7 +535,11 @@ namespace SelroTro.MotoDB
                 if (!Przygotowany(dokument))
                     return 0;
                 dokument["nr_magazynu"] = nr_magazynu;
-                return (int)NowaPozycja(doksp_id, art_id, Nazwa(art_id, zmieniona_nazwa), ilosc, ZRabatem(cena, rabat))["poz_id"];
+                var p = NowaPozycja(doksp_id, art_id, Nazwa(art_id, zmieniona_nazwa), ilosc, ZRabatem(cena, rabat));
+                p["nr_stawki_vat"] = nr_stawki_vat;
+                p["sztywna_cena"] = sztywna_cena.ToString();
+                p["docelowo"] = docelowo.ToString();
+                return (int)p["poz_id"];
             }
         }
 
@@ -611,7 +626,7 @@ namespace SelroTro.MotoDB
         public bool DopiszKosztTransportu(int doksp_id, int kontr_id, int uzyt_id, int sposob_podsumowania, decimal cena, decimal kurs, int nr_waluty, int nr_stawki_vat)
         {
             lock (blokada)
-                return Przygotowany(Dokument(doksp_id)) && NowaPozycja(doksp_id, 0, "Koszt transportu", 1, cena) != null;
+                return Przygotowany(Dokument(doksp_id)) && Ustaw(NowaPozycja(doksp_id, 0, "Koszt transportu", 1, cena), "nr_stawki_vat", nr_stawki_vat, true);
         }
 
         /// <summary>The reserved positions since data_od of the contractor (0: all); rodzaj 'O' takes only the pending ones.</summary>
@@ -682,18 +697,24 @@ namespace SelroTro.MotoDB
                 var fa = Dokument(doksp_id_fa);
                 if (!Wystawiony(fa))
                     return false;
-                var kor = NowaKorekta(fa, uzyt_id, nr_sposobu_plat, termin_plat, uwagi);
+                var kor = NowaKorekta(fa, uzyt_id, nr_sposobu_plat, termin_plat, uwagi, nr_faktora, 0, tytul, pochodzenie, null);
                 PozycjeDokumentow(doksp_id_fa).ForEach(p => Kopia(p, (int)kor["dok_id"], -(decimal)p["ilosc"], (int)p["poz_id"]));
                 return Wystaw(kor, DateTime.Today) > 0;
             }
         }
 
-        private static DataRow NowaKorekta(DataRow fa, int uzyt_id, int nr_sposobu_plat, DateTime termin_plat, string uwagi)
+        private static DataRow NowaKorekta(DataRow fa, int uzyt_id, int nr_sposobu_plat, DateTime termin_plat, string uwagi, int nr_faktora,
+            int tytul_korekty_id, string tytul_korekty, string pochodzenie, string numer_fakt_dost)
         {
             var kor = NowyDokument(SVDokument.Korekta, (int)fa["kontr_id"], (int)fa["filia_id"], (int)fa["nr_magazynu"], uzyt_id, fa["kurs"] as decimal? ?? 1,
                 Liczba(fa, "nr_waluty"), DateTime.Today, nr_sposobu_plat, termin_plat);
             kor["powiazany"] = fa["dok_id"];
             kor["uwagi"] = uwagi;
+            kor["nr_faktora"] = nr_faktora;
+            kor["tytul_korekty_id"] = tytul_korekty_id;
+            kor["tytul_korekty"] = tytul_korekty;
+            kor["pochodzenie_korekty"] = pochodzenie;
+            kor["numer_fak_dost"] = numer_fakt_dost;
             return kor;
         }
 
@@ -756,6 +777,11 @@ namespace SelroTro.MotoDB
             {
                 var d = NowyDokument(rodzaj, kontr_id, filia_id, 0, uzyt_id, kurs, nr_waluty, data_transakcji, nr_sposobu_platnosci, termin_platnosci);
                 d["uwagi"] = uwagi;
+                d["skonto"] = skonto;
+                d["elektroniczny"] = elektroniczny;
+                d["numer_fak_dost"] = dok_dostawcy;
+                d["nr_faktora"] = nr_faktora;
+                d["numer_przewozowy"] = numer_przewozowy;
                 return (int)d["dok_id"];
             }
         }
@@ -814,7 +840,8 @@ namespace SelroTro.MotoDB
             lock (blokada)
             {
                 var fa = Dokument(doksp_id_koryg);
-                return Wystawiony(fa) ? (int)NowaKorekta(fa, uzyt_id, nr_sposobu_plat, termin_plat, uwagi)["dok_id"] : 0;
+                return Wystawiony(fa) ? (int)NowaKorekta(fa, uzyt_id, nr_sposobu_plat, termin_plat, uwagi, nr_faktora, tytul_korekty_id, tytul_korekty, pochodzenie,
+                    numer_fakt_dost)["dok_id"] : 0;
             }
         }
 

@@ -26,6 +26,11 @@ namespace SelroTro.Zwrotnica.Tests
                 nazwa, "", 1, false, false, cena, false);
         }
 
+        private static string Kolumny(DataTable tabela, params string[] kolumny)
+        {
+            return string.Join("|", kolumny.Select(k => tabela.Rows[0][k]));
+        }
+
         [Fact]
         public void Sprzedaz_PrzechodziCalaDrogeWTrybieSQL()
         {
@@ -36,13 +41,15 @@ namespace SelroTro.Zwrotnica.Tests
                 new int[0], new string[0], uzyt_id, null, out kontr_id);
             new ZWArtykul().UstawLokalizacjeArtykulow("B-01", mag, new[] { art1 });
 
-            int rez = zw.UtworzNowaRezerwacje(kontr_id, 'N', uzyt_id, 1m, 1, mag, 0, 'F', 1, false);
+            int rez = zw.UtworzNowaRezerwacje(kontr_id, 'N', uzyt_id, 1m, 1, mag, 0, 'M', 1, true);
+            var dokumenty = new ZWDokument();
+            Assert.Equal("M|True", Kolumny(dokumenty.ZaladujNaglowekDokumentu(rez, true), "docelowo", "odbior_osobisty"));
             var r1 = Rezerwuj(zw, art1, 2, 10m, 0, kontr_id, rez, "Filtr oleju");
             var r2 = Rezerwuj(zw, art2, 1, 40m, 10, kontr_id, rez, "Klocki");
             Assert.Equal(rez.ToString(), r1[1]);
             int poz1 = int.Parse(r1[0]), poz2 = int.Parse(r2[0]);
             Assert.Equal(poz1.ToString(), zw.AktualizujRezerwacjeArtykuluNaMagazynie(art1, poz1, mag, 2, 3, kontr_id, 12m, 12m, "", uzyt_id,
-                rez, 1, 0, 'N', 'F', "", "pilne", false, false, 1, false, false, false)[0]);
+                rez, 1, 0, 'T', 'M', "", "pilne", false, false, 1, false, false, false)[0]);
             var kontrahenci = new ZWKontrahent();
             Assert.True(kontrahenci.SprawdzCzyIstniejaDokumentyKontrahenta(kontr_id));
             Assert.Equal(new[] { poz1, poz2 }, kontrahenci.RaportRezerwacjiZaleglych(kontr_id).Select(p => int.Parse(p.Split('|')[0])));
@@ -62,9 +69,13 @@ namespace SelroTro.Zwrotnica.Tests
             var pozycjeRz = zw.ZaladujPozycjeRZ(kontr_id, false, rez).Rows.Cast<DataRow>().ToDictionary(w => (int)w["poz_id"]);
             Assert.Equal(new[] { 3m, 1m }, new[] { (decimal)pozycjeRz[poz1]["ilosc"], (decimal)pozycjeRz[poz2]["ilosc"] });
             Assert.Equal("pilne", pozycjeRz[poz1]["uwagi"]);
+            Assert.Equal(new[] { "7|T|M", "7|N|F" }, new[] { poz1, poz2 }.Select(id => pozycjeRz[id]["nr_magazynu"] + "|" + pozycjeRz[id]["sztywna_cena"]
+                + "|" + pozycjeRz[id]["docelowo"]));
 
-            int doksp = zw.UtworzDokumentSpPrzygot('F', kontr_id, 1, 1m, 0, 0m, 1, DateTime.Today.AddDays(14), 'N', "", 'N', "",
-                DateTime.Today, uzyt_id, 0, 0, 1, "");
+            int doksp = zw.UtworzDokumentSpPrzygot('F', kontr_id, 1, 1m, 0, 2m, 1, DateTime.Today.AddDays(14), 'T', "", 'N', "FD/" + u,
+                DateTime.Today, uzyt_id, 3, 0, 1, "LP" + u);
+            Assert.Equal("2|T|FD/" + u + "|3|LP" + u, Kolumny(dokumenty.ZaladujNaglowekDokumentu(doksp, false), "skonto", "elektroniczny", "numer_fak_dost",
+                "nr_faktora", "numer_przewozowy"));
             Assert.True(zw.PodepnijPozycjeDoSp(new[] { poz1, poz2 }, new[] { rez }, doksp, "F", 0, true, uzyt_id));
             Assert.Empty(zw.ZaladujListeRZ(kontr_id, false, mag).Rows);
             int wz = (int)zw.ZaladujListeWZ(kontr_id, false, mag).Rows.Cast<DataRow>().Single()["dok_id"];
@@ -95,11 +106,14 @@ namespace SelroTro.Zwrotnica.Tests
             Assert.Equal(new[] { "Filtr oleju:36", "Klocki:36" }, zw.LoadInvoicePositions(doksp).Select(l => l.Name + ":" + l.NetValue.ToString("0.##")));
 
             int proforma = zw.UtworzNowaProforme(kontr_id, uzyt_id, 1m, 1, 0);
-            zw.NowaPozycjaProformyPlus(proforma, art2, kontr_id, uzyt_id, 4, 40m, 0, 1, 1, mag, "Klocki", 'N', true);
+            zw.NowaPozycjaProformyPlus(proforma, art2, kontr_id, uzyt_id, 4, 40m, 0, 2, 1, mag, "Klocki", 'T', true, 'M');
+            Assert.Equal("2|T|M", Kolumny(dokumenty.ZaladujPozycjeDokumentu(proforma, "O", ""), "nr_stawki_vat", "sztywna_cena", "docelowo"));
             Assert.Equal(160m, zw.LoadInvoicePositions(proforma).Single().NetValue);
 
-            int korekta = zw.UtworzDokumentKorektaPrzygot("K", doksp, kontr_id, 1, 1m, 0, "zwrot", 'N', uzyt_id, 0, 0, 1, DateTime.Today,
-                "Zwrot towaru", "", "", DateTime.Today);
+            int korekta = zw.UtworzDokumentKorektaPrzygot("K", doksp, kontr_id, 1, 1m, 0, "zwrot", 'N', uzyt_id, 3, 2, 1, DateTime.Today,
+                "Zwrot towaru", "reklamacja", "FD/" + u, DateTime.Today);
+            Assert.Equal("3|2|Zwrot towaru|reklamacja|FD/" + u, Kolumny(dokumenty.ZaladujNaglowekDokumentu(korekta, false), "nr_faktora", "tytul_korekty_id",
+                "tytul_korekty", "pochodzenie_korekty", "numer_fak_dost"));
             Assert.Empty(zw.ImportujPozycjeKorekty(doksp, new[] { poz1 + ";1" }, korekta, uzyt_id));
             int korektaId;
             LokalizacjaZwroty[] zwroty;
