@@ -54,6 +54,9 @@ namespace SelroTro.Zwrotnica.Tests
             zw.UstawLokalizacjeArtykulow("A-01", 1, id);
             Assert.Equal(new[] { "A-01", "A-01" }, zw.ZwrocLokalizacjeArtykulow(id, 1).Select(l => l.Location));
             Assert.Empty(zw.ZwrocLokalizacjeArtykulow(id, 2));
+            // The zones report keeps, when asked, only the active article.
+            Assert.Equal($"{id[0]};{id[1]};|{id[0]};", string.Join("|", new[] { false, true }.Select(a => string.Concat(new ZWRaport()
+                .RaportStrefyRegalyMagazyn(prefiks, a, false, new[] { "A-" }).Rows.Cast<System.Data.DataRow>().Select(r => r["art_id"] + ";")))));
 
             Assert.True(zw.ZapiszZamiennik(id[0], id[1], 1));
             Assert.StartsWith(id[1] + "|", zw.ZwrocListeZamiennikow(id[0], 1).Single());
