@@ -59,11 +59,11 @@ namespace SelroTro.MotoDB
         private static IEnumerable<DataRow> Obroty(DateTime dataOd, DateTime dataDo, int filia_id = 0, int nr_magazynu = 0, char rodzaj_obr = ' ',
             int? opiekun_id = null, char rodzaj_kontr = ' ', int[] kontrahent = null, string[] prefiks = null, DataTable tabela = null, int manager_id = 0)
         {
-            var prefiksyManagera = manager_id == 0 ? null : new SVUprawnienia().ZwrocUprawnieniaPrefiks(manager_id);
+            var prefiksManagera = SVUprawnienia.PrefiksManagera(manager_id);
             return (tabela ?? obroty).Rows.Cast<DataRow>().Where(w => ((DateTime)w["data"]).Date >= dataOd.Date && ((DateTime)w["data"]).Date <= dataDo.Date
                 && SVRaport.Dowolny(filia_id, w["filia_id"]) && SVRaport.Dowolny(nr_magazynu, w["nr_magazynu"]) && Litera(rodzaj_obr, w["rodzaj"])
                 && SVRaport.Dowolny(kontrahent, w["kontr_id"]) && MaPrefiks(w, prefiks) && Kontrahenta(w["kontr_id"], opiekun_id, rodzaj_kontr)
-                && (prefiksyManagera == null || prefiksyManagera.Contains(w["prefiks"] as string))).ToList();
+                && prefiksManagera(w["prefiks"] as string)).ToList();
         }
 
         /// <summary>The turnover rows, with the contractors' services when they count.</summary>

@@ -470,10 +470,10 @@ namespace SelroTro.MotoDB
         {
             return Czytaj(() =>
             {
-                var prefiksyManagera = managerId == 0 ? null : new SVUprawnienia().ZwrocUprawnieniaPrefiks(managerId);
+                var prefiksManagera = SVUprawnienia.PrefiksManagera(managerId);
                 var pozycje = PozycjeZDokumentem(Dokumenty(dataOd, dataDo, SVDokument.Zakup).Where(d => Dowolny(kontrIdLista, d["kontr_id"])),
                     p => MaPrefiks(p["art_id"], prefiks) && !(iBezRegeneracji && ZRegeneracja(p["art_id"]))
-                        && (prefiksyManagera == null || prefiksyManagera.Contains(Artykul(p["art_id"])?["prefiks"] as string)));
+                        && prefiksManagera(Artykul(p["art_id"])?["prefiks"] as string));
                 if (!iTylkoPodsumowanie)
                     return Tabela("zakupy", KolumnyPozycji, pozycje);
                 return Tabela("zakupy", new[] { "kontr_id:int", "wartosc:decimal" },

@@ -21,10 +21,10 @@ namespace SelroTro.MotoDB
         {
             var dzis = DateTime.Today;
             Func<int, DateTime> poczatek = i => dzis.AddDays(1 - okres * i);
-            var prefiksyManagera = idProductManag == 0 ? null : new SVUprawnienia().ZwrocUprawnieniaPrefiks(idProductManag);
+            var prefiksManagera = SVUprawnienia.PrefiksManagera(idProductManag);
             return SVRaport.Czytaj(() => SVRaport.Artykuly(prefiks)
                 .Where(a => string.IsNullOrEmpty(filtr) || ((string)a["prefiks_indeks"] + " " + a["nazwa"]).IndexOf(filtr, StringComparison.OrdinalIgnoreCase) >= 0)
-                .Where(a => prefiksyManagera == null || prefiksyManagera.Contains((string)a["prefiks"]))
+                .Where(a => prefiksManagera((string)a["prefiks"]))
                 .Where(a => idDostawca == 0 || TabelaWPamieci.Wiersze(SVArtykul.numeryDostawcy, n => (int)n["art_id"] == (int)a["art_id"] && (int)n["kontr_id"] == idDostawca).Any())
                 .Select(a =>
                 {

@@ -195,6 +195,13 @@ namespace SelroTro.MotoDB
                 return Wiersze(Prefiksy, w => (int)w["uzyt_id"] == uzytId).Select(w => (string)w["prefiks"]).ToArray();
         }
 
+        /// <summary>Whether a prefix is one of the product manager's, read once when asked; any prefix when manager_id is 0.</summary>
+        internal static Func<string, bool> PrefiksManagera(int manager_id)
+        {
+            var prefiksy = manager_id == 0 ? null : new SVUprawnienia().ZwrocUprawnieniaPrefiks(manager_id);
+            return prefiks => prefiksy == null || prefiksy.Contains(prefiks);
+        }
+
         /// <summary>The prefixes replace the user's.</summary>
         public bool ZapiszUprawnieniaPrefiks(int uzytId, List<string> prefiksy)
         {
