@@ -134,6 +134,8 @@ namespace SelroTro.MotoDB
                     return null;
                 var pz = NowyDokument(Zakup, (int)pzd["kontr_id"], (int)pzd["filia_id"], nr_magazynu, uzyt_id, uwagi);
                 pz["powiazany"] = pzd_id;
+                foreach (var kolumna in new[] { "nr_waluty", "kurs", "numer_fak_dost", "nr_sposobu_platnosci" })
+                    pz[kolumna] = pzd[kolumna];
                 dokpz_id = (int)pz["dok_id"];
                 foreach (var p in PozycjeDokumentu(pzd_id).Where(p => pozycje.Contains((int)p["poz_id"])))
                 {
@@ -613,7 +615,7 @@ namespace SelroTro.MotoDB
             {
                 var zt = Dokument(dokzt_id) ?? NowyDokument(ZamianaTowarowa, kontrDoc_id, filia_id, nr_magazynu, uzyt_id, uwagi);
                 var wzd = Dokument(dokwzd_id) ?? NowyDokument(Zwrot, kontrZr_id, filia_id, nr_magazynu, uzyt_id, uwagi);
-                var pz = NowyDokument(Zakup, kontrDoc_id, filia_id, nr_magazynu, uzyt_id, uwagi);
+                var pz = PzZamiany((int)zt["dok_id"]) ?? NowyDokument(Zakup, kontrDoc_id, filia_id, nr_magazynu, uzyt_id, uwagi);
                 zt["w_przygotowaniu"] = w_przygotowaniu;
                 zt["nr_waluty"] = wzd["nr_waluty"] = pz["nr_waluty"] = nr_waluty;
                 wzd["powiazany"] = pz["powiazany"] = zt["dok_id"];
@@ -641,8 +643,7 @@ namespace SelroTro.MotoDB
                 var wzd = Dokument(dokwzd_id);
                 if (wzd != null)
                     wzd["kontr_id"] = kontrZr_id;
-                var pz = Wiersze(Dokumenty, w => (char)w["rodzaj"] == Zakup && (int)w["powiazany"] == dokzt_id).FirstOrDefault()
-                    ?? NowyDokument(Zakup, kontrDoc_id, filia_id, nr_magazynu, uzyt_id, uwagi);
+                var pz = PzZamiany(dokzt_id) ?? NowyDokument(Zakup, kontrDoc_id, filia_id, nr_magazynu, uzyt_id, uwagi);
                 pz["powiazany"] = dokzt_id;
                 foreach (var d in new[] { zt, wzd, pz }.Where(d => d != null))
                     d["nr_waluty"] = nr_waluty;
@@ -650,6 +651,12 @@ namespace SelroTro.MotoDB
                 dokPZ_id_new = (int)pz["dok_id"];
                 return true;
             }
+        }
+
+        /// <summary>The PZ of the goods exchange, null when it has none yet.</summary>
+        private static DataRow PzZamiany(int dokzt_id)
+        {
+            return Wiersze(Dokumenty, w => (char)w["rodzaj"] == Zakup && (int)w["powiazany"] == dokzt_id).FirstOrDefault();
         }
 
         public bool UsunDokumentZT(int dokZT_id, int dokWzD_id)

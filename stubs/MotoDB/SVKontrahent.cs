@@ -517,11 +517,14 @@ namespace SelroTro.MotoDB
             }
         }
 
-        /// <summary>The positions' prices recounted for the contractor (ContractorPriceDBCommands).</summary>
+        /// <summary>
+        /// The positions' prices recounted for the contractor (ContractorPriceDBCommands); a line with no article
+        /// (a transport cost) and one with sztywna_cena 'T' keep theirs.
+        /// </summary>
         internal static void PrzeliczCeny(IEnumerable<DataRow> pozycje, int filia_id, int kontr_id, int nr_waluty)
         {
             lock (SVArtykul.blokada)
-                foreach (var p in pozycje)
+                foreach (var p in pozycje.Where(p => (int)p["art_id"] != 0 && p["sztywna_cena"] as string != "T"))
                     p["cena"] = new ContractorPriceDBCommands().GetPrice(filia_id, SVArtykul.Artykul((int)p["art_id"])?["prefiks_indeks"] as string,
                         kontr_id, Nie, nr_waluty);
         }

@@ -157,7 +157,7 @@ namespace SelroTro.MotoDB
             {
                 var kor = Dokument(correctionDocumentId);
                 var p = Pozycja(correctedEntryId);
-                if (kor == null || (char)kor["rodzaj"] != Korekta || !WPrzygotowaniu(kor) || (int)kor["powiazany"] != correctedDocumentId
+                if (kor == null || (char)kor["rodzaj"] != Korekta || !WPrzygotowaniu(kor) || (int)kor["korygowany_id"] != correctedDocumentId
                     || p == null || (int)p["dok_id"] != correctedDocumentId)
                     return null;
                 decimal cena, ilosc;

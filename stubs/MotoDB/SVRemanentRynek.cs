@@ -724,7 +724,7 @@ namespace SelroTro.MotoDB
                 if (zrodlo == null)
                     return false;
                 var d = NowyDokument(SVDokument.KorektaZakupu, (int)zrodlo["nr_magazynu"], filia_id, uzyt_id, (int)zrodlo["nr_waluty"], false, false);
-                d["powiazany"] = doksp_id;
+                d["korygowany_id"] = doksp_id;
                 d["kontr_id"] = zrodlo["kontr_id"];
                 if (!string.IsNullOrEmpty(numer))
                     d["numer"] = numer;

@@ -96,10 +96,10 @@ namespace SelroTro.MotoDB
             return Wiersze(SVDokument.Dokumenty, d => (char)d["rodzaj"] == rodzaj && warunek(d)).Select(d => (int)d["dok_id"]).ToList();
         }
 
-        /// <summary>A position of a reservation or WZ that no sales document has taken over.</summary>
+        /// <summary>A position of a reservation or WZ that no sales document that stands (not cancelled) has taken over.</summary>
         internal static bool Wolna(DataRow p)
         {
-            return Pozycje(x => Liczba(x, "pozzr_id") == (int)p["poz_id"]).Count == 0;
+            return Pozycje(x => Liczba(x, "pozzr_id") == (int)p["poz_id"] && SVDokument.Dokument((int)x["dok_id"])?["anulowany"] as bool? != true).Count == 0;
         }
 
         private static decimal Netto(DataRow p)
@@ -319,8 +319,12 @@ namespace SelroTro.MotoDB
                 if (zdejmij_ze_stanu && (char)zrodlo["rodzaj"] == SVDokument.Rezerwacja)
                 {
                     if (!wz.ContainsKey((int)zrodlo["dok_id"]))
-                        wz[(int)zrodlo["dok_id"]] = (int)NowyDokument(SVDokument.Wz, (int)zrodlo["kontr_id"], (int)zrodlo["filia_id"], (int)zrodlo["nr_magazynu"],
-                            uzyt_id, zrodlo["kurs"] as decimal? ?? 1, Liczba(zrodlo, "nr_waluty"), DateTime.Now)["dok_id"];
+                    {
+                        var nowa = NowyDokument(SVDokument.Wz, (int)zrodlo["kontr_id"], (int)zrodlo["filia_id"], (int)zrodlo["nr_magazynu"],
+                            uzyt_id, zrodlo["kurs"] as decimal? ?? 1, Liczba(zrodlo, "nr_waluty"), DateTime.Now);
+                        nowa["docelowo"] = zrodlo["docelowo"];
+                        wz[(int)zrodlo["dok_id"]] = (int)nowa["dok_id"];
+                    }
                     p["dok_id"] = wz[(int)zrodlo["dok_id"]];
                 }
                 Kopia(p, doksp_id, (decimal)p["ilosc"], (int)p["poz_id"]);
@@ -708,7 +712,7 @@ namespace SelroTro.MotoDB
         {
             var kor = NowyDokument(SVDokument.Korekta, (int)fa["kontr_id"], (int)fa["filia_id"], (int)fa["nr_magazynu"], uzyt_id, fa["kurs"] as decimal? ?? 1,
                 Liczba(fa, "nr_waluty"), DateTime.Today, nr_sposobu_plat, termin_plat);
-            kor["powiazany"] = fa["dok_id"];
+            kor["korygowany_id"] = fa["dok_id"];
             kor["uwagi"] = uwagi;
             kor["nr_faktora"] = nr_faktora;
             kor["tytul_korekty_id"] = tytul_korekty_id;

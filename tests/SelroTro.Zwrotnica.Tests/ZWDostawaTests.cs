@@ -84,7 +84,7 @@ namespace SelroTro.Zwrotnica.Tests
             // The receipt's positions carry the delivery's base price; the article's is still its delivery position's.
             zw.UtworzCzesciowePZ(new[] { poz }, pzd, 1, false, 'N', "", 'N', mag, false, 'T', true, false, out int pz);
             Assert.Equal("12|12", zw.GetAllBasePriceFromDeliveryNote(pz).Single().BasePrice + "|" + zw.GetBasePriceFromDeliveryNoteArticle(art[0]));
-            Assert.Equal(new object[] { 'T', true }, new[] { "rodzaj_pz", "komis" }.Select(k => zw.ZwrocDokumentyPZKontrahneta(kontr_id).Rows.Cast<DataRow>().Single(w => (int)w["dok_id"] == pz)[k]));
+            Assert.Equal(new object[] { 'T', true, 2, 3, "FV/" + u }, new[] { "rodzaj_pz", "komis", "nr_waluty", "nr_sposobu_platnosci", "numer_fak_dost" }.Select(k => zw.ZwrocDokumentyPZKontrahneta(kontr_id).Rows.Cast<DataRow>().Single(w => (int)w["dok_id"] == pz)[k]));
             // A product manager's purchases are those of his prefixes: none for one without them.
             Assert.True(new ZWUprawnienia().ZapiszUprawnieniaPrefiks(filia, new List<string> { prefiks }));
             Assert.Equal("1|0", string.Join("|", new[] { filia, -filia }.Select(m => new ZWRaport().RaportZestawieniZakupow(new[] { kontr_id }, prefiks,

@@ -58,6 +58,9 @@ namespace SelroTro.Zwrotnica.Tests
             Assert.Equal(30m, kontrahenci.ZmienKontrahentaOczek(oczek, -u, 1, uzyt_id, false));
             // Alone on its reservation, it moves again, recounted: the branch does not hold the article, so its price is 0.
             Assert.Equal(0m, kontrahenci.ZmienKontrahentaOczek(oczek, -u, 1, uzyt_id, true));
+            // At a fixed price ('T') it keeps the price.
+            new ZWPozycje().EdytujRZOczek(oczek, "", 1, 30m, 0, 'F', "Klocki", false, uzyt_id, "T", 'N');
+            Assert.Equal(30m, kontrahenci.ZmienKontrahentaOczek(oczek, -u, 1, uzyt_id, true));
             Assert.Equal(oczek, (int)zw.ZaladujPozycjeRZ(-u, false, 0).Rows.Cast<DataRow>().Single()["poz_id"]);
 
             int rez2 = zw.UtworzNowaRezerwacje(kontr_id, 'N', uzyt_id, 1m, 1, mag, 0, 'F', 1, false);
@@ -81,6 +84,8 @@ namespace SelroTro.Zwrotnica.Tests
             Assert.True(zw.PodepnijPozycjeDoSp(new[] { poz1, poz2 }, new[] { rez }, doksp, "F", 0, true, uzyt_id));
             Assert.Empty(zw.ZaladujListeRZ(kontr_id, false, mag).Rows);
             int wz = (int)zw.ZaladujListeWZ(kontr_id, false, mag).Rows.Cast<DataRow>().Single()["dok_id"];
+            // The WZ made from the reservation takes its docelowo.
+            Assert.Equal(2, new ZWRaport().ZwrocWzPozycjeRaport(DateTime.Today, DateTime.Today, 0, 'M', false, kontr_id, false, 0).Rows.Count);
             Assert.Equal(2, zw.ZaladujPozycjeWZ(kontr_id, wz).Rows.Count);
             // Unhooked from the prepared invoice, the WZ is not invoiced: its value is the contractor's WZ amount.
             Assert.True(zw.OdepnijWZOdPrzygotowania(doksp, wz, uzyt_id));
@@ -118,6 +123,7 @@ namespace SelroTro.Zwrotnica.Tests
 
             int korekta = zw.UtworzDokumentKorektaPrzygot("K", doksp, kontr_id, 1, 1m, 0, "zwrot", 'N', uzyt_id, 3, 2, 1, DateTime.Today,
                 "Zwrot towaru", "reklamacja", "FD/" + u, DateTime.Today);
+            Assert.Equal(korekta, dokumenty.ZwrocIDKorekty(doksp));
             Assert.Equal("3|2|Zwrot towaru|reklamacja|FD/" + u, Kolumny(dokumenty.ZaladujNaglowekDokumentu(korekta, false), "nr_faktora", "tytul_korekty_id",
                 "tytul_korekty", "pochodzenie_korekty", "numer_fak_dost"));
             Assert.Empty(zw.ImportujPozycjeKorekty(doksp, new[] { poz1 + ";1" }, korekta, uzyt_id));
@@ -136,6 +142,9 @@ namespace SelroTro.Zwrotnica.Tests
             Assert.Equal("KSEF" + u, zw.LoadInvoiceDataFromDatabase(doksp).KSeFNumber);
             Assert.DoesNotContain(faktura.InvoiceNumber, zw.GetAllInvoicesWithoutKSeFNumber());
             Assert.Contains(numerKorekty, zw.GetAllInvoicesWithoutKSeFNumber());
+            // Cancelled, the invoice no longer settles the WZ's positions.
+            zw.AnulujDokumentSp(doksp, null, kontr_id, "anulowana", 0, 1, uzyt_id, false, false, out zwroty);
+            Assert.Equal(2, new ZWRaport().ZwrocWzPozycjeRaport(DateTime.Today, DateTime.Today, 0, 'F', true, kontr_id, false, 0).Rows.Count);
         }
 
         [Fact]
