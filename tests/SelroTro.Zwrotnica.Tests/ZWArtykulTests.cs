@@ -84,6 +84,15 @@ namespace SelroTro.Zwrotnica.Tests
                 Assert.Equal("F 77", artykul.PrefixIndex);
                 Assert.Contains("<kod>5901234</kod>", petla.Tresc);
             }
+            using (var petla = new PetlaSoap("<GetContractorDiscoutByArticleIdResponse xmlns=\"http://uslugi-artykuly.example/\"><GetContractorDiscoutByArticleIdResult><ContractorId>4</ContractorId></GetContractorDiscoutByArticleIdResult></GetContractorDiscoutByArticleIdResponse>"))
+            {
+                MotoDB.GrupyRabatowe.Services.DiscoutGroupContractorValue.ContractorDiscouts rabaty = null;
+                petla.Wywolaj("Zwrotnica_WSArtykulRef_WSArtykul", ZwrotnicaRodzaj.WebSerwis,
+                    () => rabaty = new ZWArtykul().GetContractorDiscoutByArticleId(4, 3, "[]"));
+                Assert.Equal(4, rabaty.ContractorId);
+                // The caller's profile goes to the service.
+                Assert.Contains("<profile>3</profile>", petla.Tresc);
+            }
         }
     }
 }

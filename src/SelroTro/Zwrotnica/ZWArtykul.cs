@@ -1543,13 +1543,13 @@ namespace SelroTro.Zwrotnica
             {
                 WSArtykul ws = new WSArtykul();
                 ws.CookieContainer = Ogolne.CLOgolne.UstawCiacho(ws.Url);
-                return Mapper.Map<DiscoutGroupContractorValue.ContractorDiscouts>(ws.GetContractorDiscoutByArticleId(contractorId, 0, jsondgp));
+                return Mapper.Map<DiscoutGroupContractorValue.ContractorDiscouts>(ws.GetContractorDiscoutByArticleId(contractorId, profile, jsondgp));
             }
 
             // Contractor discounts come from a DiscoutGroupContractorValue built for this call
             // with its own SimpleConnectionHandler, not from _grRabatowa.
             var sqlArt = new DiscoutGroupContractorValue(new SimpleConnectionHandler());
-            return sqlArt.GetContractorDiscoutByArticleId(contractorId, 0, jsondgp);
+            return sqlArt.GetContractorDiscoutByArticleId(contractorId, profile, jsondgp);
         }
 
         public int GetStandardPositionForArticleById(int articleId)
