@@ -165,6 +165,13 @@ namespace SelroTro.Zwrotnica.Tests
                 Assert.Equal(1, dodane);
                 Assert.Contains("<ArtykulDodatkowyNumer><ArtId>5</ArtId><Numer>OE-5</Numer></ArtykulDodatkowyNumer>", petla.Tresc);
             }
+            // The contractors' export for the accounting program goes to the service too, not to the local layer.
+            using (var petla = new PetlaSoap("<EksportCDNOptimaKontrahentResponse xmlns=\"http://selrotro.pl/\" />"))
+            {
+                petla.Wywolaj("Zwrotnica_WSImportEksportRef_WSImportEksport", ZwrotnicaRodzaj.Siec,
+                    () => new ZWImportEksport().EksportCdnOptimaKontrahent(new DateTime(2024, 5, 1), new DateTime(2024, 5, 31), true));
+                Assert.Equal("\"http://selrotro.pl/EksportCDNOptimaKontrahent\"", petla.AkcjaSoap);
+            }
         }
     }
 }

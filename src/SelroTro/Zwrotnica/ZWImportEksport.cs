@@ -578,6 +578,7 @@ namespace SelroTro.Zwrotnica
 			{
 				WSImportEksportRef.WSImportEksport ws = new WSImportEksportRef.WSImportEksport();
 				ws.CookieContainer = Ogolne.CLOgolne.UstawCiacho(ws.Url);
+				return ws.EksportCDNOptimaKontrahent(dataOd, dataDo, paragony);
 			}
 			SVImportEksport sv = new SVImportEksport();
 			return sv.EksportCDNOptimaKontrahent(dataOd, dataDo, paragony);

@@ -320,6 +320,15 @@ namespace SelroTro.Zwrotnica.WSImportEksportRef {
             return ((System.Data.DataTable)(results[0]));
         }
         
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://selrotro.pl/EksportCDNOptimaKontrahent", RequestNamespace="http://selrotro.pl/", ResponseNamespace="http://selrotro.pl/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public System.Data.DataTable EksportCDNOptimaKontrahent(System.DateTime dataOd, System.DateTime dataDo, bool paragony) {
+            object[] results = this.Invoke("EksportCDNOptimaKontrahent", new object[] {
+                        dataOd,
+                        dataDo,
+                        paragony});
+            return ((System.Data.DataTable)(results[0]));
+        }
+        
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://selrotro.pl/EkportCDNOptimaPlatnosci", RequestNamespace="http://selrotro.pl/", ResponseNamespace="http://selrotro.pl/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public System.Data.DataTable EkportCDNOptimaPlatnosci(string rodzaj, string idDokumentow, int opcjaSplacenia) {
             object[] results = this.Invoke("EkportCDNOptimaPlatnosci", new object[] {
