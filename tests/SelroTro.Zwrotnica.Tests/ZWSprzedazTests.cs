@@ -97,6 +97,7 @@ namespace SelroTro.Zwrotnica.Tests
             Assert.Equal("2|0|2|0", string.Join("|", new[] { "F0", "F1", " 0", "P0" }.Select(f => new ZWRaport().ZwrocWzPozycjeRaport(DateTime.Today,
                 DateTime.Today, 0, f[0], f[1] == '1', kontr_id, false, 0).Rows.Count)));
             Assert.Equal(doksp, zw.WystawDokumentSp(doksp, 1m, 0, 0, uzyt_id, "K1", "", "", DateTime.Today, kontr_id));
+            Assert.Contains(doksp, zw.PobierzIndentWydrZb().Rows.Cast<DataRow>().Select(w => (int)w["dok_id"]));
 
             var faktura = zw.LoadInvoiceDataFromDatabase(doksp);
             Assert.Equal("FA/" + doksp, faktura.InvoiceNumber);

@@ -565,9 +565,7 @@ namespace SelroTro.Zwrotnica
             }
             else
             {
-                SelroTro.Zwrotnica.WSSprzedazRef.WSSprzedaz _serwis = new Zwrotnica.WSSprzedazRef.WSSprzedaz();
-                _serwis.CookieContainer = Ogolne.CLOgolne.UstawCiacho(_serwis.Url);
-
+                MotoDB.SVSprzedaz _serwis = new MotoDB.SVSprzedaz();
                 return _serwis.PobierzIndentWydrZb();
             }
         }
