@@ -88,7 +88,7 @@ namespace SelroTro.Zwrotnica.Tests
             using (var petla = new PetlaSoap("<GetPrintSettingsResponse xmlns=\"http://partsdealer.example/\"><GetPrintSettingsResult><DrukujKodGTU>true</DrukujKodGTU><DrukujKopieFaktury>false</DrukujKopieFaktury></GetPrintSettingsResult></GetPrintSettingsResponse>"))
             {
                 PrintsSettingsDTO ustawienia = null;
-                petla.Wywolaj(Usluga, ZwrotnicaRodzaj.SQLServer, () => ustawienia = new ZWWydrukiSzablony().GetSettings());
+                petla.Wywolaj(Usluga, ZwrotnicaRodzaj.WebSerwis, () => ustawienia = new ZWWydrukiSzablony().GetSettings());
                 Assert.Contains("GetPrintSettings", petla.AkcjaSoap);
                 Assert.True(ustawienia.DrukujKodGTU);
                 Assert.False(ustawienia.DrukujKopieFaktury);

@@ -116,7 +116,7 @@ namespace SelroTro.Zwrotnica.Tests
             using (var petla = new PetlaSoap("<AktualizujKontrahentaResponse xmlns=\"http://selrotro.pl/\"><AktualizujKontrahentaResult>84</AktualizujKontrahentaResult></AktualizujKontrahentaResponse>"))
             {
                 var zmiana = new List<ContractorUpdateParameterDto> { new ContractorUpdateParameterDto { Field = "miejscowosc", NewValue = "Gniezno" } };
-                petla.Wywolaj("Zwrotnica_WSKontrahentRef_WSKontrahent", ZwrotnicaRodzaj.xml0,
+                petla.Wywolaj("Zwrotnica_WSKontrahentRef_WSKontrahent", ZwrotnicaRodzaj.WebSerwis,
                     () => Assert.Equal('T', new ZWKontrahent().AktualizujKontrahenta(41, zmiana, "AS", "AS", true, 0, 7, "", null)));
                 Assert.Contains("<Field>miejscowosc</Field><NewValue>Gniezno</NewValue>", petla.Tresc);
             }

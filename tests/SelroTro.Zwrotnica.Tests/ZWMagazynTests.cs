@@ -91,7 +91,7 @@ namespace SelroTro.Zwrotnica.Tests
             using (var petla = new PetlaSoap("<GetLocalisationsBasedOnArticleIDResponse xmlns=\"http://selrotro.pl/\"><GetLocalisationsBasedOnArticleIDResult><LocalisationExpandedDTO><Id>4</Id><Name>B-02</Name><Warehouse>Glowny</Warehouse><State>1.5</State><IsDefault>true</IsDefault></LocalisationExpandedDTO></GetLocalisationsBasedOnArticleIDResult></GetLocalisationsBasedOnArticleIDResponse>"))
             {
                 Ogolne.Models.LocalisationExpandedDTO[] lokalizacje = null;
-                petla.Wywolaj(UstawienieMagazynu, ZwrotnicaRodzaj.Zwrotnica, () => lokalizacje = new ZWMagazyn().GetLocalisationsBasedOnArticleID(9, "Glowny"));
+                petla.Wywolaj(UstawienieMagazynu, ZwrotnicaRodzaj.WebSerwis, () => lokalizacje = new ZWMagazyn().GetLocalisationsBasedOnArticleID(9, "Glowny"));
                 var l = Assert.Single(lokalizacje);
                 Assert.Equal(new object[] { 4, "B-02", "Glowny", 1.5m, true }, new object[] { l.Id, l.Name, l.Warehouse, l.State, l.IsDefault });
                 Assert.Contains("<warehouseName>Glowny</warehouseName>", petla.Tresc);
@@ -100,7 +100,7 @@ namespace SelroTro.Zwrotnica.Tests
             {
                 MotoCls.LokalizacjaZwroty[] zwroty = null;
                 bool wynik = false;
-                petla.Wywolaj(UstawienieMagazynu, ZwrotnicaRodzaj.Zwrotnica, () => wynik = new ZWMagazyn().UsunBrakiDlaPozycjiPrzyjmowanychPodczasSprawdzania(5, 1, out zwroty));
+                petla.Wywolaj(UstawienieMagazynu, ZwrotnicaRodzaj.WebSerwis, () => wynik = new ZWMagazyn().UsunBrakiDlaPozycjiPrzyjmowanychPodczasSprawdzania(5, 1, out zwroty));
                 Assert.True(wynik);
                 var z = Assert.Single(zwroty);
                 Assert.Equal(new object[] { 12, "Zwroty", 2m }, new object[] { z.ArtId, z.Lokalizacja, z.Ilosc });
@@ -113,14 +113,14 @@ namespace SelroTro.Zwrotnica.Tests
             using (var petla = new PetlaSoap("<ZapiszLokalizacjeImportResponse xmlns=\"http://selrotro.pl/\"><ZapiszLokalizacjeImportResult>7</ZapiszLokalizacjeImportResult></ZapiszLokalizacjeImportResponse>"))
             {
                 int id = 0;
-                petla.Wywolaj(UstawienieMagazynu, ZwrotnicaRodzaj.Zwrotnica, () => id = new ZWMagazyn().ZapiszLokalizacje("C-03", 2, true));
+                petla.Wywolaj(UstawienieMagazynu, ZwrotnicaRodzaj.WebSerwis, () => id = new ZWMagazyn().ZapiszLokalizacje("C-03", 2, true));
                 Assert.Equal(7, id);
                 Assert.Equal("\"http://selrotro.pl/ZapiszLokalizacjeImport\"", petla.AkcjaSoap);
             }
             using (var petla = new PetlaSoap("<IsAnyDocumentsFromBranchBlockedByTerminalResponse xmlns=\"http://selrotro.pl/\"><IsAnyDocumentsFromBranchBlockedByTerminalResult>true</IsAnyDocumentsFromBranchBlockedByTerminalResult></IsAnyDocumentsFromBranchBlockedByTerminalResponse>"))
             {
                 bool zablokowane = false;
-                petla.Wywolaj(UstawienieMagazynu, ZwrotnicaRodzaj.Zwrotnica, () => zablokowane = new ZWMagazyn().IsAnyDocumentsFromBranchBlockedByTerminal(8));
+                petla.Wywolaj(UstawienieMagazynu, ZwrotnicaRodzaj.WebSerwis, () => zablokowane = new ZWMagazyn().IsAnyDocumentsFromBranchBlockedByTerminal(8));
                 Assert.True(zablokowane);
                 Assert.Contains("<branchId>8</branchId>", petla.Tresc);
             }

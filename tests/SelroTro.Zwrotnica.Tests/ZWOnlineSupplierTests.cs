@@ -75,7 +75,7 @@ namespace SelroTro.Zwrotnica.Tests
         {
             using (var petla = new PetlaSoap("<InsertSupplierResponse xmlns=\"http://partsdealer.example/\" />"))
             {
-                petla.Wywolaj(Usluga, ZwrotnicaRodzaj.Kooperant, () => new ZWOnlineSupplierDB().InsertSupplier(
+                petla.Wywolaj(Usluga, ZwrotnicaRodzaj.WebSerwis, () => new ZWOnlineSupplierDB().InsertSupplier(
                     new OnlineSupplierDTO(41, 7, "Hurtownia", "HW", "API", true, false, true, false, true, 4, "url")));
                 Assert.Contains("InsertSupplier", petla.AkcjaSoap);
                 Assert.Contains("<kontr_id>41</kontr_id><interfejs_id>7</interfejs_id><name>Hurtownia</name><shortName>HW</shortName>", petla.Tresc);
@@ -85,14 +85,14 @@ namespace SelroTro.Zwrotnica.Tests
             using (var petla = new PetlaSoap("<GetListOfSuppliersResponse xmlns=\"http://partsdealer.example/\"><GetListOfSuppliersResult><OnlineSupplierDBO><dos_id>9</dos_id><kontr_id>41</kontr_id><shortName>HW</shortName><isOrderCreateEnabled>true</isOrderCreateEnabled><orderAutomaticallyPriority xsi:nil=\"true\" xmlns:xsi=\"http://www.w3.org/2001/XMLSchema-instance\" /></OnlineSupplierDBO></GetListOfSuppliersResult></GetListOfSuppliersResponse>"))
             {
                 OnlineSupplierDTO[] lista = null;
-                petla.Wywolaj(Usluga, ZwrotnicaRodzaj.Kooperant, () => lista = new ZWOnlineSupplierDB().GetListOfSuppliers());
+                petla.Wywolaj(Usluga, ZwrotnicaRodzaj.WebSerwis, () => lista = new ZWOnlineSupplierDB().GetListOfSuppliers());
                 var d = Assert.Single(lista);
                 Assert.Equal(new object[] { 9, 41, "HW", true, null }, new object[] { d.dos_id, d.kontr_id, d.shortName, d.isOrderCreateEnabled, d.orderAutomaticallyPriority });
             }
             using (var petla = new PetlaSoap("<GetSupplierInterfacesResponse xmlns=\"http://partsdealer.example/\"><GetSupplierInterfacesResult><OnlineSupplierInterfaceDBO><interfejs_id>7</interfejs_id><name>api</name><visible_name>API hurtowni</visible_name></OnlineSupplierInterfaceDBO></GetSupplierInterfacesResult></GetSupplierInterfacesResponse>"))
             {
                 Dictionary<int, string> interfejsy = null;
-                petla.Wywolaj(Usluga, ZwrotnicaRodzaj.Kooperant, () => interfejsy = new ZWOnlineSupplierDB().GetSuppliersInterfacesDictionary());
+                petla.Wywolaj(Usluga, ZwrotnicaRodzaj.WebSerwis, () => interfejsy = new ZWOnlineSupplierDB().GetSuppliersInterfacesDictionary());
                 Assert.Equal("API hurtowni", Assert.Single(interfejsy, p => p.Key == 7).Value);
             }
         }
@@ -103,7 +103,7 @@ namespace SelroTro.Zwrotnica.Tests
             using (var petla = new PetlaSoap("<GetSuppliersForOrderPipelineResponse xmlns=\"http://partsdealer.example/\"><GetSuppliersForOrderPipelineResult><OnlineSupplierDBO><kontr_id>41</kontr_id><interfejs_id>7</interfejs_id></OnlineSupplierDBO></GetSuppliersForOrderPipelineResult></GetSuppliersForOrderPipelineResponse>"))
             {
                 List<OnlineSupplierForPipeline> potok = null;
-                petla.Wywolaj(Usluga, ZwrotnicaRodzaj.GlowniBaza, () => potok = new ZWOnlineSupplier().GetSuppliersForOrderPipeline(3));
+                petla.Wywolaj(Usluga, ZwrotnicaRodzaj.WebSerwis, () => potok = new ZWOnlineSupplier().GetSuppliersForOrderPipeline(3));
                 Assert.Contains("<branchId>3</branchId>", petla.Tresc);
                 var d = Assert.Single(potok);
                 Assert.Equal(new[] { 41, 7 }, new[] { d.kontr_id, d.interfejs_id });
@@ -111,7 +111,7 @@ namespace SelroTro.Zwrotnica.Tests
             using (var petla = new PetlaSoap("<GetPBRSimpleArticleResponse xmlns=\"http://partsdealer.example/\"><GetPBRSimpleArticleResult><Id xmlns=\"http://webservice.example/\">77</Id><Name xmlns=\"http://webservice.example/\">Filtr</Name><PrefixIndex xmlns=\"http://webservice.example/\">F 77</PrefixIndex></GetPBRSimpleArticleResult></GetPBRSimpleArticleResponse>"))
             {
                 SimpleArticleDTO artykul = null;
-                petla.Wywolaj(Usluga, ZwrotnicaRodzaj.GlowniBaza, () => artykul = new ZWOnlineArticlesDB().GetPBRSimpleArticle("F 77"));
+                petla.Wywolaj(Usluga, ZwrotnicaRodzaj.WebSerwis, () => artykul = new ZWOnlineArticlesDB().GetPBRSimpleArticle("F 77"));
                 Assert.Equal(new object[] { 77, "Filtr", "F 77" }, new object[] { artykul.Id, artykul.Name, artykul.PrefixIndex });
             }
         }

@@ -109,7 +109,7 @@ namespace SelroTro.Zwrotnica.Tests
             using (var petla = new PetlaSoap("<CorrectEntryPriceResponse xmlns=\"http://selrotro.pl/\"><CorrectEntryPriceResult><EntryId>31</EntryId><CorrectedEntryId>30</CorrectedEntryId><PriceBefore>18</PriceBefore><PriceAfter>15</PriceAfter></CorrectEntryPriceResult></CorrectEntryPriceResponse>"))
             {
                 MotoCls.Pozycje.EntryCorrectionDto korekta = null;
-                petla.Wywolaj(Ustawienie, ZwrotnicaRodzaj.Program, () => korekta = new ZWPozycje().CorrectEntryPrice(40, 20, 30, 15m, false, new Uzytkownik()));
+                petla.Wywolaj(Ustawienie, ZwrotnicaRodzaj.WebSerwis, () => korekta = new ZWPozycje().CorrectEntryPrice(40, 20, 30, 15m, false, new Uzytkownik()));
                 Assert.Equal("\"http://selrotro.pl/CorrectEntryPrice\"", petla.AkcjaSoap);
                 // Only the user's id goes to the web service.
                 Assert.Contains("<userId>" + Uzyt + "</userId>", petla.Tresc);
@@ -119,7 +119,7 @@ namespace SelroTro.Zwrotnica.Tests
             {
                 LokalizacjaZwroty[] zwroty = null;
                 int wynik = 0;
-                petla.Wywolaj(Ustawienie, ZwrotnicaRodzaj.Program, () => wynik = new ZWPozycje().UpdatePozycjiNaWz(7, 10m, 23m, 0m, 1m, "", 'N', 'F', Uzyt, 0, false, out zwroty));
+                petla.Wywolaj(Ustawienie, ZwrotnicaRodzaj.WebSerwis, () => wynik = new ZWPozycje().UpdatePozycjiNaWz(7, 10m, 23m, 0m, 1m, "", 'N', 'F', Uzyt, 0, false, out zwroty));
                 Assert.Equal(7, wynik);
                 var zwrot = Assert.IsType<LokalizacjaZwroty>(zwroty.Single());
                 Assert.Equal("15|C-02|2", zwrot.ArtId + "|" + zwrot.Lokalizacja + "|" + zwrot.Ilosc);
@@ -128,7 +128,7 @@ namespace SelroTro.Zwrotnica.Tests
             using (var petla = new PetlaSoap("<AktualizujPowiazaniePozycjiZDostawaIAktualizujMarzeResponse xmlns=\"http://selrotro.pl/\"><AktualizujPowiazaniePozycjiZDostawaIAktualizujMarzeResult><IsSuccess>false</IsSuccess><Message>Brak dostawy</Message></AktualizujPowiazaniePozycjiZDostawaIAktualizujMarzeResult></AktualizujPowiazaniePozycjiZDostawaIAktualizujMarzeResponse>"))
             {
                 Ogolne.Dto.Result wynik = null;
-                petla.Wywolaj(Ustawienie, ZwrotnicaRodzaj.Program, () => wynik = new ZWPozycje().AktualizujPowiazaniePozycjiZDostawaIAktualizujMarze(7, null, Uzyt));
+                petla.Wywolaj(Ustawienie, ZwrotnicaRodzaj.WebSerwis, () => wynik = new ZWPozycje().AktualizujPowiazaniePozycjiZDostawaIAktualizujMarze(7, null, Uzyt));
                 Assert.False(wynik.IsSuccess);
                 Assert.Equal("Brak dostawy", wynik.Message);
                 Assert.Contains("<pozycjaDostawyId xsi:nil=\"true\" />", petla.Tresc);
@@ -140,7 +140,7 @@ namespace SelroTro.Zwrotnica.Tests
         {
             using (var petla = new PetlaSoap("<InsertPositionReturnsPHResponse xmlns=\"http://selrotro.pl/\" />"))
             {
-                petla.Wywolaj(Ustawienie, ZwrotnicaRodzaj.Program, () => new ZWPozycje().InsertPositionReturnsPH(new[]
+                petla.Wywolaj(Ustawienie, ZwrotnicaRodzaj.WebSerwis, () => new ZWPozycje().InsertPositionReturnsPH(new[]
                 {
                     new PositionReturnPHDto { PositionId = 5, WzdId = 9, Quantity = 2m, Status = 1, ProtocolId = 4 }
                 }));
@@ -151,7 +151,7 @@ namespace SelroTro.Zwrotnica.Tests
             using (var petla = new PetlaSoap("<GetAllPositionReturnsPHWithCorrectStatusesResponse xmlns=\"http://selrotro.pl/\"><GetAllPositionReturnsPHWithCorrectStatusesResult><PositionReturnPHDtoWithArticlePropertiesDto><Id>3</Id><Status>2</Status><ProtocolId xsi:nil=\"true\" xmlns:xsi=\"http://www.w3.org/2001/XMLSchema-instance\" /><ArticleIndex>BOS 0986</ArticleIndex></PositionReturnPHDtoWithArticlePropertiesDto></GetAllPositionReturnsPHWithCorrectStatusesResult></GetAllPositionReturnsPHWithCorrectStatusesResponse>"))
             {
                 PositionReturnPHDtoWithArticlePropertiesDto[] zwroty = null;
-                petla.Wywolaj(Ustawienie, ZwrotnicaRodzaj.Program, () => zwroty = new ZWPozycje().GetAllPositionReturnsPHWithCorrectStatuses(new[] { 4 }, 8));
+                petla.Wywolaj(Ustawienie, ZwrotnicaRodzaj.WebSerwis, () => zwroty = new ZWPozycje().GetAllPositionReturnsPHWithCorrectStatuses(new[] { 4 }, 8));
                 var zwrot = zwroty.Single();
                 Assert.Equal("3|2||BOS 0986", zwrot.Id + "|" + zwrot.Status + "|" + zwrot.ProtocolId + "|" + zwrot.ArticleIndex);
                 Assert.Contains("<badStatuses><int>4</int></badStatuses><contractorId>8</contractorId>", petla.Tresc);
@@ -164,7 +164,7 @@ namespace SelroTro.Zwrotnica.Tests
             using (var petla = new PetlaSoap("<GetAllPositionsOfPzDDocumentsResponse xmlns=\"http://selrotro.pl/\"><GetAllPositionsOfPzDDocumentsResult><ClDokumentPzDPozycja><PozId>11</PozId><DokId>10</DokId><Ilosc>4</Ilosc><IloscZeskanowana>3</IloscZeskanowana></ClDokumentPzDPozycja></GetAllPositionsOfPzDDocumentsResult></GetAllPositionsOfPzDDocumentsResponse>"))
             {
                 ClDokumentPzDPozycja[] pozycje = null;
-                petla.Wywolaj("Zwrotnica_WSDostawaRef_WSDostawa", ZwrotnicaRodzaj.Program, () => pozycje = new ZWPozycje().GetAllPositionsOfPzDDocuments(10, Mag));
+                petla.Wywolaj("Zwrotnica_WSDostawaRef_WSDostawa", ZwrotnicaRodzaj.WebSerwis, () => pozycje = new ZWPozycje().GetAllPositionsOfPzDDocuments(10, Mag));
                 Assert.Equal("\"http://selrotro.pl/GetAllPositionsOfPzDDocuments\"", petla.AkcjaSoap);
                 var pozycja = pozycje.Single();
                 Assert.Equal("11|10|4|3", pozycja.PozId + "|" + pozycja.DokId + "|" + pozycja.Ilosc + "|" + pozycja.IloscZeskanowana);

@@ -186,21 +186,21 @@ namespace SelroTro.Zwrotnica.Tests
             using (var petla = new PetlaSoap("<LockSnapShotForEditingResponse xmlns=\"http://selrotro.pl/\"><LockSnapShotForEditingResult><Id>3</Id><WarehouseId>2</WarehouseId><LocalisationId>4</LocalisationId><ArticleId>9</ArticleId><State>1.5</State><Counted>1</Counted><LockedBy>7</LockedBy></LockSnapShotForEditingResult></LockSnapShotForEditingResponse>"))
             {
                 Ogolne.Models.Inventory.InventoryPartial pozycja = null;
-                petla.Wywolaj(UstawienieRemanentu, ZwrotnicaRodzaj.Zwrotnica, () => pozycja = zw.LockSnapShotForEditing(2, 9, 4, 7));
+                petla.Wywolaj(UstawienieRemanentu, ZwrotnicaRodzaj.WebSerwis, () => pozycja = zw.LockSnapShotForEditing(2, 9, 4, 7));
                 Assert.Equal(new object[] { 3, 2, 4, 9, 1.5m, 1m, 7 },
                     new object[] { pozycja.Id, pozycja.WarehouseId, pozycja.LocalisationId, pozycja.ArticleId, pozycja.State, pozycja.Counted, pozycja.LockedBy });
                 Assert.Equal("\"http://selrotro.pl/LockSnapShotForEditing\"", petla.AkcjaSoap);
             }
             using (var petla = new PetlaSoap("<ClosePartialInventoryResponse xmlns=\"http://selrotro.pl/\" />"))
             {
-                petla.Wywolaj(UstawienieRemanentu, ZwrotnicaRodzaj.Zwrotnica,
+                petla.Wywolaj(UstawienieRemanentu, ZwrotnicaRodzaj.WebSerwis,
                     () => zw.ClosePartialInventory(new ClosePartialInventoryDTO { WarehouseId = 2, LocalisationId = 4, UserId = 7 }));
                 Assert.Contains("<c><WarehouseId>2</WarehouseId><LocalisationId>4</LocalisationId><UserId>7</UserId></c>", petla.Tresc);
             }
             using (var petla = new PetlaSoap("<ZwrocDaneRaportKonfiguracjaResponse xmlns=\"http://selrotro.pl/\"><ZwrocDaneRaportKonfiguracjaResult><Positions>2</Positions><Counted>1</Counted><BookValue>90</BookValue><CountedValue>100</CountedValue><SurplusValue>20</SurplusValue><ShortageValue>10</ShortageValue></ZwrocDaneRaportKonfiguracjaResult></ZwrocDaneRaportKonfiguracjaResponse>"))
             {
                 Reports.ResultReportData raport = null;
-                petla.Wywolaj(UstawienieRemanentu, ZwrotnicaRodzaj.Zwrotnica,
+                petla.Wywolaj(UstawienieRemanentu, ZwrotnicaRodzaj.WebSerwis,
                     () => raport = zw.ZwrocDaneRaportKonfiguracja(new InputEOIYReportData { WarehouseId = 2, Year = 2024 }));
                 Assert.Equal(new object[] { 2, 1, 90m, 100m, 20m, 10m },
                     new object[] { raport.Positions, raport.Counted, raport.BookValue, raport.CountedValue, raport.SurplusValue, raport.ShortageValue });
@@ -214,7 +214,7 @@ namespace SelroTro.Zwrotnica.Tests
             using (var petla = new PetlaSoap("<PodsumowanieRemKomisResponse xmlns=\"http://selrotro.pl/\"><PodsumowanieRemKomisResult>1|0|5|5|0|0</PodsumowanieRemKomisResult></PodsumowanieRemKomisResponse>"))
             {
                 string podsumowanie = null;
-                petla.Wywolaj(UstawienieRemanentu, ZwrotnicaRodzaj.Zwrotnica, () => podsumowanie = zw.PodsumowanieRemKomis(3));
+                petla.Wywolaj(UstawienieRemanentu, ZwrotnicaRodzaj.WebSerwis, () => podsumowanie = zw.PodsumowanieRemKomis(3));
                 Assert.Equal("1|0|5|5|0|0", podsumowanie);
                 Assert.Equal("\"http://selrotro.pl/PodsumowanieRemKomis\"", petla.AkcjaSoap);
             }

@@ -69,7 +69,7 @@ namespace SelroTro.Zwrotnica.Tests
             using (var petla = new PetlaSoap("<PobierzRotacjeResponse xmlns=\"http://rotacja.example/\"><PobierzRotacjeResult><CLRotacja><ArtId>12</ArtId><Prefiks>R</Prefiks><Indeks>12</Indeks><Nazwa>Sprezyna</Nazwa><Srednia>2.5</Srednia><Zamowic>4</Zamowic><Okres1>3</Okres1></CLRotacja></PobierzRotacjeResult></PobierzRotacjeResponse>"))
             {
                 List<MotoCls.CLRotacja> rotacje = null;
-                petla.Wywolaj("Zwrotnica_WSRotacjaRef_WSRotacja", ZwrotnicaRodzaj.DataSnap,
+                petla.Wywolaj("Zwrotnica_WSRotacjaRef_WSRotacja", ZwrotnicaRodzaj.WebSerwis,
                     () => rotacje = new ZWRotacja().PobierzRotacje("R", 30, 1, 7, 3, "A", 0, 0, "", 0, true));
                 Assert.Contains("PobierzRotacje", petla.AkcjaSoap);
                 Assert.Contains("<filtrEmptyRotation>true</filtrEmptyRotation>", petla.Tresc);

@@ -98,19 +98,19 @@ namespace SelroTro.Zwrotnica.Tests
             using (var petla = new PetlaSoap("<GetArticleGTUResponse xmlns=\"http://dictionaries-service.example/\"><GetArticleGTUResult><GTUKod><Kod>GTU_07</Kod></GTUKod><GTUKod><Kod>GTU_12</Kod></GTUKod></GetArticleGTUResult></GetArticleGTUResponse>"))
             {
                 GTUKod[] kody = null;
-                petla.Wywolaj(Usluga, ZwrotnicaRodzaj.WD, () => kody = new ZWSlowniki().GetArticleGTU());
+                petla.Wywolaj(Usluga, ZwrotnicaRodzaj.WebSerwis, () => kody = new ZWSlowniki().GetArticleGTU());
                 Assert.Equal("\"http://dictionaries-service.example/GetArticleGTU\"", petla.AkcjaSoap);
                 Assert.Equal(new[] { "GTU_07", "GTU_12" }, kody.Select(k => k.Kod));
             }
             using (var petla = new PetlaSoap("<DelArticleGTUResponse xmlns=\"http://dictionaries-service.example/\" />"))
             {
-                petla.Wywolaj(Usluga, ZwrotnicaRodzaj.WD, () => new ZWSlowniki().DelArticleGTU(new GTUKod { Kod = "GTU_03" }, 9));
+                petla.Wywolaj(Usluga, ZwrotnicaRodzaj.WebSerwis, () => new ZWSlowniki().DelArticleGTU(new GTUKod { Kod = "GTU_03" }, 9));
                 Assert.Contains("<kod><Kod>GTU_03</Kod></kod><userId>9</userId>", petla.Tresc);
             }
             using (var petla = new PetlaSoap("<ZapiszRabatyDoProfilu_ksztaltowanieCenyResponse xmlns=\"http://dictionaries-service.example/\" />"))
             {
                 var jednostka = new DiscoutGroupsUnit { Position = new DiscoutGroupsUnit.DiscoutGroupPosition { DiscoutGroupId = 3, RotationId = 8 }, ProfileNo = 2, Value = 7.5m };
-                petla.Wywolaj(Usluga, ZwrotnicaRodzaj.WD, () => new ZWSlowniki().ZapiszRabatyDoProfilu_ksztaltowanieCeny(new List<DiscoutGroupsUnit> { jednostka }, null));
+                petla.Wywolaj(Usluga, ZwrotnicaRodzaj.WebSerwis, () => new ZWSlowniki().ZapiszRabatyDoProfilu_ksztaltowanieCeny(new List<DiscoutGroupsUnit> { jednostka }, null));
                 Assert.Contains("<DiscoutGroupsUnit><Position><DiscoutGroupId>3</DiscoutGroupId><SubGroupId>0</SubGroupId><RotationId>8</RotationId>", petla.Tresc);
                 Assert.Contains("<ProfileNo>2</ProfileNo><Value>7.5</Value>", petla.Tresc);
             }
@@ -122,14 +122,14 @@ namespace SelroTro.Zwrotnica.Tests
             using (var petla = new PetlaSoap("<ZwrocPrzelicznikiPrefiksResponse xmlns=\"http://dictionaries-service.example/\"><ZwrocPrzelicznikiPrefiksResult><string>BO|1.5</string><string>FE|2,25|stary</string></ZwrocPrzelicznikiPrefiksResult></ZwrocPrzelicznikiPrefiksResponse>"))
             {
                 Dictionary<string, decimal> przeliczniki = null;
-                petla.Wywolaj(Usluga, ZwrotnicaRodzaj.WD, () => przeliczniki = new ZWSlowniki().ZwrocPrzelicznikPrefiks());
+                petla.Wywolaj(Usluga, ZwrotnicaRodzaj.WebSerwis, () => przeliczniki = new ZWSlowniki().ZwrocPrzelicznikPrefiks());
                 Assert.Equal(new Dictionary<string, decimal> { { "BO", 1.5m }, { "FE", 2.25m } }, przeliczniki);
             }
             using (var petla = new PetlaSoap("<GetPositionByDiscoutNameResponse xmlns=\"http://dictionaries-service.example/\"><GetPositionByDiscoutNameResult>{\"Key\":7,\"Value\":[{\"Position\":{\"DiscoutGroupId\":3,\"SubGroupId\":4},\"ProfileNo\":7,\"Value\":5.5}]}</GetPositionByDiscoutNameResult></GetPositionByDiscoutNameResponse>"))
             {
                 int nrProfilu = -1;
                 List<DiscoutGroupsUnit> jednostki = null;
-                petla.Wywolaj(Usluga, ZwrotnicaRodzaj.WD, () => jednostki = new ZWSlowniki().GetPositionByDiscoutName("Hurt", out nrProfilu));
+                petla.Wywolaj(Usluga, ZwrotnicaRodzaj.WebSerwis, () => jednostki = new ZWSlowniki().GetPositionByDiscoutName("Hurt", out nrProfilu));
                 Assert.Contains("<discoutName>Hurt</discoutName>", petla.Tresc);
                 var jednostka = Assert.Single(jednostki);
                 Assert.Equal(new object[] { 7, 3, 4, 5.5m }, new object[] { nrProfilu, jednostka.Position.DiscoutGroupId, jednostka.Position.SubGroupId, jednostka.Value });
@@ -143,7 +143,7 @@ namespace SelroTro.Zwrotnica.Tests
             using (var petla = new PetlaSoap("<SaveNewBasedOnParentValueResponse xmlns=\"http://dictionaries-service.example/\"><SaveNewBasedOnParentValueResult>true</SaveNewBasedOnParentValueResult></SaveNewBasedOnParentValueResponse>"))
             {
                 bool wynik = false;
-                petla.Wywolaj(Usluga, ZwrotnicaRodzaj.WD, () => wynik = new ZWSlowniki().SaveNewBasedOnParentValue(
+                petla.Wywolaj(Usluga, ZwrotnicaRodzaj.WebSerwis, () => wynik = new ZWSlowniki().SaveNewBasedOnParentValue(
                     new Dictionary<string, decimal> { { "3", 1.5m } }, DictionaryPositionType.ProfileNo, miejsce));
                 Assert.True(wynik);
                 Assert.Contains("<additionalData>{\"3\":1.5}</additionalData><positionType>4</positionType>", petla.Tresc);
@@ -151,13 +151,13 @@ namespace SelroTro.Zwrotnica.Tests
             }
             using (var petla = new PetlaSoap("<SaveNewBasedOnParentValueResponse xmlns=\"http://dictionaries-service.example/\"><SaveNewBasedOnParentValueResult>false</SaveNewBasedOnParentValueResult></SaveNewBasedOnParentValueResponse>"))
             {
-                petla.Wywolaj(Usluga, ZwrotnicaRodzaj.WD, () => new ZWSlowniki().SaveNewBasedOnParentValue(12, DictionaryPositionType.SubGroup, miejsce));
+                petla.Wywolaj(Usluga, ZwrotnicaRodzaj.WebSerwis, () => new ZWSlowniki().SaveNewBasedOnParentValue(12, DictionaryPositionType.SubGroup, miejsce));
                 Assert.Contains("<positionType>1</positionType>", petla.Tresc);
                 Assert.DoesNotContain("<additionalData>", petla.Tresc);
             }
             using (var petla = new PetlaSoap("<RemoveDiscoutGroupFromDictionaryResponse xmlns=\"http://dictionaries-service.example/\" />"))
             {
-                petla.Wywolaj(Usluga, ZwrotnicaRodzaj.WD, () => new ZWSlowniki().RemoveDiscoutGroupFromDictionary(miejsce, DictionaryPositionType.Rotation));
+                petla.Wywolaj(Usluga, ZwrotnicaRodzaj.WebSerwis, () => new ZWSlowniki().RemoveDiscoutGroupFromDictionary(miejsce, DictionaryPositionType.Rotation));
                 Assert.Contains("<positionType>Rotation</positionType>", petla.Tresc);
             }
         }
@@ -167,7 +167,7 @@ namespace SelroTro.Zwrotnica.Tests
         {
             using (var petla = new PetlaSoap("<UstawPlatnoscGotowkaResponse xmlns=\"http://partsdealer.example/\" />"))
             {
-                petla.Wywolaj("Zwrotnica_WSInneRef_WSInne", ZwrotnicaRodzaj.WD, () => new ZWSlowniki().UstawPlatnoscGotowka(4));
+                petla.Wywolaj("Zwrotnica_WSInneRef_WSInne", ZwrotnicaRodzaj.WebSerwis, () => new ZWSlowniki().UstawPlatnoscGotowka(4));
                 Assert.Equal("\"http://partsdealer.example/UstawPlatnoscGotowka\"", petla.AkcjaSoap);
                 Assert.Contains("<nr_sposobu_platnosci>4</nr_sposobu_platnosci>", petla.Tresc);
             }

@@ -7,7 +7,7 @@ namespace OnlineSuppliers.API
     using System.Data.SqlClient;
 
     /// <summary>
-    /// Every method routes on CLOgolne.KierunekDane at call time: GlowniBaza sends the call to the
+    /// Every method routes on CLOgolne.KierunekDane at call time: WebSerwis sends the call to the
     /// WSInne web service, any other value goes to the local repository, so one instance can serve
     /// both modes if the setting changes between calls.
     /// </summary>
@@ -23,7 +23,7 @@ namespace OnlineSuppliers.API
         /// </summary>
         public string GetSupplierArticleId(int contractorId, int artId)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.GlowniBaza)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 var serwis = new WSInne();
                 // The cookie container is set for the service URL before the call and a fresh
@@ -38,7 +38,7 @@ namespace OnlineSuppliers.API
 
         public string GetSupplierArticleIdCyvedor(int contractorId, string cyvedorNumber)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.GlowniBaza)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 var serwis = new WSInne();
                 serwis.CookieContainer = CLOgolne.UstawCiacho(serwis.Url);
@@ -55,7 +55,7 @@ namespace OnlineSuppliers.API
         /// </summary>
         public int GetPBRArticleId(string cyvedorNumber)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.GlowniBaza)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 var serwis = new WSInne();
                 serwis.CookieContainer = CLOgolne.UstawCiacho(serwis.Url);
@@ -72,7 +72,7 @@ namespace OnlineSuppliers.API
         /// </summary>
         public void SaveSupplierArticleIdMapping(int contractorId, int artId, string symbol)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.GlowniBaza)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 var serwis = new WSInne();
                 serwis.CookieContainer = CLOgolne.UstawCiacho(serwis.Url);
@@ -89,7 +89,7 @@ namespace OnlineSuppliers.API
 
         public string GetPBRMotoNumber(int articleId)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.GlowniBaza)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 var serwis = new WSInne();
                 serwis.CookieContainer = CLOgolne.UstawCiacho(serwis.Url);
@@ -102,7 +102,7 @@ namespace OnlineSuppliers.API
 
         public string GetSupplierArticleIdBasedOnContractorId(int contractorId, int articleId)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.GlowniBaza)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 var serwis = new WSInne();
                 serwis.CookieContainer = CLOgolne.UstawCiacho(serwis.Url);
@@ -119,7 +119,7 @@ namespace OnlineSuppliers.API
         /// </summary>
         public void UpdateSupplierArticleIdMapping(int contractorId, int artId, string symbol)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.GlowniBaza)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 var serwis = new WSInne();
                 serwis.CookieContainer = CLOgolne.UstawCiacho(serwis.Url);
@@ -138,7 +138,7 @@ namespace OnlineSuppliers.API
         /// </summary>
         public SimpleArticleDTO GetPBRSimpleArticle(string prefiksIndeks)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.GlowniBaza)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 var serwis = new WSInne();
                 serwis.CookieContainer = CLOgolne.UstawCiacho(serwis.Url);
@@ -155,7 +155,7 @@ namespace OnlineSuppliers.API
         /// </summary>
         public SimpleArticleDTO GetPBRSimpleArticleByOnlineSupplierSymbol(string symbol)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.GlowniBaza)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 var serwis = new WSInne();
                 serwis.CookieContainer = CLOgolne.UstawCiacho(serwis.Url);

@@ -23,7 +23,7 @@ namespace OnlineSuppliers.API
         /// </summary>
         public List<string> GetInvoicesNotExistingInDatabase(List<string> invoices, int kontr_id)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.GlowniBaza)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 var serwis = new WSInne();
                 serwis.CookieContainer = CLOgolne.UstawCiacho(serwis.Url);

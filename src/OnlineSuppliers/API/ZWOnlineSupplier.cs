@@ -12,13 +12,13 @@ namespace OnlineSuppliers.API
 
     /// <summary>
     /// Supplier settings, order-routing suppliers and request/error logs, each sent to the WSInne
-    /// service when KierunekDane is GlowniBaza and otherwise handled locally.
+    /// service when KierunekDane is WebSerwis and otherwise handled locally.
     /// </summary>
     public class ZWOnlineSupplier
     {
         public string GetSupplierConfigurationForContractor(int contractorId)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.GlowniBaza)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 var serwis = new WSInne();
                 serwis.CookieContainer = CLOgolne.UstawCiacho(serwis.Url);
@@ -34,7 +34,7 @@ namespace OnlineSuppliers.API
         /// </summary>
         public string GetSupplierConfiguration(int contractorId, int branchId)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.GlowniBaza)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 var serwis = new WSInne();
                 serwis.CookieContainer = CLOgolne.UstawCiacho(serwis.Url);
@@ -47,7 +47,7 @@ namespace OnlineSuppliers.API
 
         public int GetSupplierInterfaceId(int contractorId)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.GlowniBaza)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 var serwis = new WSInne();
                 serwis.CookieContainer = CLOgolne.UstawCiacho(serwis.Url);
@@ -64,7 +64,7 @@ namespace OnlineSuppliers.API
         /// </summary>
         public void SaveSupplierConfiguration(int contractorId, string configuration)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.GlowniBaza)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 var serwis = new WSInne();
                 serwis.CookieContainer = CLOgolne.UstawCiacho(serwis.Url);
@@ -79,7 +79,7 @@ namespace OnlineSuppliers.API
 
         public List<OnlineSupplierForPipeline> GetSuppliersForOrderPipeline(int branchId)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.GlowniBaza)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 var serwis = new WSInne();
                 serwis.CookieContainer = CLOgolne.UstawCiacho(serwis.Url);
@@ -99,7 +99,7 @@ namespace OnlineSuppliers.API
         /// </summary>
         public void LogError(int supplier, string method, string exceptionMessage)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.GlowniBaza)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 var serwis = new WSInne();
                 serwis.CookieContainer = CLOgolne.UstawCiacho(serwis.Url);
@@ -118,7 +118,7 @@ namespace OnlineSuppliers.API
         /// </summary>
         public int LogRequest(int method, int supplierInterfaceId, string request, string guid = "", int pbrId = -1)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.GlowniBaza)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 var serwis = new WSInne();
                 serwis.CookieContainer = CLOgolne.UstawCiacho(serwis.Url);
@@ -135,7 +135,7 @@ namespace OnlineSuppliers.API
         /// </summary>
         public void LogResponse(int requestId, string requestResponse)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.GlowniBaza)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 var serwis = new WSInne();
                 serwis.CookieContainer = CLOgolne.UstawCiacho(serwis.Url);

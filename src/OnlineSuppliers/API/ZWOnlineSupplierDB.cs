@@ -16,7 +16,7 @@ namespace OnlineSuppliers.API
 
     /// <summary>
     /// Facade over online suppliers: every method reads CLOgolne.KierunekDane on each call and
-    /// sends it either to the WSInne web service (Kooperant) or to the local repositories, so a
+    /// sends it either to the WSInne web service (WebSerwis) or to the local repositories, so a
     /// mode change takes effect on the next call.
     /// </summary>
     public class ZWOnlineSupplierDB
@@ -26,7 +26,7 @@ namespace OnlineSuppliers.API
         #region Dostawca
         public void InsertSupplier(OnlineSupplierDTO supplier)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.Kooperant)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 // A new proxy per call; the cookie container must be set before the request so the
                 // service receives the session cookie from CLOgolne.UstawCiacho for this proxy's
@@ -48,7 +48,7 @@ namespace OnlineSuppliers.API
 
         public void UpdateSupplier(OnlineSupplierDTO  supplier)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.Kooperant)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 WSInne zwrotnica = new WSInne();
                 zwrotnica.CookieContainer = CLOgolne.UstawCiacho(zwrotnica.Url);
@@ -66,7 +66,7 @@ namespace OnlineSuppliers.API
 
         public void UpdateSuppliersConnectionData(int contractorId, String connectionData)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.Kooperant)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 WSInne zwrotnica = new WSInne();
                 zwrotnica.CookieContainer = CLOgolne.UstawCiacho(zwrotnica.Url);
@@ -85,7 +85,7 @@ namespace OnlineSuppliers.API
 
         public void DeleteSupplier(int contractorId)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.Kooperant)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 WSInne zwrotnica = new WSInne();
                 zwrotnica.CookieContainer = CLOgolne.UstawCiacho(zwrotnica.Url);
@@ -109,7 +109,7 @@ namespace OnlineSuppliers.API
         public Dictionary<Int32, String> GetSuppliersInterfacesDictionary()
         {
             OnlineSuppliers.Structures.Models.OnlineSupplierInterfaceDBO[] suppliersInterfaces;
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.Kooperant)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 WSInne zwrotnica = new WSInne();
                 zwrotnica.CookieContainer = CLOgolne.UstawCiacho(zwrotnica.Url);
@@ -129,7 +129,7 @@ namespace OnlineSuppliers.API
             
         public void DeleteSupplierByContractorId(int contractorId)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.Kooperant)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 WSInne zwrotnica = new WSInne();
                 zwrotnica.CookieContainer = CLOgolne.UstawCiacho(zwrotnica.Url);
@@ -147,7 +147,7 @@ namespace OnlineSuppliers.API
 
         public OnlineSupplierDTO[] GetListOfSuppliers()
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.Kooperant)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 WSInne zwrotnica = new WSInne();
                 zwrotnica.CookieContainer = CLOgolne.UstawCiacho(zwrotnica.Url);
@@ -163,7 +163,7 @@ namespace OnlineSuppliers.API
 
         public OnlineSupplierDTO[] GetListOfSuppliersByActionPermission(int permissionType)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.Kooperant)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 WSInne zwrotnica = new WSInne();
                 zwrotnica.CookieContainer = CLOgolne.UstawCiacho(zwrotnica.Url);
@@ -181,7 +181,7 @@ namespace OnlineSuppliers.API
 
         public OnlineSupplierDTO[] GetListOfSuppliersByArticleMapping(int[] articlesIds)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.Kooperant)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 WSInne zwrotnica = new WSInne();
                 zwrotnica.CookieContainer = CLOgolne.UstawCiacho(zwrotnica.Url);
@@ -199,7 +199,7 @@ namespace OnlineSuppliers.API
 
         public OnlineSupplierDTO GetSupplier(int contractorId)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.Kooperant)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 WSInne zwrotnica = new WSInne();
                 zwrotnica.CookieContainer = CLOgolne.UstawCiacho(zwrotnica.Url);
@@ -216,7 +216,7 @@ namespace OnlineSuppliers.API
 
         public OnlineSupplierDTO GetSupplierByAbbreviation(String abbreviation)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.Kooperant)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 WSInne zwrotnica = new WSInne();
                 zwrotnica.CookieContainer = CLOgolne.UstawCiacho(zwrotnica.Url);
@@ -235,7 +235,7 @@ namespace OnlineSuppliers.API
         /// </summary>
         public Boolean CheckIfContractorIsOnlineSupplier(int contractorId)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.Kooperant)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 WSInne zwrotnica = new WSInne();
                 zwrotnica.CookieContainer = CLOgolne.UstawCiacho(zwrotnica.Url);
@@ -257,7 +257,7 @@ namespace OnlineSuppliers.API
         /// </summary>
         public OnlineSupplierInterfacesDTO[] GetSupplierInterfaces()
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.Kooperant)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 WSInne zwrotnica = new WSInne();
                 zwrotnica.CookieContainer = CLOgolne.UstawCiacho(zwrotnica.Url);
@@ -282,7 +282,7 @@ namespace OnlineSuppliers.API
             // Sends the whole priority array at once; the remote call maps to the service's
             // OnlinePriorityDBO and the local one to the Structures model, and the two operations
             // have different names.
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.Kooperant)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 WSInne zwrotnica = new WSInne();
                 zwrotnica.CookieContainer = CLOgolne.UstawCiacho(zwrotnica.Url);

@@ -16,7 +16,7 @@ namespace SelroTro.Zwrotnica
 {
     /// <summary>
     /// This class routes each contractor operation to the ASMX proxy WSKontrahentRef.WSKontrahent
-    /// when CLOgolne.KierunekDane equals ZwrotnicaRodzaj.xml0, and to the local SV* classes for any
+    /// when CLOgolne.KierunekDane equals ZwrotnicaRodzaj.WebSerwis, and to the local SV* classes for any
     /// other value. The route is read anew on every call, so a change takes effect from the next
     /// call. Every call also builds a fresh proxy, and nothing is kept between calls. Both branches
     /// of a method must keep the same parameters and meaning, because callers cannot tell which
@@ -26,7 +26,7 @@ namespace SelroTro.Zwrotnica
     {
         public string[] ZaladujKontrahentowStrona(string sort, string wartosc_sortu, int kontr_id, int ile, bool dol_gora, bool aktywni_wszyscy, int typ, int nr_obslugi, bool ostatnia, string filtr, ContractorSearchCriteria searchCriteria)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.xml0)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 WSKontrahentRef.WSKontrahent serwis = new WSKontrahentRef.WSKontrahent();
                 // The cookie container is set on the new proxy before any call, because an ASMX
@@ -61,7 +61,7 @@ namespace SelroTro.Zwrotnica
 
         public DataTable ZaladujKontrahenta(int kontr_id)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.xml0)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 WSKontrahentRef.WSKontrahent serwis = new WSKontrahentRef.WSKontrahent();
                 serwis.CookieContainer = CLOgolne.UstawCiacho(serwis.Url);
@@ -76,7 +76,7 @@ namespace SelroTro.Zwrotnica
 
         public DataTable ZaladujKontrahenta(string kontrahentSkrot)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.xml0)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 WSKontrahentRef.WSKontrahent serwis = new WSKontrahentRef.WSKontrahent();
                 serwis.CookieContainer = CLOgolne.UstawCiacho(serwis.Url);
@@ -93,7 +93,7 @@ namespace SelroTro.Zwrotnica
 
         public DataTable ZaladujWszystkichKontrahentow(bool tylko_aktywni, int nr_obslugi)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.xml0)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 WSKontrahentRef.WSKontrahent serwis = new WSKontrahentRef.WSKontrahent();
                 serwis.CookieContainer = CLOgolne.UstawCiacho(serwis.Url);
@@ -108,7 +108,7 @@ namespace SelroTro.Zwrotnica
 
         public char ZapiszKontrahenta(ContractorInsertParameterDto[] values, string skrot, Dictionary<int, string> rabaty, int[] brak_bezpiecznika, string[] min_marza, int uzytid, DcKontrOdbiorca odbiorca, out int kontr_id)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.xml0)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 // The proxy takes discounts as strings, so each dictionary entry becomes one
                 // "key|value" string. For example, key 12 with value "7.5" becomes "12|7.5". The
@@ -158,7 +158,7 @@ namespace SelroTro.Zwrotnica
 
         public bool ImportujRabatyKontrahenta(int kontr_id, Dictionary<int, string> rabaty)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.xml0)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 // This is the same "key|value" flattening as in ZapiszKontrahenta. For example,
                 // {3: "10"} is sent as ["3|10"]. A null rabaty throws here, before the proxy is
@@ -184,7 +184,7 @@ namespace SelroTro.Zwrotnica
 
         public DataTable ZaladujSlownikSposobPlatnosci()
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.xml0)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 WSKontrahentRef.WSKontrahent serwis = new WSKontrahentRef.WSKontrahent();
                 serwis.CookieContainer = CLOgolne.UstawCiacho(serwis.Url);
@@ -203,7 +203,7 @@ namespace SelroTro.Zwrotnica
         /// </summary>
         public decimal? ZwrocMotoProfitMnoznik(int Kontr_id)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.xml0)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 WSKontrahentRef.WSKontrahent kontrahent = new WSKontrahentRef.WSKontrahent();
                 kontrahent.CookieContainer = CLOgolne.UstawCiacho(kontrahent.Url);
@@ -218,7 +218,7 @@ namespace SelroTro.Zwrotnica
 
         public string ZwrocMotoProfitSegment(int Kontr_id)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.xml0)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 WSKontrahentRef.WSKontrahent kontrahent = new WSKontrahentRef.WSKontrahent();
                 kontrahent.CookieContainer = CLOgolne.UstawCiacho(kontrahent.Url);
@@ -233,7 +233,7 @@ namespace SelroTro.Zwrotnica
 
         public DataTable ZaladujSlownikObsluga()
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.xml0)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 WSKontrahentRef.WSKontrahent serwis = new WSKontrahentRef.WSKontrahent();
                 serwis.CookieContainer = CLOgolne.UstawCiacho(serwis.Url);
@@ -248,7 +248,7 @@ namespace SelroTro.Zwrotnica
 
         public string[] ZaladujSlownikFaktor()
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.xml0)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 WSKontrahentRef.WSKontrahent serwis = new WSKontrahentRef.WSKontrahent();
                 serwis.CookieContainer = CLOgolne.UstawCiacho(serwis.Url);
@@ -265,7 +265,7 @@ namespace SelroTro.Zwrotnica
 
         public bool UsunKontrahenta(int kontr_id)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.xml0)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 WSKontrahentRef.WSKontrahent serwis = new WSKontrahentRef.WSKontrahent();
                 serwis.CookieContainer = CLOgolne.UstawCiacho(serwis.Url);
@@ -284,7 +284,7 @@ namespace SelroTro.Zwrotnica
         /// </summary>
         public string[] ZwrocFilieKontrahentaNIP(decimal kontr_id)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.xml0)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 WSKontrahentRef.WSKontrahent serwis = new WSKontrahentRef.WSKontrahent();
                 serwis.CookieContainer = CLOgolne.UstawCiacho(serwis.Url);
@@ -302,7 +302,7 @@ namespace SelroTro.Zwrotnica
         /// </summary>
         public string[] ZwrocFilieKontrahentaFIKS(decimal kontr_id)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.xml0)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 WSKontrahentRef.WSKontrahent serwis = new WSKontrahentRef.WSKontrahent();
                 serwis.CookieContainer = CLOgolne.UstawCiacho(serwis.Url);
@@ -317,7 +317,7 @@ namespace SelroTro.Zwrotnica
 
         public DataTable ZwrocWierzytelnosciKontrahenta(Int32[] kontr_id, int obsluga_id,int sposob_plat)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.xml0)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 WSKontrahentRef.WSKontrahent serwis = new WSKontrahentRef.WSKontrahent();
                 serwis.CookieContainer = CLOgolne.UstawCiacho(serwis.Url);
@@ -334,7 +334,7 @@ namespace SelroTro.Zwrotnica
 
         public Int32[] ZwrocListeKontr_id()
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.xml0)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 WSKontrahentRef.WSKontrahent serwis = new WSKontrahentRef.WSKontrahent();
                 serwis.CookieContainer = CLOgolne.UstawCiacho(serwis.Url);
@@ -351,7 +351,7 @@ namespace SelroTro.Zwrotnica
 
         public string[] DajHistorieKontrahenta(int iKontr_id)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.xml0)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 WSKontrahentRef.WSKontrahent serwis = new WSKontrahentRef.WSKontrahent();
                 serwis.CookieContainer = CLOgolne.UstawCiacho(serwis.Url);
@@ -367,7 +367,7 @@ namespace SelroTro.Zwrotnica
 
         public bool UsunZHistoriiKontrahenta(int iKontr_id, DateTime iDataDo)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.xml0)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 WSKontrahentRef.WSKontrahent serwis = new WSKontrahentRef.WSKontrahent();
                 serwis.CookieContainer = CLOgolne.UstawCiacho(serwis.Url);
@@ -383,7 +383,7 @@ namespace SelroTro.Zwrotnica
 
         public string[] ZwrocStatusySpolek(bool odwrocony)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.xml0)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 WSKontrahentRef.WSKontrahent serwis = new WSKontrahentRef.WSKontrahent();
                 serwis.CookieContainer = CLOgolne.UstawCiacho(serwis.Url);
@@ -398,7 +398,7 @@ namespace SelroTro.Zwrotnica
 
         public string[] ZwrocNumeryPesel(int kontrId)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.xml0)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 WSKontrahentRef.WSKontrahent serwis = new WSKontrahentRef.WSKontrahent();
                 serwis.CookieContainer = CLOgolne.UstawCiacho(serwis.Url);
@@ -413,7 +413,7 @@ namespace SelroTro.Zwrotnica
 
         public bool ZapiszNumeryPesel(int kontrId, string[] numeryPesel, int uzytId)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.xml0)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 WSKontrahentRef.WSKontrahent serwis = new WSKontrahentRef.WSKontrahent();
                 serwis.CookieContainer = CLOgolne.UstawCiacho(serwis.Url);
@@ -428,7 +428,7 @@ namespace SelroTro.Zwrotnica
 
         public string ZwrocAktualnePrzeterminowanie(int kontr_id, string nip, bool wz_jako_wierzytelnosc, int filia_id, out decimal wz_kwota)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.xml0)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 WSKontrahentRef.WSKontrahent serwis = new WSKontrahentRef.WSKontrahent();
                 serwis.CookieContainer = CLOgolne.UstawCiacho(serwis.Url);
@@ -446,7 +446,7 @@ namespace SelroTro.Zwrotnica
         public char AktualizujKontrahenta(int kontr_id, List<ContractorUpdateParameterDto> lista_update, string skrot, string stary_skrot, bool sprawdzaj_skrot, int record_update,
             int uzyt_id, string f_hist, DcKontrOdbiorca odbiorca)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.xml0)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 // The same four receiver fields are copied as in ZapiszKontrahenta. A null
                 // odbiorca leaves odbiorcaRef null.
@@ -482,7 +482,7 @@ namespace SelroTro.Zwrotnica
 
         public DcKontrOdbiorca ZwrocDaneOdbiorcy(int kontrId)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.xml0)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 WSKontrahentRef.WSKontrahent serwis = new WSKontrahentRef.WSKontrahent();
                 serwis.CookieContainer = CLOgolne.UstawCiacho(serwis.Url);
@@ -511,7 +511,7 @@ namespace SelroTro.Zwrotnica
 
         public bool ZapiszRabatyKontrahenta(int kontr_id, Dictionary<int, string> rabaty, int[] brak_bezpiecznika, string[] min_marza)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.xml0)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 // This is the same "key|value" flattening as in ZapiszKontrahenta and
                 // ImportujRabatyKontrahenta. brak_bezpiecznika and min_marza are passed on
@@ -534,7 +534,7 @@ namespace SelroTro.Zwrotnica
 
         public DiscountDTO[] ZwrocRabatyKontrahenta(int kontr_id, int baza, bool zerowac_ujemne)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.xml0)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 WSKontrahentRef.WSKontrahent serwis = new WSKontrahentRef.WSKontrahent();
                 serwis.CookieContainer = CLOgolne.UstawCiacho(serwis.Url);
@@ -556,7 +556,7 @@ namespace SelroTro.Zwrotnica
 
         public string[] DajListeKontrahentow(string prefiks)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.xml0)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 WSKontrahentRef.WSKontrahent serwis = new WSKontrahentRef.WSKontrahent();
                 serwis.CookieContainer = CLOgolne.UstawCiacho(serwis.Url);
@@ -571,7 +571,7 @@ namespace SelroTro.Zwrotnica
 
         public String ZablokujKontrahentaDoEdycji(int kontr_id, int uzyt_id)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.xml0)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 WSKontrahentRef.WSKontrahent serwis = new WSKontrahentRef.WSKontrahent();
                 serwis.CookieContainer = CLOgolne.UstawCiacho(serwis.Url);
@@ -589,7 +589,7 @@ namespace SelroTro.Zwrotnica
 
         public void ZwolnijKontrahentaDoEdycji(int kontr_id)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.xml0)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 WSKontrahentRef.WSKontrahent serwis = new WSKontrahentRef.WSKontrahent();
                 serwis.CookieContainer = CLOgolne.UstawCiacho(serwis.Url);
@@ -606,7 +606,7 @@ namespace SelroTro.Zwrotnica
 
         public string SprawdzBlokadeKontrahentaDoEdycji(int kontr_id)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.xml0)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 WSKontrahentRef.WSKontrahent serwis = new WSKontrahentRef.WSKontrahent();
                 serwis.CookieContainer = CLOgolne.UstawCiacho(serwis.Url);
@@ -621,7 +621,7 @@ namespace SelroTro.Zwrotnica
 
         public DataTable SprawdzKontrahentaMPF()
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.xml0)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 WSKontrahentRef.WSKontrahent serwis = new WSKontrahentRef.WSKontrahent();
                 serwis.CookieContainer = CLOgolne.UstawCiacho(serwis.Url);
@@ -636,7 +636,7 @@ namespace SelroTro.Zwrotnica
 
         public DataTable SprawdzNIP(string nip)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.xml0)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 WSKontrahentRef.WSKontrahent serwis = new WSKontrahentRef.WSKontrahent();
                 serwis.CookieContainer = CLOgolne.UstawCiacho(serwis.Url);
@@ -651,7 +651,7 @@ namespace SelroTro.Zwrotnica
 
         public DataTable SprawdzFiks(string fiks)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.xml0)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 WSKontrahentRef.WSKontrahent serwis = new WSKontrahentRef.WSKontrahent();
                 serwis.CookieContainer = CLOgolne.UstawCiacho(serwis.Url);
@@ -666,7 +666,7 @@ namespace SelroTro.Zwrotnica
 
         public DataTable ZaladujKontrahentowRodzajKraj(string rodzaj)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.xml0)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 WSKontrahentRef.WSKontrahent serwis = new WSKontrahentRef.WSKontrahent();
                 serwis.CookieContainer = CLOgolne.UstawCiacho(serwis.Url);
@@ -681,7 +681,7 @@ namespace SelroTro.Zwrotnica
 
         public DataTable ZaladujDaneHistKontr(int kontr_id, DateTime data)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.xml0)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 WSKontrahentRef.WSKontrahent serwis = new WSKontrahentRef.WSKontrahent();
                 serwis.CookieContainer = CLOgolne.UstawCiacho(serwis.Url);
@@ -696,7 +696,7 @@ namespace SelroTro.Zwrotnica
 
         public DataTable EksportKontrahentow(bool aktywni_wszyscy, int nr_obslugi, bool admin)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.xml0)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 WSKontrahentRef.WSKontrahent serwis = new WSKontrahentRef.WSKontrahent();
                 serwis.CookieContainer = CLOgolne.UstawCiacho(serwis.Url);
@@ -713,7 +713,7 @@ namespace SelroTro.Zwrotnica
 
         public void ZmienProfilRabatKontr(int kontr_id, int nr_profilu, int uzyt_id, int old_prof)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.xml0)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 WSKontrahentRef.WSKontrahent serwis = new WSKontrahentRef.WSKontrahent();
                 serwis.CookieContainer = CLOgolne.UstawCiacho(serwis.Url);
@@ -730,7 +730,7 @@ namespace SelroTro.Zwrotnica
 
         public string ZwrocKontrahentAktywny(int kontr_id)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.xml0)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 WSKontrahentRef.WSKontrahent serwis = new WSKontrahentRef.WSKontrahent();
                 serwis.CookieContainer = CLOgolne.UstawCiacho(serwis.Url);
@@ -745,7 +745,7 @@ namespace SelroTro.Zwrotnica
 
         public int ZwrocKontrahentaMpf()
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.xml0)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 WSKontrahentRef.WSKontrahent serwis = new WSKontrahentRef.WSKontrahent();
                 serwis.CookieContainer = CLOgolne.UstawCiacho(serwis.Url);
@@ -760,7 +760,7 @@ namespace SelroTro.Zwrotnica
 
         public string[] RaportRezerwacjiZaleglych(int kontrId)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.xml0)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 WSKontrahentRef.WSKontrahent serwis = new WSKontrahentRef.WSKontrahent();
                 serwis.CookieContainer = CLOgolne.UstawCiacho(serwis.Url);
@@ -775,7 +775,7 @@ namespace SelroTro.Zwrotnica
 
         public DataTable ZwrocDostawcow(bool tylko_zagraniczni)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.xml0)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 WSKontrahentRef.WSKontrahent serwis = new WSKontrahentRef.WSKontrahent();
                 serwis.CookieContainer = CLOgolne.UstawCiacho(serwis.Url);
@@ -790,7 +790,7 @@ namespace SelroTro.Zwrotnica
 
         public DataTable ZaladujZablokowanychKontrahentow()
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.xml0)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 WSKontrahentRef.WSKontrahent serwis = new WSKontrahentRef.WSKontrahent();
                 serwis.CookieContainer = CLOgolne.UstawCiacho(serwis.Url);
@@ -805,7 +805,7 @@ namespace SelroTro.Zwrotnica
 
         public void OdblokujKontrahenta(int kontr_id)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.xml0)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 WSKontrahentRef.WSKontrahent serwis = new WSKontrahentRef.WSKontrahent();
                 serwis.CookieContainer = CLOgolne.UstawCiacho(serwis.Url);
@@ -821,7 +821,7 @@ namespace SelroTro.Zwrotnica
 
         public DataTable ZaladujNazwyWszystkichKontrahentow(int nr_obslugi)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.xml0)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 WSKontrahentRef.WSKontrahent serwis = new WSKontrahentRef.WSKontrahent();
                 serwis.CookieContainer = CLOgolne.UstawCiacho(serwis.Url);
@@ -836,7 +836,7 @@ namespace SelroTro.Zwrotnica
 
         public void SaveMotoProfit(string nip, DateTime dateFrom, string segment, decimal multiplier)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.xml0)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 WSKontrahentRef.WSKontrahent serwis = new WSKontrahentRef.WSKontrahent();
                 serwis.CookieContainer = CLOgolne.UstawCiacho(serwis.Url);
@@ -853,7 +853,7 @@ namespace SelroTro.Zwrotnica
 
         public int KopiujKontrahenta(int kontr_id, int uzyt_id)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.xml0)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 WSKontrahentRef.WSKontrahent serwis = new WSKontrahentRef.WSKontrahent();
                 serwis.CookieContainer = CLOgolne.UstawCiacho(serwis.Url);
@@ -868,7 +868,7 @@ namespace SelroTro.Zwrotnica
 
         public void UsunRabatyIndywidualne(int kontr_id)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.xml0)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 WSKontrahentRef.WSKontrahent serwis = new WSKontrahentRef.WSKontrahent();
                 serwis.CookieContainer = CLOgolne.UstawCiacho(serwis.Url);
@@ -885,7 +885,7 @@ namespace SelroTro.Zwrotnica
 
         public string WyznaczNrMotonet()
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.xml0)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 WSKontrahentRef.WSKontrahent serwis = new WSKontrahentRef.WSKontrahent();
                 serwis.CookieContainer = CLOgolne.UstawCiacho(serwis.Url);
@@ -900,7 +900,7 @@ namespace SelroTro.Zwrotnica
 
         public bool SprawdzNumerMotonet(string motonet)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.xml0)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 WSKontrahentRef.WSKontrahent serwis = new WSKontrahentRef.WSKontrahent();
                 serwis.CookieContainer = CLOgolne.UstawCiacho(serwis.Url);
@@ -915,7 +915,7 @@ namespace SelroTro.Zwrotnica
 
         public decimal ZmienKontrahentaOczek(int poz_id, int kontr_id_new, int nr_waluty, int uzyt_id, bool przelicz_cene)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.xml0)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 WSKontrahentRef.WSKontrahent serwis = new WSKontrahentRef.WSKontrahent();
                 serwis.CookieContainer = CLOgolne.UstawCiacho(serwis.Url);
@@ -931,7 +931,7 @@ namespace SelroTro.Zwrotnica
 
         public DataTable ZwrocEdiKontrahenta(int kontrId)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.xml0)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 WSKontrahentRef.WSKontrahent serwis = new WSKontrahentRef.WSKontrahent();
                 serwis.CookieContainer = CLOgolne.UstawCiacho(serwis.Url);
@@ -948,7 +948,7 @@ namespace SelroTro.Zwrotnica
             string panstwo, string nip, bool aktywny, string ediIdNasze, string ediIdTypeNasze, string dodatkoweDane, string wymianaTyp,
             string login, string haslo, string apiId, string kodUmowy, string host)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.xml0)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 WSKontrahentRef.WSKontrahent serwis = new WSKontrahentRef.WSKontrahent();
                 serwis.CookieContainer = CLOgolne.UstawCiacho(serwis.Url);
@@ -965,7 +965,7 @@ namespace SelroTro.Zwrotnica
 
         public DataTable DajKontrahentowEdi()
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.xml0)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 WSKontrahentRef.WSKontrahent serwis = new WSKontrahentRef.WSKontrahent();
                 serwis.CookieContainer = CLOgolne.UstawCiacho(serwis.Url);
@@ -980,7 +980,7 @@ namespace SelroTro.Zwrotnica
 
         public int ZapiszEdiTransmisja(string unb_0020, string dialekt, DateTime dataUtworzenia, DateTime dataTransmisji, int nadawcaId, int odbiorcaId, string kontekst, string transmisja, string status, int powiazana, int dokId, int uzytkownikId)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.xml0)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 WSKontrahentRef.WSKontrahent serwis = new WSKontrahentRef.WSKontrahent();
                 serwis.CookieContainer = CLOgolne.UstawCiacho(serwis.Url);
@@ -998,7 +998,7 @@ namespace SelroTro.Zwrotnica
 
         public DataTable ZwrocEdiTransmisje(int transmisjaId, string unb_0020, int nadawcaId, int odbiorcaId, string kontekst, string status, int powiazana, int dokid)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.xml0)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 WSKontrahentRef.WSKontrahent serwis = new WSKontrahentRef.WSKontrahent();
                 serwis.CookieContainer = CLOgolne.UstawCiacho(serwis.Url);
@@ -1015,7 +1015,7 @@ namespace SelroTro.Zwrotnica
 
         public DataTable ZwrocEdiMapowanieJednostekMiar(int kontrId)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.xml0)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 WSKontrahentRef.WSKontrahent serwis = new WSKontrahentRef.WSKontrahent();
                 serwis.CookieContainer = CLOgolne.UstawCiacho(serwis.Url);
@@ -1030,7 +1030,7 @@ namespace SelroTro.Zwrotnica
 
         public void ZapiszEdiMapowanieJednostekMiar(int kontrId, int idJednostki, string nazwa)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.xml0)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 WSKontrahentRef.WSKontrahent serwis = new WSKontrahentRef.WSKontrahent();
                 serwis.CookieContainer = CLOgolne.UstawCiacho(serwis.Url);
@@ -1046,7 +1046,7 @@ namespace SelroTro.Zwrotnica
 
         public DataTable ZwrocListeMiejscowosciDlaKodu(string kodPna)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.xml0)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 WSKontrahentRef.WSKontrahent serwis = new WSKontrahentRef.WSKontrahent();
                 serwis.CookieContainer = CLOgolne.UstawCiacho(serwis.Url);
@@ -1061,7 +1061,7 @@ namespace SelroTro.Zwrotnica
 
         public DataTable ZwrocListeKodowDlaMiejscowosci(string miejscowosc)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.xml0)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 WSKontrahentRef.WSKontrahent serwis = new WSKontrahentRef.WSKontrahent();
                 serwis.CookieContainer = CLOgolne.UstawCiacho(serwis.Url);
@@ -1076,7 +1076,7 @@ namespace SelroTro.Zwrotnica
 
         public DataTable ZwrocStronePna(int od, int rozmiar, string kolumnaSortowania, string kierunekSortowania, string filtr)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.xml0)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 WSKontrahentRef.WSKontrahent serwis = new WSKontrahentRef.WSKontrahent();
                 serwis.CookieContainer = CLOgolne.UstawCiacho(serwis.Url);
@@ -1092,7 +1092,7 @@ namespace SelroTro.Zwrotnica
 
         public DataTable ZwrocWojewodztwa()
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.xml0)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 WSKontrahentRef.WSKontrahent serwis = new WSKontrahentRef.WSKontrahent();
                 serwis.CookieContainer = CLOgolne.UstawCiacho(serwis.Url);
@@ -1107,7 +1107,7 @@ namespace SelroTro.Zwrotnica
 
         public bool SprawdzUnikalnoscPna(string kod, string miejscowosc, string gmina)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.xml0)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 WSKontrahentRef.WSKontrahent serwis = new WSKontrahentRef.WSKontrahent();
                 serwis.CookieContainer = CLOgolne.UstawCiacho(serwis.Url);
@@ -1122,7 +1122,7 @@ namespace SelroTro.Zwrotnica
 
         public bool ZapiszNowyPna(string kod, string miejscowosc, string gmina, string powiat, string wojewodztwo)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.xml0)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 WSKontrahentRef.WSKontrahent serwis = new WSKontrahentRef.WSKontrahent();
                 serwis.CookieContainer = CLOgolne.UstawCiacho(serwis.Url);
@@ -1139,7 +1139,7 @@ namespace SelroTro.Zwrotnica
 
         public bool AktualizujIstnejacyPna(string staryPna, string staraMiejscowosc, string staraGmina, string nowyPna, string nowaMiejscowosc, string nowaGmina, string nowyPowiat, string noweWojewodztwo)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.xml0)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 WSKontrahentRef.WSKontrahent serwis = new WSKontrahentRef.WSKontrahent();
                 serwis.CookieContainer = CLOgolne.UstawCiacho(serwis.Url);
@@ -1156,7 +1156,7 @@ namespace SelroTro.Zwrotnica
 
         public bool SprawdzWykorzystaniePna(string kod, string miejscowosc)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.xml0)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 WSKontrahentRef.WSKontrahent serwis = new WSKontrahentRef.WSKontrahent();
                 serwis.CookieContainer = CLOgolne.UstawCiacho(serwis.Url);
@@ -1171,7 +1171,7 @@ namespace SelroTro.Zwrotnica
 
         public bool UsunPna(string kod, string miejscowosc, string gmina)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.xml0)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 WSKontrahentRef.WSKontrahent serwis = new WSKontrahentRef.WSKontrahent();
                 serwis.CookieContainer = CLOgolne.UstawCiacho(serwis.Url);
@@ -1186,7 +1186,7 @@ namespace SelroTro.Zwrotnica
 
         public int SprawdzPoprawnoscKodMiejscowosc(string kod, string miejscowosc)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.xml0)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 WSKontrahentRef.WSKontrahent serwis = new WSKontrahentRef.WSKontrahent();
                 serwis.CookieContainer = CLOgolne.UstawCiacho(serwis.Url);
@@ -1201,7 +1201,7 @@ namespace SelroTro.Zwrotnica
 
         public string ZwrocKontrahentNIP(int kontr_id)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.xml0)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 WSKontrahentRef.WSKontrahent serwis = new WSKontrahentRef.WSKontrahent();
                 serwis.CookieContainer = CLOgolne.UstawCiacho(serwis.Url);
@@ -1216,7 +1216,7 @@ namespace SelroTro.Zwrotnica
 
         public string ZwrocKontrahentKraj(int kontr_id)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.xml0)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 WSKontrahentRef.WSKontrahent serwis = new WSKontrahentRef.WSKontrahent();
                 serwis.CookieContainer = CLOgolne.UstawCiacho(serwis.Url);
@@ -1231,7 +1231,7 @@ namespace SelroTro.Zwrotnica
 
         public CLKontrGrupaMarza[] ZaladujKontrGrupaMarza(int kontr_id)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.xml0)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 WSKontrahentRef.WSKontrahent serwis = new WSKontrahentRef.WSKontrahent();
                 serwis.CookieContainer = CLOgolne.UstawCiacho(serwis.Url);
@@ -1250,7 +1250,7 @@ namespace SelroTro.Zwrotnica
 
         public bool SprawdzCzyIstniejaDokumentyKontrahenta(int kontr_id)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.xml0)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 WSKontrahentRef.WSKontrahent serwis = new WSKontrahentRef.WSKontrahent();
                 serwis.CookieContainer = CLOgolne.UstawCiacho(serwis.Url);
@@ -1265,7 +1265,7 @@ namespace SelroTro.Zwrotnica
 
         public bool CzyBlokadaKontrahenta(int kontr_id)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.xml0)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 WSKontrahentRef.WSKontrahent serwis = new WSKontrahentRef.WSKontrahent();
                 serwis.CookieContainer = CLOgolne.UstawCiacho(serwis.Url);
@@ -1280,7 +1280,7 @@ namespace SelroTro.Zwrotnica
 
         public KontrahentFilie[] ZwrocWszystkieFilie(string companyIdNumber)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.xml0)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 WSKontrahentRef.WSKontrahent serwis = new WSKontrahentRef.WSKontrahent();
                 serwis.CookieContainer = CLOgolne.UstawCiacho(serwis.Url);
@@ -1300,7 +1300,7 @@ namespace SelroTro.Zwrotnica
 
         public int[] GetContractorsIdByNip(string nip, bool active)
 		{
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.xml0)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 WSKontrahentRef.WSKontrahent service = new WSKontrahentRef.WSKontrahent();
                 service.CookieContainer = CLOgolne.UstawCiacho(service.Url);
@@ -1317,7 +1317,7 @@ namespace SelroTro.Zwrotnica
 
         public int GetFreeFiks()
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.xml0)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 WSKontrahentRef.WSKontrahent service = new WSKontrahentRef.WSKontrahent();
                 service.CookieContainer = CLOgolne.UstawCiacho(service.Url);
@@ -1332,7 +1332,7 @@ namespace SelroTro.Zwrotnica
 
         public bool AddSubContrahent(int contrahentId, int subContrahentId)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.xml0)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 WSKontrahentRef.WSKontrahent service = new WSKontrahentRef.WSKontrahent();
                 service.CookieContainer = CLOgolne.UstawCiacho(service.Url);
@@ -1349,7 +1349,7 @@ namespace SelroTro.Zwrotnica
 
         public IEnumerable<int> GetSubContrahents(int contrahentId)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.xml0)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 WSKontrahentRef.WSKontrahent service = new WSKontrahentRef.WSKontrahent();
                 service.CookieContainer = CLOgolne.UstawCiacho(service.Url);
@@ -1365,7 +1365,7 @@ namespace SelroTro.Zwrotnica
 
         public int GetCentral(int contrahentId)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.xml0)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 WSKontrahentRef.WSKontrahent service = new WSKontrahentRef.WSKontrahent();
                 service.CookieContainer = CLOgolne.UstawCiacho(service.Url);
@@ -1380,7 +1380,7 @@ namespace SelroTro.Zwrotnica
 
         public IEnumerable<int> UpdateSubContrahentsFiks(IEnumerable<int> ids, string newFiks)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.xml0)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
 
             {
                 WSKontrahentRef.WSKontrahent service = new WSKontrahentRef.WSKontrahent();
@@ -1400,7 +1400,7 @@ namespace SelroTro.Zwrotnica
 
         public bool DeleteSubContrahents(int centralId)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.xml0)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 WSKontrahentRef.WSKontrahent service = new WSKontrahentRef.WSKontrahent();
                 service.CookieContainer = CLOgolne.UstawCiacho(service.Url);
@@ -1417,7 +1417,7 @@ namespace SelroTro.Zwrotnica
 
         public bool DeleteSubContrahent(int subContrahents)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.xml0)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 WSKontrahentRef.WSKontrahent service = new WSKontrahentRef.WSKontrahent();
                 service.CookieContainer = CLOgolne.UstawCiacho(service.Url);
@@ -1437,7 +1437,7 @@ namespace SelroTro.Zwrotnica
         /// </summary>
         public DataTable ReturnContractorDiscountProfile(bool allContractors = false)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.xml0)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 WSKontrahentRef.WSKontrahent service = new WSKontrahentRef.WSKontrahent();
                 service.CookieContainer = CLOgolne.UstawCiacho(service.Url);

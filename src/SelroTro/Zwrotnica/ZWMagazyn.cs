@@ -35,12 +35,12 @@ namespace SelroTro.Zwrotnica
         public char AktualizujDaneMagazynoweZestawu(decimal cenaZakupuFIFO, decimal cenaZakupuOstatnia, decimal cenaZakupuSrednia, decimal stanCalkowity, decimal stanRezerwacji, decimal stanWZ, decimal stanMax, decimal stanMin, string lokalizacja, int nr_mag, int art_id, int mag_id, int uzyt_id)
         {
             // Every method in this class uses the same switch. When CLOgolne.KierunekDane equals
-            // ZwrotnicaRodzaj.Zwrotnica, the call goes to the WSMagazyn web service proxy. Any
+            // ZwrotnicaRodzaj.WebSerwis, the call goes to the WSMagazyn web service proxy. Any
             // other value sends it to the MotoDB service class in the same process. The setting is
             // read again on every call, so changing it at runtime redirects the next call without
             // recreating this object. Both paths must receive the same arguments in the same
             // order, because callers cannot tell which one ran.
-            if (CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.Zwrotnica)
+            if (CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.WebSerwis)
             {
                 // A new proxy is built for each call and never reused, so no cookies, timeout or
                 // other settings carry over between calls. Anything a call needs must be set on
@@ -71,7 +71,7 @@ namespace SelroTro.Zwrotnica
         // <returns>true/false</returns>
         public char AktualizujDaneMagazynowe(List<string> ListaUpdate, int mag_id, int uzyt_id)
         {
-            if (CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.Zwrotnica)
+            if (CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.WebSerwis)
             {
                 WSMagazyn magazyn = new Zwrotnica.WSMagazynRef.WSMagazyn();
                 magazyn.CookieContainer = CLOgolne.UstawCiacho(magazyn.Url);
@@ -96,7 +96,7 @@ namespace SelroTro.Zwrotnica
         // <returns>true/false</returns>
         public char ZapiszDaneMagazynowe(List<string> ListaInsert, int nr_mag, int art_id)
         {
-            if (CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.Zwrotnica)
+            if (CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.WebSerwis)
             {
                 WSMagazyn magazyn = new Zwrotnica.WSMagazynRef.WSMagazyn();
                 magazyn.CookieContainer = CLOgolne.UstawCiacho(magazyn.Url);
@@ -118,7 +118,7 @@ namespace SelroTro.Zwrotnica
         // <returns>magazyn</returns>
         public DataTable ZwrocDaneMagazynow(int uzyt_id, int filia_id, bool do_edycji, string uprMag)
         {
-            if (CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.Zwrotnica)
+            if (CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.WebSerwis)
             {
                 WSMagazyn magazyn = new Zwrotnica.WSMagazynRef.WSMagazyn();
                 magazyn.CookieContainer = CLOgolne.UstawCiacho(magazyn.Url);
@@ -137,7 +137,7 @@ namespace SelroTro.Zwrotnica
         // <returns>true/false</returns>
         public char ZapiszMagazyn(List<string> ListaInsert)
         {
-            if (CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.Zwrotnica)
+            if (CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.WebSerwis)
             {
                 WSMagazyn magazyn = new Zwrotnica.WSMagazynRef.WSMagazyn();
                 magazyn.CookieContainer = CLOgolne.UstawCiacho(magazyn.Url);
@@ -166,7 +166,7 @@ namespace SelroTro.Zwrotnica
         // <returns>true/false</returns>
         public char AktualizujMagazyn(List<string> ListaUpdate, int nr_mag)
         {
-            if (CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.Zwrotnica)
+            if (CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.WebSerwis)
             {
                 WSMagazyn magazyn = new Zwrotnica.WSMagazynRef.WSMagazyn();
                 magazyn.CookieContainer = CLOgolne.UstawCiacho(magazyn.Url);
@@ -186,7 +186,7 @@ namespace SelroTro.Zwrotnica
         // <param name="nr_mag">numer magazynu</param>
         public bool UsunMagazyn(int nr_mag)
         {
-            if (CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.Zwrotnica)
+            if (CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.WebSerwis)
             {
                 WSMagazyn magazyn = new Zwrotnica.WSMagazynRef.WSMagazyn();
                 magazyn.CookieContainer = CLOgolne.UstawCiacho(magazyn.Url);
@@ -207,7 +207,7 @@ namespace SelroTro.Zwrotnica
         // <returns>DataTable</returns>
         public DataTable ZwrocWzListaPrzewozowa(int trId, int dostId, int filia, bool bezSkanowania)
         {
-            if (CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.Zwrotnica)
+            if (CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.WebSerwis)
             {
                 WSMagazyn magazyn = new Zwrotnica.WSMagazynRef.WSMagazyn();
                 magazyn.CookieContainer = CLOgolne.UstawCiacho(magazyn.Url);
@@ -230,7 +230,7 @@ namespace SelroTro.Zwrotnica
         // <returns>DataTable</returns>
         public DataTable ZwrocWzListaPrzewozowaNieGotowa(int trId, int dostId, int filia)
         {
-            if (CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.Zwrotnica)
+            if (CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.WebSerwis)
             {
                 WSMagazyn magazyn = new Zwrotnica.WSMagazynRef.WSMagazyn();
                 magazyn.CookieContainer = CLOgolne.UstawCiacho(magazyn.Url);
@@ -253,7 +253,7 @@ namespace SelroTro.Zwrotnica
         // <returns>DataTable</returns>
         public DataTable PobierzListyPrzewozowe(DateTime dataOd, DateTime dataDo, int filiaId)
         {
-            if (CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.Zwrotnica)
+            if (CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.WebSerwis)
             {
                 WSMagazyn magazyn = new Zwrotnica.WSMagazynRef.WSMagazyn();
                 magazyn.CookieContainer = CLOgolne.UstawCiacho(magazyn.Url);
@@ -271,7 +271,7 @@ namespace SelroTro.Zwrotnica
         /// </summary>
         public DataTable PobierzKorektyDlaDokumentu(int doklp_id)
         {
-            if (CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.Zwrotnica)
+            if (CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.WebSerwis)
             {
                 WSMagazyn magazyn = new Zwrotnica.WSMagazynRef.WSMagazyn();
                 magazyn.CookieContainer = CLOgolne.UstawCiacho(magazyn.Url);
@@ -291,7 +291,7 @@ namespace SelroTro.Zwrotnica
         // <returns>DataTable</returns>
         public DataTable PobierzPozycjeLP(int doklpId, char rodzaj)
         {
-            if (CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.Zwrotnica)
+            if (CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.WebSerwis)
             {
                 WSMagazyn magazyn = new Zwrotnica.WSMagazynRef.WSMagazyn();
                 magazyn.CookieContainer = CLOgolne.UstawCiacho(magazyn.Url);
@@ -320,7 +320,7 @@ namespace SelroTro.Zwrotnica
             // Unlike the transport-list methods around it, the local path here uses SVMagazyn. All
             // nine arguments are passed positionally, several of them strings, so their order must
             // match on both sides.
-            if (CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.Zwrotnica)
+            if (CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.WebSerwis)
             {
                 WSMagazyn magazyn = new Zwrotnica.WSMagazynRef.WSMagazyn();
                 magazyn.CookieContainer = CLOgolne.UstawCiacho(magazyn.Url);
@@ -342,7 +342,7 @@ namespace SelroTro.Zwrotnica
         // <returns>DataTable</returns>
         public DataTable PobierzDokSp(DateTime dataOd, DateTime dataDo, int kontrId, string numer)
         {
-            if (CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.Zwrotnica)
+            if (CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.WebSerwis)
             {
                 WSMagazyn magazyn = new Zwrotnica.WSMagazynRef.WSMagazyn();
                 magazyn.CookieContainer = CLOgolne.UstawCiacho(magazyn.Url);
@@ -362,7 +362,7 @@ namespace SelroTro.Zwrotnica
         // <returns>decimal</returns>
         public decimal DajDoZaplatyKoreta(int pozlpId, out bool jestKorekta)
         {
-            if (CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.Zwrotnica)
+            if (CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.WebSerwis)
             {
                 WSMagazyn magazyn = new Zwrotnica.WSMagazynRef.WSMagazyn();
                 magazyn.CookieContainer = CLOgolne.UstawCiacho(magazyn.Url);
@@ -394,7 +394,7 @@ namespace SelroTro.Zwrotnica
             // The arrays are passed on unchanged on both paths, with no null or length check here.
             // Any rule linking wydanieId, dokspId, dokspIdDoZaplaty, doZaplaty and pozLpId is left
             // to the called service.
-            if (CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.Zwrotnica)
+            if (CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.WebSerwis)
             {
                 WSMagazyn magazyn = new Zwrotnica.WSMagazynRef.WSMagazyn();
                 magazyn.CookieContainer = CLOgolne.UstawCiacho(magazyn.Url);
@@ -424,7 +424,7 @@ namespace SelroTro.Zwrotnica
             // As with UtworzListePrzewozowaRynek, the id and amount arrays pass through unchecked.
             // This wrapper applies no link between listaPozLpId, listaDoZaplaty and
             // listaDoZaplatyPrzed.
-            if (CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.Zwrotnica)
+            if (CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.WebSerwis)
             {
                 WSMagazyn magazyn = new Zwrotnica.WSMagazynRef.WSMagazyn();
                 magazyn.CookieContainer = CLOgolne.UstawCiacho(magazyn.Url);
@@ -448,7 +448,7 @@ namespace SelroTro.Zwrotnica
         {
             // znacznik is a char on both sides and is passed unchanged. Remotely the ASMX proxy
             // carries it in the SOAP message.
-            if (CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.Zwrotnica)
+            if (CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.WebSerwis)
             {
                 WSMagazyn magazyn = new Zwrotnica.WSMagazynRef.WSMagazyn();
                 magazyn.CookieContainer = CLOgolne.UstawCiacho(magazyn.Url);
@@ -469,7 +469,7 @@ namespace SelroTro.Zwrotnica
         {
             // The int comes straight from the service. This wrapper gives no meaning to any
             // particular value, such as zero for a branch without a main warehouse.
-            if (CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.Zwrotnica)
+            if (CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.WebSerwis)
             {
                 WSMagazyn magazyn = new Zwrotnica.WSMagazynRef.WSMagazyn();
                 magazyn.CookieContainer = CLOgolne.UstawCiacho(magazyn.Url);
@@ -487,7 +487,7 @@ namespace SelroTro.Zwrotnica
         // <returns>dokumenty w formie DataSet</returns>
         public DataSet ZwrocDokumentyDoWydania()
         {
-            if (CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.Zwrotnica)
+            if (CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.WebSerwis)
             {
                 WSMagazyn magazyn = new Zwrotnica.WSMagazynRef.WSMagazyn();
                 magazyn.CookieContainer = CLOgolne.UstawCiacho(magazyn.Url);
@@ -511,7 +511,7 @@ namespace SelroTro.Zwrotnica
         // <returns>Dataset dokumenty z listy historycznych</returns>
         public DataSet ZwrocDokumentyWydaniaHistoryczne(DateTime dataOd, DateTime dataDo)
         {
-            if (CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.Zwrotnica)
+            if (CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.WebSerwis)
             {
                 WSMagazyn magazyn = new Zwrotnica.WSMagazynRef.WSMagazyn();
                 magazyn.CookieContainer = CLOgolne.UstawCiacho(magazyn.Url);
@@ -533,7 +533,7 @@ namespace SelroTro.Zwrotnica
         // <returns>Dataset z braki z WC</returns>
         public DataSet ZwrocZgloszoneBrakiMagazynowe(DateTime dataOd, DateTime dataDo)
         {
-            if (CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.Zwrotnica)
+            if (CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.WebSerwis)
             {
                 WSMagazyn magazyn = new Zwrotnica.WSMagazynRef.WSMagazyn();
                 magazyn.CookieContainer = CLOgolne.UstawCiacho(magazyn.Url);
@@ -559,7 +559,7 @@ namespace SelroTro.Zwrotnica
         // <returns>true/false</returns>
         public bool WydrukujDokumentyWydania(int wydanie_id, int dok_id, int uzyt_id, int filia_id, bool kopia_kierowcy, string rodzaj)
         {
-            if (CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.Zwrotnica)
+            if (CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.WebSerwis)
             {
                 WSMagazyn magazyn = new Zwrotnica.WSMagazynRef.WSMagazyn();
                 magazyn.CookieContainer = CLOgolne.UstawCiacho(magazyn.Url);
@@ -585,7 +585,7 @@ namespace SelroTro.Zwrotnica
         {
             // The string[] result is returned as the service built it. The caller must handle its
             // contents, including an empty array.
-            if (CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.Zwrotnica)
+            if (CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.WebSerwis)
             {
                 WSMagazyn magazyn = new Zwrotnica.WSMagazynRef.WSMagazyn();
                 magazyn.CookieContainer = CLOgolne.UstawCiacho(magazyn.Url);
@@ -604,7 +604,7 @@ namespace SelroTro.Zwrotnica
         // <returns>dataset</returns>
         public DataSet ZwrocPozycjeDoWydania(int wydanie_id)
         {
-            if (CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.Zwrotnica)
+            if (CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.WebSerwis)
             {
                 WSMagazyn magazyn = new Zwrotnica.WSMagazynRef.WSMagazyn();
                 magazyn.CookieContainer = CLOgolne.UstawCiacho(magazyn.Url);
@@ -627,7 +627,7 @@ namespace SelroTro.Zwrotnica
             // No result is returned. On the remote path, a failure inside the service arrives as a
             // SoapException and a transport failure as a WebException. On the local path, whatever
             // SVMagazyn throws passes through unchanged.
-            if (CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.Zwrotnica)
+            if (CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.WebSerwis)
             {
                 WSMagazyn magazyn = new Zwrotnica.WSMagazynRef.WSMagazyn();
                 magazyn.CookieContainer = CLOgolne.UstawCiacho(magazyn.Url);
@@ -648,7 +648,7 @@ namespace SelroTro.Zwrotnica
         {
             // This is a void call like ZapiszBrakiWydania: the status is applied only on the side
             // selected by KierunekDane, and errors surface only as exceptions.
-            if (CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.Zwrotnica)
+            if (CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.WebSerwis)
             {
                 WSMagazyn magazyn = new Zwrotnica.WSMagazynRef.WSMagazyn();
                 magazyn.CookieContainer = CLOgolne.UstawCiacho(magazyn.Url);
@@ -668,7 +668,7 @@ namespace SelroTro.Zwrotnica
         // <returns>dacimal</returns>
         public decimal ZwrocIloscMozliwaDoZwrotu(int art_id, int kontr_id)
         {
-            if (CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.Zwrotnica)
+            if (CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.WebSerwis)
             {
                 WSMagazyn magazyn = new Zwrotnica.WSMagazynRef.WSMagazyn();
                 magazyn.CookieContainer = CLOgolne.UstawCiacho(magazyn.Url);
@@ -690,7 +690,7 @@ namespace SelroTro.Zwrotnica
         // <returns>int</returns>
         public int UtworzProtokulZwrotu(int kontr_id, int uzyt_id)
         {
-            if (CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.Zwrotnica)
+            if (CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.WebSerwis)
             {
                 WSMagazyn magazyn = new Zwrotnica.WSMagazynRef.WSMagazyn();
                 magazyn.CookieContainer = CLOgolne.UstawCiacho(magazyn.Url);
@@ -715,7 +715,7 @@ namespace SelroTro.Zwrotnica
         {
             // The int returned by the service is passed back as the id of the new protocol line.
             // ilosc is a decimal on both paths, so no rounding happens here.
-            if (CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.Zwrotnica)
+            if (CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.WebSerwis)
             {
                 WSMagazyn magazyn = new Zwrotnica.WSMagazynRef.WSMagazyn();
                 magazyn.CookieContainer = CLOgolne.UstawCiacho(magazyn.Url);
@@ -734,7 +734,7 @@ namespace SelroTro.Zwrotnica
         // <returns>bool</returns>
         public bool UsunProtokulZwrotu(int zwrot_id)
         {
-            if (CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.Zwrotnica)
+            if (CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.WebSerwis)
             {
                 WSMagazyn magazyn = new Zwrotnica.WSMagazynRef.WSMagazyn();
                 magazyn.CookieContainer = CLOgolne.UstawCiacho(magazyn.Url);
@@ -753,7 +753,7 @@ namespace SelroTro.Zwrotnica
         // <param name="zwrot_id">zwrot_id</param>
         public bool UstawStatusProtokoluZwrotu(int status, int zwrot_id)
         {
-            if (CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.Zwrotnica)
+            if (CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.WebSerwis)
             {
                 WSMagazyn magazyn = new Zwrotnica.WSMagazynRef.WSMagazyn();
                 magazyn.CookieContainer = CLOgolne.UstawCiacho(magazyn.Url);
@@ -773,7 +773,7 @@ namespace SelroTro.Zwrotnica
         // <returns>bool</returns>
         public bool EdytujPozycjeZwrotu(int pozzwr_id,decimal ilosc)
         {
-            if (CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.Zwrotnica)
+            if (CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.WebSerwis)
             {
                 WSMagazyn magazyn = new Zwrotnica.WSMagazynRef.WSMagazyn();
                 magazyn.CookieContainer = CLOgolne.UstawCiacho(magazyn.Url);
@@ -792,7 +792,7 @@ namespace SelroTro.Zwrotnica
         // <returns>bool</returns>
         public bool UsunPozycjeZwrotu(int pozzwr_id)
         {
-            if (CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.Zwrotnica)
+            if (CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.WebSerwis)
             {
                 WSMagazyn magazyn = new Zwrotnica.WSMagazynRef.WSMagazyn();
                 magazyn.CookieContainer = CLOgolne.UstawCiacho(magazyn.Url);
@@ -810,7 +810,7 @@ namespace SelroTro.Zwrotnica
         // <returns>dataset</returns>
         public DataSet ZwrocDokumentyPrzyjecia()
         {
-            if (CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.Zwrotnica)
+            if (CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.WebSerwis)
             {
                 WSMagazyn magazyn = new Zwrotnica.WSMagazynRef.WSMagazyn();
                 magazyn.CookieContainer = CLOgolne.UstawCiacho(magazyn.Url);
@@ -833,7 +833,7 @@ namespace SelroTro.Zwrotnica
         // <returns>string[]</returns>
         public string[] PrzyjmijTowarNaMagazyn(int zwrot_id, int status, int uzyt_id)
         {
-            if (CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.Zwrotnica)
+            if (CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.WebSerwis)
             {
                 WSMagazyn magazyn = new Zwrotnica.WSMagazynRef.WSMagazyn();
                 magazyn.CookieContainer = CLOgolne.UstawCiacho(magazyn.Url);
@@ -855,7 +855,7 @@ namespace SelroTro.Zwrotnica
         // <returns>bool</returns>
         public bool AnulujDokumentMagazynowy(int rodzaj_dok, int dok_id, int uzyt_id, string uwagi)
         {
-            if (CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.Zwrotnica)
+            if (CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.WebSerwis)
             {
                 WSMagazyn magazyn = new Zwrotnica.WSMagazynRef.WSMagazyn();
                 magazyn.CookieContainer = CLOgolne.UstawCiacho(magazyn.Url);
@@ -875,7 +875,7 @@ namespace SelroTro.Zwrotnica
         // <returns>bool</returns>
         public bool WydrukujDokumentyPrzyjecia(int zwrot_id, int uzyt_id, bool kopia)
         {
-            if (CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.Zwrotnica)
+            if (CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.WebSerwis)
             {
                 WSMagazyn magazyn = new Zwrotnica.WSMagazynRef.WSMagazyn();
                 magazyn.CookieContainer = CLOgolne.UstawCiacho(magazyn.Url);
@@ -898,7 +898,7 @@ namespace SelroTro.Zwrotnica
         // <returns>DataSet</returns>
         public DataSet ZwrocZatwierdzonePrzyjecia(DateTime dataOd, DateTime dataDo)
         {
-            if (CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.Zwrotnica)
+            if (CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.WebSerwis)
             {
                 WSMagazyn magazyn = new Zwrotnica.WSMagazynRef.WSMagazyn();
                 magazyn.CookieContainer = CLOgolne.UstawCiacho(magazyn.Url);
@@ -920,7 +920,7 @@ namespace SelroTro.Zwrotnica
         // <returns>DataSet</returns>
         public DataSet ZwrocAnulowaneDokumenty(DateTime dataOd, DateTime DataDo)
         {
-            if (CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.Zwrotnica)
+            if (CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.WebSerwis)
             {
                 WSMagazyn magazyn = new Zwrotnica.WSMagazynRef.WSMagazyn();
                 magazyn.CookieContainer = CLOgolne.UstawCiacho(magazyn.Url);
@@ -949,7 +949,7 @@ namespace SelroTro.Zwrotnica
             // This passes six arguments positionally. Unlike WydrukujDokumentyWydania, the
             // computer name comes from the caller as pc_id rather than from
             // CLOgolne.NazwaKomputera.
-            if (CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.Zwrotnica)
+            if (CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.WebSerwis)
             {
                 WSMagazyn magazyn = new Zwrotnica.WSMagazynRef.WSMagazyn();
                 magazyn.CookieContainer = CLOgolne.UstawCiacho(magazyn.Url);
@@ -968,7 +968,7 @@ namespace SelroTro.Zwrotnica
         // <returns>DataSet</returns>
         public DataSet WczytajBrakiDlaDokumentu(int wydanie_id)
         {
-            if (CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.Zwrotnica)
+            if (CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.WebSerwis)
             {
                 WSMagazyn magazyn = new Zwrotnica.WSMagazynRef.WSMagazyn();
                 magazyn.CookieContainer = CLOgolne.UstawCiacho(magazyn.Url);
@@ -989,7 +989,7 @@ namespace SelroTro.Zwrotnica
         {
             // This is a void call: whether a document was created can only be learned by a later
             // query such as SprawdzWydanieDokumentu.
-            if (CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.Zwrotnica)
+            if (CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.WebSerwis)
             {
                 WSMagazyn magazyn = new Zwrotnica.WSMagazynRef.WSMagazyn();
                 magazyn.CookieContainer = CLOgolne.UstawCiacho(magazyn.Url);
@@ -1008,7 +1008,7 @@ namespace SelroTro.Zwrotnica
         // <returns>datatable</returns>
         public DataTable ZwrocSzczegolyDokumentuWydania(int wydanie_id)
         {
-            if (CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.Zwrotnica)
+            if (CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.WebSerwis)
             {
                 WSMagazyn magazyn = new Zwrotnica.WSMagazynRef.WSMagazyn();
                 magazyn.CookieContainer = CLOgolne.UstawCiacho(magazyn.Url);
@@ -1036,7 +1036,7 @@ namespace SelroTro.Zwrotnica
         {
             // This passes eight arguments positionally, with lista_pozycji as a string[] on both
             // paths, so no conversion is needed.
-            if (CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.Zwrotnica)
+            if (CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.WebSerwis)
             {
                 WSMagazyn magazyn = new Zwrotnica.WSMagazynRef.WSMagazyn();
                 magazyn.CookieContainer = CLOgolne.UstawCiacho(magazyn.Url);
@@ -1066,7 +1066,7 @@ namespace SelroTro.Zwrotnica
         {
             // This returns the service's string[] unchanged. The ten arguments must stay in this
             // order on both sides.
-            if (CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.Zwrotnica)
+            if (CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.WebSerwis)
             {
                 WSMagazyn magazyn = new Zwrotnica.WSMagazynRef.WSMagazyn();
                 magazyn.CookieContainer = CLOgolne.UstawCiacho(magazyn.Url);
@@ -1087,7 +1087,7 @@ namespace SelroTro.Zwrotnica
         {
             // filiaId is passed explicitly here, unlike the methods that read
             // CLOgolne.AktualnieWybranaFilia.
-            if (CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.Zwrotnica)
+            if (CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.WebSerwis)
             {
                 WSMagazyn magazyn = new Zwrotnica.WSMagazynRef.WSMagazyn();
                 magazyn.CookieContainer = CLOgolne.UstawCiacho(magazyn.Url);
@@ -1107,7 +1107,7 @@ namespace SelroTro.Zwrotnica
         // <returns>DataTable</returns>
         public DataTable ZwrocPozycjieProtokoluZwrotu(int zwrot_id)
         {
-            if (CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.Zwrotnica)
+            if (CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.WebSerwis)
             {
                 WSMagazyn magazyn = new Zwrotnica.WSMagazynRef.WSMagazyn();
                 magazyn.CookieContainer = CLOgolne.UstawCiacho(magazyn.Url);
@@ -1128,7 +1128,7 @@ namespace SelroTro.Zwrotnica
         // <returns>datatable</returns>
         public DataTable ZwrocDokumentyPozycjiDoZwrotu(int art_id, int kontr_id)
         {
-            if (CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.Zwrotnica)
+            if (CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.WebSerwis)
             {
                 WSMagazyn magazyn = new Zwrotnica.WSMagazynRef.WSMagazyn();
                 magazyn.CookieContainer = CLOgolne.UstawCiacho(magazyn.Url);
@@ -1153,7 +1153,7 @@ namespace SelroTro.Zwrotnica
         {
             // mag_sp is forwarded as given on both paths. This is a void call, so nothing here
             // confirms that the correction was assigned.
-            if (CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.Zwrotnica)
+            if (CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.WebSerwis)
             {
                 WSMagazyn magazyn = new Zwrotnica.WSMagazynRef.WSMagazyn();
                 magazyn.CookieContainer = CLOgolne.UstawCiacho(magazyn.Url);
@@ -1173,7 +1173,7 @@ namespace SelroTro.Zwrotnica
         // <param name="pozzwr_id">pozzwr_id</param>
         public void ZmienStatusPozycjiZwrotu(int pozzwr_id)
         {
-            if (CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.Zwrotnica)
+            if (CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.WebSerwis)
             {
                 WSMagazyn magazyn = new Zwrotnica.WSMagazynRef.WSMagazyn();
                 magazyn.CookieContainer = CLOgolne.UstawCiacho(magazyn.Url);
@@ -1190,7 +1190,7 @@ namespace SelroTro.Zwrotnica
         // </summary>
         public int SprawdzWydanieDokumentu(int dokmag_id)
         {
-            if (CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.Zwrotnica)
+            if (CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.WebSerwis)
             {
                 WSMagazyn magazyn = new Zwrotnica.WSMagazynRef.WSMagazyn();
                 magazyn.CookieContainer = CLOgolne.UstawCiacho(magazyn.Url);
@@ -1207,7 +1207,7 @@ namespace SelroTro.Zwrotnica
         // </summary>
         public string[] ZwrocSlownikUzytkownikKod()
         {
-            if (CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.Zwrotnica)
+            if (CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.WebSerwis)
             {
                 WSMagazyn magazyn = new Zwrotnica.WSMagazynRef.WSMagazyn();
                 magazyn.CookieContainer = CLOgolne.UstawCiacho(magazyn.Url);
@@ -1225,7 +1225,7 @@ namespace SelroTro.Zwrotnica
         // <param name="branchId">Id filii</param>
         public DataTable GetActiveDepots(int branchId)
         {
-            if (CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.Zwrotnica)
+            if (CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.WebSerwis)
             {
                 // The remote and local names differ here. The web service exposes this query as
                 // ZwrocMagazynyFilii, the local layer as GetActiveDepots. Renaming either side
@@ -1245,7 +1245,7 @@ namespace SelroTro.Zwrotnica
         // </summary>
         public DataTable ZwrocMagazynyDlaUzytkownika(int uzyt_id)
         {
-            if (CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.Zwrotnica)
+            if (CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.WebSerwis)
             {
                 WSMagazyn magazyn = new Zwrotnica.WSMagazynRef.WSMagazyn();
                 magazyn.CookieContainer = CLOgolne.UstawCiacho(magazyn.Url);
@@ -1264,7 +1264,7 @@ namespace SelroTro.Zwrotnica
         // <returns>string[]</returns>
         public string[] ZwrocLokalizacjeMagazynowe(int nrMagazynu)
         {
-            if (CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.Zwrotnica)
+            if (CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.WebSerwis)
             {
                 WSMagazyn magazyn = new Zwrotnica.WSMagazynRef.WSMagazyn();
                 magazyn.CookieContainer = CLOgolne.UstawCiacho(magazyn.Url);
@@ -1283,7 +1283,7 @@ namespace SelroTro.Zwrotnica
         // <returns>string[]</returns>
         public string[] ZwrocLokalizacjeMagazynoweZZerowymiArtykulami(int nrMagazynu)
         {
-            if (CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.Zwrotnica)
+            if (CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.WebSerwis)
             {
                 WSMagazyn magazyn = new Zwrotnica.WSMagazynRef.WSMagazyn();
                 magazyn.CookieContainer = CLOgolne.UstawCiacho(magazyn.Url);
@@ -1311,7 +1311,7 @@ namespace SelroTro.Zwrotnica
         {
             // Ten positional arguments, seven of them strings. Swapping any two string flags still
             // compiles, so their order must match the service signature exactly.
-            if (CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.Zwrotnica)
+            if (CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.WebSerwis)
             {
                 WSMagazyn magazyn = new Zwrotnica.WSMagazynRef.WSMagazyn();
                 magazyn.CookieContainer = CLOgolne.UstawCiacho(magazyn.Url);
@@ -1330,7 +1330,7 @@ namespace SelroTro.Zwrotnica
         // <returns>true/false</returns>
         public bool SprawdzCzyLokalizacjaUzywana(int lokalizacjaId)
         {
-            if (CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.Zwrotnica)
+            if (CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.WebSerwis)
             {
                 WSMagazyn magazyn = new Zwrotnica.WSMagazynRef.WSMagazyn();
                 magazyn.CookieContainer = CLOgolne.UstawCiacho(magazyn.Url);
@@ -1349,7 +1349,7 @@ namespace SelroTro.Zwrotnica
         // <returns>true/false</returns>
         public bool UsunLokalizacje(int lokalizacjaId)
         {
-            if (CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.Zwrotnica)
+            if (CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.WebSerwis)
             {
                 WSMagazyn magazyn = new Zwrotnica.WSMagazynRef.WSMagazyn();
                 magazyn.CookieContainer = CLOgolne.UstawCiacho(magazyn.Url);
@@ -1374,7 +1374,7 @@ namespace SelroTro.Zwrotnica
         {
             // stanLokalizacji is a decimal on both paths and is forwarded without rounding or
             // range checks.
-            if (CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.Zwrotnica)
+            if (CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.WebSerwis)
             {
                 WSMagazyn magazyn = new Zwrotnica.WSMagazynRef.WSMagazyn();
                 magazyn.CookieContainer = CLOgolne.UstawCiacho(magazyn.Url);
@@ -1393,7 +1393,7 @@ namespace SelroTro.Zwrotnica
         // <returns>string[]</returns>
         public string[] ZwrocLokalizacjeArtykulu(int magId)
         {
-            if (CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.Zwrotnica)
+            if (CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.WebSerwis)
             {
                 WSMagazyn magazyn = new Zwrotnica.WSMagazynRef.WSMagazyn();
                 magazyn.CookieContainer = CLOgolne.UstawCiacho(magazyn.Url);
@@ -1413,7 +1413,7 @@ namespace SelroTro.Zwrotnica
         ///<returns>True/False</returns>
         public bool UsunPowiazanieZLokalizacja(int magId, int lokalizacjaId)
         {
-            if (CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.Zwrotnica)
+            if (CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.WebSerwis)
             {
                 WSMagazyn magazyn = new Zwrotnica.WSMagazynRef.WSMagazyn();
                 magazyn.CookieContainer = CLOgolne.UstawCiacho(magazyn.Url);
@@ -1436,7 +1436,7 @@ namespace SelroTro.Zwrotnica
         {
             // This is a void call: whether the default localisation changed can only be seen by
             // reading the localisations again.
-            if (CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.Zwrotnica)
+            if (CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.WebSerwis)
             {
                 WSMagazyn magazyn = new Zwrotnica.WSMagazynRef.WSMagazyn();
                 magazyn.CookieContainer = CLOgolne.UstawCiacho(magazyn.Url);
@@ -1455,7 +1455,7 @@ namespace SelroTro.Zwrotnica
         ///<returns>True/False</returns>
         public bool SprawdzCzyArtykulMaLokalizacjeKomisowa(int magId)
         {
-            if (CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.Zwrotnica)
+            if (CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.WebSerwis)
             {
                 WSMagazyn magazyn = new Zwrotnica.WSMagazynRef.WSMagazyn();
                 magazyn.CookieContainer = CLOgolne.UstawCiacho(magazyn.Url);
@@ -1476,7 +1476,7 @@ namespace SelroTro.Zwrotnica
         // <returns>true/false</returns>
         public bool SprawdzCzyZdefiniowanoJuzLade(int nrMagazynu, int lokalizacjaId)
         {
-            if (CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.Zwrotnica)
+            if (CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.WebSerwis)
             {
                 WSMagazyn magazyn = new Zwrotnica.WSMagazynRef.WSMagazyn();
                 magazyn.CookieContainer = CLOgolne.UstawCiacho(magazyn.Url);
@@ -1496,7 +1496,7 @@ namespace SelroTro.Zwrotnica
         // <returns>true/false</returns>
         public bool SprawdzCzyZdefiniowanoJuzZwroty(int nrMagazynu, int lokalizacjaId)
         {
-            if (CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.Zwrotnica)
+            if (CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.WebSerwis)
             {
                 WSMagazyn magazyn = new Zwrotnica.WSMagazynRef.WSMagazyn();
                 magazyn.CookieContainer = CLOgolne.UstawCiacho(magazyn.Url);
@@ -1515,7 +1515,7 @@ namespace SelroTro.Zwrotnica
         // <returns>string[]</returns>
         public string[] ZaladujSlownikLokalizacje(int nr_magazynu)
         {
-            if (CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.Zwrotnica)
+            if (CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.WebSerwis)
             {
                 WSMagazyn magazyn = new Zwrotnica.WSMagazynRef.WSMagazyn();
                 magazyn.CookieContainer = CLOgolne.UstawCiacho(magazyn.Url);
@@ -1535,7 +1535,7 @@ namespace SelroTro.Zwrotnica
         // <returns>decimal</returns>
         public decimal ZwrocStanNaLadzie(int art_id, int nr_magazynu)
         {
-            if (CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.Zwrotnica)
+            if (CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.WebSerwis)
             {
                 WSMagazyn magazyn = new Zwrotnica.WSMagazynRef.WSMagazyn();
                 magazyn.CookieContainer = CLOgolne.UstawCiacho(magazyn.Url);
@@ -1554,7 +1554,7 @@ namespace SelroTro.Zwrotnica
         // <returns>true/false</returns>
         public bool SprawdzCzyLadaDomyslna(int art_id, int nr_magazynu)
         {
-            if (CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.Zwrotnica)
+            if (CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.WebSerwis)
             {
                 WSMagazyn magazyn = new Zwrotnica.WSMagazynRef.WSMagazyn();
                 magazyn.CookieContainer = CLOgolne.UstawCiacho(magazyn.Url);
@@ -1571,7 +1571,7 @@ namespace SelroTro.Zwrotnica
         // </summary>
         public int ZwrocIleLokalizacji(int artId,int nrMagazynu)
         {
-            if (CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.Zwrotnica)
+            if (CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.WebSerwis)
             {
                 WSMagazyn magazyn = new Zwrotnica.WSMagazynRef.WSMagazyn();
                 magazyn.CookieContainer = CLOgolne.UstawCiacho(magazyn.Url);
@@ -1595,7 +1595,7 @@ namespace SelroTro.Zwrotnica
         {
             // This is a void call: the new stan is written only on the side selected by
             // KierunekDane.
-            if (CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.Zwrotnica)
+            if (CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.WebSerwis)
             {
                 WSMagazyn magazyn = new Zwrotnica.WSMagazynRef.WSMagazyn();
                 magazyn.CookieContainer = CLOgolne.UstawCiacho(magazyn.Url);
@@ -1626,7 +1626,7 @@ namespace SelroTro.Zwrotnica
          
             // Nine positional arguments, six of them strings; the same ordering care applies as
             // for AktualizujLokalizacje. The int result is passed back unchanged.
-            if (CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.Zwrotnica)
+            if (CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.WebSerwis)
             {
                 WSMagazyn magazyn = new Zwrotnica.WSMagazynRef.WSMagazyn();
                 magazyn.CookieContainer = CLOgolne.UstawCiacho(magazyn.Url);
@@ -1648,7 +1648,7 @@ namespace SelroTro.Zwrotnica
         // <returns>int</returns>
         public int ZapiszLokalizacje(string nazwa, int nrMagazynu, bool generujKodKreskowy)
         {
-            if (CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.Zwrotnica)
+            if (CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.WebSerwis)
             {
                 WSMagazyn magazyn = new Zwrotnica.WSMagazynRef.WSMagazyn();
                 magazyn.CookieContainer = CLOgolne.UstawCiacho(magazyn.Url);
@@ -1673,7 +1673,7 @@ namespace SelroTro.Zwrotnica
         {
             // This takes no warehouse or branch argument, so the check covers whatever scope the
             // called service applies.
-            if (CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.Zwrotnica)
+            if (CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.WebSerwis)
             {
                 WSMagazyn magazyn = new Zwrotnica.WSMagazynRef.WSMagazyn();
                 magazyn.CookieContainer = CLOgolne.UstawCiacho(magazyn.Url);
@@ -1692,7 +1692,7 @@ namespace SelroTro.Zwrotnica
         ///<returns>Aktywne magazyny</returns>
         public SelroTro.Ogolne.Models.WarehouseSimpleDTO[] ReturnAllActiveWarehouses()
         {
-            if (CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.Zwrotnica)
+            if (CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.WebSerwis)
             {
                 WSMagazyn magazyn = new WSMagazynRef.WSMagazyn();
                 magazyn.CookieContainer = CLOgolne.UstawCiacho(magazyn.Url);
@@ -1715,7 +1715,7 @@ namespace SelroTro.Zwrotnica
         ///<returns>Wszystkie lokalizacje</returns>
         public Ogolne.Models.LocalisationDTO[] ReturnAllLocalisations()
         {
-            if (CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.Zwrotnica)
+            if (CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.WebSerwis)
             {
                 WSMagazyn magazyn = new WSMagazynRef.WSMagazyn();
                 magazyn.CookieContainer = CLOgolne.UstawCiacho(magazyn.Url);
@@ -1736,7 +1736,7 @@ namespace SelroTro.Zwrotnica
         ///<returns>Lokalizacje magazynu</returns>
         public Ogolne.Models.LocalisationDTO[] GetAllLocalisationsBasedOnWarehouse(int warehouseId)
         {
-            if (CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.Zwrotnica)
+            if (CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.WebSerwis)
             {
                 WSMagazyn magazyn = new WSMagazynRef.WSMagazyn();
                 magazyn.CookieContainer = CLOgolne.UstawCiacho(magazyn.Url);
@@ -1757,7 +1757,7 @@ namespace SelroTro.Zwrotnica
         /// </summary>
         public Ogolne.Models.LocalisationStatus[] GetInconsitedWarehouseDataBasedOnWarehouse(string warehouse, int selectedBranch)
         {
-            if (CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.Zwrotnica)
+            if (CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.WebSerwis)
             {
                 WSMagazyn magazyn = new WSMagazynRef.WSMagazyn();
                 magazyn.CookieContainer = CLOgolne.UstawCiacho(magazyn.Url);
@@ -1782,7 +1782,7 @@ namespace SelroTro.Zwrotnica
         /// </summary>
         public Ogolne.Models.LocalisationStatus[] GetInconsitedWarehouseDataBasedOnLocalisations(int[] localisations, int selectedBranch)
         {
-            if (CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.Zwrotnica)
+            if (CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.WebSerwis)
             {
                 WSMagazyn magazyn = new WSMagazynRef.WSMagazyn();
                 magazyn.CookieContainer = CLOgolne.UstawCiacho(magazyn.Url);
@@ -1804,7 +1804,7 @@ namespace SelroTro.Zwrotnica
         /// </summary>
         public List<Ogolne.Models.LocalisationStatus> GetAllArticlesWithoutLocalisations(int selectedBranch, string selectedWarehouse)
         {
-            if (CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.Zwrotnica)
+            if (CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.WebSerwis)
             {
                 WSMagazyn magazyn = new WSMagazynRef.WSMagazyn();
                 magazyn.CookieContainer = CLOgolne.UstawCiacho(magazyn.Url);
@@ -1825,7 +1825,7 @@ namespace SelroTro.Zwrotnica
         /// </summary>
         public bool IsAnyDocumentsBlockedByTerminal()
         {
-            if (CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.Zwrotnica)
+            if (CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.WebSerwis)
             {
                 WSMagazyn magazyn = new WSMagazynRef.WSMagazyn();
                 magazyn.CookieContainer = CLOgolne.UstawCiacho(magazyn.Url);
@@ -1839,7 +1839,7 @@ namespace SelroTro.Zwrotnica
         /// </summary>
         public bool IsAnyDocumentsFromBranchBlockedByTerminal(int branchId)
         {
-            if (CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.Zwrotnica)
+            if (CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.WebSerwis)
             {
                 WSMagazyn magazyn = new WSMagazynRef.WSMagazyn();
                 magazyn.CookieContainer = CLOgolne.UstawCiacho(magazyn.Url);
@@ -1864,7 +1864,7 @@ namespace SelroTro.Zwrotnica
         {
             // This needs a configured map from WSMagazynRef.LocalisationExpandedDTO to the model
             // type. Both arguments are passed unchanged.
-            if (CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.Zwrotnica)
+            if (CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.WebSerwis)
             {
                 WSMagazyn magazyn = new WSMagazynRef.WSMagazyn();
                 magazyn.CookieContainer = CLOgolne.UstawCiacho(magazyn.Url);
@@ -1880,7 +1880,7 @@ namespace SelroTro.Zwrotnica
         ///<returns>Dla danego artykulu przypisane lokalizacje</returns>
         public Ogolne.Models.LocalisationExpandedDTO[] GetLocalisationsBasedOnArticle(int articleID)
         {
-            if (CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.Zwrotnica)
+            if (CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.WebSerwis)
             {
                 WSMagazyn magazyn = new WSMagazynRef.WSMagazyn();
                 magazyn.CookieContainer = CLOgolne.UstawCiacho(magazyn.Url);
@@ -1897,7 +1897,7 @@ namespace SelroTro.Zwrotnica
 
         public bool CheckIfReturnStorehouseIsDefined(int nrStoreHouse, int idLocation)
         {
-            if (CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.Zwrotnica)
+            if (CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.WebSerwis)
             {
                 WSMagazyn magazyn = new WSMagazynRef.WSMagazyn();
                 magazyn.CookieContainer = CLOgolne.UstawCiacho(magazyn.Url);
@@ -1919,7 +1919,7 @@ namespace SelroTro.Zwrotnica
         /// </summary>
         public int[] GetArticlesForSelectedLocalisation(int[] localisations)
         {
-            if (CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.Zwrotnica)
+            if (CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.WebSerwis)
             {
                 WSMagazyn magazyn = new WSMagazynRef.WSMagazyn();
                 magazyn.CookieContainer = CLOgolne.UstawCiacho(magazyn.Url);
@@ -1942,7 +1942,7 @@ namespace SelroTro.Zwrotnica
             // This sets the out parameter before branching. Each branch then assigns it again from
             // the result of its own call.
             lokalizacjaZwroty = null;
-            if (CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.Zwrotnica)
+            if (CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.WebSerwis)
             {
                 WSMagazyn magazyn = new WSMagazynRef.WSMagazyn();
                 magazyn.CookieContainer = CLOgolne.UstawCiacho(magazyn.Url);

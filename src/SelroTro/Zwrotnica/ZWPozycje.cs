@@ -24,7 +24,7 @@ namespace SelroTro.Zwrotnica
 {
     /// <summary>
     /// Routes each line-item operation to one of two back ends, chosen per call from
-    /// CLOgolne.KierunekDane. When it equals ZwrotnicaRodzaj.Program, the call goes through the
+    /// CLOgolne.KierunekDane. When it equals ZwrotnicaRodzaj.WebSerwis, the call goes through the
     /// WSPozycje web service proxy; two methods use WSDostawa instead. Otherwise the call goes
     /// straight to SVPozycje. Callers cannot tell which branch ran, so both branches of a method
     /// must keep the same argument meaning and return shape. Values the caller does not pass, such
@@ -40,7 +40,7 @@ namespace SelroTro.Zwrotnica
         {
             // The direction is read on every call rather than cached, so changing
             // CLOgolne.KierunekDane affects later calls without recreating this object.
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.Program)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 var wsPozycje = new WSPozycje();
                 // A new proxy is built per call, and its cookie container must be set before the
@@ -59,7 +59,7 @@ namespace SelroTro.Zwrotnica
         public DataTable ZaladujPozycjeOczekujace(int kontr_id,int filia_id)
         {
 
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.Program)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 var wsPozycje = new WSPozycje();
                 wsPozycje.CookieContainer = CLOgolne.UstawCiacho(wsPozycje.Url);
@@ -86,7 +86,7 @@ namespace SelroTro.Zwrotnica
         public DataTable ZwrocPozycjeDokumentuDostawy(int dok_id, int poz_id_dost, bool komis)
         {
 
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.Program)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 var wsPozycje = new WSPozycje();
                 wsPozycje.CookieContainer = CLOgolne.UstawCiacho(wsPozycje.Url);
@@ -107,7 +107,7 @@ namespace SelroTro.Zwrotnica
         public System.Data.DataTable ZwrocPozycjeDokumentuZwrotu(int dokWzd_id)
         {
 
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.Program)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 var wsPozycje = new WSPozycje();
                 wsPozycje.CookieContainer = CLOgolne.UstawCiacho(wsPozycje.Url);
@@ -124,7 +124,7 @@ namespace SelroTro.Zwrotnica
         public System.Data.DataTable ZwrocPozycjeDokumentuZwrotuTowrzenieZD(int[] dokWzd_id)
         {
 
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.Program)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 var wsPozycje = new WSPozycje();
                 wsPozycje.CookieContainer = CLOgolne.UstawCiacho(wsPozycje.Url);
@@ -140,7 +140,7 @@ namespace SelroTro.Zwrotnica
 
         public string PobierzStatusDlaPozycjiPHZwroty(int pozId)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.Program)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 var wsPozycje = new WSPozycje();
                 wsPozycje.CookieContainer = CLOgolne.UstawCiacho(wsPozycje.Url);
@@ -154,7 +154,7 @@ namespace SelroTro.Zwrotnica
         }
         public int SprawdzIloscWDostawie(int pozId)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.Program)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 var wsPozycje = new WSPozycje();
                 wsPozycje.CookieContainer = CLOgolne.UstawCiacho(wsPozycje.Url);
@@ -170,7 +170,7 @@ namespace SelroTro.Zwrotnica
         public bool ZmienDocelowoPozycji(string[] lista_poz, int dok_id, string rodzaj, int uzyt_id)
         {
 
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.Program)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 var wsPozycje = new WSPozycje();
                 wsPozycje.CookieContainer = CLOgolne.UstawCiacho(wsPozycje.Url);
@@ -186,7 +186,7 @@ namespace SelroTro.Zwrotnica
 
         public bool UsunPozycjeOczekujaca(int poz_id, int uzyt_id, int filia_id)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.Program)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 var wsPozycje = new WSPozycje();
                 wsPozycje.CookieContainer = CLOgolne.UstawCiacho(wsPozycje.Url);
@@ -204,7 +204,7 @@ namespace SelroTro.Zwrotnica
 
         public System.Data.DataTable ZwrocPozycjePozostaleNaPZ(int dokmag_id)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.Program)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 var wsPozycje = new WSPozycje();
                 wsPozycje.CookieContainer = CLOgolne.UstawCiacho(wsPozycje.Url);
@@ -221,7 +221,7 @@ namespace SelroTro.Zwrotnica
         public string StworzPozycjeMM(int doksp_id, int art_id, int nr_magazynu, decimal ilosc, decimal cena, int nr_stawki_vat, int uzyt_id)
         {
 
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.Program)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 var wsPozycje = new WSPozycje();
                 wsPozycje.CookieContainer = CLOgolne.UstawCiacho(wsPozycje.Url);
@@ -242,7 +242,7 @@ namespace SelroTro.Zwrotnica
         public bool UsunPozycjeMM(string[] listaPozycji, int nr_magazynu)
         {
      
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.Program)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 var wsPozycje = new WSPozycje();
                 wsPozycje.CookieContainer = CLOgolne.UstawCiacho(wsPozycje.Url);
@@ -261,7 +261,7 @@ namespace SelroTro.Zwrotnica
         /// </summary>
         public bool EdytujPozycjeMM(int doksp_id, ref int poz_id, int art_id, int nr_magazynu, decimal ilosc_przed, decimal ilosc_po, decimal cena, int nr_stawki_vat, int uzyt_id)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.Program)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 var wsPozycje = new WSPozycje();
                 wsPozycje.CookieContainer = CLOgolne.UstawCiacho(wsPozycje.Url);
@@ -278,7 +278,7 @@ namespace SelroTro.Zwrotnica
         public DataTable ZaladujZrodlaPozycjiDokumentu(int dokmag_id)
         {
 
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.Program)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 var wsPozycje = new WSPozycje();
                 wsPozycje.CookieContainer = CLOgolne.UstawCiacho(wsPozycje.Url);
@@ -295,7 +295,7 @@ namespace SelroTro.Zwrotnica
 
         public bool EdytujPozycjeRezerwacji(int poz_id, decimal cena, decimal rabat, char docelowo, string nazwa, char sztywna_cena, int uzyt_id, bool lada)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.Program)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 var wsPozycje = new WSPozycje();
                 wsPozycje.CookieContainer = CLOgolne.UstawCiacho(wsPozycje.Url);
@@ -316,7 +316,7 @@ namespace SelroTro.Zwrotnica
         public bool EdytujPozycjeRezerwacjiMulti(string[] lista_poz_id, char docelowo, char sztywna_cena, int uzyt_id)
         {
 
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.Program)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 var wsPozycje = new WSPozycje();
                 wsPozycje.CookieContainer = CLOgolne.UstawCiacho(wsPozycje.Url);
@@ -335,7 +335,7 @@ namespace SelroTro.Zwrotnica
         public bool UpdatePozycjiNaProformiePlus(int poz_id, decimal cena, decimal vat, decimal rabat, decimal ilosc, string nazwa, int uzyt_id, char sztywna_cena)
         {
 
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.Program)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 var wsPozycje = new WSPozycje();
                 wsPozycje.CookieContainer = CLOgolne.UstawCiacho(wsPozycje.Url);
@@ -354,7 +354,7 @@ namespace SelroTro.Zwrotnica
         public bool RozdzielPozycjeWZ(int poz_id, decimal stara_ilosc, decimal nowa_ilosc, decimal cena, decimal stawka_vat, decimal rabat, string nazwa, char sztywna_cena, char docelowo, int uzyt_id)
         {
 
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.Program)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 var wsPozycje = new WSPozycje();
                 wsPozycje.CookieContainer = CLOgolne.UstawCiacho(wsPozycje.Url);
@@ -374,7 +374,7 @@ namespace SelroTro.Zwrotnica
 
         public DataTable ZaladujPozycjeKaucji(int dokmag_id)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.Program)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 var wsPozycje = new WSPozycje();
                 wsPozycje.CookieContainer = CLOgolne.UstawCiacho(wsPozycje.Url);
@@ -390,7 +390,7 @@ namespace SelroTro.Zwrotnica
 
         public void ZapiszUwagiPozycji(int poz_id,string uwagi)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.Program)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 var wsPozycje = new WSPozycje();
                 wsPozycje.CookieContainer = CLOgolne.UstawCiacho(wsPozycje.Url);
@@ -406,7 +406,7 @@ namespace SelroTro.Zwrotnica
         public System.Data.DataTable ZaladujPozycje(int poz_id)
         {
            
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.Program)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 var wsPozycje = new WSPozycje();
                 wsPozycje.CookieContainer = CLOgolne.UstawCiacho(wsPozycje.Url);
@@ -428,7 +428,7 @@ namespace SelroTro.Zwrotnica
         public int UpdatePozycjiNaWz(int poz_id, decimal cena, decimal vat, decimal rabat, decimal ilosc, string nazwa, char sztywna_cena, char docelowo, int uzyt_id, int sposob_podsumowania, bool automat, out LokalizacjaZwroty[] lokalizacjaZwrot)
         {
             
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.Program)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 var wsPozycje = new WSPozycje();
                 wsPozycje.CookieContainer = CLOgolne.UstawCiacho(wsPozycje.Url);
@@ -455,7 +455,7 @@ namespace SelroTro.Zwrotnica
         /// </summary>
         public EntryCorrectionDto CorrectEntryQuantity(int correctionDocumentId, int correctedDocumentId, int correctedEntryId, decimal quantity, bool recalculateExchangeRate, ICurrentUserProvider currentUserProvider)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.Program)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 var wsPozycje = new WSPozycje();
                 wsPozycje.CookieContainer = CLOgolne.UstawCiacho(wsPozycje.Url);
@@ -477,7 +477,7 @@ namespace SelroTro.Zwrotnica
         /// </summary>
         public EntryCorrectionDto CorrectEntryPrice(int correctionDocumentId, int correctedDocumentId, int correctedEntryId, decimal price, bool recalculateExchangeRate, ICurrentUserProvider currentUserProvider)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.Program)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 var wsPozycje = new WSPozycje();
                 wsPozycje.CookieContainer = CLOgolne.UstawCiacho(wsPozycje.Url);
@@ -492,7 +492,7 @@ namespace SelroTro.Zwrotnica
         }
         public bool ZwrocCeneIloscPoKorektach(int poz_id, bool ostatnia, out decimal cena, out decimal ilosc)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.Program)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 var wsPozycje = new WSPozycje();
                 wsPozycje.CookieContainer = CLOgolne.UstawCiacho(wsPozycje.Url);
@@ -513,7 +513,7 @@ namespace SelroTro.Zwrotnica
         public bool UsunPozycjeKorekty(int doksp_id, int poz_id, int reg_id, int uzyt_id)
         {
 
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.Program)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 var wsPozycje = new WSPozycje();
                 wsPozycje.CookieContainer = CLOgolne.UstawCiacho(wsPozycje.Url);
@@ -535,7 +535,7 @@ namespace SelroTro.Zwrotnica
         public DataTable ZaladujWszystkiePozycjeKontrahenta(int kontr_id, string rodzaj)
         {
 
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.Program)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 var wsPozycje = new WSPozycje();
                 wsPozycje.CookieContainer = CLOgolne.UstawCiacho(wsPozycje.Url);
@@ -557,7 +557,7 @@ namespace SelroTro.Zwrotnica
         public bool OdepnijPozycjeOdDokSp(int[] lista_poz, int sposob_podsumowania, int uzyt_id)
         {
 
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.Program)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 var wsPozycje = new WSPozycje();
                 wsPozycje.CookieContainer = CLOgolne.UstawCiacho(wsPozycje.Url);
@@ -573,7 +573,7 @@ namespace SelroTro.Zwrotnica
 
         public DataTable ZaladujZrodlaWszystkichPozycjiKontrahenta(int kontr_id, string rodzaj)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.Program)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 var wsPozycje = new WSPozycje();
                 wsPozycje.CookieContainer = CLOgolne.UstawCiacho(wsPozycje.Url);
@@ -596,7 +596,7 @@ namespace SelroTro.Zwrotnica
         public int EdytujRZOczek(int poz_id, string uwagi, decimal ilosc, decimal cena, decimal rabat, char docel, string nazwa, bool specjalna, int uzyt_id, string sztywna_cena, char niezwracalny)
         {
 
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.Program)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 var wsPozycje = new WSPozycje();
                 wsPozycje.CookieContainer = CLOgolne.UstawCiacho(wsPozycje.Url);
@@ -612,7 +612,7 @@ namespace SelroTro.Zwrotnica
 
         public DataTable WartoscNieprzypisanychPozycji(int kontr_id,int filia_id)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.Program)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 var wsPozycje = new WSPozycje();
                 wsPozycje.CookieContainer = CLOgolne.UstawCiacho(wsPozycje.Url);
@@ -629,7 +629,7 @@ namespace SelroTro.Zwrotnica
         public DataTable ZaladujSkasowanePozycjeWZ(DateTime dataod, DateTime datado)
         {
 
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.Program)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 var wsPozycje = new WSPozycje();
                 wsPozycje.CookieContainer = CLOgolne.UstawCiacho(wsPozycje.Url);
@@ -647,7 +647,7 @@ namespace SelroTro.Zwrotnica
         public DataTable ZaladujSkasowanePozycjeWzSkanowane(DateTime dataod, DateTime datado)
         {
 
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.Program)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 var wsPozycje = new WSPozycje();
                 wsPozycje.CookieContainer = CLOgolne.UstawCiacho(wsPozycje.Url);
@@ -663,7 +663,7 @@ namespace SelroTro.Zwrotnica
         public DtoZrodloSprzedazy[] ZnajdzZrodloSprzedazy(int poz_id)
         {
 
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.Program)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 var wsPozycje = new WSPozycje();
                 wsPozycje.CookieContainer = CLOgolne.UstawCiacho(wsPozycje.Url);
@@ -683,7 +683,7 @@ namespace SelroTro.Zwrotnica
         public List<PositionSourceDto> SprawdzPrzypisanieZrodla(int dokspId)
         {
 
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.Program)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 var wsPozycje = new WSPozycje();
                 wsPozycje.CookieContainer = CLOgolne.UstawCiacho(wsPozycje.Url);
@@ -701,7 +701,7 @@ namespace SelroTro.Zwrotnica
         public List<PositionSourceDto> ZnajdzPrzypisanieZrodla(List<PositionSourceDto> pozycje)
         {
 
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.Program)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 var wsPozycje = new WSPozycje();
                 wsPozycje.CookieContainer = CLOgolne.UstawCiacho(wsPozycje.Url);
@@ -720,7 +720,7 @@ namespace SelroTro.Zwrotnica
 
         public List<PositionSourceDto> ZnajdzPozycjeNieprzypisaneDoZrodla(    )
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.Program)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 var wsPozycje = new WSPozycje();
                 wsPozycje.CookieContainer = CLOgolne.UstawCiacho(wsPozycje.Url);
@@ -737,7 +737,7 @@ namespace SelroTro.Zwrotnica
         public string[] HistoriaPozycji(int poz_id, out DataSet dsInne)
         {
 
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.Program)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 var wsPozycje = new WSPozycje();
                 wsPozycje.CookieContainer = CLOgolne.UstawCiacho(wsPozycje.Url);
@@ -758,7 +758,7 @@ namespace SelroTro.Zwrotnica
         /// </summary>
         public Ogolne.Dto.Result AktualizujPowiazaniePozycjiZDostawaIAktualizujMarze(int pozycjaId, int? pozycjaDostawyId, int userId)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.Program)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 var wsPozycje = new WSPozycje();
                 wsPozycje.CookieContainer = CLOgolne.UstawCiacho(wsPozycje.Url);
@@ -774,7 +774,7 @@ namespace SelroTro.Zwrotnica
 
         public void AktualizujPowiazaniePozycjiZDostawa(int pozycjaId, int? pozycjaDostawyId, int userId)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.Program)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 var wsPozycje = new WSPozycje();
                 wsPozycje.CookieContainer = CLOgolne.UstawCiacho(wsPozycje.Url);
@@ -791,7 +791,7 @@ namespace SelroTro.Zwrotnica
 
         public void AktualizujMarze(int pozycjaId, int? pozycjaDostawyId)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.Program)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 var wsPozycje = new WSPozycje();
                 wsPozycje.CookieContainer = CLOgolne.UstawCiacho(wsPozycje.Url);
@@ -806,7 +806,7 @@ namespace SelroTro.Zwrotnica
 
         public int OdczytajPowiazanieZDostawa(int poz_id)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.Program)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 var wsPozycje = new WSPozycje();
                 wsPozycje.CookieContainer = CLOgolne.UstawCiacho(wsPozycje.Url);
@@ -821,7 +821,7 @@ namespace SelroTro.Zwrotnica
 
         public bool SprawdzCzyPozycjaZeskanowana(int poz_id)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.Program)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 var wsPozycje = new WSPozycje();
                 wsPozycje.CookieContainer = CLOgolne.UstawCiacho(wsPozycje.Url);
@@ -837,7 +837,7 @@ namespace SelroTro.Zwrotnica
 
         public DtoHistoriaSkanowaniaWydania[] ZwrocHistorieSkanowania(int pozId)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.Program)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 var wsPozycje = new WSPozycje();
                 wsPozycje.CookieContainer = CLOgolne.UstawCiacho(wsPozycje.Url);
@@ -856,7 +856,7 @@ namespace SelroTro.Zwrotnica
         public string ZwrocNumerLp(int pozId)
         {
 
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.Program)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 var wsPozycje = new WSPozycje();
                 wsPozycje.CookieContainer = CLOgolne.UstawCiacho(wsPozycje.Url);
@@ -872,7 +872,7 @@ namespace SelroTro.Zwrotnica
         public System.Data.DataTable ZwrocPozycjeDokumentuDostawyTylkoPzd(int dok_id, int poz_id_dost, bool komis)
         {
 
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.Program)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 var wsPozycje = new WSPozycje();
                 wsPozycje.CookieContainer = CLOgolne.UstawCiacho(wsPozycje.Url);
@@ -889,7 +889,7 @@ namespace SelroTro.Zwrotnica
 
         public HistoriaSkanowaniaWzDto ZwrocHistorieSkanowaniaWz(int pozId)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.Program)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 var wsPozycje = new WSPozycje();
                 wsPozycje.CookieContainer = CLOgolne.UstawCiacho(wsPozycje.Url);
@@ -905,7 +905,7 @@ namespace SelroTro.Zwrotnica
         }
         public string ZwrocNumerDokumentuZrodlaSprzedazyPozycji(int idPozycji)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.Program)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 var wsPozycje = new WSPozycje();
                 wsPozycje.CookieContainer = CLOgolne.UstawCiacho(wsPozycje.Url);
@@ -920,7 +920,7 @@ namespace SelroTro.Zwrotnica
 
         public decimal QueryEntryPurchasePrice(int entryId)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.Program)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 var wsPozycje = new WSPozycje();
                 wsPozycje.CookieContainer = CLOgolne.UstawCiacho(wsPozycje.Url);
@@ -937,7 +937,7 @@ namespace SelroTro.Zwrotnica
 
         public decimal QueryGoodsReceiptEntryPurchasePrice(int goodsReceiptEntryId)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.Program)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 var wsPozycje = new WSPozycje();
                 wsPozycje.CookieContainer = CLOgolne.UstawCiacho(wsPozycje.Url);
@@ -956,7 +956,7 @@ namespace SelroTro.Zwrotnica
         /// </summary>
         public ClDokumentPzDPozycja[] GetAllPositionsOfPzDDocuments(int documentId, int nrMagazynu)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.Program)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 var wsDostawa = new WSDostawa();
                 wsDostawa.CookieContainer = CLOgolne.UstawCiacho(wsDostawa.Url);
@@ -977,7 +977,7 @@ namespace SelroTro.Zwrotnica
         /// </summary>
         public DocumentZDLinkedRegeneration[] ZwrocDaneDokumentuZDOrazPowiazanejRegeneracji(int id)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.Program)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 var wsDostawa = new WSDostawa();
                 wsDostawa.CookieContainer = CLOgolne.UstawCiacho(wsDostawa.Url);
@@ -994,7 +994,7 @@ namespace SelroTro.Zwrotnica
 
         public bool SprawdzCzyPozycjaJestArtykulemMotoProfitu(int idPozycji)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.Program)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 var wsPozycje = new WSPozycje();
                 wsPozycje.CookieContainer = CLOgolne.UstawCiacho(wsPozycje.Url);
@@ -1009,7 +1009,7 @@ namespace SelroTro.Zwrotnica
 
         public bool SprawdzCzyPozycjaJestArtykulemWyprzedazy(int idPozycji)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.Program)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 var wsPozycje = new WSPozycje();
                 wsPozycje.CookieContainer = CLOgolne.UstawCiacho(wsPozycje.Url);
@@ -1024,7 +1024,7 @@ namespace SelroTro.Zwrotnica
 
         public bool SprawdzCzyPozycjaJestArtykulemNZW(int idPozycji)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.Program)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 var wsPozycje = new WSPozycje();
                 wsPozycje.CookieContainer = CLOgolne.UstawCiacho(wsPozycje.Url);
@@ -1039,7 +1039,7 @@ namespace SelroTro.Zwrotnica
 
         public bool SprawdzCzyPozycjaJestArtykulemEkoProfitu(int idPozycji)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.Program)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 var wsPozycje = new WSPozycje();
                 wsPozycje.CookieContainer = CLOgolne.UstawCiacho(wsPozycje.Url);
@@ -1059,7 +1059,7 @@ namespace SelroTro.Zwrotnica
         /// </summary>
         public int GetPositonForReg(int pozId)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.Program)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 var wsPozycje = new WSPozycje();
                 wsPozycje.CookieContainer = CLOgolne.UstawCiacho(wsPozycje.Url);
@@ -1075,7 +1075,7 @@ namespace SelroTro.Zwrotnica
 
         public void InsertPositionReturnsPH(PositionReturnPHDto[] positions)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.Program)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 var wsPozycje = new WSPozycje();
                 wsPozycje.CookieContainer = CLOgolne.UstawCiacho(wsPozycje.Url);
@@ -1090,7 +1090,7 @@ namespace SelroTro.Zwrotnica
 
         public void UpdatePositionReturnsPHStatus(PositionReturnPHDto[] positions)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.Program)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 var wsPozycje = new WSPozycje();
                 wsPozycje.CookieContainer = CLOgolne.UstawCiacho(wsPozycje.Url);
@@ -1105,7 +1105,7 @@ namespace SelroTro.Zwrotnica
 
         public PositionReturnPHDto[] GetPositionReturnsPHByWzdId(int wzdId)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.Program)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 var wsPozycje = new WSPozycje();
                 wsPozycje.CookieContainer = CLOgolne.UstawCiacho(wsPozycje.Url);
@@ -1119,7 +1119,7 @@ namespace SelroTro.Zwrotnica
 
         public void InsertReturnProtocol(ProtocolReturnPHDto protocolReturnPhDto)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.Program)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 var wsPozycje = new WSPozycje();
                 wsPozycje.CookieContainer = CLOgolne.UstawCiacho(wsPozycje.Url);
@@ -1133,7 +1133,7 @@ namespace SelroTro.Zwrotnica
 
         public void UpdatePositionReturnsPHProtocol(int[] regeneratedPositions, int protocolId)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.Program)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 var wsPozycje = new WSPozycje();
                 wsPozycje.CookieContainer = CLOgolne.UstawCiacho(wsPozycje.Url);
@@ -1146,7 +1146,7 @@ namespace SelroTro.Zwrotnica
 
         public PositionReturnPHDtoWithArticlePropertiesDto[] GetAllPositionReturnsPHWithCorrectStatuses(int[] badStatuses, int contractorId)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.Program)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 var wsPozycje = new WSPozycje();
                 wsPozycje.CookieContainer = CLOgolne.UstawCiacho(wsPozycje.Url);
@@ -1160,7 +1160,7 @@ namespace SelroTro.Zwrotnica
 
         public ProtocolReturnPHDto[] GetAllReturnProtocols(int contractorId, bool isSettled)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.Program)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 var wsPozycje = new WSPozycje();
                 wsPozycje.CookieContainer = CLOgolne.UstawCiacho(wsPozycje.Url);
@@ -1173,7 +1173,7 @@ namespace SelroTro.Zwrotnica
 
         public void UpdateSettledProtocols(int[] settledProtocolsIds)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.Program)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 var wsPozycje = new WSPozycje();
                 wsPozycje.CookieContainer = CLOgolne.UstawCiacho(wsPozycje.Url);
@@ -1185,7 +1185,7 @@ namespace SelroTro.Zwrotnica
 
         public void DeletePositionReturnsPH(int[] positionIds)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.Program)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 var wsPozycje = new WSPozycje();
                 wsPozycje.CookieContainer = CLOgolne.UstawCiacho(wsPozycje.Url);
@@ -1198,7 +1198,7 @@ namespace SelroTro.Zwrotnica
 
         public void AddContestsMarksForDocument(int documentId)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.Program)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 var wsPozycje = new WSPozycje();
                 wsPozycje.CookieContainer = CLOgolne.UstawCiacho(wsPozycje.Url);
@@ -1210,7 +1210,7 @@ namespace SelroTro.Zwrotnica
 
         public void UpdatePositionMotoProfit(int DokId, string kontrahentSegment, decimal? kontrahentMnoznik)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.Program)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 var wsPozycje = new WSPozycje();
                 wsPozycje.CookieContainer = CLOgolne.UstawCiacho(wsPozycje.Url);

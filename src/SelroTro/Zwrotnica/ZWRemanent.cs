@@ -44,7 +44,7 @@ namespace SelroTro.Zwrotnica
             // The branch is chosen per call, so both branches must keep the same meaning for each
             // argument. The currently selected branch is injected from CLOgolne rather than passed
             // in by the caller.
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.Zwrotnica)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 WSRemanent ws = new WSRemanent();
                 // Each call builds a fresh proxy, so the cookie container has to be assigned on
@@ -74,7 +74,7 @@ namespace SelroTro.Zwrotnica
         /// </summary>
         public string[] ZaladujSnapshot(string sort, string wartosc_sortu, int rs_id, int rozmiar, int nr_magazynu, bool ostatnia, int tryb, string filtrMig, DateTime filtrData, bool tylko_niezerowe, bool dol_gora, string filtr, out decimal[] lista_stanrez)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.Zwrotnica)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 WSRemanent ws = new WSRemanent();
                 ws.CookieContainer = CLOgolne.UstawCiacho(ws.Url);
@@ -95,7 +95,7 @@ namespace SelroTro.Zwrotnica
         /// </summary>
         public void OdblokujArtykulSnapshot(int rs_id)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.Zwrotnica)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 WSRemanent ws = new WSRemanent();
                 ws.CookieContainer = CLOgolne.UstawCiacho(ws.Url);
@@ -110,7 +110,7 @@ namespace SelroTro.Zwrotnica
 
         public String ZablokujArtykulWMigawce(int nr_magazynu, int art_id, int uzyt_id)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.Zwrotnica)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 WSRemanent ws = new WSRemanent();
                 ws.CookieContainer = CLOgolne.UstawCiacho(ws.Url);
@@ -125,7 +125,7 @@ namespace SelroTro.Zwrotnica
 
         public bool UsunSnapshot(int nr_magazynu, DateTime data, string filtr, bool tylko_niepoliczone)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.Zwrotnica)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 WSRemanent ws = new WSRemanent();
                 ws.CookieContainer = CLOgolne.UstawCiacho(ws.Url);
@@ -143,7 +143,7 @@ namespace SelroTro.Zwrotnica
 
         public bool UtworzDokumentyRemanent(int uzyt_id)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.Zwrotnica)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 WSRemanent ws = new WSRemanent();
                 ws.CookieContainer = CLOgolne.UstawCiacho(ws.Url);
@@ -164,7 +164,7 @@ namespace SelroTro.Zwrotnica
 
         public int UtworzPustyDokRem(string rodzaj, int nr_magazynu, int uzyt_id)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.Zwrotnica)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 WSRemanent ws = new WSRemanent();
                 ws.CookieContainer = CLOgolne.UstawCiacho(ws.Url);
@@ -181,7 +181,7 @@ namespace SelroTro.Zwrotnica
 
         public bool UtworzPzKRem(int doksp_id, string numer, int uzyt_id)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.Zwrotnica)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 WSRemanent ws = new WSRemanent();
                 ws.CookieContainer = CLOgolne.UstawCiacho(ws.Url);
@@ -200,7 +200,7 @@ namespace SelroTro.Zwrotnica
 
         public String[] ZaladujPlusyMinusy(String rodzaj)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.Zwrotnica)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 WSRemanent ws = new WSRemanent();
                 ws.CookieContainer = CLOgolne.UstawCiacho(ws.Url);
@@ -215,7 +215,7 @@ namespace SelroTro.Zwrotnica
 
         public String[] ImportujStany(String[] lista, int uzyt_id, int nr_magazynu)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.Zwrotnica)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 WSRemanent ws = new WSRemanent();
                 ws.CookieContainer = CLOgolne.UstawCiacho(ws.Url);
@@ -230,7 +230,7 @@ namespace SelroTro.Zwrotnica
 
         public int ZamknijMinusRem(int dok_id, int uzyt_id, bool remanentKomisu)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.Zwrotnica)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 WSRemanent ws = new WSRemanent();
                 ws.CookieContainer = CLOgolne.UstawCiacho(ws.Url);
@@ -247,7 +247,7 @@ namespace SelroTro.Zwrotnica
 
         public String PodsumowanieRem(int nr_magazynu)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.Zwrotnica)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 WSRemanent ws = new WSRemanent();
                 ws.CookieContainer = CLOgolne.UstawCiacho(ws.Url);
@@ -262,7 +262,7 @@ namespace SelroTro.Zwrotnica
 
         public String PodsumowanieRemKomis(int nr_magazynu)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.Zwrotnica)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 WSRemanent ws = new WSRemanent();
                 ws.CookieContainer = CLOgolne.UstawCiacho(ws.Url);
@@ -279,7 +279,7 @@ namespace SelroTro.Zwrotnica
 
         public String[] ZaladujArtykulyDoEksportuRemanent(int nr_magazynu, bool tylko_roznice)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.Zwrotnica)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 WSRemanent ws = new WSRemanent();
                 ws.CookieContainer = CLOgolne.UstawCiacho(ws.Url);
@@ -294,7 +294,7 @@ namespace SelroTro.Zwrotnica
 
         public String[] ZaladujArtykulyDoEksportuRemanentKomis(int nr_magazynu, bool tylko_roznice)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.Zwrotnica)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 WSRemanent ws = new WSRemanent();
                 ws.CookieContainer = CLOgolne.UstawCiacho(ws.Url);
@@ -309,7 +309,7 @@ namespace SelroTro.Zwrotnica
 
         public String OdswiezArtykulZMigawki(int rs_id)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.Zwrotnica)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 WSRemanent ws = new WSRemanent();
                 ws.CookieContainer = CLOgolne.UstawCiacho(ws.Url);
@@ -324,7 +324,7 @@ namespace SelroTro.Zwrotnica
 
         public String[] RaportStanowMagRemanent(int nr_magazynu)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.Zwrotnica)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 WSRemanent ws = new WSRemanent();
                 ws.CookieContainer = CLOgolne.UstawCiacho(ws.Url);
@@ -343,7 +343,7 @@ namespace SelroTro.Zwrotnica
 
         public String[] ZaladujSnapshotTylkoRoznice(String filtr, int nr_magazynu, string filtrMig, DateTime filtrData)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.Zwrotnica)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {    
                 WSRemanent ws = new WSRemanent();
                 ws.CookieContainer = CLOgolne.UstawCiacho(ws.Url);
@@ -358,7 +358,7 @@ namespace SelroTro.Zwrotnica
 
         public DataTable ZaladujSnapshotEksport(string filtr, DateTime data_dodania, bool tylko_niezerowe, int tryb)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.Zwrotnica)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 WSRemanent ws = new WSRemanent();
                 ws.CookieContainer = CLOgolne.UstawCiacho(ws.Url);
@@ -376,7 +376,7 @@ namespace SelroTro.Zwrotnica
 
         public String[] SprawdzDanePrzedMigawka(string filtr, bool roznice_jeszcze_raz, int art_id_src, int nr_magazynu, out String[] lista_rezerwacji)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.Zwrotnica)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 WSRemanent ws = new WSRemanent();
                 ws.CookieContainer = CLOgolne.UstawCiacho(ws.Url);
@@ -393,7 +393,7 @@ namespace SelroTro.Zwrotnica
 
         public string[] ImportPlusaZPliku(string[] plik, int uzyt_id, int nr_waluty, int nr_magazynu)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.Zwrotnica)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 WSRemanent ws = new WSRemanent();
                 ws.CookieContainer = CLOgolne.UstawCiacho(ws.Url);
@@ -410,7 +410,7 @@ namespace SelroTro.Zwrotnica
 
         public string[] ImportMinusaZPliku(string[] plik, int uzyt_id, int nr_waluty, int nr_magazynu)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.Zwrotnica)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 WSRemanent ws = new WSRemanent();
                 ws.CookieContainer = CLOgolne.UstawCiacho(ws.Url);
@@ -425,7 +425,7 @@ namespace SelroTro.Zwrotnica
 
         public bool AktualizujArtykulRemanent(int art_id, int nr_magazynu, decimal stan, string uwagi, int uzyt_id, bool zerowanie)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.Zwrotnica)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 WSRemanent ws = new WSRemanent();
                 ws.CookieContainer = CLOgolne.UstawCiacho(ws.Url);
@@ -440,7 +440,7 @@ namespace SelroTro.Zwrotnica
 
         public int OdczytajRS_ID(int art_id, int nr_magazynu, int mig_id)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.Zwrotnica)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 WSRemanent ws = new WSRemanent();
                 ws.CookieContainer = CLOgolne.UstawCiacho(ws.Url);
@@ -455,7 +455,7 @@ namespace SelroTro.Zwrotnica
 
         public bool UzupelnijREGNaRemanencie(int uzyt_id, string[] art_bez_reg)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.Zwrotnica)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 WSRemanent ws = new WSRemanent();
                 ws.CookieContainer = CLOgolne.UstawCiacho(ws.Url);
@@ -471,7 +471,7 @@ namespace SelroTro.Zwrotnica
         public bool NowaPozycjaMinusR(int art_id, int nr_magazynu, decimal ilosc, decimal cena, int dokmag_id,
                                       int waluta_dom, char sztywna_cena, int uzyt_id, String nazwa, int filia_id)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.Zwrotnica)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 WSRemanent ws = new WSRemanent();
                 ws.CookieContainer = CLOgolne.UstawCiacho(ws.Url);
@@ -491,7 +491,7 @@ namespace SelroTro.Zwrotnica
 
         public decimal ZwrocStanRZDoRem(int art_id, int nr_magazynu)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.Zwrotnica)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 WSRemanent ws = new WSRemanent();
                 ws.CookieContainer = CLOgolne.UstawCiacho(ws.Url);
@@ -506,7 +506,7 @@ namespace SelroTro.Zwrotnica
 
         public DataTable ZaladujListeZeskanowanych(int rs_id)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.Zwrotnica)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 WSRemanent ws = new WSRemanent();
                 ws.CookieContainer = CLOgolne.UstawCiacho(ws.Url);
@@ -521,7 +521,7 @@ namespace SelroTro.Zwrotnica
 
         public String ZeskanujArtykulRemanent(int art_id, int nr_magazynu, string kod, int ilosc, int uzyt_id)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.Zwrotnica)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 WSRemanent ws = new WSRemanent();
                 ws.CookieContainer = CLOgolne.UstawCiacho(ws.Url);
@@ -539,7 +539,7 @@ namespace SelroTro.Zwrotnica
         public bool UsunPozycjeSkanRemanent(int rskan_id, int art_id, int nr_magazynu, decimal stan_docelowy,
                                             int uzyt_id)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.Zwrotnica)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 WSRemanent ws = new WSRemanent();
                 ws.CookieContainer = CLOgolne.UstawCiacho(ws.Url);
@@ -554,7 +554,7 @@ namespace SelroTro.Zwrotnica
 
         public bool SprawdzCzyJestMigawka()
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.Zwrotnica)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 WSRemanent ws = new WSRemanent();
                 ws.CookieContainer = CLOgolne.UstawCiacho(ws.Url);
@@ -570,7 +570,7 @@ namespace SelroTro.Zwrotnica
 
         public int PrzeniesRZNaMinR(int nr_magazynu, int uzyt_id)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.Zwrotnica)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 WSRemanent ws = new WSRemanent();
                 ws.CookieContainer = CLOgolne.UstawCiacho(ws.Url);
@@ -590,7 +590,7 @@ namespace SelroTro.Zwrotnica
         // Aktualizacja lokalizacji by artykul
         public int AktualizujLokalizacje(int nr_magazynu, int uzyt_id, string lokalizacja, int RenamentSnapShotId, int artId)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.Zwrotnica)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 WSRemanent ws = new WSRemanent();
                 ws.CookieContainer = CLOgolne.UstawCiacho(ws.Url);
@@ -611,7 +611,7 @@ namespace SelroTro.Zwrotnica
         // Проверка - какой будет remanent - корисный или комиссии
         public Boolean? SprawdzCzyRemanentKomisu(int nrMagazynu)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.Zwrotnica)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 WSRemanent ws = new WSRemanent();
                 ws.CookieContainer = CLOgolne.UstawCiacho(ws.Url);
@@ -629,7 +629,7 @@ namespace SelroTro.Zwrotnica
 
         public String[] ZwrocListeNiezaokoczonychLokKomisowych()
         {
-            if(CLOgolne.KierunekDane == ZwrotnicaRodzaj.Zwrotnica)
+            if(CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 WSRemanent ws = new WSRemanent();
                 ws.CookieContainer = CLOgolne.UstawCiacho(ws.Url);
@@ -645,7 +645,7 @@ namespace SelroTro.Zwrotnica
 
         public void RevertPartialInventoryProcess(int localisationId)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.Zwrotnica)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 WSRemanent ws = new WSRemanent();
                 ws.CookieContainer = CLOgolne.UstawCiacho(ws.Url);
@@ -662,7 +662,7 @@ namespace SelroTro.Zwrotnica
 
         public void ResetPartialRemanentScan(int userId, int localisationId)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.Zwrotnica)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 WSRemanent ws = new WSRemanent();
                 ws.CookieContainer = CLOgolne.UstawCiacho(ws.Url);
@@ -677,7 +677,7 @@ namespace SelroTro.Zwrotnica
 
         public InventoryPartial LockSnapShotForEditing(int wareHouseID, int articleID, decimal locationID, int userID)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.Zwrotnica)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 WSRemanent ws = new WSRemanent();
                 ws.CookieContainer = CLOgolne.UstawCiacho(ws.Url);
@@ -697,7 +697,7 @@ namespace SelroTro.Zwrotnica
 
         public List<InventoryPartialScan> GetPositions(List<InventoryPartial> id)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.Zwrotnica)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 WSRemanent ws = new WSRemanent();
                 ws.CookieContainer = CLOgolne.UstawCiacho(ws.Url);
@@ -715,7 +715,7 @@ namespace SelroTro.Zwrotnica
         }
         public List<InventoryPartialScan> GetAllScanItems(decimal id, decimal locationID)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.Zwrotnica)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 WSRemanent ws = new WSRemanent();
                 ws.CookieContainer = CLOgolne.UstawCiacho(ws.Url);
@@ -734,7 +734,7 @@ namespace SelroTro.Zwrotnica
         /// </summary>
         public List<InventoryPartial> GetAllPositionFromSnapShot(int warehouseID, int filia_id, string prefiks_indeks_rem)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.Zwrotnica)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 WSRemanent ws = new WSRemanent();
                 ws.CookieContainer = CLOgolne.UstawCiacho(ws.Url);
@@ -749,7 +749,7 @@ namespace SelroTro.Zwrotnica
 
         public int ReleaseTheLock(int art_id, decimal locationID)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.Zwrotnica)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 WSRemanent ws = new WSRemanent();
                 ws.CookieContainer = CLOgolne.UstawCiacho(ws.Url);
@@ -766,7 +766,7 @@ namespace SelroTro.Zwrotnica
 
         public List<SummaryPartialInvetory> SummaryPriceForArticle(int warehouseID)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.Zwrotnica)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 WSRemanent ws = new WSRemanent();
                 ws.CookieContainer = CLOgolne.UstawCiacho(ws.Url);
@@ -781,7 +781,7 @@ namespace SelroTro.Zwrotnica
 
         public bool RemoveScanArticle(int idScan)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.Zwrotnica)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 WSRemanent ws = new WSRemanent();
                 ws.CookieContainer = CLOgolne.UstawCiacho(ws.Url);
@@ -796,7 +796,7 @@ namespace SelroTro.Zwrotnica
 
         public void ClosePartialInventory(ClosePartialInventoryDTO obj)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.Zwrotnica)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 WSRemanent ws = new WSRemanent();
                 ws.CookieContainer = CLOgolne.UstawCiacho(ws.Url);
@@ -814,7 +814,7 @@ namespace SelroTro.Zwrotnica
 
         public List<UnclosedPartialInventoryDocuments> GetUnclosedDocuments(int branchId)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.Zwrotnica)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 WSRemanent ws = new WSRemanent();
                 ws.CookieContainer = CLOgolne.UstawCiacho(ws.Url);
@@ -831,7 +831,7 @@ namespace SelroTro.Zwrotnica
 
         public bool IsArticleBlockedByPartialInventory(int articleId, int warehouseId)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.Zwrotnica)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 WSRemanent ws = new WSRemanent();
                 ws.CookieContainer = CLOgolne.UstawCiacho(ws.Url);
@@ -849,7 +849,7 @@ namespace SelroTro.Zwrotnica
 
         public ResultReportData ZwrocDaneRaportKonfiguracja(InputEOIYReportData data)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.Zwrotnica)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 WSRemanent ws = new WSRemanent();
                 // The timeout is set before the cookie container here. The order does not matter,
@@ -877,7 +877,7 @@ namespace SelroTro.Zwrotnica
 
         public InventoryLocalisationStatus[] GetLocalisationStatus()
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.Zwrotnica)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 WSRemanent ws = new WSRemanent();
                 ws.Timeout = 3600000;
@@ -896,7 +896,7 @@ namespace SelroTro.Zwrotnica
 
         public InventoryLocalisationStatus[] GetWarehouseLocalisationsStatuses(int warehouseId)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.Zwrotnica)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 WSRemanent ws = new WSRemanent();
                 ws.Timeout = 3600000;
@@ -912,7 +912,7 @@ namespace SelroTro.Zwrotnica
 
         public InventoryLocalisationStatus[] GetWarehouseCommissionLocalisationsStatuses(int warehouseId)
         {
-             if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.Zwrotnica)
+             if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 WSRemanent ws = new WSRemanent();
                 ws.Timeout = 3600000;
@@ -931,7 +931,7 @@ namespace SelroTro.Zwrotnica
 
         public List<CommissionInventoryItem> GetCommissionInventoryItems(int nrMagazynu)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.Zwrotnica)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 WSRemanent ws = new WSRemanent();
                 ws.Timeout = 3600000;

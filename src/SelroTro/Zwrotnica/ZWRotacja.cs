@@ -16,7 +16,7 @@ namespace SelroTro.Zwrotnica
     {
         public List<CLRotacja> PobierzRotacje(string prefiks, int okres, int nrMag, int dostawa, int zapas, string rotacjiOgranicz, int idProductManag, int idDostawca, string filtr,int wyprzedaz,bool filtrEmptyRotation)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.DataSnap)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 WSRotacjaRef.WSRotacja obj = new WSRotacjaRef.WSRotacja();
                 // The proxy needs the shared cookie container set for its own URL before the call,

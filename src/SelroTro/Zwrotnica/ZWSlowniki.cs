@@ -45,9 +45,9 @@ namespace SelroTro.Zwrotnica
 
         public string[] ZwrocGrupyRabatowe(int baza)
         {
-            // Only the value WD sends the call to the service. Every other value of KierunekDane
+            // Only the value WebSerwis sends the call to the service. Every other value of KierunekDane
             // goes to the database.
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WD)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 var wsSl = new Zwrotnica.WSSlownikiRef.WSSlowniki();
                 // The proxy is new on every call, so its cookie container has to be set before
@@ -68,7 +68,7 @@ namespace SelroTro.Zwrotnica
 
         public System.Data.DataTable ZwrocGrupyRabatoweKsztaltowanieCeny()
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WD)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 var wsSl = new Zwrotnica.WSSlownikiRef.WSSlowniki();
                 wsSl.CookieContainer = CLOgolne.UstawCiacho(wsSl.Url);
@@ -83,7 +83,7 @@ namespace SelroTro.Zwrotnica
 
         public System.Data.DataTable ZwrocPrzedzialyCenoweKsztaltowanieCeny()
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WD)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 var wsSl = new Zwrotnica.WSSlownikiRef.WSSlowniki();
                 wsSl.CookieContainer = CLOgolne.UstawCiacho(wsSl.Url);
@@ -98,7 +98,7 @@ namespace SelroTro.Zwrotnica
 
         public System.Data.DataTable ZwrocRotacjeKsztaltowanieCeny()
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WD)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 var wsSl = new Zwrotnica.WSSlownikiRef.WSSlowniki();
                 wsSl.CookieContainer = CLOgolne.UstawCiacho(wsSl.Url);
@@ -114,7 +114,7 @@ namespace SelroTro.Zwrotnica
         //nagłowki profili
         public string[] ZwrocWartoscRabatowDlaProfili()
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WD)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 var wsSl = new Zwrotnica.WSSlownikiRef.WSSlowniki();
                 wsSl.CookieContainer = CLOgolne.UstawCiacho(wsSl.Url);
@@ -131,7 +131,7 @@ namespace SelroTro.Zwrotnica
         //wartosci dla profili
         public string[] ZwrocWartoscRabatowDlaProfili(int nrProfilu)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WD)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 var wsSl = new Zwrotnica.WSSlownikiRef.WSSlowniki();
                 wsSl.CookieContainer = CLOgolne.UstawCiacho(wsSl.Url);
@@ -146,7 +146,7 @@ namespace SelroTro.Zwrotnica
 
         public System.Data.DataTable ZwrocTabeleWaluty()
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WD)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 var wsSl = new Zwrotnica.WSSlownikiRef.WSSlowniki();
                 wsSl.CookieContainer = CLOgolne.UstawCiacho(wsSl.Url);
@@ -162,7 +162,7 @@ namespace SelroTro.Zwrotnica
 
         public string[] ZwrocSlownikVat()
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WD)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 var wsSl = new Zwrotnica.WSSlownikiRef.WSSlowniki();
                 wsSl.CookieContainer = CLOgolne.UstawCiacho(wsSl.Url);
@@ -185,7 +185,7 @@ namespace SelroTro.Zwrotnica
         /// </summary>
         public System.Collections.Generic.Dictionary<String, Decimal> ZwrocPrzelicznikPrefiks()
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WD)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 var wsSl = new Zwrotnica.WSSlownikiRef.WSSlowniki();
                 wsSl.CookieContainer = CLOgolne.UstawCiacho(wsSl.Url);
@@ -217,7 +217,7 @@ namespace SelroTro.Zwrotnica
 
         public String[] ZwrocSlownikJednostkiMiar()
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WD)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 var wsSl = new Zwrotnica.WSSlownikiRef.WSSlowniki();
                 wsSl.CookieContainer = CLOgolne.UstawCiacho(wsSl.Url);
@@ -232,7 +232,7 @@ namespace SelroTro.Zwrotnica
 
         public bool ZapiszGrupeRabatowa(string nazwaGrupy)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WD)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 var wsSl = new Zwrotnica.WSSlownikiRef.WSSlowniki();
                 wsSl.CookieContainer = CLOgolne.UstawCiacho(wsSl.Url);
@@ -247,7 +247,7 @@ namespace SelroTro.Zwrotnica
 
         public bool EdytujGrupeRabatowa(int nrGrupy, string nazwaGrupy)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WD)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 var wsSl = new Zwrotnica.WSSlownikiRef.WSSlowniki();
                 wsSl.CookieContainer = CLOgolne.UstawCiacho(wsSl.Url);
@@ -266,7 +266,7 @@ namespace SelroTro.Zwrotnica
         /// </summary>
         public char UsunGrupeRabatowa(int nrGrupy)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WD)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 var wsSl = new Zwrotnica.WSSlownikiRef.WSSlowniki();
                 wsSl.CookieContainer = CLOgolne.UstawCiacho(wsSl.Url);
@@ -281,7 +281,7 @@ namespace SelroTro.Zwrotnica
 
         public string[] ZwrocListeFaktor()
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WD)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 var wsSl = new Zwrotnica.WSSlownikiRef.WSSlowniki();
                 wsSl.CookieContainer = CLOgolne.UstawCiacho(wsSl.Url);
@@ -296,7 +296,7 @@ namespace SelroTro.Zwrotnica
 
         public bool ZapiszFaktora(string nazwa, string uwagi, char aktywny, char zewnetrzny)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WD)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 var wsSl = new Zwrotnica.WSSlownikiRef.WSSlowniki();
                 wsSl.CookieContainer = CLOgolne.UstawCiacho(wsSl.Url);
@@ -311,7 +311,7 @@ namespace SelroTro.Zwrotnica
 
         public bool EdytujFaktora(int nrFaktora, string nazwa, string uwagi, char aktywny, char zewnetrzny)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WD)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 var wsSl = new Zwrotnica.WSSlownikiRef.WSSlowniki();
                 wsSl.CookieContainer = CLOgolne.UstawCiacho(wsSl.Url);
@@ -326,7 +326,7 @@ namespace SelroTro.Zwrotnica
 
         public bool UsunFaktora(int nrFaktora)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WD)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 var wsSl = new Zwrotnica.WSSlownikiRef.WSSlowniki();
                 wsSl.CookieContainer = CLOgolne.UstawCiacho(wsSl.Url);
@@ -341,7 +341,7 @@ namespace SelroTro.Zwrotnica
 
         public bool DodajJm(string jm, string domyslna, string aktywna)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WD)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 var wsSl = new Zwrotnica.WSSlownikiRef.WSSlowniki();
                 wsSl.CookieContainer = CLOgolne.UstawCiacho(wsSl.Url);
@@ -356,7 +356,7 @@ namespace SelroTro.Zwrotnica
 
         public bool EdytujJm(int nrJm, string jm, string domyslna, string aktywna)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WD)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 var wsSl = new Zwrotnica.WSSlownikiRef.WSSlowniki();
                 wsSl.CookieContainer = CLOgolne.UstawCiacho(wsSl.Url);
@@ -371,7 +371,7 @@ namespace SelroTro.Zwrotnica
 
         public bool UsunJm(int nrJm)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WD)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 var wsSl = new Zwrotnica.WSSlownikiRef.WSSlowniki();
                 wsSl.CookieContainer = CLOgolne.UstawCiacho(wsSl.Url);
@@ -386,7 +386,7 @@ namespace SelroTro.Zwrotnica
 
         public string[] ZwrocTabeleKursow(char rodzaj)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WD)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 var wsSl = new Zwrotnica.WSSlownikiRef.WSSlowniki();
                 wsSl.CookieContainer = CLOgolne.UstawCiacho(wsSl.Url);
@@ -401,7 +401,7 @@ namespace SelroTro.Zwrotnica
 
         public string[] ZwrocKursyWalut(int idTabeli)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WD)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 var wsSl = new Zwrotnica.WSSlownikiRef.WSSlowniki();
                 wsSl.CookieContainer = CLOgolne.UstawCiacho(wsSl.Url);
@@ -416,7 +416,7 @@ namespace SelroTro.Zwrotnica
 
         public string[] ZwrocKursyWalut(int nrWaluty, char rodzajTabeli)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WD)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 var wsSl = new Zwrotnica.WSSlownikiRef.WSSlowniki();
                 wsSl.CookieContainer = CLOgolne.UstawCiacho(wsSl.Url);
@@ -431,7 +431,7 @@ namespace SelroTro.Zwrotnica
 
         public bool EdytujKurs(int idTabeli, int nrWaluty, decimal kurs)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WD)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 var wsSl = new Zwrotnica.WSSlownikiRef.WSSlowniki();
                 wsSl.CookieContainer = CLOgolne.UstawCiacho(wsSl.Url);
@@ -446,7 +446,7 @@ namespace SelroTro.Zwrotnica
 
         public bool EdytujTabKursow(int idTab, string numerTabeli, DateTime dataObowiazywania)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WD)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 var wsSl = new Zwrotnica.WSSlownikiRef.WSSlowniki();
                 wsSl.CookieContainer = CLOgolne.UstawCiacho(wsSl.Url);
@@ -464,7 +464,7 @@ namespace SelroTro.Zwrotnica
         /// </summary>
         public int ZapiszEdytujTabeleKursow(char rodzaj, string numerTabeli, DateTime dataObowiazywania, DateTime dataPublikacji)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WD)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 var wsSl = new Zwrotnica.WSSlownikiRef.WSSlowniki();
                 wsSl.CookieContainer = CLOgolne.UstawCiacho(wsSl.Url);
@@ -479,7 +479,7 @@ namespace SelroTro.Zwrotnica
 
         public bool UsunTabKursow(int idTab)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WD)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 var wsSl = new Zwrotnica.WSSlownikiRef.WSSlowniki();
                 wsSl.CookieContainer = CLOgolne.UstawCiacho(wsSl.Url);
@@ -494,7 +494,7 @@ namespace SelroTro.Zwrotnica
 
         public string[] ZwrocProfileRabatoweKonsumenckie(bool odwrocony)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WD)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 var wsSl = new Zwrotnica.WSSlownikiRef.WSSlowniki();
                 wsSl.CookieContainer = CLOgolne.UstawCiacho(wsSl.Url);
@@ -511,7 +511,7 @@ namespace SelroTro.Zwrotnica
 
         public string[] ZwrocProfileRabatoweZeZnacznikiem()
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WD)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 var wsSl = new Zwrotnica.WSSlownikiRef.WSSlowniki();
                 wsSl.CookieContainer = CLOgolne.UstawCiacho(wsSl.Url);
@@ -526,7 +526,7 @@ namespace SelroTro.Zwrotnica
 
         public string[] ZwrocProfileRabatoweDlaKoszyka()
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WD)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 var wsSl = new Zwrotnica.WSSlownikiRef.WSSlowniki();
                 wsSl.CookieContainer = CLOgolne.UstawCiacho(wsSl.Url);
@@ -541,7 +541,7 @@ namespace SelroTro.Zwrotnica
 
         public int ZwrocWartoscRabatu(int nr_grupy_rabatowej, int nr_profilu)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WD)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 var wsSl = new Zwrotnica.WSSlownikiRef.WSSlowniki();
                 wsSl.CookieContainer = CLOgolne.UstawCiacho(wsSl.Url);
@@ -556,7 +556,7 @@ namespace SelroTro.Zwrotnica
 
         public bool DodajProfilRabatowy(string nazwa, string znacznik)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WD)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 var wsSl = new Zwrotnica.WSSlownikiRef.WSSlowniki();
                 wsSl.CookieContainer = CLOgolne.UstawCiacho(wsSl.Url);
@@ -571,7 +571,7 @@ namespace SelroTro.Zwrotnica
 
         public bool EdytujProfilRabatowy(int nrProfRab, string nazwa, string znacznik)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WD)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 var wsSl = new Zwrotnica.WSSlownikiRef.WSSlowniki();
                 wsSl.CookieContainer = CLOgolne.UstawCiacho(wsSl.Url);
@@ -586,7 +586,7 @@ namespace SelroTro.Zwrotnica
 
         public int CountNewDiscountGroups()
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WD)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 var wsSl = new Zwrotnica.WSSlownikiRef.WSSlowniki();
                 wsSl.CookieContainer = CLOgolne.UstawCiacho(wsSl.Url);
@@ -600,7 +600,7 @@ namespace SelroTro.Zwrotnica
         }
         public void UpdateAllNewDiscountGroups()
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WD)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 var wsSl = new Zwrotnica.WSSlownikiRef.WSSlowniki();
                 wsSl.CookieContainer = CLOgolne.UstawCiacho(wsSl.Url);
@@ -615,7 +615,7 @@ namespace SelroTro.Zwrotnica
 
         public string ZwrocZnacznik(String nazwa)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WD)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 var wsSl = new Zwrotnica.WSSlownikiRef.WSSlowniki();
                 wsSl.CookieContainer = CLOgolne.UstawCiacho(wsSl.Url);
@@ -630,7 +630,7 @@ namespace SelroTro.Zwrotnica
 
         public bool UsunProfilRabatowy(int nrProfRab)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WD)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 var wsSl = new Zwrotnica.WSSlownikiRef.WSSlowniki();
                 wsSl.CookieContainer = CLOgolne.UstawCiacho(wsSl.Url);
@@ -645,7 +645,7 @@ namespace SelroTro.Zwrotnica
 
         public bool EdytujWartoscRabatu(int nrGrupy, int nrProfilu, decimal wartosc)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WD)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 var wsSl = new Zwrotnica.WSSlownikiRef.WSSlowniki();
                 wsSl.CookieContainer = CLOgolne.UstawCiacho(wsSl.Url);
@@ -663,7 +663,7 @@ namespace SelroTro.Zwrotnica
         /// </summary>
         public bool EdytujWartoscRabatu(DiscoutGroupUnitName unit)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WD)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 var wsSl = new Zwrotnica.WSSlownikiRef.WSSlowniki();
                 wsSl.CookieContainer = CLOgolne.UstawCiacho(wsSl.Url);
@@ -683,7 +683,7 @@ namespace SelroTro.Zwrotnica
 
         public DataTable ZwrocAdnotacje(bool aktywna)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WD)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 var wsSl = new Zwrotnica.WSSlownikiRef.WSSlowniki();
                 wsSl.CookieContainer = CLOgolne.UstawCiacho(wsSl.Url);
@@ -698,7 +698,7 @@ namespace SelroTro.Zwrotnica
 
         public char ZapiszAdnotacje(SelroTro.Ogolne.Models.Documents.DocAnnotation da)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WD)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 var wsSl = new Zwrotnica.WSSlownikiRef.WSSlowniki();
                 wsSl.CookieContainer = CLOgolne.UstawCiacho(wsSl.Url);
@@ -717,7 +717,7 @@ namespace SelroTro.Zwrotnica
         public char AktualizujAdnotacje(SelroTro.Ogolne.Models.Documents.DocAnnotation da)
         {
  
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WD)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 var wsSl = new Zwrotnica.WSSlownikiRef.WSSlowniki();
                 wsSl.CookieContainer = CLOgolne.UstawCiacho(wsSl.Url);
@@ -735,7 +735,7 @@ namespace SelroTro.Zwrotnica
 
         public bool UsunAdnotacje(int adn_id)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WD)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 var wsSl = new Zwrotnica.WSSlownikiRef.WSSlowniki();
                 wsSl.CookieContainer = CLOgolne.UstawCiacho(wsSl.Url);
@@ -750,7 +750,7 @@ namespace SelroTro.Zwrotnica
 
         public int ZwrocWaluteDomyslna()
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WD)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 var wsSl = new Zwrotnica.WSSlownikiRef.WSSlowniki();
                 wsSl.CookieContainer = CLOgolne.UstawCiacho(wsSl.Url);
@@ -765,7 +765,7 @@ namespace SelroTro.Zwrotnica
 
         public bool ZapiszWalute(string symbol, string panstwo, char aktywna)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WD)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 var wsSl = new Zwrotnica.WSSlownikiRef.WSSlowniki();
                 wsSl.CookieContainer = CLOgolne.UstawCiacho(wsSl.Url);
@@ -780,7 +780,7 @@ namespace SelroTro.Zwrotnica
 
         public bool EdytujWalute(int nr_waluty, string symbol, string panstwo, char aktywna)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WD)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 var wsSl = new Zwrotnica.WSSlownikiRef.WSSlowniki();
                 wsSl.CookieContainer = CLOgolne.UstawCiacho(wsSl.Url);
@@ -795,7 +795,7 @@ namespace SelroTro.Zwrotnica
 
         public bool UsunWalute(int nr_Waluty)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WD)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 var wsSl = new Zwrotnica.WSSlownikiRef.WSSlowniki();
                 wsSl.CookieContainer = CLOgolne.UstawCiacho(wsSl.Url);
@@ -810,7 +810,7 @@ namespace SelroTro.Zwrotnica
 
         public bool UstawDomyslnaWalute(int nr_waluty)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WD)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 var wsSl = new Zwrotnica.WSSlownikiRef.WSSlowniki();
                 wsSl.CookieContainer = CLOgolne.UstawCiacho(wsSl.Url);
@@ -825,7 +825,7 @@ namespace SelroTro.Zwrotnica
 
         public string SprawdzPodpiecieGrupyRabatowej(int nrGrupy)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WD)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 var wsSl = new Zwrotnica.WSSlownikiRef.WSSlowniki();
                 wsSl.CookieContainer = CLOgolne.UstawCiacho(wsSl.Url);
@@ -841,7 +841,7 @@ namespace SelroTro.Zwrotnica
         #region Kursy waluut
         public decimal PrzeliczWartoscDlaNieaktywnejWaluty(decimal wartosc, int dokspId)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WD)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 var wsSl = new Zwrotnica.WSSlownikiRef.WSSlowniki();
                 wsSl.CookieContainer = CLOgolne.UstawCiacho(wsSl.Url);
@@ -864,7 +864,7 @@ namespace SelroTro.Zwrotnica
         /// </summary>
         public bool EdytujGrupeRabatowa(int nrGrupy, char prawoEdycji)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WD)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 var wsSl = new Zwrotnica.WSSlownikiRef.WSSlowniki();
                 wsSl.CookieContainer = CLOgolne.UstawCiacho(wsSl.Url);
@@ -883,7 +883,7 @@ namespace SelroTro.Zwrotnica
         /// </summary>
         public bool s_EdytujMinMarzeNaGrupie(int nr_grupy, decimal marza)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WD)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 var wsSl = new Zwrotnica.WSSlownikiRef.WSSlowniki();
                 wsSl.CookieContainer = CLOgolne.UstawCiacho(wsSl.Url);
@@ -898,7 +898,7 @@ namespace SelroTro.Zwrotnica
 
         public bool EdytujMinMarzeNaGrupie(int nr_grupy, decimal marza)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WD)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 var wsSl = new Zwrotnica.WSSlownikiRef.WSSlowniki();
                 wsSl.CookieContainer = CLOgolne.UstawCiacho(wsSl.Url);
@@ -913,7 +913,7 @@ namespace SelroTro.Zwrotnica
 
         public DataTable ZwrocNaglowekTabeliKursu(int id_tabeli)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WD)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 var wsSl = new Zwrotnica.WSSlownikiRef.WSSlowniki();
                 wsSl.CookieContainer = CLOgolne.UstawCiacho(wsSl.Url);
@@ -928,7 +928,7 @@ namespace SelroTro.Zwrotnica
 
         public string[] ZapiszRabatyDoProfilu(int prof_id, string[] lista)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WD)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 var wsSl = new Zwrotnica.WSSlownikiRef.WSSlowniki();
                 wsSl.CookieContainer = CLOgolne.UstawCiacho(wsSl.Url);
@@ -942,7 +942,7 @@ namespace SelroTro.Zwrotnica
         }
         public void ZapiszRabatyDoProfilu_ksztaltowanieCeny(List<DiscoutGroupsUnit> positions, MotoDB.Utilities.ConnectionHandler.IConnectionHandler conn)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WD)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 var wsSl = new Zwrotnica.WSSlownikiRef.WSSlowniki();
                 wsSl.CookieContainer = CLOgolne.UstawCiacho(wsSl.Url);
@@ -968,7 +968,7 @@ namespace SelroTro.Zwrotnica
         /// </summary>
         public void UstawPlatnoscGotowka(int nr_sposobu_platnosci)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WD)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 var wsSl = new WSInneRef.WSInne();
                 wsSl.CookieContainer = CLOgolne.UstawCiacho(wsSl.Url);
@@ -983,7 +983,7 @@ namespace SelroTro.Zwrotnica
 
         public void UstawPlatnoscPolcard(int nr_sposobu_platnosci)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WD)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 var wsSl = new WSInneRef.WSInne();
                 wsSl.CookieContainer = CLOgolne.UstawCiacho(wsSl.Url);
@@ -999,7 +999,7 @@ namespace SelroTro.Zwrotnica
         public void ZapiszNowySposobPlatnosci(string nazwa, bool zadluzajacy, bool posrednik, int odroczenie, bool kasa,
             bool wydruk_eko, bool faktura, bool paragon, string rozliczenia, bool korekta_fa, bool korekta_pg)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WD)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 var wsSl = new WSInneRef.WSInne();
                 wsSl.CookieContainer = CLOgolne.UstawCiacho(wsSl.Url);
@@ -1020,7 +1020,7 @@ namespace SelroTro.Zwrotnica
                                   int odroczenie, bool kasa, bool wydruk_eko, bool faktura, bool paragon,
                                   string rozliczenia, bool korekta_fa, bool korekta_pg)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WD)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 var wsSl = new WSInneRef.WSInne();
                 wsSl.CookieContainer = CLOgolne.UstawCiacho(wsSl.Url);
@@ -1041,7 +1041,7 @@ namespace SelroTro.Zwrotnica
 
         public AttributeDto[] GetAllAttributes()
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WD)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 var wsSl = new WSSlownikiRef.WSSlowniki();
                 wsSl.CookieContainer = CLOgolne.UstawCiacho(wsSl.Url);
@@ -1058,7 +1058,7 @@ namespace SelroTro.Zwrotnica
 
         public void SaveAttribute(string attributeName)
         {
-            if (SelroTro.Ogolne.CLOgolne.KierunekDane == SelroTro.Ogolne.ZwrotnicaRodzaj.WD)
+            if (SelroTro.Ogolne.CLOgolne.KierunekDane == SelroTro.Ogolne.ZwrotnicaRodzaj.WebSerwis)
             {
                 var wsSl = new WSSlownikiRef.WSSlowniki();
                 wsSl.CookieContainer = CLOgolne.UstawCiacho(wsSl.Url);
@@ -1073,7 +1073,7 @@ namespace SelroTro.Zwrotnica
 
         public void DeleteAttribute(int attributeId)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WD)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 var wsSl = new WSSlownikiRef.WSSlowniki();
                 wsSl.CookieContainer = CLOgolne.UstawCiacho(wsSl.Url);
@@ -1088,7 +1088,7 @@ namespace SelroTro.Zwrotnica
 
         public void EditAttribute(AttributeDto attribute)
         {
-            if (SelroTro.Ogolne.CLOgolne.KierunekDane == SelroTro.Ogolne.ZwrotnicaRodzaj.WD)
+            if (SelroTro.Ogolne.CLOgolne.KierunekDane == SelroTro.Ogolne.ZwrotnicaRodzaj.WebSerwis)
             {
                 var wsSl = new WSSlownikiRef.WSSlowniki();
                 wsSl.CookieContainer = CLOgolne.UstawCiacho(wsSl.Url);
@@ -1104,7 +1104,7 @@ namespace SelroTro.Zwrotnica
 
         public AttributeDto[] QueryAttributesForContractor(int contractorId)
         {
-            if (SelroTro.Ogolne.CLOgolne.KierunekDane == SelroTro.Ogolne.ZwrotnicaRodzaj.WD)
+            if (SelroTro.Ogolne.CLOgolne.KierunekDane == SelroTro.Ogolne.ZwrotnicaRodzaj.WebSerwis)
             {
                 var wsSl = new WSSlownikiRef.WSSlowniki();
                 wsSl.CookieContainer = CLOgolne.UstawCiacho(wsSl.Url);
@@ -1118,7 +1118,7 @@ namespace SelroTro.Zwrotnica
         }
         public void SaveAttributeForContractor(int attributeId, int contractorId)
         {
-            if (SelroTro.Ogolne.CLOgolne.KierunekDane == SelroTro.Ogolne.ZwrotnicaRodzaj.WD)
+            if (SelroTro.Ogolne.CLOgolne.KierunekDane == SelroTro.Ogolne.ZwrotnicaRodzaj.WebSerwis)
             {
                 var wsSl = new WSSlownikiRef.WSSlowniki();
                 wsSl.CookieContainer = CLOgolne.UstawCiacho(wsSl.Url);
@@ -1133,7 +1133,7 @@ namespace SelroTro.Zwrotnica
 
         public void DeleteAttributeFromContractor(int attributeId, int contractorId)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WD)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 var wsSl = new WSSlownikiRef.WSSlowniki();
                 wsSl.CookieContainer = CLOgolne.UstawCiacho(wsSl.Url);
@@ -1151,7 +1151,7 @@ namespace SelroTro.Zwrotnica
         #region Discount Group Profiles
         public bool IsProfileDictionarySynchronized()
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WD)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 var wsSl = new Zwrotnica.WSSlownikiRef.WSSlowniki();
                 wsSl.CookieContainer = CLOgolne.UstawCiacho(wsSl.Url);
@@ -1175,7 +1175,7 @@ namespace SelroTro.Zwrotnica
 
         public void SynchronizeProfileDictionary()
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WD)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 var wsSl = new Zwrotnica.WSSlownikiRef.WSSlowniki();
                 wsSl.CookieContainer = CLOgolne.UstawCiacho(wsSl.Url);
@@ -1197,7 +1197,7 @@ namespace SelroTro.Zwrotnica
 
         public List<Tuple<SelroTro.Ogolne.Slowniki.Models.DiscoutGroupsUnit.DiscoutGroupPosition, KeyValuePair<int, decimal>>> GetValuesFrom_slowniki_grupy_rabatowe(int profileId)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WD)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 var wsSl = new Zwrotnica.WSSlownikiRef.WSSlowniki();
                 wsSl.CookieContainer = CLOgolne.UstawCiacho(wsSl.Url);
@@ -1217,7 +1217,7 @@ namespace SelroTro.Zwrotnica
         }
         public List<DiscoutGroupsUnit> GetDiscoutGroupsUnit(IDictionaryDiscoutGroupHandler source)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WD)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 var wsSl = new Zwrotnica.WSSlownikiRef.WSSlowniki();
                 wsSl.CookieContainer = CLOgolne.UstawCiacho(wsSl.Url);
@@ -1237,7 +1237,7 @@ namespace SelroTro.Zwrotnica
 
         public decimal GetMinMarginByPosition(string position)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WD)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 var wsSl = new Zwrotnica.WSSlownikiRef.WSSlowniki();
                 wsSl.CookieContainer = CLOgolne.UstawCiacho(wsSl.Url);
@@ -1256,7 +1256,7 @@ namespace SelroTro.Zwrotnica
             // The out parameter is set first because C# requires it to be assigned on every path.
             // It stays 0 if the service call throws before the assignment below.
             profileNo = 0;
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WD)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 var wsSl = new Zwrotnica.WSSlownikiRef.WSSlowniki();
                 wsSl.CookieContainer = CLOgolne.UstawCiacho(wsSl.Url);
@@ -1283,7 +1283,7 @@ namespace SelroTro.Zwrotnica
 
         public void RemoveContractorDiscoutGroup(DiscoutGroupHandler contractorDiscoutManager, ContractorDiscout position)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WD)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 // Only DiscoutPosition is serialized for the service, and ContractorId is sent on
                 // its own. contractorDiscoutManager is used only on the database path, so the
@@ -1301,7 +1301,7 @@ namespace SelroTro.Zwrotnica
 
         public List<DiscoutGroupOption> GetAllPositionsWithMarkedForAllOption(IDiscoutGroupExtraOptions source, int contractorId)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WD)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 var wsSl = new Zwrotnica.WSSlownikiRef.WSSlowniki();
                 wsSl.CookieContainer = CLOgolne.UstawCiacho(wsSl.Url);
@@ -1319,7 +1319,7 @@ namespace SelroTro.Zwrotnica
 
         public List<ProfileMargin> GetAllProfileMargins(ContractorMinMarginHandler source, int contractorId)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WD)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 var wsSl = new Zwrotnica.WSSlownikiRef.WSSlowniki();
                 wsSl.CookieContainer = CLOgolne.UstawCiacho(wsSl.Url);
@@ -1336,7 +1336,7 @@ namespace SelroTro.Zwrotnica
 
         public IEnumerable<DiscoutGroupsUnit> GetAllContractorProfilesValues(IDiscoutProfilesHandler discoutProfileHandler, int profileNo)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WD)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 var wsSl = new Zwrotnica.WSSlownikiRef.WSSlowniki();
                 wsSl.CookieContainer = CLOgolne.UstawCiacho(wsSl.Url);
@@ -1353,7 +1353,7 @@ namespace SelroTro.Zwrotnica
 
         public IList<ContractorDiscout> GetAllContractorDiscouts(DiscoutGroupHandler source, int contractorId)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WD)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 var wsSl = new Zwrotnica.WSSlownikiRef.WSSlowniki();
                 wsSl.CookieContainer = CLOgolne.UstawCiacho(wsSl.Url);
@@ -1371,7 +1371,7 @@ namespace SelroTro.Zwrotnica
            (IMinMarginControlHandler marginControl, int contractorId)
         {
                 
-           if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WD)
+           if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 var wsSl = new Zwrotnica.WSSlownikiRef.WSSlowniki();
                 wsSl.CookieContainer = CLOgolne.UstawCiacho(wsSl.Url);
@@ -1388,7 +1388,7 @@ namespace SelroTro.Zwrotnica
         public bool UpdateContractorForAllField(IDiscoutGroupExtraOptions externalOptions, int contractorId,
             DiscoutGroupsUnit.DiscoutGroupPosition dgp, int profileNo, bool isOn)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WD)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 // The position goes to the service as JSON. externalOptions is used only on the
                 // database path.
@@ -1406,7 +1406,7 @@ namespace SelroTro.Zwrotnica
 
         public void UpdateProfileNoForAllFields(IDiscoutGroupExtraOptions externalOptions, int contractorId, int profileNo)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WD)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 var wsSl = new Zwrotnica.WSSlownikiRef.WSSlowniki();
                 wsSl.CookieContainer = CLOgolne.UstawCiacho(wsSl.Url);
@@ -1422,7 +1422,7 @@ namespace SelroTro.Zwrotnica
         public bool EditContractorDiscoutValue(DiscoutGroupHandler contractorDiscoutManager,
             ContractorDiscout position)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WD)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 // The whole ContractorDiscout is serialized for the service, whereas
                 // RemoveContractorDiscoutGroup sends only its DiscoutPosition.
@@ -1440,7 +1440,7 @@ namespace SelroTro.Zwrotnica
 
         public bool EditProfileMargin(IEditContractorDiscout<ProfileMargin> service, ProfileMargin position, object contractorId)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WD)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 string contractorPosition = JsonConvert.SerializeObject(position);
                 var wsSl = new Zwrotnica.WSSlownikiRef.WSSlowniki();
@@ -1457,7 +1457,7 @@ namespace SelroTro.Zwrotnica
 
         public bool InsertUpdateDiscoutPosition(IMinMarginControlHandler marginControl, int contractorId, DiscoutGroupsUnit.DiscoutGroupPosition dgp)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WD)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 // Both this method and RemovePosition send the position as JSON. marginControl is
                 // used only on the database path.
@@ -1476,7 +1476,7 @@ namespace SelroTro.Zwrotnica
         public bool RemovePosition(IMinMarginControlHandler marginControl, int contractorId,
             DiscoutGroupsUnit.DiscoutGroupPosition dgp)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WD)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 string position = JsonConvert.SerializeObject(dgp);
                 var wsSl = new Zwrotnica.WSSlownikiRef.WSSlowniki();
@@ -1492,7 +1492,7 @@ namespace SelroTro.Zwrotnica
 
         public void EditContractorProfile(IDiscoutProfilesHandler discoutProfileHandler, int profileNo, int contractorId)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WD)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 var wsSl = new Zwrotnica.WSSlownikiRef.WSSlowniki();
                 wsSl.CookieContainer = CLOgolne.UstawCiacho(wsSl.Url);
@@ -1508,7 +1508,7 @@ namespace SelroTro.Zwrotnica
 
         public void RemoveDiscoutGroupFromDictionary(DiscoutGroupsUnit.DiscoutGroupPosition id, DictionaryPositionType positionType)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WD)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 // The position is sent as JSON, but positionType goes to the proxy as the enum
                 // itself.
@@ -1526,7 +1526,7 @@ namespace SelroTro.Zwrotnica
         public bool SaveNewBasedOnParentValue(object additionalData, DictionaryPositionType positionType,
             DiscoutGroupsUnit.DiscoutGroupPosition id)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WD)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 string strid = JsonConvert.SerializeObject(id);
                 // additionalData is normally sent as a string. Any other type becomes a null
@@ -1559,7 +1559,7 @@ namespace SelroTro.Zwrotnica
 
         public GTUKod[] GetArticleGTU()
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WD)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 var wsSl = new Zwrotnica.WSSlownikiRef.WSSlowniki();
                 wsSl.CookieContainer = CLOgolne.UstawCiacho(wsSl.Url);
@@ -1577,7 +1577,7 @@ namespace SelroTro.Zwrotnica
 
         public GTUKod[] GetSalesDocumentGTU()
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WD)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 var wsSl = new Zwrotnica.WSSlownikiRef.WSSlowniki();
                 wsSl.CookieContainer = CLOgolne.UstawCiacho(wsSl.Url);
@@ -1592,7 +1592,7 @@ namespace SelroTro.Zwrotnica
 
         public GTUKod[] GetPurchaseDocumentGTU()
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WD)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 var wsSl = new Zwrotnica.WSSlownikiRef.WSSlowniki();
                 wsSl.CookieContainer = CLOgolne.UstawCiacho(wsSl.Url);
@@ -1608,7 +1608,7 @@ namespace SelroTro.Zwrotnica
 
         public void AddArticleGTU(GTUKod[] gtuList, int userId)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WD)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 var wsSl = new Zwrotnica.WSSlownikiRef.WSSlowniki();
                 wsSl.CookieContainer = CLOgolne.UstawCiacho(wsSl.Url);
@@ -1624,7 +1624,7 @@ namespace SelroTro.Zwrotnica
 
         public void AddSalesDocumentGTU(GTUKod[] gtuList, int userId)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WD)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 var wsSl = new Zwrotnica.WSSlownikiRef.WSSlowniki();
                 wsSl.CookieContainer = CLOgolne.UstawCiacho(wsSl.Url);
@@ -1639,7 +1639,7 @@ namespace SelroTro.Zwrotnica
 
         public void AddPurchaseDocumentGTU(GTUKod[] gtuList, int userId)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WD)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 var wsSl = new Zwrotnica.WSSlownikiRef.WSSlowniki();
                 wsSl.CookieContainer = CLOgolne.UstawCiacho(wsSl.Url);
@@ -1654,7 +1654,7 @@ namespace SelroTro.Zwrotnica
 
         public void DelSalesDocGTU(GTUKod kod, int userId)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WD)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 var wsSl = new Zwrotnica.WSSlownikiRef.WSSlowniki();
                 wsSl.CookieContainer = CLOgolne.UstawCiacho(wsSl.Url);
@@ -1669,7 +1669,7 @@ namespace SelroTro.Zwrotnica
 
         public void DelPurchaseDocGTU(GTUKod kod, int userId)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WD)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 var wsSl = new Zwrotnica.WSSlownikiRef.WSSlowniki();
                 wsSl.CookieContainer = CLOgolne.UstawCiacho(wsSl.Url);
@@ -1685,7 +1685,7 @@ namespace SelroTro.Zwrotnica
 
         public void DelArticleGTU(GTUKod kod, int userId)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WD)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 var wsSl = new Zwrotnica.WSSlownikiRef.WSSlowniki();
                 wsSl.CookieContainer = CLOgolne.UstawCiacho(wsSl.Url);
@@ -1705,7 +1705,7 @@ namespace SelroTro.Zwrotnica
         /// </summary>
         public string GetDocumentGTUValue(int dokId, string docType)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WD)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 var wsSl = new Zwrotnica.WSSlownikiRef.WSSlowniki();
                 wsSl.CookieContainer = CLOgolne.UstawCiacho(wsSl.Url);
@@ -1720,7 +1720,7 @@ namespace SelroTro.Zwrotnica
 
         public GTUKod[] GetDocumentGTUValues(int dokId, string docType)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WD)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 var wsSl = new Zwrotnica.WSSlownikiRef.WSSlowniki();
                 wsSl.CookieContainer = CLOgolne.UstawCiacho(wsSl.Url);
@@ -1735,7 +1735,7 @@ namespace SelroTro.Zwrotnica
 
         public void SetDocumentGTUValue(string gtuCode, int dokId, string docType, int userId)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WD)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 var wsSl = new Zwrotnica.WSSlownikiRef.WSSlowniki();
                 wsSl.CookieContainer = CLOgolne.UstawCiacho(wsSl.Url);
@@ -1750,7 +1750,7 @@ namespace SelroTro.Zwrotnica
 
         public void SetDocumentGTUValues(GTUKod[] gtuCodes, int dokId, string docType, int userId)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WD)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 var wsSl = new Zwrotnica.WSSlownikiRef.WSSlowniki();
                 wsSl.CookieContainer = CLOgolne.UstawCiacho(wsSl.Url);
@@ -1765,7 +1765,7 @@ namespace SelroTro.Zwrotnica
 
         public void UpdateDokId(int oldDokId, int newDokId)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WD)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 var wsSl = new Zwrotnica.WSSlownikiRef.WSSlowniki();
                 wsSl.CookieContainer = CLOgolne.UstawCiacho(wsSl.Url);
@@ -1782,7 +1782,7 @@ namespace SelroTro.Zwrotnica
 
         public void ZapiszDodatkoweProceduryKontrahenta(int kontrId, DodatkoweProceduryVATKontrahent proceduryVATKontrahent)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WD)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 var wsSl = new Zwrotnica.WSSlownikiRef.WSSlowniki();
                 wsSl.CookieContainer = CLOgolne.UstawCiacho(wsSl.Url);
@@ -1799,7 +1799,7 @@ namespace SelroTro.Zwrotnica
 
         public void ZapiszDodatkoweProceduryArtykul(int artId, DodatkoweProceduryVATArtykul proceduryVATArtykul)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WD)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 var wsSl = new Zwrotnica.WSSlownikiRef.WSSlowniki();
                 wsSl.CookieContainer = CLOgolne.UstawCiacho(wsSl.Url);
@@ -1814,7 +1814,7 @@ namespace SelroTro.Zwrotnica
 
         public void ZapiszDodatkoweProceduryDokumentZak(int dokmagId, DodatkoweProceduryVATDokumentZak proceduryVATDokumentZak, int userId)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WD)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 var wsSl = new Zwrotnica.WSSlownikiRef.WSSlowniki();
                 wsSl.CookieContainer = CLOgolne.UstawCiacho(wsSl.Url);
@@ -1831,7 +1831,7 @@ namespace SelroTro.Zwrotnica
 
         public DodatkoweProceduryVATDokumentZak PobierzDodatkoweProceduryDokumentZak(int dokmagId)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WD)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 var wsSl = new Zwrotnica.WSSlownikiRef.WSSlowniki();
                 wsSl.CookieContainer = CLOgolne.UstawCiacho(wsSl.Url);
@@ -1846,7 +1846,7 @@ namespace SelroTro.Zwrotnica
 
         public DodatkoweProceduryVATKontrahent PobierzDodatkoweProceduryKontrahenta(int kontrId)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WD)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 var wsSl = new Zwrotnica.WSSlownikiRef.WSSlowniki();
                 wsSl.CookieContainer = CLOgolne.UstawCiacho(wsSl.Url);
@@ -1861,7 +1861,7 @@ namespace SelroTro.Zwrotnica
 
         public DodatkoweProceduryVATArtykul PobierzDodatkoweProceduryArtykul(int artId)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WD)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 var wsSl = new Zwrotnica.WSSlownikiRef.WSSlowniki();
                 wsSl.CookieContainer = CLOgolne.UstawCiacho(wsSl.Url);
@@ -1876,7 +1876,7 @@ namespace SelroTro.Zwrotnica
 
         public GTUKod GetDocumentGtuByCode(string code)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WD)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 var wsSl = new Zwrotnica.WSSlownikiRef.WSSlowniki();
                 wsSl.CookieContainer = CLOgolne.UstawCiacho(wsSl.Url);
@@ -1895,7 +1895,7 @@ namespace SelroTro.Zwrotnica
 
         public bool CheckAtriclesAreEE(int[] artId)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WD)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 var wsSl = new Zwrotnica.WSSlownikiRef.WSSlowniki();
                 wsSl.CookieContainer = CLOgolne.UstawCiacho(wsSl.Url);
@@ -1912,7 +1912,7 @@ namespace SelroTro.Zwrotnica
 
         public int[] GetArticlesIdWithEE(int[] artId)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WD)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 var wsSl = new Zwrotnica.WSSlownikiRef.WSSlowniki();
                 wsSl.CookieContainer = CLOgolne.UstawCiacho(wsSl.Url);
@@ -1931,7 +1931,7 @@ namespace SelroTro.Zwrotnica
 
         public ColorMarker[] GetArticleColorMarker()
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WD)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 var ws = new Zwrotnica.WSSlownikiRef.WSSlowniki();
                 ws.CookieContainer = CLOgolne.UstawCiacho(ws.Url);
@@ -1947,7 +1947,7 @@ namespace SelroTro.Zwrotnica
 
         public ColorMarker[] GetContractorColorMarker()
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WD)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 var ws = new Zwrotnica.WSSlownikiRef.WSSlowniki();
                 ws.CookieContainer = CLOgolne.UstawCiacho(ws.Url);
@@ -1962,7 +1962,7 @@ namespace SelroTro.Zwrotnica
 
         public void UpdateArticleColorDescription(int id_color, string description)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WD)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 var ws = new Zwrotnica.WSSlownikiRef.WSSlowniki();
                 ws.CookieContainer = CLOgolne.UstawCiacho(ws.Url);
@@ -1977,7 +1977,7 @@ namespace SelroTro.Zwrotnica
 
         public void UpdateContractorColorDescription(int id_color, string description)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WD)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 var ws = new Zwrotnica.WSSlownikiRef.WSSlowniki();
                 ws.CookieContainer = CLOgolne.UstawCiacho(ws.Url);

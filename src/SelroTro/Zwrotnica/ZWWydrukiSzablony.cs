@@ -6,14 +6,14 @@ namespace SelroTro.Zwrotnica
     using ProfiBiznesRynkowy.PrintTemplates.Logic.DBCommand;
 
     /// <summary>
-    /// When KierunekDane is SQLServer, every call goes to the WSInne web service; any other setting
+    /// When KierunekDane is WebSerwis, every call goes to the WSInne web service; any other setting
     /// uses the local command classes.
     /// </summary>
     public class ZWWydrukiSzablony
     {
         public PrintTemplateDTO[] GetPrintDocumentTemplates()
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.SQLServer)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 WSInneRef.WSInne inne = new WSInneRef.WSInne();
                 // Each new proxy gets the session cookie for its own URL, so the service call runs
@@ -29,7 +29,7 @@ namespace SelroTro.Zwrotnica
 
         public bool UpdateDocumentPrintTemplate(PrintTemplateDTO template)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.SQLServer)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 WSInneRef.WSInne inne = new WSInneRef.WSInne();
                 inne.CookieContainer = CLOgolne.UstawCiacho(inne.Url);
@@ -41,7 +41,7 @@ namespace SelroTro.Zwrotnica
 
         public PrintsSettingsDTO GetSettings()
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.SQLServer)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 WSInneRef.WSInne inne = new WSInneRef.WSInne();
                 inne.CookieContainer = CLOgolne.UstawCiacho(inne.Url);
