@@ -83,7 +83,7 @@ namespace SelroTro.Zwrotnica.Tests
         }
 
         [Fact]
-        public void AliasSQLServer_WysylaDoUslugiIMapujeUstawieniaWydrukow()
+        public void TrybWebSerwis_WysylaDoUslugiIMapujeUstawieniaWydrukow()
         {
             using (var petla = new PetlaSoap("<GetPrintSettingsResponse xmlns=\"http://partsdealer.example/\"><GetPrintSettingsResult><DrukujKodGTU>true</DrukujKodGTU><DrukujKopieFaktury>false</DrukujKopieFaktury></GetPrintSettingsResult></GetPrintSettingsResponse>"))
             {

@@ -71,7 +71,7 @@ namespace SelroTro.Zwrotnica.Tests
         }
 
         [Fact]
-        public void AliasKooperant_WysylaDostawceJakoTypUslugiIMapujeOdpowiedzi()
+        public void TrybWebSerwis_WysylaDostawceJakoTypUslugiIMapujeOdpowiedzi()
         {
             using (var petla = new PetlaSoap("<InsertSupplierResponse xmlns=\"http://partsdealer.example/\" />"))
             {
@@ -98,7 +98,7 @@ namespace SelroTro.Zwrotnica.Tests
         }
 
         [Fact]
-        public void AliasGlowniBaza_MapujeDostawcowPotokuIArtykulUslugi()
+        public void TrybWebSerwis_MapujeDostawcowPotokuIArtykulUslugi()
         {
             using (var petla = new PetlaSoap("<GetSuppliersForOrderPipelineResponse xmlns=\"http://partsdealer.example/\"><GetSuppliersForOrderPipelineResult><OnlineSupplierDBO><kontr_id>41</kontr_id><interfejs_id>7</interfejs_id></OnlineSupplierDBO></GetSuppliersForOrderPipelineResult></GetSuppliersForOrderPipelineResponse>"))
             {

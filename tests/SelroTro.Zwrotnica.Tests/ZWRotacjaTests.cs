@@ -64,7 +64,7 @@ namespace SelroTro.Zwrotnica.Tests
         }
 
         [Fact]
-        public void AliasDataSnap_MapujeRotacjeProxyNaCLRotacja()
+        public void TrybWebSerwis_MapujeRotacjeProxyNaCLRotacja()
         {
             using (var petla = new PetlaSoap("<PobierzRotacjeResponse xmlns=\"http://rotacja.example/\"><PobierzRotacjeResult><CLRotacja><ArtId>12</ArtId><Prefiks>R</Prefiks><Indeks>12</Indeks><Nazwa>Sprezyna</Nazwa><Srednia>2.5</Srednia><Zamowic>4</Zamowic><Okres1>3</Okres1></CLRotacja></PobierzRotacjeResult></PobierzRotacjeResponse>"))
             {

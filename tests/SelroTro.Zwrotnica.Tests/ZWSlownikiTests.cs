@@ -93,7 +93,7 @@ namespace SelroTro.Zwrotnica.Tests
         }
 
         [Fact]
-        public void TrybWD_MapujeKodyGTUIJednostkiRabatoweMiedzyTypamiProxyILokalnymi()
+        public void TrybWebSerwis_MapujeKodyGTUIJednostkiRabatoweMiedzyTypamiProxyILokalnymi()
         {
             using (var petla = new PetlaSoap("<GetArticleGTUResponse xmlns=\"http://dictionaries-service.example/\"><GetArticleGTUResult><GTUKod><Kod>GTU_07</Kod></GTUKod><GTUKod><Kod>GTU_12</Kod></GTUKod></GetArticleGTUResult></GetArticleGTUResponse>"))
             {
@@ -117,7 +117,7 @@ namespace SelroTro.Zwrotnica.Tests
         }
 
         [Fact]
-        public void TrybWD_RozbieraOdpowiedziTekstoweUslugi()
+        public void TrybWebSerwis_RozbieraOdpowiedziTekstoweUslugi()
         {
             using (var petla = new PetlaSoap("<ZwrocPrzelicznikiPrefiksResponse xmlns=\"http://dictionaries-service.example/\"><ZwrocPrzelicznikiPrefiksResult><string>BO|1.5</string><string>FE|2,25|stary</string></ZwrocPrzelicznikiPrefiksResult></ZwrocPrzelicznikiPrefiksResponse>"))
             {
@@ -137,7 +137,7 @@ namespace SelroTro.Zwrotnica.Tests
         }
 
         [Fact]
-        public void TrybWD_WysylaPozycjeJakoJSONARodzajRazJakoEnumRazJakoLiczbe()
+        public void TrybWebSerwis_WysylaPozycjeJakoJSONARodzajRazJakoEnumRazJakoLiczbe()
         {
             var miejsce = new DiscoutGroupsUnit.DiscoutGroupPosition { DiscoutGroupId = 2, SubGroupId = 5 };
             using (var petla = new PetlaSoap("<SaveNewBasedOnParentValueResponse xmlns=\"http://dictionaries-service.example/\"><SaveNewBasedOnParentValueResult>true</SaveNewBasedOnParentValueResult></SaveNewBasedOnParentValueResponse>"))
@@ -163,7 +163,7 @@ namespace SelroTro.Zwrotnica.Tests
         }
 
         [Fact]
-        public void SposobyPlatnosciWTrybieWD_IdaDoUslugiWSInne()
+        public void SposobyPlatnosciWTrybieWebSerwis_IdaDoUslugiWSInne()
         {
             using (var petla = new PetlaSoap("<UstawPlatnoscGotowkaResponse xmlns=\"http://partsdealer.example/\" />"))
             {
