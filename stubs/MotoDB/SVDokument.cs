@@ -523,9 +523,9 @@ namespace SelroTro.MotoDB
                 var w = Dokument(dok_id);
                 if (w == null)
                     return null;
-                var ma = (int)w["zablokowal"];
-                if (ma != 0 && ma != uzyt_id)
-                    return ma.ToString();
+                var zablokowal = (int)w["zablokowal"];
+                if (zablokowal != 0 && zablokowal != uzyt_id)
+                    return zablokowal.ToString();
                 w["zablokowal"] = uzyt_id;
                 return string.Empty;
             }

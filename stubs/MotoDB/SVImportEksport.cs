@@ -278,16 +278,16 @@ namespace SelroTro.MotoDB
                     var pola = linia.Split('|');
                     var grupy = SVRabaty.grupy.Rows.Cast<DataRow>().ToList();
                     var nadrzedna = pola.Length > 2 && pola[2].Length > 0 ? grupy.FirstOrDefault(w => (string)w["kod"] == pola[2]) : null;
-                    var w0 = grupy.FirstOrDefault(w => (string)w["kod"] == pola[0]);
-                    if (pola.Length < 2 || (pola.Length > 2 && pola[2].Length > 0 && nadrzedna == null) || (w0 != null && !nadpiszIstniejace))
+                    var istniejaca = grupy.FirstOrDefault(w => (string)w["kod"] == pola[0]);
+                    if (pola.Length < 2 || (pola.Length > 2 && pola[2].Length > 0 && nadrzedna == null) || (istniejaca != null && !nadpiszIstniejace))
                     {
                         odrzucone.Add(linia);
                         continue;
                     }
-                    var w1 = w0 ?? SVRabaty.DodajGrupe(pola[1]);
-                    w1["nazwa"] = pola[1];
-                    w1["kod"] = pola[0];
-                    w1["parent_id"] = nadrzedna == null ? 0 : nadrzedna["nr_grupy"];
+                    var grupa = istniejaca ?? SVRabaty.DodajGrupe(pola[1]);
+                    grupa["nazwa"] = pola[1];
+                    grupa["kod"] = pola[0];
+                    grupa["parent_id"] = nadrzedna == null ? 0 : nadrzedna["nr_grupy"];
                 }
             return odrzucone.ToArray();
         }

@@ -90,8 +90,8 @@ namespace SelroTro.MotoDB
             {
                 var korekta = Wiersze(pozycje, w => (int)w["pozlp_zrodlo"] == pozlpId).LastOrDefault();
                 jestKorekta = korekta != null;
-                var w0 = korekta ?? Pozycja(pozlpId);
-                return w0 == null ? 0m : (decimal)w0["do_zaplaty"];
+                var pozycja = korekta ?? Pozycja(pozlpId);
+                return pozycja == null ? 0m : (decimal)pozycja["do_zaplaty"];
             }
         }
 
