@@ -461,7 +461,7 @@ namespace SelroTro.MotoDB
             return true;
         }
 
-        public string[] ZwrocArtykulySzukaj(int kontrId, string filtr, char ujemny_rabat, string pole_sort, bool tylko_aktywne, int waluta, int waluta_domyslna, int nrMag, bool zaladujCeny, int tryb, Dictionary<string, decimal> przeliczniki, Dictionary<decimal, decimal> KursExportowy, Dictionary<decimal, decimal> KursDetalstring, bool zwrocStanMP, bool tylko_niezerowe)
+        public string[] ZwrocArtykulySzukaj(int kontrId, string filtr, char ujemny_rabat, string pole_sort, bool tylko_aktywne, int waluta, int waluta_domyslna, int nrMag, bool zaladujCeny, int tryb, Dictionary<string, decimal> przeliczniki, Dictionary<decimal, decimal> KursExportowy, Dictionary<decimal, decimal> KursDetal, bool zwrocStanMP, bool tylko_niezerowe)
         {
             lock (blokada)
                 return Teksty(Wiersze(artykuly, w => Wymieniony(w, tylko_aktywne, tylko_niezerowe, nrMag) && (string.IsNullOrEmpty(filtr)

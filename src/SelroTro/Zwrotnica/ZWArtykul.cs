@@ -736,7 +736,7 @@ namespace SelroTro.Zwrotnica
             }
         }
         
-        public string[] ZwrocArtykulySzukaj(int kontrId, string filtr, char ujemny_rabat, string pole_sort, bool tylko_aktywne, int waluta, int waluta_domyslna, int nrMag, bool zaladujCeny, int tryb, Dictionary<string, decimal> przeliczniki, Dictionary<decimal, decimal> KursExportowy, Dictionary<decimal, decimal> KursDetalstring, bool zwrocStanMP, bool tylko_niezerowe)
+        public string[] ZwrocArtykulySzukaj(int kontrId, string filtr, char ujemny_rabat, string pole_sort, bool tylko_aktywne, int waluta, int waluta_domyslna, int nrMag, bool zaladujCeny, int tryb, Dictionary<string, decimal> przeliczniki, Dictionary<decimal, decimal> KursExportowy, Dictionary<decimal, decimal> KursDetal, bool zwrocStanMP, bool tylko_niezerowe)
         {
             if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.WebSerwis)
             {
@@ -746,14 +746,14 @@ namespace SelroTro.Zwrotnica
                 // min 50 s, against the 100000 ms SoapHttpClientProtocol default. The value
                 // applies to this request only, because the proxy is discarded afterwards.
                 ws.Timeout = 350000;
-                // przeliczniki, KursExportowy and KursDetalstring are not sent; only the local
+                // przeliczniki, KursExportowy and KursDetal are not sent; only the local
                 // branch passes them on.
                 return ws.ZwrocArtykulySzukaj(kontrId, filtr, ujemny_rabat, pole_sort, tylko_aktywne, waluta, waluta_domyslna, nrMag, zaladujCeny, tryb, zwrocStanMP, tylko_niezerowe);
             }
             else
             {
                 MotoDB.SVArtykul sqlArt = new MotoDB.SVArtykul();
-                return sqlArt.ZwrocArtykulySzukaj(kontrId, filtr, ujemny_rabat, pole_sort, tylko_aktywne, waluta, waluta_domyslna, nrMag, zaladujCeny, tryb, przeliczniki, KursExportowy, KursDetalstring, zwrocStanMP, tylko_niezerowe);
+                return sqlArt.ZwrocArtykulySzukaj(kontrId, filtr, ujemny_rabat, pole_sort, tylko_aktywne, waluta, waluta_domyslna, nrMag, zaladujCeny, tryb, przeliczniki, KursExportowy, KursDetal, zwrocStanMP, tylko_niezerowe);
             }
         }
         

@@ -606,10 +606,9 @@ namespace SelroTro.Zwrotnica
             }
             else
             {
-                // The local path goes to SVDokument, not SVKasa, even though the variable keeps
-                // the _SVKasa name. The service path stays on WSKasa.
-                SelroTro.MotoDB.SVDokument _SVKasa = new SelroTro.MotoDB.SVDokument();
-                return _SVKasa.ZaladujPozycjeDokumentuWzNumer(numerDok);
+                // The local path goes to SVDokument, not SVKasa. The service path stays on WSKasa.
+                SelroTro.MotoDB.SVDokument _SVDokument = new SelroTro.MotoDB.SVDokument();
+                return _SVDokument.ZaladujPozycjeDokumentuWzNumer(numerDok);
             }
         }
 

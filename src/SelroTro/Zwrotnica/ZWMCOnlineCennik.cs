@@ -10,9 +10,9 @@ namespace SelroTro.Zwrotnica
             symbol = string.Empty;
             if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.webReferencje)
             {
-                WSMCOnlineCennikRef.WSMCOnlineCennik lInfo = new WSMCOnlineCennikRef.WSMCOnlineCennik();
-                lInfo.CookieContainer = Ogolne.CLOgolne.UstawCiacho(lInfo.Url);
-                return lInfo.ZwrocNrWaluty(nrWaluryKontrMp, out symbol);
+                WSMCOnlineCennikRef.WSMCOnlineCennik ws = new WSMCOnlineCennikRef.WSMCOnlineCennik();
+                ws.CookieContainer = Ogolne.CLOgolne.UstawCiacho(ws.Url);
+                return ws.ZwrocNrWaluty(nrWaluryKontrMp, out symbol);
             }
             else
             {
@@ -25,9 +25,9 @@ namespace SelroTro.Zwrotnica
         {            
             if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.webReferencje)
             {
-                WSMCOnlineCennikRef.WSMCOnlineCennik lInfo = new WSMCOnlineCennikRef.WSMCOnlineCennik();
-                lInfo.CookieContainer = Ogolne.CLOgolne.UstawCiacho(lInfo.Url);
-                return lInfo.ZwrocCennikOferte(nrWalutyKontr, walutaKontr, czyCennik, out listaBledow);
+                WSMCOnlineCennikRef.WSMCOnlineCennik ws = new WSMCOnlineCennikRef.WSMCOnlineCennik();
+                ws.CookieContainer = Ogolne.CLOgolne.UstawCiacho(ws.Url);
+                return ws.ZwrocCennikOferte(nrWalutyKontr, walutaKontr, czyCennik, out listaBledow);
             }
             else
             {

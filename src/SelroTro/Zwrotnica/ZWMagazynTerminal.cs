@@ -19,11 +19,11 @@ namespace SelroTro.Zwrotnica
             // next call without rebuilding this object.
             if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.webReferencje)
             {
-                WSMagazynRef.WSMagazyn lInfo = new WSMagazynRef.WSMagazyn();
+                WSMagazynRef.WSMagazyn ws = new WSMagazynRef.WSMagazyn();
                 // The cookie container is built for the proxy's own Url, so this must come after
                 // construction and before the remote call.
-                lInfo.CookieContainer = Ogolne.CLOgolne.UstawCiacho(lInfo.Url);
-                return lInfo.ZwrocWersje(wersjaAktualna);
+                ws.CookieContainer = Ogolne.CLOgolne.UstawCiacho(ws.Url);
+                return ws.ZwrocWersje(wersjaAktualna);
             }
             else
             {
@@ -36,9 +36,9 @@ namespace SelroTro.Zwrotnica
         {
             if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.webReferencje)
             {
-                WSMagazynRef.WSMagazyn lInfo = new WSMagazynRef.WSMagazyn();
-                lInfo.CookieContainer = Ogolne.CLOgolne.UstawCiacho(lInfo.Url);
-                return lInfo.ZwrocZaktualizowaneTerminale(wersjaId);
+                WSMagazynRef.WSMagazyn ws = new WSMagazynRef.WSMagazyn();
+                ws.CookieContainer = Ogolne.CLOgolne.UstawCiacho(ws.Url);
+                return ws.ZwrocZaktualizowaneTerminale(wersjaId);
             }
             else
             {
@@ -51,9 +51,9 @@ namespace SelroTro.Zwrotnica
         {
             if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.webReferencje)
             {
-                WSMagazynRef.WSMagazyn lInfo = new WSMagazynRef.WSMagazyn();
-                lInfo.CookieContainer = Ogolne.CLOgolne.UstawCiacho(lInfo.Url);
-                return lInfo.UsunWersjeAplikacji(wersjaId);
+                WSMagazynRef.WSMagazyn ws = new WSMagazynRef.WSMagazyn();
+                ws.CookieContainer = Ogolne.CLOgolne.UstawCiacho(ws.Url);
+                return ws.UsunWersjeAplikacji(wersjaId);
             }
             else
             {
@@ -71,9 +71,9 @@ namespace SelroTro.Zwrotnica
         {
             if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.webReferencje)
             {
-                WSMagazynRef.WSMagazyn lInfo = new WSMagazynRef.WSMagazyn();
-                lInfo.CookieContainer = Ogolne.CLOgolne.UstawCiacho(lInfo.Url);
-                return lInfo.ZapiszWersjeAplikacjiTerminalowej(wersjaId, aplikacja, nrWersji, sciezkaDoWersji, dataWersji, zaktualizowano);
+                WSMagazynRef.WSMagazyn ws = new WSMagazynRef.WSMagazyn();
+                ws.CookieContainer = Ogolne.CLOgolne.UstawCiacho(ws.Url);
+                return ws.ZapiszWersjeAplikacjiTerminalowej(wersjaId, aplikacja, nrWersji, sciezkaDoWersji, dataWersji, zaktualizowano);
             }
             else
             {

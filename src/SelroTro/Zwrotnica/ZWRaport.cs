@@ -62,8 +62,8 @@ namespace SelroTro.Zwrotnica
             {
                 // Locally this report comes from SVDokument, not from SVRaport like the rest of
                 // the class.
-                MotoDB.SVDokument zd = new MotoDB.SVDokument();
-                return zd.RaportZakupyZwroty(kontrId, dataOd, dataDo, regeneracje);
+                MotoDB.SVDokument dokument = new MotoDB.SVDokument();
+                return dokument.RaportZakupyZwroty(kontrId, dataOd, dataDo, regeneracje);
             }
         }
 

@@ -42,12 +42,12 @@ namespace SelroTro.Zwrotnica
                 // not read from it lazily after this block.
                 using (IDbConnection dbCon = SVDBManager.OpenConnection())
                 {
-                    var invoiceRepository = new JpkInvoiceQueryHandler(new JpkInvoiceRepository(dbCon),
+                    var invoiceQueryHandler = new JpkInvoiceQueryHandler(new JpkInvoiceRepository(dbCon),
                         new FakturaJpkFactory(Mapper.Instance));
 
                     // Unlike the other exports, this one uses the static Mapper instance rather
                     // than an injected mapper.
-                    var jpk = getJpkShemaVersion(query, dbCon, invoiceRepository);
+                    var jpk = BuildJpkForSchemaVersion(query, dbCon, invoiceQueryHandler);
 
                     var serializer = new JpkXmlSerializer();
                     // The serializer receives whatever object the versioned handler produced; null
@@ -61,16 +61,16 @@ namespace SelroTro.Zwrotnica
         /// ExportVersion is compared exactly and case-sensitively; only "v1" to "v4" produce a
         /// document, any other value or null returns null.
         /// </summary>
-        private object getJpkShemaVersion(ExportJpkFaQuery query, IDbConnection dbConnection, JpkInvoiceQueryHandler invoiceRepository)
+        private object BuildJpkForSchemaVersion(ExportJpkFaQuery query, IDbConnection dbConnection, JpkInvoiceQueryHandler invoiceQueryHandler)
         {
             if (query.ExportVersion == "v1")
-                return new JpkFaExportQueryHandler_v1(new MainBranchRepository(dbConnection), invoiceRepository, Mapper.Instance).Handle(query);
+                return new JpkFaExportQueryHandler_v1(new MainBranchRepository(dbConnection), invoiceQueryHandler, Mapper.Instance).Handle(query);
             if (query.ExportVersion == "v2")
-                return new JpkFaExportQueryHandler_v2(new MainBranchRepository(dbConnection), invoiceRepository, Mapper.Instance).Handle(query);
+                return new JpkFaExportQueryHandler_v2(new MainBranchRepository(dbConnection), invoiceQueryHandler, Mapper.Instance).Handle(query);
             if (query.ExportVersion == "v3")
-                return new JpkFaExportQueryHandler_v3(new MainBranchRepository(dbConnection), invoiceRepository, Mapper.Instance).Handle(query);
+                return new JpkFaExportQueryHandler_v3(new MainBranchRepository(dbConnection), invoiceQueryHandler, Mapper.Instance).Handle(query);
             if (query.ExportVersion == "v4")
-                return new JpkFaExportQueryHandler_v4(new MainBranchRepository(dbConnection), invoiceRepository, Mapper.Instance).Handle(query);
+                return new JpkFaExportQueryHandler_v4(new MainBranchRepository(dbConnection), invoiceQueryHandler, Mapper.Instance).Handle(query);
             return null;
         }
 

@@ -24,8 +24,8 @@ namespace SelroTro.Zwrotnica
             {
                 // The local path uses MotoDB.SVCeny with an identical signature, so both sides
                 // must be changed together.
-                MotoDB.SVCeny Ss = new MotoDB.SVCeny();
-                return Ss.ZwrocKursyExportoweDlaWaluty(data);
+                MotoDB.SVCeny Sv = new MotoDB.SVCeny();
+                return Sv.ZwrocKursyExportoweDlaWaluty(data);
             }
         }
         public string[] ZwrocKursyDetaliczneDlaWaluty(DateTime data)
@@ -38,8 +38,8 @@ namespace SelroTro.Zwrotnica
             }
             else
             {
-                MotoDB.SVCeny Ss = new MotoDB.SVCeny();
-                return Ss.ZwrocKursyDetaliczneDlaWaluty(data);
+                MotoDB.SVCeny Sv = new MotoDB.SVCeny();
+                return Sv.ZwrocKursyDetaliczneDlaWaluty(data);
             }
         }
         public string[] ZwrocKursySpecjalneDlaWaluty(DateTime data)
@@ -52,8 +52,8 @@ namespace SelroTro.Zwrotnica
             }
             else
             {
-                MotoDB.SVCeny Ss = new MotoDB.SVCeny();
-                return Ss.ZwrocKursySpecjalneDlaWaluty(data);
+                MotoDB.SVCeny Sv = new MotoDB.SVCeny();
+                return Sv.ZwrocKursySpecjalneDlaWaluty(data);
             }
         }
         public string[] ZwrocKursyNBPDlaWaluty(DateTime data)
@@ -66,8 +66,8 @@ namespace SelroTro.Zwrotnica
             }
             else
             {
-                MotoDB.SVCeny Ss = new MotoDB.SVCeny();
-                return Ss.ZwrocKursyNBPDlaWaluty(data);
+                MotoDB.SVCeny Sv = new MotoDB.SVCeny();
+                return Sv.ZwrocKursyNBPDlaWaluty(data);
             }
         }
 
@@ -85,8 +85,8 @@ namespace SelroTro.Zwrotnica
             }
             else
             {
-                MotoDB.SVCeny Ss = new MotoDB.SVCeny();
-                return Ss.ZaladujTabeleStawkiVAT();
+                MotoDB.SVCeny Sv = new MotoDB.SVCeny();
+                return Sv.ZaladujTabeleStawkiVAT();
             }
         }
 
@@ -104,8 +104,8 @@ namespace SelroTro.Zwrotnica
             }
             else
             {
-                MotoDB.SVCeny Ss = new MotoDB.SVCeny();
-                return Ss.EdytujStawkeVat(nr_stawki, domyslna, aktywna, oznaczenie, fisk_char, fisk_int);
+                MotoDB.SVCeny Sv = new MotoDB.SVCeny();
+                return Sv.EdytujStawkeVat(nr_stawki, domyslna, aktywna, oznaczenie, fisk_char, fisk_int);
             }
         }
 
@@ -124,8 +124,8 @@ namespace SelroTro.Zwrotnica
             }
             else
             {
-                MotoDB.SVCeny Ss = new MotoDB.SVCeny();
-                return Ss.ZapiszStawkeVat(domyslna, aktywna, oznaczenie, procent, fisk_char, fisk_int);
+                MotoDB.SVCeny Sv = new MotoDB.SVCeny();
+                return Sv.ZapiszStawkeVat(domyslna, aktywna, oznaczenie, procent, fisk_char, fisk_int);
             }
         }
 
@@ -144,10 +144,10 @@ namespace SelroTro.Zwrotnica
             }
             else
             {
-                MotoDB.SVCeny Ss = new MotoDB.SVCeny();
+                MotoDB.SVCeny Sv = new MotoDB.SVCeny();
                 // The local branch sets no timeout of its own, so how long it can run depends on
                 // SVCeny.
-                return Ss.ModyfikacjaCenDetalicznych(nr_grupy, prefiks, ktora_cena_zak, procent, uzyt_id, nr_magazynu, parametr, bezREG);
+                return Sv.ModyfikacjaCenDetalicznych(nr_grupy, prefiks, ktora_cena_zak, procent, uzyt_id, nr_magazynu, parametr, bezREG);
             }
         }
         /// <summary>
@@ -164,8 +164,8 @@ namespace SelroTro.Zwrotnica
             }
             else
             {
-                MotoDB.SVCeny Ss = new MotoDB.SVCeny();
-                return Ss.ZaladujGrupyBezKontroliMarzy(kontr_id);
+                MotoDB.SVCeny Sv = new MotoDB.SVCeny();
+                return Sv.ZaladujGrupyBezKontroliMarzy(kontr_id);
             }
         }
     }
