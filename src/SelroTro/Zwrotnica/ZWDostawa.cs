@@ -1475,8 +1475,7 @@ namespace SelroTro.Zwrotnica
                 ws.CookieContainer = CLOgolne.UstawCiacho(ws.Url);
                 // Mapping runs here, so the IEnumerable returned is an already filled array, not a
                 // deferred query.
-                var ceny = Mapper.Map<DeliveryPositionBasePriceDto[]>(ws.GetAllBasePriceFromDeliveryNote(deliveryNoteId));
-                return ceny;
+                return Mapper.Map<DeliveryPositionBasePriceDto[]>(ws.GetAllBasePriceFromDeliveryNote(deliveryNoteId));
             }
             else
             {

@@ -1720,8 +1720,7 @@ namespace SelroTro.Zwrotnica
                 MotoDB.Prints.Interfaces.ISVPrintTemplates sv = new MotoDB.Prints.SVPrintTemplates();
                 // The local path picks the template by the type code 'F'. The WS call takes no
                 // type argument.
-                PrintTemplateDTO o_wydr_szablon = sv.GetByType('F');
-                return o_wydr_szablon;
+                return sv.GetByType('F');
             }
         }
 

@@ -58,8 +58,7 @@ namespace SelroTro.Zwrotnica
 
 				// This uses the static Mapper, not _mapper, so the Product map must be registered
 				// in the static configuration.
-				var result = Mapper.Map<SelroTro.Zwrotnica.WSInneRef.Product, PBR.Integrations.BaseLinker.Common.Entities.Product>(ws.GetProductFromDB(art_id));
-				return result;
+				return Mapper.Map<SelroTro.Zwrotnica.WSInneRef.Product, PBR.Integrations.BaseLinker.Common.Entities.Product>(ws.GetProductFromDB(art_id));
 			}
 			else
 			{
@@ -83,8 +82,7 @@ namespace SelroTro.Zwrotnica
 				// art_ids throws NullReferenceException on ToArray in this branch only, because
 				// the database branch passes it through as it is. A null array from the service
 				// makes ToList throw ArgumentNullException.
-				var result = Mapper.Map<System.Collections.Generic.List<SelroTro.Zwrotnica.WSInneRef.Product>, System.Collections.Generic.List<PBR.Integrations.BaseLinker.Common.Entities.Product>>(ws.GetProductsFromDB(art_ids.ToArray()).ToList());
-				return result;
+				return Mapper.Map<System.Collections.Generic.List<SelroTro.Zwrotnica.WSInneRef.Product>, System.Collections.Generic.List<PBR.Integrations.BaseLinker.Common.Entities.Product>>(ws.GetProductsFromDB(art_ids.ToArray()).ToList());
 			}
 			else
 			{
@@ -105,8 +103,7 @@ namespace SelroTro.Zwrotnica
 
 				// This has the same array conversion as the id overload. Here the SKUs go to the
 				// separate service method GetProductsFromDBWithSKU.
-				var result = Mapper.Map<System.Collections.Generic.List<SelroTro.Zwrotnica.WSInneRef.Product>, System.Collections.Generic.List<PBR.Integrations.BaseLinker.Common.Entities.Product>>(ws.GetProductsFromDBWithSKU(skus.ToArray()).ToList());
-				return result;
+				return Mapper.Map<System.Collections.Generic.List<SelroTro.Zwrotnica.WSInneRef.Product>, System.Collections.Generic.List<PBR.Integrations.BaseLinker.Common.Entities.Product>>(ws.GetProductsFromDBWithSKU(skus.ToArray()).ToList());
 			}
 			else
 			{
@@ -126,8 +123,7 @@ namespace SelroTro.Zwrotnica
 				var ws = new SelroTro.Zwrotnica.WSInneRef.WSInne();
 				ws.CookieContainer = CLOgolne.UstawCiacho(ws.Url);
 
-				var result = Mapper.Map<SelroTro.Zwrotnica.WSInneRef.ArticlePriceDetails, PBR.Integrations.BaseLinker.Common.Entities.ArticlePriceDetails>(ws.GetPriceDetails(prefiksIndeks));
-				return result;
+				return Mapper.Map<SelroTro.Zwrotnica.WSInneRef.ArticlePriceDetails, PBR.Integrations.BaseLinker.Common.Entities.ArticlePriceDetails>(ws.GetPriceDetails(prefiksIndeks));
 			}
 			else
 			{
@@ -204,8 +200,7 @@ namespace SelroTro.Zwrotnica
 				ws.CookieContainer = CLOgolne.UstawCiacho(ws.Url);
 				// The service returns an array, and _mapper turns it into a list using the
 				// profile's ArticleBaseLinker map.
-				var wynik = _mapper.Map<List<ArticleBaseLinker>>(ws.GetArticle_BaseLinkerCommand());
-				return wynik;
+				return _mapper.Map<List<ArticleBaseLinker>>(ws.GetArticle_BaseLinkerCommand());
 			}
 			else
 			{
@@ -241,9 +236,7 @@ namespace SelroTro.Zwrotnica
 
 				// The sort descriptor and search criteria maps come from the profile, so a new
 				// field must be mapped there or it is never sent to the service.
-				var wynik = _mapper.Map<System.Collections.Generic.List<ArticleBaseLinker>>(ws.GetArticle_BaseLinkerPageCommand(atmSearchCriteria, pageIndex, rowsToReturn, sortowania, cacheTypeAtm)).ToList();
-
-				return wynik;
+				return _mapper.Map<System.Collections.Generic.List<ArticleBaseLinker>>(ws.GetArticle_BaseLinkerPageCommand(atmSearchCriteria, pageIndex, rowsToReturn, sortowania, cacheTypeAtm)).ToList();
 			}
 			else
 			{
@@ -261,8 +254,7 @@ namespace SelroTro.Zwrotnica
 			{
 				var ws = new SelroTro.Zwrotnica.WSInneRef.WSInne();
 				ws.CookieContainer = CLOgolne.UstawCiacho(ws.Url);
-				var wynik = ws.GetArticle_BaseLinkerCountCommand();
-				return wynik;
+				return ws.GetArticle_BaseLinkerCountCommand();
 			}
 			else
 			{
@@ -281,8 +273,7 @@ namespace SelroTro.Zwrotnica
 			{
 				var ws = new SelroTro.Zwrotnica.WSInneRef.WSInne();
 				ws.CookieContainer = CLOgolne.UstawCiacho(ws.Url);
-				var wynik = ws.DeleteArticle_BaseLinkerCommand(artId);
-				return wynik;
+				return ws.DeleteArticle_BaseLinkerCommand(artId);
 			}
 			else
 			{
@@ -304,8 +295,7 @@ namespace SelroTro.Zwrotnica
 				// The update flag is passed unchanged to both routes. Its default of true means a
 				// call without it uses the update path.
 				var atmParam = Mapper.Map<ArticleBaseLinkerBase, SelroTro.Zwrotnica.WSInneRef.ArticleBaseLinkerBase>(param);
-				var wynik = ws.InsertOrUpdateArticle_BaseLinkerCommand(atmParam, update);
-				return wynik;
+				return ws.InsertOrUpdateArticle_BaseLinkerCommand(atmParam, update);
 			}
 			else
 			{
@@ -324,8 +314,7 @@ namespace SelroTro.Zwrotnica
 			{
 				var ws = new SelroTro.Zwrotnica.WSInneRef.WSInne();
 				ws.CookieContainer = CLOgolne.UstawCiacho(ws.Url);
-				var wynik = Mapper.Map<SelroTro.Zwrotnica.WSInneRef.ArticleBaseLinkerBase, ArticleBaseLinkerBase>(ws.GetSingleArticle_BaseLinkerCommand(articleId));
-				return wynik;
+				return Mapper.Map<SelroTro.Zwrotnica.WSInneRef.ArticleBaseLinkerBase, ArticleBaseLinkerBase>(ws.GetSingleArticle_BaseLinkerCommand(articleId));
 			}
 			else
 			{
@@ -344,8 +333,7 @@ namespace SelroTro.Zwrotnica
 			{
 				var ws = new SelroTro.Zwrotnica.WSInneRef.WSInne();
 				ws.CookieContainer = CLOgolne.UstawCiacho(ws.Url);
-				var wynik = Mapper.Map<SelroTro.Zwrotnica.WSInneRef.ArticleBaseLinkerBase, ArticleBaseLinkerBase>(ws.GetSingleArticleBySKU_BaseLinkerCommand(sku));
-				return wynik;
+				return Mapper.Map<SelroTro.Zwrotnica.WSInneRef.ArticleBaseLinkerBase, ArticleBaseLinkerBase>(ws.GetSingleArticleBySKU_BaseLinkerCommand(sku));
 			}
 			else
 			{
@@ -364,8 +352,7 @@ namespace SelroTro.Zwrotnica
 			{
 				var ws = new SelroTro.Zwrotnica.WSInneRef.WSInne();
 				ws.CookieContainer = CLOgolne.UstawCiacho(ws.Url);
-				var wynik = ws.GetSingleArticleStockConfig_BaseLinkerCommand(articleId);
-				return wynik;
+				return ws.GetSingleArticleStockConfig_BaseLinkerCommand(articleId);
 			}
 			else
 			{
@@ -387,8 +374,7 @@ namespace SelroTro.Zwrotnica
 				ws.CookieContainer = CLOgolne.UstawCiacho(ws.Url);
 				// A null jsonConfig is forwarded as null on both routes, so it keeps the meaning
 				// described in the summary.
-				var wynik = ws.SetSingleArticleStockConfig_BaseLinkerCommand(articleId, jsonConfig);
-				return wynik;
+				return ws.SetSingleArticleStockConfig_BaseLinkerCommand(articleId, jsonConfig);
 			}
 			else
 			{
@@ -408,8 +394,7 @@ namespace SelroTro.Zwrotnica
 				var ws = new SelroTro.Zwrotnica.WSInneRef.WSInne();
 				ws.CookieContainer = CLOgolne.UstawCiacho(ws.Url);
 				var atmParam = Mapper.Map<ArticleBaseLinkerBase, SelroTro.Zwrotnica.WSInneRef.ArticleBaseLinkerBase>(param);
-				var wynik = ws.ClearArticle_BaseLinkerCommand(atmParam);
-				return wynik;
+				return ws.ClearArticle_BaseLinkerCommand(atmParam);
 			}
 			else
 			{
@@ -450,8 +435,7 @@ namespace SelroTro.Zwrotnica
 			{
 				var ws = new SelroTro.Zwrotnica.WSInneRef.WSInne();
 				ws.CookieContainer = CLOgolne.UstawCiacho(ws.Url);
-				var wynik = Mapper.Map<System.Collections.Generic.List<SelroTro.Zwrotnica.WSInneRef.Warehouse>, System.Collections.Generic.List<PBR.Integrations.BaseLinker.Common.Entities.Warehouse>>(ws.GetLocalWarehouses().ToList());
-				return wynik;
+				return Mapper.Map<System.Collections.Generic.List<SelroTro.Zwrotnica.WSInneRef.Warehouse>, System.Collections.Generic.List<PBR.Integrations.BaseLinker.Common.Entities.Warehouse>>(ws.GetLocalWarehouses().ToList());
 			}
 			else
 			{
@@ -470,8 +454,7 @@ namespace SelroTro.Zwrotnica
 			{
 				var ws = new SelroTro.Zwrotnica.WSInneRef.WSInne();
 				ws.CookieContainer = CLOgolne.UstawCiacho(ws.Url);
-				var wynik = Mapper.Map<System.Collections.Generic.List<SelroTro.Zwrotnica.WSInneRef.Warehouse>, System.Collections.Generic.List<PBR.Integrations.BaseLinker.Common.Entities.Warehouse>>(ws.GetAlternativeProvidersWarehouses().ToList());
-				return wynik;
+				return Mapper.Map<System.Collections.Generic.List<SelroTro.Zwrotnica.WSInneRef.Warehouse>, System.Collections.Generic.List<PBR.Integrations.BaseLinker.Common.Entities.Warehouse>>(ws.GetAlternativeProvidersWarehouses().ToList());
 			}
 			else
 			{
@@ -489,8 +472,7 @@ namespace SelroTro.Zwrotnica
 			{
 				var ws = new SelroTro.Zwrotnica.WSInneRef.WSInne();
 				ws.CookieContainer = CLOgolne.UstawCiacho(ws.Url);
-				var wynik = Mapper.Map<System.Collections.Generic.List<SelroTro.Zwrotnica.WSInneRef.Warehouse>, System.Collections.Generic.List<PBR.Integrations.BaseLinker.Common.Entities.Warehouse>>(ws.GetSelroTroWarehouses().ToList());
-				return wynik;
+				return Mapper.Map<System.Collections.Generic.List<SelroTro.Zwrotnica.WSInneRef.Warehouse>, System.Collections.Generic.List<PBR.Integrations.BaseLinker.Common.Entities.Warehouse>>(ws.GetSelroTroWarehouses().ToList());
 			}
 			else
 			{
@@ -615,8 +597,7 @@ namespace SelroTro.Zwrotnica
 			{
 				var ws = new SelroTro.Zwrotnica.WSInneRef.WSInne();
 				ws.CookieContainer = CLOgolne.UstawCiacho(ws.Url);
-				var wynik = ws.GetContractorIdsByNip(nip);
-				return wynik;
+				return ws.GetContractorIdsByNip(nip);
 			}
 			else
 			{
@@ -634,8 +615,7 @@ namespace SelroTro.Zwrotnica
 			{
 				var ws = new SelroTro.Zwrotnica.WSInneRef.WSInne();
 				ws.CookieContainer = CLOgolne.UstawCiacho(ws.Url);
-				var wynik = Mapper.Map<SelroTro.Zwrotnica.WSInneRef.ArticleBaseLinker[], ArticleBaseLinker[]>(ws.GetAllArticlesConnectedWithBaseLinker());
-				return wynik;
+				return Mapper.Map<SelroTro.Zwrotnica.WSInneRef.ArticleBaseLinker[], ArticleBaseLinker[]>(ws.GetAllArticlesConnectedWithBaseLinker());
 			}
 			else
 			{
@@ -653,8 +633,7 @@ namespace SelroTro.Zwrotnica
 			{
 				var ws = new SelroTro.Zwrotnica.WSInneRef.WSInne();
 				ws.CookieContainer = CLOgolne.UstawCiacho(ws.Url);
-				var wynik = Mapper.Map<SelroTro.Zwrotnica.WSInneRef.ArticleBaseLinker[], ArticleBaseLinker[]>(ws.GetAllBaseLinkerArticlesWithSKU());
-				return wynik;
+				return Mapper.Map<SelroTro.Zwrotnica.WSInneRef.ArticleBaseLinker[], ArticleBaseLinker[]>(ws.GetAllBaseLinkerArticlesWithSKU());
 			}
 			else
 			{
@@ -673,8 +652,7 @@ namespace SelroTro.Zwrotnica
 			{
 				var ws = new SelroTro.Zwrotnica.WSInneRef.WSInne();
 				ws.CookieContainer = CLOgolne.UstawCiacho(ws.Url);
-				var wynik = ws.GetContractorIdsByShortName(shortName);
-				return wynik;
+				return ws.GetContractorIdsByShortName(shortName);
 			}
 			else
 			{
@@ -695,8 +673,7 @@ namespace SelroTro.Zwrotnica
 				ws.CookieContainer = CLOgolne.UstawCiacho(ws.Url);
 				// The contractor is mapped to the proxy type first, so only the fields covered by
 				// the static map are validated remotely.
-				var wynik = ws.ValidateForCreate(Mapper.Map<SelroTro.MotoCls.Models.Contractor.Contractor, SelroTro.Zwrotnica.WSInneRef.Contractor>(contractor));
-				return wynik;
+				return ws.ValidateForCreate(Mapper.Map<SelroTro.MotoCls.Models.Contractor.Contractor, SelroTro.Zwrotnica.WSInneRef.Contractor>(contractor));
 			}
 			else
 			{
@@ -715,8 +692,7 @@ namespace SelroTro.Zwrotnica
 			{
 				var ws = new SelroTro.Zwrotnica.WSInneRef.WSInne();
 				ws.CookieContainer = CLOgolne.UstawCiacho(ws.Url);
-				var wynik = Mapper.Map<SelroTro.Zwrotnica.WSInneRef.ArticleBaseLinker[], ArticleBaseLinker[]>(ws.GetBaseLinkerArticlesForGivenProducts(productsIds));
-				return wynik;
+				return Mapper.Map<SelroTro.Zwrotnica.WSInneRef.ArticleBaseLinker[], ArticleBaseLinker[]>(ws.GetBaseLinkerArticlesForGivenProducts(productsIds));
 			}
 			else
 			{
@@ -738,8 +714,7 @@ namespace SelroTro.Zwrotnica
 				var contractorAtm = Mapper.Map<SelroTro.MotoCls.Models.Contractor.Contractor, SelroTro.Zwrotnica.WSInneRef.Contractor>(contractor);
 				// The request and the response each need their own map: Contractor out and
 				// ContractorExtendedInfo back.
-				var wynik = Mapper.Map<SelroTro.Zwrotnica.WSInneRef.ContractorExtendedInfo, SelroTro.MotoCls.Models.Contractor.ContractorExtendedInfo>(ws.CreateNewContractorExtended(contractorAtm));
-				return wynik;
+				return Mapper.Map<SelroTro.Zwrotnica.WSInneRef.ContractorExtendedInfo, SelroTro.MotoCls.Models.Contractor.ContractorExtendedInfo>(ws.CreateNewContractorExtended(contractorAtm));
 			}
 			else
 			{
@@ -768,8 +743,7 @@ namespace SelroTro.Zwrotnica
 			{
 				var ws = new SelroTro.Zwrotnica.WSInneRef.WSInne();
 				ws.CookieContainer = CLOgolne.UstawCiacho(ws.Url);
-				var wynik = Mapper.Map<SelroTro.Zwrotnica.WSInneRef.ContractorExtendedInfo, SelroTro.MotoCls.Models.Contractor.ContractorExtendedInfo>(ws.GetContractorExtended(contractorId));
-				return wynik;
+				return Mapper.Map<SelroTro.Zwrotnica.WSInneRef.ContractorExtendedInfo, SelroTro.MotoCls.Models.Contractor.ContractorExtendedInfo>(ws.GetContractorExtended(contractorId));
 			}
 			else
 			{
@@ -797,8 +771,7 @@ namespace SelroTro.Zwrotnica
 				// call uses the same order.
 				var lockInfoAtm = Mapper.Map<SelroTro.MotoCls.Models.Contractor.ContractorLockInfo, SelroTro.Zwrotnica.WSInneRef.ContractorLockInfo>(contractorLockInfo);
 				var orderAtm = Mapper.Map<PBR.Integrations.BaseLinker.Common.Entities.Order, SelroTro.Zwrotnica.WSInneRef.Order>(orderBaseLinker);
-				var wynik = Mapper.Map<SelroTro.Zwrotnica.WSInneRef.OrderProcessingDetails, PBR.Integrations.BaseLinker.Common.Entities.OrderProcessingDetails>(ws.CreateNewReservationFromBaselinkerOrder(contractorExtAtm, orderAtm, lockInfoAtm));
-				return wynik;
+				return Mapper.Map<SelroTro.Zwrotnica.WSInneRef.OrderProcessingDetails, PBR.Integrations.BaseLinker.Common.Entities.OrderProcessingDetails>(ws.CreateNewReservationFromBaselinkerOrder(contractorExtAtm, orderAtm, lockInfoAtm));
 			}
 			else
 			{
@@ -820,8 +793,7 @@ namespace SelroTro.Zwrotnica
 				// These document-number maps use _mapper, so they must be defined in
 				// ZwIntegrationsMapperProfile.
 				var processingNumbersAtm = _mapper.Map<SelroTro.Zwrotnica.WSInneRef.OrderProcessingDocumentNumbers>(processingNumbers);
-				var wynik = _mapper.Map<PBR.Integrations.BaseLinker.Common.Entities.OrderProcessingDocumentNumbers>(ws.UpdateDocumentXExternalReservation(processingNumbersAtm));
-				return wynik;
+				return _mapper.Map<PBR.Integrations.BaseLinker.Common.Entities.OrderProcessingDocumentNumbers>(ws.UpdateDocumentXExternalReservation(processingNumbersAtm));
 			}
 			else
 			{
@@ -841,8 +813,7 @@ namespace SelroTro.Zwrotnica
 				var ws = new SelroTro.Zwrotnica.WSInneRef.WSInne();
 				ws.CookieContainer = CLOgolne.UstawCiacho(ws.Url);
 				var processingNumbersAtm = _mapper.Map<SelroTro.Zwrotnica.WSInneRef.OrderProcessingDocumentNumbers>(processingNumbers);
-				var wynik = _mapper.Map<PBR.Integrations.BaseLinker.Common.Entities.OrderProcessingDocumentNumbers>(ws.UpdateDocumentXExternal(processingNumbersAtm));
-				return wynik;
+				return _mapper.Map<PBR.Integrations.BaseLinker.Common.Entities.OrderProcessingDocumentNumbers>(ws.UpdateDocumentXExternal(processingNumbersAtm));
 			}
 			else
 			{
@@ -863,8 +834,7 @@ namespace SelroTro.Zwrotnica
 				ws.CookieContainer = CLOgolne.UstawCiacho(ws.Url);
 				// The array result relies on the element map in the profile, and _mapper maps a
 				// null array from the service as its own configuration decides.
-				var wynik = _mapper.Map<PBR.Integrations.BaseLinker.Common.Entities.OrderProcessingDocumentNumbers[]>(ws.GetDocumentNumbersWithExternalId(externalIds));
-				return wynik;
+				return _mapper.Map<PBR.Integrations.BaseLinker.Common.Entities.OrderProcessingDocumentNumbers[]>(ws.GetDocumentNumbersWithExternalId(externalIds));
 			}
 			else
 			{
@@ -883,8 +853,7 @@ namespace SelroTro.Zwrotnica
 			{
 				var ws = new SelroTro.Zwrotnica.WSInneRef.WSInne();
 				ws.CookieContainer = CLOgolne.UstawCiacho(ws.Url);
-				var wynik = _mapper.Map<PBR.Integrations.BaseLinker.Common.Entities.OrderProcessingDocumentNumbers[]>(ws.GetDocumentNumbersWithWZNumber(wzNumbers));
-				return wynik;
+				return _mapper.Map<PBR.Integrations.BaseLinker.Common.Entities.OrderProcessingDocumentNumbers[]>(ws.GetDocumentNumbersWithWZNumber(wzNumbers));
 			}
 			else
 			{
@@ -906,8 +875,7 @@ namespace SelroTro.Zwrotnica
 				var processingNumbersAtm = _mapper.Map<SelroTro.Zwrotnica.WSInneRef.OrderProcessingDocumentNumbers>(dokNumbers);
 				// Only the document numbers are mapped. The id comes back as a plain int from
 				// either route.
-				var wynik = ws.GetLatestDocumentId(processingNumbersAtm);
-				return wynik;
+				return ws.GetLatestDocumentId(processingNumbersAtm);
 			}
 			else
 			{
@@ -928,8 +896,7 @@ namespace SelroTro.Zwrotnica
 				ws.CookieContainer = CLOgolne.UstawCiacho(ws.Url);
 				// This private helper is routed like the public methods, so GetContractorExtended
 				// makes two remote calls in Http mode.
-				var wynik = Mapper.Map<SelroTro.Zwrotnica.WSInneRef.Contractor, SelroTro.MotoCls.Models.Contractor.Contractor>(ws.GetContractorById(id));
-				return wynik;
+				return Mapper.Map<SelroTro.Zwrotnica.WSInneRef.Contractor, SelroTro.MotoCls.Models.Contractor.Contractor>(ws.GetContractorById(id));
 			}
 			else
 			{
@@ -948,8 +915,7 @@ namespace SelroTro.Zwrotnica
 			{
 				var ws = new SelroTro.Zwrotnica.WSInneRef.WSInne();
 				ws.CookieContainer = CLOgolne.UstawCiacho(ws.Url);
-				var wynik = Mapper.Map<SelroTro.Zwrotnica.WSInneRef.ContractorLockInfo, SelroTro.MotoCls.Models.Contractor.ContractorLockInfo>(ws.GetContractorLockInfo(kontrId));
-				return wynik;
+				return Mapper.Map<SelroTro.Zwrotnica.WSInneRef.ContractorLockInfo, SelroTro.MotoCls.Models.Contractor.ContractorLockInfo>(ws.GetContractorLockInfo(kontrId));
 			}
 			else
 			{
@@ -976,8 +942,7 @@ namespace SelroTro.Zwrotnica
 			{
 				var ws = new SelroTro.Zwrotnica.WSInneRef.WSInne();
 				ws.CookieContainer = CLOgolne.UstawCiacho(ws.Url);
-				var wynik = Mapper.Map<SelroTro.Zwrotnica.WSInneRef.OrderProcessingDetails[], PBR.Integrations.BaseLinker.Common.Entities.OrderProcessingDetails[]>(ws.GetReservationDetails(dokmag_ids, external_ids));
-				return wynik;
+				return Mapper.Map<SelroTro.Zwrotnica.WSInneRef.OrderProcessingDetails[], PBR.Integrations.BaseLinker.Common.Entities.OrderProcessingDetails[]>(ws.GetReservationDetails(dokmag_ids, external_ids));
 			}
 			else
 			{
@@ -1003,8 +968,7 @@ namespace SelroTro.Zwrotnica
 			{
 				var ws = new SelroTro.Zwrotnica.WSInneRef.WSInne();
 				ws.CookieContainer = CLOgolne.UstawCiacho(ws.Url);
-				var wynik = Mapper.Map<SelroTro.Zwrotnica.WSInneRef.Contractor[], SelroTro.MotoCls.Models.Contractor.Contractor[]>(ws.GetContractorsByDocumentNumbers(documentNumbers));
-				return wynik;
+				return Mapper.Map<SelroTro.Zwrotnica.WSInneRef.Contractor[], SelroTro.MotoCls.Models.Contractor.Contractor[]>(ws.GetContractorsByDocumentNumbers(documentNumbers));
 			}
 			else
 			{
@@ -1033,8 +997,7 @@ namespace SelroTro.Zwrotnica
 				ws.CookieContainer = CLOgolne.UstawCiacho(ws.Url);
 				var addressBaseAtm = Mapper.Map<SelroTro.MotoCls.Models.Entities.AddressBase, SelroTro.Zwrotnica.WSInneRef.AddressBase>(address);
 				var addressTypeAtm = Mapper.Map<SelroTro.MotoCls.Models.Entities.AddressType, SelroTro.Zwrotnica.WSInneRef.AddressType>(addressType);
-				var wynik = ws.UpdateContractorAddress(addressBaseAtm, kontr_id, addressTypeAtm);
-				return wynik;
+				return ws.UpdateContractorAddress(addressBaseAtm, kontr_id, addressTypeAtm);
 			}
 			else
 			{
@@ -1062,8 +1025,7 @@ namespace SelroTro.Zwrotnica
 				ws.CookieContainer = CLOgolne.UstawCiacho(ws.Url);
 				var addressBaseAtm = Mapper.Map<SelroTro.MotoCls.Models.Entities.AddressBase, SelroTro.Zwrotnica.WSInneRef.AddressBase>(address);
 				var addressTypeAtm = Mapper.Map<SelroTro.MotoCls.Models.Entities.AddressType, SelroTro.Zwrotnica.WSInneRef.AddressType>(addressType);
-				var wynik = ws.CreateNewAddress(addressBaseAtm, kontr_id, addressTypeAtm);
-				return wynik;
+				return ws.CreateNewAddress(addressBaseAtm, kontr_id, addressTypeAtm);
 			}
 			else
 			{
@@ -1088,8 +1050,7 @@ namespace SelroTro.Zwrotnica
 				ws.CookieContainer = CLOgolne.UstawCiacho(ws.Url);
 				// This uses _mapper, so the SimpleArticle map must be in the profile rather than
 				// in the static configuration.
-				var wynik = _mapper.Map<SelroTro.Zwrotnica.WSInneRef.SimpleArticle, PBR.Integrations.BaseLinker.Common.Entities.SimpleArticle>(ws.GetSimpleArticle(artId));
-				return wynik;
+				return _mapper.Map<SelroTro.Zwrotnica.WSInneRef.SimpleArticle, PBR.Integrations.BaseLinker.Common.Entities.SimpleArticle>(ws.GetSimpleArticle(artId));
 			}
 			else
 			{

@@ -1238,8 +1238,7 @@ namespace SelroTro.Zwrotnica
                 WSKontrahentRef.CLKontrGrupaMarza[] web_ser_response = serwis.ZaladujKontrGrupaMarza(kontr_id);
                 // Mapping the array requires an AutoMapper map from the proxy's CLKontrGrupaMarza
                 // to the local type. The local route returns its own type directly.
-                CLKontrGrupaMarza[] local_response = Mapper.Map<WSKontrahentRef.CLKontrGrupaMarza[], CLKontrGrupaMarza[]>(web_ser_response);
-                return local_response;
+                return Mapper.Map<WSKontrahentRef.CLKontrGrupaMarza[], CLKontrGrupaMarza[]>(web_ser_response);
             }
             else
             {
@@ -1287,8 +1286,7 @@ namespace SelroTro.Zwrotnica
                 var kontrahenciWeb = serwis.ZwrocWszystkieFilie(companyIdNumber);
                 // Mapping the array requires an AutoMapper map from the proxy's KontrahentFilie to
                 // the local type.
-                var kontrahenciLocal = Mapper.Map<WSKontrahentRef.KontrahentFilie[], KontrahentFilie[]> (kontrahenciWeb);
-                return kontrahenciLocal;
+                return Mapper.Map<WSKontrahentRef.KontrahentFilie[], KontrahentFilie[]> (kontrahenciWeb);
             }
             else
             {

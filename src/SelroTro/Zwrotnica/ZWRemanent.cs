@@ -861,9 +861,8 @@ namespace SelroTro.Zwrotnica
                 // AutoMapper maps, one for InputEOIYReportData and one for ResultReportData. Both
                 // must exist for the remote report to work.
                 var input = Mapper.Map<WSRemanentRef.InputEOIYReportData>(data);
-                var pwss = ws.ZwrocDaneRaportKonfiguracja(input);
-                var pws = Mapper.Map<ResultReportData>(pwss);
-                return pws;
+                var wynikWs = ws.ZwrocDaneRaportKonfiguracja(input);
+                return Mapper.Map<ResultReportData>(wynikWs);
                 #endregion
             }
             else

@@ -1155,8 +1155,7 @@ namespace SelroTro.Zwrotnica
             {
                 var wsSl = new Zwrotnica.WSSlownikiRef.WSSlowniki();
                 wsSl.CookieContainer = CLOgolne.UstawCiacho(wsSl.Url);
-                bool returnVal = wsSl.IsProfileDictionarySynchronized();
-                return returnVal;
+                return wsSl.IsProfileDictionarySynchronized();
             }
             else
             {
@@ -1395,8 +1394,7 @@ namespace SelroTro.Zwrotnica
                 string position = JsonConvert.SerializeObject(dgp);
                 var wsSl = new Zwrotnica.WSSlownikiRef.WSSlowniki();
                 wsSl.CookieContainer = CLOgolne.UstawCiacho(wsSl.Url);
-                bool returnVal = wsSl.UpdateContractorForAllField(contractorId, position, profileNo, isOn);
-                return returnVal;
+                return wsSl.UpdateContractorForAllField(contractorId, position, profileNo, isOn);
             }
             else
             {
@@ -1429,8 +1427,7 @@ namespace SelroTro.Zwrotnica
                 string contractorPosition = JsonConvert.SerializeObject(position);
                 var wsSl = new Zwrotnica.WSSlownikiRef.WSSlowniki();
                 wsSl.CookieContainer = CLOgolne.UstawCiacho(wsSl.Url);
-                bool returnVal = wsSl.EditContractorDiscoutValue(contractorPosition);
-                return returnVal;
+                return wsSl.EditContractorDiscoutValue(contractorPosition);
             }
             else
             {
@@ -1446,8 +1443,7 @@ namespace SelroTro.Zwrotnica
                 var wsSl = new Zwrotnica.WSSlownikiRef.WSSlowniki();
                 wsSl.CookieContainer = CLOgolne.UstawCiacho(wsSl.Url);
                 // contractorId is an object and is passed on as given, unconverted, on both paths.
-                bool returnVal = wsSl.EditProfileMargin(contractorPosition, contractorId);
-                return returnVal;
+                return wsSl.EditProfileMargin(contractorPosition, contractorId);
             }
             else
             {
@@ -1464,8 +1460,7 @@ namespace SelroTro.Zwrotnica
                 string position = JsonConvert.SerializeObject(dgp);
                 var wsSl = new Zwrotnica.WSSlownikiRef.WSSlowniki();
                 wsSl.CookieContainer = CLOgolne.UstawCiacho(wsSl.Url);
-                bool returnVal = wsSl.InsertUpdateDiscoutPosition(contractorId, position);
-                return returnVal;
+                return wsSl.InsertUpdateDiscoutPosition(contractorId, position);
             }
             else
             {
@@ -1481,8 +1476,7 @@ namespace SelroTro.Zwrotnica
                 string position = JsonConvert.SerializeObject(dgp);
                 var wsSl = new Zwrotnica.WSSlownikiRef.WSSlowniki();
                 wsSl.CookieContainer = CLOgolne.UstawCiacho(wsSl.Url);
-                bool returnVal = wsSl.RemovePosition(contractorId, position);
-                return returnVal;
+                return wsSl.RemovePosition(contractorId, position);
             }
             else
             {
@@ -1543,8 +1537,7 @@ namespace SelroTro.Zwrotnica
                 // This proxy method takes the position type as an int.
                 // RemoveDiscoutGroupFromDictionary passes the enum itself, so keep each call in
                 // the form its proxy signature expects.
-                bool returnVal = wsSl.SaveNewBasedOnParentValue(additionalDataString, (int)positionType, strid);
-                return returnVal;
+                return wsSl.SaveNewBasedOnParentValue(additionalDataString, (int)positionType, strid);
             }
             else
             {

@@ -42,8 +42,7 @@ namespace SelroTro.Zwrotnica.AttributesAndCategories
                     var webService = new WSInne();
                     webService.CookieContainer = CLOgolne.UstawCiacho(webService.Url);
                     var result = webService.GetAttributeAndCategoryByAttributeId(attributeId);
-                    var response = _mapper.Map<AttributeCategoryClientModel>(result);
-                    return response;
+                    return _mapper.Map<AttributeCategoryClientModel>(result);
                 }
                 catch (Exception ex)
                 {

@@ -41,8 +41,7 @@ namespace SelroTro.Zwrotnica.AttributesAndCategories
 
                 try
                 {
-                    var response = _mapper.Map<AttributeClientModel[]>(result);
-                    return response;
+                    return _mapper.Map<AttributeClientModel[]>(result);
                 }
                 catch (Exception ex)
                 {
@@ -72,8 +71,7 @@ namespace SelroTro.Zwrotnica.AttributesAndCategories
 
                 try
                 {
-                    var response = _mapper.Map<AttributeClientModel[]>(result);
-                    return response;
+                    return _mapper.Map<AttributeClientModel[]>(result);
                 }
                 catch (Exception ex)
                 {
@@ -101,8 +99,7 @@ namespace SelroTro.Zwrotnica.AttributesAndCategories
                     var webService = new WSInne();
                     webService.CookieContainer = CLOgolne.UstawCiacho(webService.Url);
                     var result = webService.GetAttribute(attributeId);
-                    var response = _mapper.Map<AttributeClientModel>(result);
-                    return response;
+                    return _mapper.Map<AttributeClientModel>(result);
                 }
                 catch (Exception ex)
                 {
