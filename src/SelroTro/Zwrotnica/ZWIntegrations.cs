@@ -236,7 +236,7 @@ namespace SelroTro.Zwrotnica
 
 				// The sort descriptor and search criteria maps come from the profile, so a new
 				// field must be mapped there or it is never sent to the service.
-				return _mapper.Map<System.Collections.Generic.List<ArticleBaseLinker>>(ws.GetArticle_BaseLinkerPageCommand(atmSearchCriteria, pageIndex, rowsToReturn, sortowania, cacheTypeAtm)).ToList();
+				return _mapper.Map<System.Collections.Generic.List<ArticleBaseLinker>>(ws.GetArticle_BaseLinkerPageCommand(atmSearchCriteria, pageIndex, rowsToReturn, sortowania, cacheTypeAtm));
 			}
 			else
 			{
