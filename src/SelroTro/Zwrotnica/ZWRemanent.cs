@@ -59,12 +59,12 @@ namespace SelroTro.Zwrotnica
             }
             else
             {
-                SVRemanentRynek ov = new SVRemanentRynek();
+                SVRemanentRynek sv = new SVRemanentRynek();
                 // The local service takes one more boolean than the web method, and it is always
                 // passed as false here. Keep the positions aligned: tylko_niezerowe is the last
                 // argument in both calls, so inserting or reordering flags would silently shift
                 // meanings between the two branches.
-                return ov.PrzygotujDaneDoMigawkiRyn(nr_magazynu, filtr, roznice_jeszcze_raz, uzyt_id, CLOgolne.AktualnieWybranaFilia, art_id_src, zerowanie, false, tylko_niezerowe);
+                return sv.PrzygotujDaneDoMigawkiRyn(nr_magazynu, filtr, roznice_jeszcze_raz, uzyt_id, CLOgolne.AktualnieWybranaFilia, art_id_src, zerowanie, false, tylko_niezerowe);
             }
         }
 
@@ -85,8 +85,8 @@ namespace SelroTro.Zwrotnica
             }
             else
             {
-                SVRemanentRynek ov = new SVRemanentRynek();
-                return ov.ZaladujSnapshotRyn(sort, wartosc_sortu, rs_id, rozmiar, CLOgolne.AktualnieWybranaFilia, nr_magazynu, ostatnia, tryb, filtrMig, filtrData, tylko_niezerowe, dol_gora, filtr, out lista_stanrez);
+                SVRemanentRynek sv = new SVRemanentRynek();
+                return sv.ZaladujSnapshotRyn(sort, wartosc_sortu, rs_id, rozmiar, CLOgolne.AktualnieWybranaFilia, nr_magazynu, ostatnia, tryb, filtrMig, filtrData, tylko_niezerowe, dol_gora, filtr, out lista_stanrez);
             }
         }
 
@@ -103,8 +103,8 @@ namespace SelroTro.Zwrotnica
             }
             else
             {
-                SVRemanentRynek ov = new SVRemanentRynek();
-                ov.OdblokujArtykulSnapshotRyn(rs_id);
+                SVRemanentRynek sv = new SVRemanentRynek();
+                sv.OdblokujArtykulSnapshotRyn(rs_id);
             }
         }
 
@@ -118,8 +118,8 @@ namespace SelroTro.Zwrotnica
             }
             else
             {
-                SVRemanentRynek ov = new SVRemanentRynek();
-                return ov.ZablokujArtykulWMigawceRyn(nr_magazynu, art_id, uzyt_id);
+                SVRemanentRynek sv = new SVRemanentRynek();
+                return sv.ZablokujArtykulWMigawceRyn(nr_magazynu, art_id, uzyt_id);
             }
         }
 
@@ -136,8 +136,8 @@ namespace SelroTro.Zwrotnica
             }
             else
             {
-                SVRemanentRynek ov = new SVRemanentRynek();
-                return ov.UsunSnapshotRyn(nr_magazynu, data, filtr, tylko_niepoliczone);
+                SVRemanentRynek sv = new SVRemanentRynek();
+                return sv.UsunSnapshotRyn(nr_magazynu, data, filtr, tylko_niepoliczone);
             }
         }
 
@@ -155,8 +155,8 @@ namespace SelroTro.Zwrotnica
             }
             else
             {
-                SVRemanentRynek ov = new SVRemanentRynek();
-                return ov.UtworzDokumentyRemanentRyn(CLOgolne.WalutaDomyslna,
+                SVRemanentRynek sv = new SVRemanentRynek();
+                return sv.UtworzDokumentyRemanentRyn(CLOgolne.WalutaDomyslna,
                                                      (int)CLOgolne.SposobPodsumowania, CLOgolne.AktualnieWybranaFilia,
                                                      uzyt_id);
             }
@@ -173,8 +173,8 @@ namespace SelroTro.Zwrotnica
             }
             else
             {
-                SVRemanentRynek ov = new SVRemanentRynek();
-                return ov.UtworzPustyDokRemRyn(rodzaj, CLOgolne.WalutaDomyslna, nr_magazynu,
+                SVRemanentRynek sv = new SVRemanentRynek();
+                return sv.UtworzPustyDokRemRyn(rodzaj, CLOgolne.WalutaDomyslna, nr_magazynu,
                                                CLOgolne.AktualnieWybranaFilia, uzyt_id);
             }
         }
@@ -192,8 +192,8 @@ namespace SelroTro.Zwrotnica
             }
             else
             {
-                SVRemanentRynek ov = new SVRemanentRynek();
-                return ov.UtworzPzKRemRyn(doksp_id, numer, CLOgolne.AktualnieWybranaFilia,
+                SVRemanentRynek sv = new SVRemanentRynek();
+                return sv.UtworzPzKRemRyn(doksp_id, numer, CLOgolne.AktualnieWybranaFilia,
                                           (int)CLOgolne.SposobPodsumowania, CLOgolne.NazwaKomputera, uzyt_id);
             }
         }
@@ -208,8 +208,8 @@ namespace SelroTro.Zwrotnica
             }
             else
             {
-                SVRemanentRynek ov = new SVRemanentRynek();
-                return ov.ZaladujPlusyMinusyRyn(rodzaj, CLOgolne.AktualnieWybranaFilia);
+                SVRemanentRynek sv = new SVRemanentRynek();
+                return sv.ZaladujPlusyMinusyRyn(rodzaj, CLOgolne.AktualnieWybranaFilia);
             }
         }
 
@@ -223,8 +223,8 @@ namespace SelroTro.Zwrotnica
             }
             else
             {
-                SVRemanentRynek ov = new SVRemanentRynek();
-                return ov.ImportujStanyRyn(lista, uzyt_id, nr_magazynu);
+                SVRemanentRynek sv = new SVRemanentRynek();
+                return sv.ImportujStanyRyn(lista, uzyt_id, nr_magazynu);
             }
         }
 
@@ -240,8 +240,8 @@ namespace SelroTro.Zwrotnica
             }
             else
             {
-                SVRemanentRynek ov = new SVRemanentRynek();
-                return ov.ZamknijMinusRemRyn(dok_id, uzyt_id, (int)CLOgolne.SposobPodsumowania, CLOgolne.AktualnieWybranaFilia, remanentKomisu);
+                SVRemanentRynek sv = new SVRemanentRynek();
+                return sv.ZamknijMinusRemRyn(dok_id, uzyt_id, (int)CLOgolne.SposobPodsumowania, CLOgolne.AktualnieWybranaFilia, remanentKomisu);
             }
         }
 
@@ -255,8 +255,8 @@ namespace SelroTro.Zwrotnica
             }
             else
             {
-                SVRemanentRynek ov = new SVRemanentRynek();
-                return ov.PodsumowanieRemRyn(nr_magazynu);
+                SVRemanentRynek sv = new SVRemanentRynek();
+                return sv.PodsumowanieRemRyn(nr_magazynu);
             }
         }
 
@@ -272,8 +272,8 @@ namespace SelroTro.Zwrotnica
             }
             else
             {
-                SVRemanentRynek ov = new SVRemanentRynek();
-                return ov.PodsumowanieRemKomis(nr_magazynu);
+                SVRemanentRynek sv = new SVRemanentRynek();
+                return sv.PodsumowanieRemKomis(nr_magazynu);
             }
         }
 
@@ -287,8 +287,8 @@ namespace SelroTro.Zwrotnica
             }
             else
             {
-                SVRemanentRynek ov = new SVRemanentRynek();
-                return ov.ZaladujArtykulyDoEksportuRemanentRyn(nr_magazynu, tylko_roznice);
+                SVRemanentRynek sv = new SVRemanentRynek();
+                return sv.ZaladujArtykulyDoEksportuRemanentRyn(nr_magazynu, tylko_roznice);
             }
         }
 
@@ -302,8 +302,8 @@ namespace SelroTro.Zwrotnica
             }
             else
             {
-                SVRemanentRynek ov = new SVRemanentRynek();
-                return ov.ZaladujArtykulyDoEksportuRemanentKomis(nr_magazynu, tylko_roznice);
+                SVRemanentRynek sv = new SVRemanentRynek();
+                return sv.ZaladujArtykulyDoEksportuRemanentKomis(nr_magazynu, tylko_roznice);
             }
         }
 
@@ -317,8 +317,8 @@ namespace SelroTro.Zwrotnica
             }
             else
             {
-                SVRemanentRynek ov = new SVRemanentRynek();
-                return ov.OdswiezArtykulZMigawkiRyn(rs_id);
+                SVRemanentRynek sv = new SVRemanentRynek();
+                return sv.OdswiezArtykulZMigawkiRyn(rs_id);
             }
         }
 
@@ -336,8 +336,8 @@ namespace SelroTro.Zwrotnica
             }
             else
             {
-                SVRemanentRynek ov = new SVRemanentRynek();
-                return ov.RaportStanowMagRemanentRyn(nr_magazynu);
+                SVRemanentRynek sv = new SVRemanentRynek();
+                return sv.RaportStanowMagRemanentRyn(nr_magazynu);
             }
         }
 
@@ -351,8 +351,8 @@ namespace SelroTro.Zwrotnica
             }
             else
             {
-                SVRemanentRynek ov = new SVRemanentRynek();
-                return ov.ZaladujSnapshotTylkoRozniceRyn(filtr, nr_magazynu, filtrMig, filtrData);
+                SVRemanentRynek sv = new SVRemanentRynek();
+                return sv.ZaladujSnapshotTylkoRozniceRyn(filtr, nr_magazynu, filtrMig, filtrData);
             }
         }
 
@@ -369,8 +369,8 @@ namespace SelroTro.Zwrotnica
             }
             else
             {
-                SVRemanentRynek ov = new SVRemanentRynek();
-                return ov.ZaladujSnapshotEksportRyn(CLOgolne.AktualnieWybranaFilia, filtr, data_dodania, tylko_niezerowe, tryb);
+                SVRemanentRynek sv = new SVRemanentRynek();
+                return sv.ZaladujSnapshotEksportRyn(CLOgolne.AktualnieWybranaFilia, filtr, data_dodania, tylko_niezerowe, tryb);
             }
         }
 
@@ -386,8 +386,8 @@ namespace SelroTro.Zwrotnica
             }
             else
             {
-                SVRemanentRynek ov = new SVRemanentRynek();
-                return ov.SprawdzDanePrzedMigawkaRyn(filtr, roznice_jeszcze_raz, art_id_src, nr_magazynu, out lista_rezerwacji);
+                SVRemanentRynek sv = new SVRemanentRynek();
+                return sv.SprawdzDanePrzedMigawkaRyn(filtr, roznice_jeszcze_raz, art_id_src, nr_magazynu, out lista_rezerwacji);
             }
         }
 
@@ -403,8 +403,8 @@ namespace SelroTro.Zwrotnica
             }
             else
             {
-                SVRemanentRynek ov = new SVRemanentRynek();
-                return ov.ImportPlusaZPlikuRyn(plik, uzyt_id, nr_waluty, nr_magazynu, CLOgolne.AktualnieWybranaFilia, (int)CLOgolne.SposobPodsumowania);
+                SVRemanentRynek sv = new SVRemanentRynek();
+                return sv.ImportPlusaZPlikuRyn(plik, uzyt_id, nr_waluty, nr_magazynu, CLOgolne.AktualnieWybranaFilia, (int)CLOgolne.SposobPodsumowania);
             }
         }
 
@@ -418,8 +418,8 @@ namespace SelroTro.Zwrotnica
             }
             else
             {
-                SVRemanentRynek ov = new SVRemanentRynek();
-                return ov.ImportMinusaZPlikuRyn(plik, uzyt_id, nr_waluty, nr_magazynu, CLOgolne.AktualnieWybranaFilia, (int)CLOgolne.SposobPodsumowania);
+                SVRemanentRynek sv = new SVRemanentRynek();
+                return sv.ImportMinusaZPlikuRyn(plik, uzyt_id, nr_waluty, nr_magazynu, CLOgolne.AktualnieWybranaFilia, (int)CLOgolne.SposobPodsumowania);
             }
         }
 
@@ -433,8 +433,8 @@ namespace SelroTro.Zwrotnica
             }
             else
             {
-                SVRemanentRynek ov = new SVRemanentRynek();
-                return ov.AktualizujArtykulRemanentRyn(art_id, nr_magazynu, stan, uwagi, uzyt_id, zerowanie);
+                SVRemanentRynek sv = new SVRemanentRynek();
+                return sv.AktualizujArtykulRemanentRyn(art_id, nr_magazynu, stan, uwagi, uzyt_id, zerowanie);
             }
         }
 
@@ -448,8 +448,8 @@ namespace SelroTro.Zwrotnica
             }
             else
             {
-                SVRemanentRynek ov = new SVRemanentRynek();
-                return ov.OdczytajRS_IDRyn(art_id, nr_magazynu, mig_id);
+                SVRemanentRynek sv = new SVRemanentRynek();
+                return sv.OdczytajRS_IDRyn(art_id, nr_magazynu, mig_id);
             }
         }
 
@@ -463,8 +463,8 @@ namespace SelroTro.Zwrotnica
             }
             else
             {
-                SVRemanentRynek ov = new SVRemanentRynek();
-                return ov.UzupelnijREGNaRemanencieRyn(uzyt_id, art_bez_reg);
+                SVRemanentRynek sv = new SVRemanentRynek();
+                return sv.UzupelnijREGNaRemanencieRyn(uzyt_id, art_bez_reg);
             }
         }
 
@@ -483,8 +483,8 @@ namespace SelroTro.Zwrotnica
             }
             else
             {
-                SVRemanentRynek ov = new SVRemanentRynek();
-                return ov.NowaPozycjaMinusRRyn(art_id, nr_magazynu, ilosc, cena, dokmag_id, waluta_dom, sztywna_cena, uzyt_id,
+                SVRemanentRynek sv = new SVRemanentRynek();
+                return sv.NowaPozycjaMinusRRyn(art_id, nr_magazynu, ilosc, cena, dokmag_id, waluta_dom, sztywna_cena, uzyt_id,
                                                nazwa, filia_id, (int)CLOgolne.SposobPodsumowania);
             }
         }
@@ -499,8 +499,8 @@ namespace SelroTro.Zwrotnica
             }
             else
             {
-                SVRemanentRynek ov = new SVRemanentRynek();
-                return ov.ZwrocStanRZDoRemRyn(art_id, nr_magazynu);
+                SVRemanentRynek sv = new SVRemanentRynek();
+                return sv.ZwrocStanRZDoRemRyn(art_id, nr_magazynu);
             }
         }
 
@@ -514,8 +514,8 @@ namespace SelroTro.Zwrotnica
             }
             else
             {
-                SVRemanentRynek ov = new SVRemanentRynek();
-                return ov.ZaladujListeZeskanowanychRyn(rs_id);
+                SVRemanentRynek sv = new SVRemanentRynek();
+                return sv.ZaladujListeZeskanowanychRyn(rs_id);
             }
         }
 
@@ -529,10 +529,10 @@ namespace SelroTro.Zwrotnica
             }
             else
             {
-                SVRemanentRynek ov = new SVRemanentRynek();
+                SVRemanentRynek sv = new SVRemanentRynek();
                 // The local scan takes an extra trailing argument that is always null here. The
                 // web branch has no counterpart for it, so both modes send the same data.
-                return ov.ZeskanujArtykulRyn(art_id, nr_magazynu, kod, ilosc, uzyt_id, CLOgolne.AktualnieWybranaFilia, null);
+                return sv.ZeskanujArtykulRyn(art_id, nr_magazynu, kod, ilosc, uzyt_id, CLOgolne.AktualnieWybranaFilia, null);
             }
         }
         // Удаление позиций скана
@@ -547,8 +547,8 @@ namespace SelroTro.Zwrotnica
             }
             else
             {
-                SVRemanentRynek ov = new SVRemanentRynek();
-                return ov.UsunPozycjeSkanRyn(rskan_id, art_id, nr_magazynu, stan_docelowy, uzyt_id);
+                SVRemanentRynek sv = new SVRemanentRynek();
+                return sv.UsunPozycjeSkanRyn(rskan_id, art_id, nr_magazynu, stan_docelowy, uzyt_id);
             }
         }
 
@@ -563,8 +563,8 @@ namespace SelroTro.Zwrotnica
             }
             else
             {
-                SVRemanentRynek ov = new SVRemanentRynek();
-                return ov.SprawdzCzyJestMigawka(CLOgolne.AktualnieWybranaFilia);
+                SVRemanentRynek sv = new SVRemanentRynek();
+                return sv.SprawdzCzyJestMigawka(CLOgolne.AktualnieWybranaFilia);
             }
         }
 
@@ -581,8 +581,8 @@ namespace SelroTro.Zwrotnica
             }
             else
             {
-                SVRemanentRynek ov = new SVRemanentRynek();
-                return ov.PrzeniesRZNaMinR(CLOgolne.AktualnieWybranaFilia, nr_magazynu, uzyt_id,
+                SVRemanentRynek sv = new SVRemanentRynek();
+                return sv.PrzeniesRZNaMinR(CLOgolne.AktualnieWybranaFilia, nr_magazynu, uzyt_id,
                                            (int)CLOgolne.SposobPodsumowania);
             }
         }
@@ -599,12 +599,12 @@ namespace SelroTro.Zwrotnica
             }
             else
             {
-                SVRemanentRynek ov = new SVRemanentRynek();
+                SVRemanentRynek sv = new SVRemanentRynek();
 
                 // The local method takes artId first, while the web method takes it last. Both
                 // branches receive the same values, only in a different order, so check each
                 // position when changing either signature.
-                return ov.UpdateLokalizacji(artId, nr_magazynu, uzyt_id, lokalizacja, RenamentSnapShotId);
+                return sv.UpdateLokalizacji(artId, nr_magazynu, uzyt_id, lokalizacja, RenamentSnapShotId);
             }
         }
 
@@ -621,8 +621,8 @@ namespace SelroTro.Zwrotnica
             }
             else
             {
-                SVRemanentRynek ov = new SVRemanentRynek();
-                return ov.SprawdzCzyRemanentKomisu(nrMagazynu);
+                SVRemanentRynek sv = new SVRemanentRynek();
+                return sv.SprawdzCzyRemanentKomisu(nrMagazynu);
             }
         }
 
@@ -637,8 +637,8 @@ namespace SelroTro.Zwrotnica
             }
             else
             {
-                SVRemanentRynek ov = new SVRemanentRynek();
-                return ov.ZwrocListeNiezaokoczonychLokKomisowych();
+                SVRemanentRynek sv = new SVRemanentRynek();
+                return sv.ZwrocListeNiezaokoczonychLokKomisowych();
             }
 
         }
