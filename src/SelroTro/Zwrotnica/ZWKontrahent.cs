@@ -177,8 +177,8 @@ namespace SelroTro.Zwrotnica
                 // On the local route, discounts are handled by SVRabaty, as in
                 // ZapiszRabatyKontrahenta and UsunRabatyIndywidualne. The dictionary is passed on
                 // without the string flattening used for the service.
-                SVRabaty kontrahent = new SVRabaty();
-                return kontrahent.ImportujRabatyKontrahenta(kontr_id, rabaty);
+                SVRabaty svRabaty = new SVRabaty();
+                return svRabaty.ImportujRabatyKontrahenta(kontr_id, rabaty);
             }
         }
 
@@ -527,8 +527,8 @@ namespace SelroTro.Zwrotnica
             }
             else
             {
-                SVRabaty kontrahent = new SVRabaty();
-                return kontrahent.ZapiszRabatyKontrahenta(kontr_id, rabaty, brak_bezpiecznika, min_marza);
+                SVRabaty svRabaty = new SVRabaty();
+                return svRabaty.ZapiszRabatyKontrahenta(kontr_id, rabaty, brak_bezpiecznika, min_marza);
             }
         }
 
