@@ -655,8 +655,8 @@ namespace SelroTro.Zwrotnica
             {
                 // Partial-count operations use PartialInventoryService locally, and the calls go
                 // through the IGenerateInventoryDocuments interface.
-                IGenerateInventoryDocuments ov = new PartialInventoryService();
-                ov.RevertInventoryProcess(localisationId);
+                IGenerateInventoryDocuments sv = new PartialInventoryService();
+                sv.RevertInventoryProcess(localisationId);
             }
         }
 
@@ -670,8 +670,8 @@ namespace SelroTro.Zwrotnica
             }
             else
             {
-                IGenerateInventoryDocuments ov = new PartialInventoryService();
-                ov.ResetPartialRemanentScan(userId,localisationId);
+                IGenerateInventoryDocuments sv = new PartialInventoryService();
+                sv.ResetPartialRemanentScan(userId,localisationId);
             }
         }
 
@@ -690,8 +690,8 @@ namespace SelroTro.Zwrotnica
             else
             {
                 // The local branch returns the model type directly, so no mapping is done.
-                IDataUIOperationExtension<InventoryPartial> ov = new PartialInventorySnapshotHandler();
-                return ov.LockSnapShotForEditing(wareHouseID, articleID, locationID, userID);
+                IDataUIOperationExtension<InventoryPartial> sv = new PartialInventorySnapshotHandler();
+                return sv.LockSnapShotForEditing(wareHouseID, articleID, locationID, userID);
             }
         }
 
@@ -709,8 +709,8 @@ namespace SelroTro.Zwrotnica
             }
             else
             {
-                IDataOperations<InventoryPartialScan> ov = new PartialInventoryScanHandler();
-                return ov.GetPositions(id);
+                IDataOperations<InventoryPartialScan> sv = new PartialInventoryScanHandler();
+                return sv.GetPositions(id);
             }
         }
         public List<InventoryPartialScan> GetAllScanItems(decimal id, decimal locationID)
@@ -723,8 +723,8 @@ namespace SelroTro.Zwrotnica
             }
             else
             {
-                IDataOperations<InventoryPartialScan> ov = new PartialInventoryScanHandler();
-                return ov.GetAllScanItems(id, locationID);
+                IDataOperations<InventoryPartialScan> sv = new PartialInventoryScanHandler();
+                return sv.GetAllScanItems(id, locationID);
             }
         }
 
@@ -742,8 +742,8 @@ namespace SelroTro.Zwrotnica
             }
             else
             {
-                IDataUIOperationExtension<InventoryPartial> ov = new PartialInventorySnapshotHandler();
-                return ov.GetAllPositionFromSnapShot(warehouseID, filia_id, prefiks_indeks_rem);
+                IDataUIOperationExtension<InventoryPartial> sv = new PartialInventorySnapshotHandler();
+                return sv.GetAllPositionFromSnapShot(warehouseID, filia_id, prefiks_indeks_rem);
             }
         }
 
@@ -759,8 +759,8 @@ namespace SelroTro.Zwrotnica
             }
             else
             {
-                IDataUIOperationExtension<InventoryPartial> ov = new PartialInventorySnapshotHandler();
-                return ov.ReleaseTheLock(art_id, locationID);
+                IDataUIOperationExtension<InventoryPartial> sv = new PartialInventorySnapshotHandler();
+                return sv.ReleaseTheLock(art_id, locationID);
             }
         }
 
@@ -774,8 +774,8 @@ namespace SelroTro.Zwrotnica
             }
             else
             {
-                IDataUIOperationExtension<InventoryPartial> ov = new PartialInventorySnapshotHandler();
-                return ov.SummaryPriceForArticle(warehouseID);
+                IDataUIOperationExtension<InventoryPartial> sv = new PartialInventorySnapshotHandler();
+                return sv.SummaryPriceForArticle(warehouseID);
             }
         }
 
@@ -789,8 +789,8 @@ namespace SelroTro.Zwrotnica
             }
             else
             {
-                IDataUIOperationExtension<InventoryPartial> ov = new PartialInventorySnapshotHandler();
-                return ov.RemoveScanArticle(idScan);
+                IDataUIOperationExtension<InventoryPartial> sv = new PartialInventorySnapshotHandler();
+                return sv.RemoveScanArticle(idScan);
             }
         }
 
@@ -807,8 +807,8 @@ namespace SelroTro.Zwrotnica
             }
             else
             {
-                IGenerateInventoryDocuments ov = new PartialInventoryService();
-                ov.ClosePartialInventory(obj);
+                IGenerateInventoryDocuments sv = new PartialInventoryService();
+                sv.ClosePartialInventory(obj);
             }
         }
 
@@ -824,8 +824,8 @@ namespace SelroTro.Zwrotnica
             {
                 // Unclosed documents are read through PartialInventoryDocumentManager, a separate
                 // component from the snapshot and scan handlers.
-                IPartialInventoryDocumentManager ov = new PartialInventoryDocumentManager();
-                return ov.GetUnclosedDocuments(branchId);
+                IPartialInventoryDocumentManager sv = new PartialInventoryDocumentManager();
+                return sv.GetUnclosedDocuments(branchId);
             }
         }
 
