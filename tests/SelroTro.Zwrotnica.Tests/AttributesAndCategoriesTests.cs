@@ -113,14 +113,14 @@ namespace SelroTro.Zwrotnica.Tests
             using (var petla = new PetlaSoap("<GetAttributeAndCategoryByAttributeIdResponse xmlns=\"http://partsdealer.example/\"><GetAttributeAndCategoryByAttributeIdResult><AttributeId>5</AttributeId><AttributeName>Tarcze</AttributeName><CategoryId>2</CategoryId><CategoryName>Hamulce</CategoryName></GetAttributeAndCategoryByAttributeIdResult></GetAttributeAndCategoryByAttributeIdResponse>"))
             {
                 AttributeCategoryClientModel model = null;
-                petla.Wywolaj(Usluga, ZwrotnicaRodzaj.WS, () => model = new AttributeCategoryClient().GetAttributeAndCategoryByAttributeId(5));
+                petla.Wywolaj(Usluga, ZwrotnicaRodzaj.WebSerwis, () => model = new AttributeCategoryClient().GetAttributeAndCategoryByAttributeId(5));
                 Assert.Contains("GetAttributeAndCategoryByAttributeId", petla.AkcjaSoap);
                 Assert.Equal(new object[] { 5, "Tarcze", 2, "Hamulce" }, new object[] { model.AttributeId, model.AttributeName, model.CategoryId, model.CategoryName });
             }
             using (var petla = new PetlaSoap("<GetFilteredArticlesResponse xmlns=\"http://partsdealer.example/\"><GetFilteredArticlesResult><ArticleProjection><Id>9</Id><PrefixIndex>BOS 1</PrefixIndex><Name>Tarcza</Name></ArticleProjection></GetFilteredArticlesResult></GetFilteredArticlesResponse>"))
             {
                 ArticleClientModel[] artykuly = null;
-                petla.Wywolaj(Usluga, ZwrotnicaRodzaj.Webservice, () => artykuly = new ArticleToAttributeMapClient().GetArticlesByCategoryId(2).ToArray());
+                petla.Wywolaj(Usluga, ZwrotnicaRodzaj.WebSerwis, () => artykuly = new ArticleToAttributeMapClient().GetArticlesByCategoryId(2).ToArray());
                 Assert.Contains("<filter><CategoryId>2</CategoryId><AttributesIds /></filter>", petla.Tresc);
                 var artykul = Assert.Single(artykuly);
                 Assert.Equal(new object[] { 9, "BOS 1", "Tarcza" }, new object[] { artykul.Id, artykul.PrefixIndex, artykul.Name });
@@ -128,7 +128,7 @@ namespace SelroTro.Zwrotnica.Tests
             using (var petla = new PetlaSoap("<CheckAttributeNameExistsResponse xmlns=\"http://partsdealer.example/\"><CheckAttributeNameExistsResult>true</CheckAttributeNameExistsResult></CheckAttributeNameExistsResponse>"))
             {
                 bool jest = false;
-                petla.Wywolaj(Usluga, ZwrotnicaRodzaj.WebService, () => jest = new AttributeClient().CheckNameExists("Tarcze", null));
+                petla.Wywolaj(Usluga, ZwrotnicaRodzaj.WebSerwis, () => jest = new AttributeClient().CheckNameExists("Tarcze", null));
                 Assert.True(jest);
                 Assert.Contains("<attributeName>Tarcze</attributeName><categoryId xsi:nil=\"true\" />", petla.Tresc);
             }

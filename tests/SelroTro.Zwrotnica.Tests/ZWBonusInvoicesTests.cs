@@ -80,7 +80,7 @@ namespace SelroTro.Zwrotnica.Tests
         }
 
         [Fact]
-        public void AliasWebservice_WysylaKontrahentowDoUslugiIMapujeFakturyZOdpowiedzi()
+        public void TrybWebSerwis_WysylaKontrahentowDoUslugiIMapujeFakturyZOdpowiedzi()
         {
             using (var petla = new PetlaSoap("<GenerateBonusInvoicesResponse xmlns=\"http://partsdealer.example/\"><GenerateBonusInvoicesResult><BonusInvoices xmlns=\"http://webservice.example/\"><BonusInvoice><Id>5</Id><ContractorId>41</ContractorId><BonusThresholdId>9</BonusThresholdId><SalesValue>250</SalesValue><BonusValue>12.5</BonusValue></BonusInvoice></BonusInvoices></GenerateBonusInvoicesResult></GenerateBonusInvoicesResponse>"))
             {
@@ -90,7 +90,7 @@ namespace SelroTro.Zwrotnica.Tests
                     BonusThresholds = new[] { new BonusThreshold { Id = 9, ThresholdValue = 200m, Prefixes = new[] { "BOS" }, DiscountGroupsIds = new[] { 3 } } }
                 };
                 GenerateBonusInvoicesResult wynik = null;
-                petla.Wywolaj("Zwrotnica_WSInneRef_WSInne", ZwrotnicaRodzaj.Webservice,
+                petla.Wywolaj("Zwrotnica_WSInneRef_WSInne", ZwrotnicaRodzaj.WebSerwis,
                     () => wynik = new ZWBonusInvoices().GenerateBonusInvoices(new[] { kontrahent }, true, false));
                 Assert.Contains("GenerateBonusInvoices", petla.AkcjaSoap);
                 Assert.Contains("<ContractorId xmlns=\"http://webservice.example/\">41</ContractorId>", petla.Tresc);

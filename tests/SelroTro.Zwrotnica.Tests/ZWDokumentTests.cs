@@ -121,7 +121,7 @@ namespace SelroTro.Zwrotnica.Tests
             Action zapisz = () => mm = new ZWDokument().ZapiszNowyDokumentMM(0, 5, 1, 1m, 1m, 0m, "", 'N', Uzyt, 1, 2, 1m, false, false, 'N', "st", 1, 2, 0, true);
             using (var petla = new PetlaSoap("<ZapiszNowyDokumentMMResponse xmlns=\"http://selrotro.pl/\"><ZapiszNowyDokumentMMResult><HasError>false</HasError><Data><DocumentId>41</DocumentId><DocumentNumber>MM 41/2026</DocumentNumber></Data></ZapiszNowyDokumentMMResult></ZapiszNowyDokumentMMResponse>"))
             {
-                petla.Wywolaj("Zwrotnica_WSDokumentRef_WSDokument", ZwrotnicaRodzaj.Internet, zapisz);
+                petla.Wywolaj("Zwrotnica_WSDokumentRef_WSDokument", ZwrotnicaRodzaj.WebSerwis, zapisz);
                 Assert.Equal("http://selrotro.pl/ZapiszNowyDokumentMM", petla.AkcjaSoap.Trim('"'));
                 Assert.Equal(41, mm.DocumentId);
                 Assert.Equal("MM 41/2026", mm.DocumentNumber);
@@ -138,7 +138,7 @@ namespace SelroTro.Zwrotnica.Tests
                 MotoCls.LokalizacjaZwroty[] zwroty = null;
                 string numer = null;
                 bool wynik = false;
-                petla.Wywolaj("Zwrotnica_WSDokumentRef_WSDokument", ZwrotnicaRodzaj.Internet, () => wynik = new ZWDokument()
+                petla.Wywolaj("Zwrotnica_WSDokumentRef_WSDokument", ZwrotnicaRodzaj.WebSerwis, () => wynik = new ZWDokument()
                     .GenerujZbiorczaRynek(5, Uzyt, 1, new[] { 30 }, 2, 0m, out zwroty, out decimal pln, out int fkz, out numer, true));
                 Assert.True(wynik);
                 Assert.Equal("FKZ 31/2026", numer);

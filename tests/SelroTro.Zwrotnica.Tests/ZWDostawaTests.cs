@@ -133,7 +133,7 @@ namespace SelroTro.Zwrotnica.Tests
             using (var petla = new PetlaSoap("<GetAllBasePriceFromDeliveryNoteResponse xmlns=\"http://selrotro.pl/\"><GetAllBasePriceFromDeliveryNoteResult><DeliveryPositionBasePriceDto><DeliveryNoteId>5</DeliveryNoteId><PositionId>51</PositionId><ArticleId>8</ArticleId><BasePrice>17.25</BasePrice></DeliveryPositionBasePriceDto></GetAllBasePriceFromDeliveryNoteResult></GetAllBasePriceFromDeliveryNoteResponse>"))
             {
                 DeliveryPositionBasePriceDto[] ceny = null;
-                petla.Wywolaj("Zwrotnica_WSDostawaRef_WSDostawa", ZwrotnicaRodzaj.Webservice,
+                petla.Wywolaj("Zwrotnica_WSDostawaRef_WSDostawa", ZwrotnicaRodzaj.WebSerwis,
                     () => ceny = new ZWDostawa().GetAllBasePriceFromDeliveryNote(5).ToArray());
                 Assert.Equal("\"http://selrotro.pl/GetAllBasePriceFromDeliveryNote\"", petla.AkcjaSoap);
                 Assert.Equal(51, ceny.Single().PositionId);

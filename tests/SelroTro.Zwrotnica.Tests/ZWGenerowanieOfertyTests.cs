@@ -86,7 +86,7 @@ namespace SelroTro.Zwrotnica.Tests
             using (var petla = new PetlaSoap("<DajOferteArtykulyResponse xmlns=\"http://selrotro.pl/\"><DajOferteArtykulyResult><string>F 1|Filtr</string></DajOferteArtykulyResult><zamiennikiNumery><string>F 1|OE 7</string></zamiennikiNumery></DajOferteArtykulyResponse>"))
             {
                 string[] artykuly = null, numery = null;
-                petla.Wywolaj("Zwrotnica_WSGenerowanieOfertyRef_WSGenerowanieOferty", ZwrotnicaRodzaj.Webserwis,
+                petla.Wywolaj("Zwrotnica_WSGenerowanieOfertyRef_WSGenerowanieOferty", ZwrotnicaRodzaj.WebSerwis,
                     () => artykuly = new ZWGenerowanieOferty().DajOferteArtykuly(new[] { "F" }, true, false, out numery));
                 Assert.Equal("\"http://selrotro.pl/DajOferteArtykuly\"", petla.AkcjaSoap);
                 Assert.Equal(new[] { "F 1|Filtr" }, artykuly);
@@ -95,7 +95,7 @@ namespace SelroTro.Zwrotnica.Tests
             using (var petla = new PetlaSoap("<DajOfertaZamiennikiResponse xmlns=\"http://selrotro.pl/\"><DajOfertaZamiennikiResult><string>F 1|F 2|1</string></DajOfertaZamiennikiResult></DajOfertaZamiennikiResponse>"))
             {
                 string[] zamienniki = null;
-                petla.Wywolaj("Zwrotnica_WSGenerowanieOfertyRef_WSGenerowanieOferty", ZwrotnicaRodzaj.Webserwis,
+                petla.Wywolaj("Zwrotnica_WSGenerowanieOfertyRef_WSGenerowanieOferty", ZwrotnicaRodzaj.WebSerwis,
                     () => zamienniki = new ZWGenerowanieOferty().DajOferteZamienniki(new[] { "F" }));
                 Assert.Equal("\"http://selrotro.pl/DajOfertaZamienniki\"", petla.AkcjaSoap);
                 Assert.Equal(new[] { "F 1|F 2|1" }, zamienniki);

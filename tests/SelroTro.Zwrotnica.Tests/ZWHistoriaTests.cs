@@ -67,12 +67,12 @@ namespace SelroTro.Zwrotnica.Tests
         }
 
         [Fact]
-        public void AliasWebserwis_MapujeHistorieLokalizacjiZProxy()
+        public void TrybWebSerwis_MapujeHistorieLokalizacjiZProxy()
         {
             using (var petla = new PetlaSoap("<ListOfArticleHistoryResponse xmlns=\"http://selrotro.pl/\"><ListOfArticleHistoryResult><HistoryofArticleLocalization><WarehouseId>3</WarehouseId><OldLocalization>A-1</OldLocalization><NewLocalization>B-2</NewLocalization><Date>2024-05-06T10:00:00</Date></HistoryofArticleLocalization></ListOfArticleHistoryResult></ListOfArticleHistoryResponse>"))
             {
                 List<HistoryofArticleLocalization> historia = null;
-                petla.Wywolaj("Zwrotnica_WSHistoriaRef_WSHistoria", ZwrotnicaRodzaj.Webserwis, () => historia = new ZWHistoria().ListOfArticleHistory(77));
+                petla.Wywolaj("Zwrotnica_WSHistoriaRef_WSHistoria", ZwrotnicaRodzaj.WebSerwis, () => historia = new ZWHistoria().ListOfArticleHistory(77));
                 Assert.Contains("ListOfArticleHistory", petla.AkcjaSoap);
                 Assert.Contains("<artId>77</artId>", petla.Tresc);
                 var wpis = Assert.Single(historia);

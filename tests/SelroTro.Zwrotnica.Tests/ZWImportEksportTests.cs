@@ -135,7 +135,7 @@ namespace SelroTro.Zwrotnica.Tests
             using (var petla = new PetlaSoap("<ExportJpkFaResponse xmlns=\"http://selrotro.pl/\"><ExportJpkFaResult>PEpQSy8+</ExportJpkFaResult></ExportJpkFaResponse>"))
             {
                 byte[] plik = null;
-                petla.Wywolaj("Zwrotnica_WSImportEksportRef_WSImportEksport", ZwrotnicaRodzaj.RemotingDlaSieci,
+                petla.Wywolaj("Zwrotnica_WSImportEksportRef_WSImportEksport", ZwrotnicaRodzaj.WebSerwis,
                     () => plik = new ZWJPK().Export(new ExportJpkFaQuery { ExportVersion = "v3", DateFrom = new DateTime(2024, 5, 1), DateTo = new DateTime(2024, 5, 31) }));
                 Assert.Equal("\"http://selrotro.pl/ExportJpkFa\"", petla.AkcjaSoap);
                 Assert.Contains("<ExportVersion>v3</ExportVersion>", petla.Tresc);
@@ -150,7 +150,7 @@ namespace SelroTro.Zwrotnica.Tests
             using (var petla = new PetlaSoap("<XpertisExportDateResponse xmlns=\"http://selrotro.pl/\"><XpertisExportDateResult><FileName>x.txt</FileName><Content>FA/1;10</Content></XpertisExportDateResult></XpertisExportDateResponse>"))
             {
                 XpertisOutput wynik = null;
-                petla.Wywolaj("Zwrotnica_WSImportEksportRef_WSImportEksport", ZwrotnicaRodzaj.Siec,
+                petla.Wywolaj("Zwrotnica_WSImportEksportRef_WSImportEksport", ZwrotnicaRodzaj.WebSerwis,
                     () => wynik = new ZWImportEksport().XpertisExportDate(new DateTime(2024, 5, 2), XpertisExportType.Purchases, XpertisExportVersion.Version_2));
                 Assert.Equal("\"http://selrotro.pl/XpertisExportDate\"", petla.AkcjaSoap);
                 Assert.Contains("<type>1</type><version>1</version>", petla.Tresc);
@@ -160,7 +160,7 @@ namespace SelroTro.Zwrotnica.Tests
             using (var petla = new PetlaSoap("<InsertArticlesNumberResponse xmlns=\"http://selrotro.pl/\"><InsertArticlesNumberResult>1</InsertArticlesNumberResult></InsertArticlesNumberResponse>"))
             {
                 int dodane = 0;
-                petla.Wywolaj("Zwrotnica_WSImportEksportRef_WSImportEksport", ZwrotnicaRodzaj.Siec, () => dodane = new ZWImportEksport().InsertArticlesNumber(
+                petla.Wywolaj("Zwrotnica_WSImportEksportRef_WSImportEksport", ZwrotnicaRodzaj.WebSerwis, () => dodane = new ZWImportEksport().InsertArticlesNumber(
                     new List<MotoDB.Dtos.ArtykulDodatkowyNumer> { new MotoDB.Dtos.ArtykulDodatkowyNumer { ArtId = 5, Numer = "OE-5" } }, 2));
                 Assert.Equal(1, dodane);
                 Assert.Contains("<ArtykulDodatkowyNumer><ArtId>5</ArtId><Numer>OE-5</Numer></ArtykulDodatkowyNumer>", petla.Tresc);
@@ -168,7 +168,7 @@ namespace SelroTro.Zwrotnica.Tests
             // The contractors' export for the accounting program goes to the service too, not to the local layer.
             using (var petla = new PetlaSoap("<EksportCDNOptimaKontrahentResponse xmlns=\"http://selrotro.pl/\" />"))
             {
-                petla.Wywolaj("Zwrotnica_WSImportEksportRef_WSImportEksport", ZwrotnicaRodzaj.Siec,
+                petla.Wywolaj("Zwrotnica_WSImportEksportRef_WSImportEksport", ZwrotnicaRodzaj.WebSerwis,
                     () => new ZWImportEksport().EksportCdnOptimaKontrahent(new DateTime(2024, 5, 1), new DateTime(2024, 5, 31), true));
                 Assert.Equal("\"http://selrotro.pl/EksportCDNOptimaKontrahent\"", petla.AkcjaSoap);
             }

@@ -101,7 +101,7 @@ namespace SelroTro.Zwrotnica.Tests
             using (var petla = new PetlaSoap("<GetAllRotationPositions1Response xmlns=\"http://partsdealer.example/\"><GetAllRotationPositions1Result><Rotation><Id>8</Id><ParentId>41</ParentId><Name>Szybka</Name></Rotation></GetAllRotationPositions1Result></GetAllRotationPositions1Response>"))
             {
                 Rotation[] rotacje = null;
-                petla.Wywolaj(Usluga, ZwrotnicaRodzaj.WS, () => rotacje = new ZWInne().GetAllRotationPositions(41));
+                petla.Wywolaj(Usluga, ZwrotnicaRodzaj.WebSerwis, () => rotacje = new ZWInne().GetAllRotationPositions(41));
                 Assert.Contains("GetAllRotationPositions1", petla.AkcjaSoap);
                 Assert.Contains("<idOfSubGroup>41</idOfSubGroup>", petla.Tresc);
                 var rotacja = Assert.Single(rotacje);
@@ -116,7 +116,7 @@ namespace SelroTro.Zwrotnica.Tests
             {
                 string sesja = "s" + new Random().Next(100000, 200000);
                 CLOgolne.UstawCiacho(petla.Url).Add(new Uri(petla.Url), new Cookie("sesja", sesja));
-                petla.Wywolaj(Usluga, ZwrotnicaRodzaj.WS, () => new ZWInne().GetAllDiscountRangePositions());
+                petla.Wywolaj(Usluga, ZwrotnicaRodzaj.WebSerwis, () => new ZWInne().GetAllDiscountRangePositions());
                 Assert.Contains("sesja=" + sesja, petla.Ciasteczka);
             }
             using (var petla = new PetlaSoap("<ZafakturujZeskanowaneMuPaResponse xmlns=\"http://partsdealer.example/\"><ZafakturujZeskanowaneMuPaResult>true</ZafakturujZeskanowaneMuPaResult></ZafakturujZeskanowaneMuPaResponse>"))
@@ -128,7 +128,7 @@ namespace SelroTro.Zwrotnica.Tests
                 try
                 {
                     bool wynik = false;
-                    petla.Wywolaj(Usluga, ZwrotnicaRodzaj.WS, () => wynik = new ZWInne().ZafakturujZeskanowaneMuPa(5, 2));
+                    petla.Wywolaj(Usluga, ZwrotnicaRodzaj.WebSerwis, () => wynik = new ZWInne().ZafakturujZeskanowaneMuPa(5, 2));
                     Assert.True(wynik);
                     Assert.Contains("<sposobPodsumowania>1</sposobPodsumowania><filia_id>27</filia_id>", petla.Tresc);
                 }
@@ -145,7 +145,7 @@ namespace SelroTro.Zwrotnica.Tests
         {
             using (var petla = new PetlaSoap("<ZapiszBladResponse xmlns=\"http://partsdealer.example/\" />"))
             {
-                petla.Wywolaj(Usluga, ZwrotnicaRodzaj.WS, () => new ZWInne().ZapiszBlad("Zamow", "opis", null));
+                petla.Wywolaj(Usluga, ZwrotnicaRodzaj.WebSerwis, () => new ZWInne().ZapiszBlad("Zamow", "opis", null));
                 Assert.Contains("<funkcja>Zamow</funkcja><opis>opis</opis><blad /><stos />", petla.Tresc);
             }
         }
@@ -157,7 +157,7 @@ namespace SelroTro.Zwrotnica.Tests
             using (var petla = new PetlaSoap("<ZwrocPolaczenieResponse xmlns=\"http://partsdealer.example/\"><ZwrocPolaczenieResult>baza glowna</ZwrocPolaczenieResult></ZwrocPolaczenieResponse>"))
             {
                 string[] polaczenie = null;
-                petla.Wywolaj(Usluga, ZwrotnicaRodzaj.WS, () => polaczenie = new ZWInne().ZwrocPolaczenie());
+                petla.Wywolaj(Usluga, ZwrotnicaRodzaj.WebSerwis, () => polaczenie = new ZWInne().ZwrocPolaczenie());
                 Assert.Equal(new[] { "WS", petla.Url, "baza glowna" }, polaczenie);
             }
         }
@@ -168,7 +168,7 @@ namespace SelroTro.Zwrotnica.Tests
             using (var petla = new PetlaSoap("<CheckIfUserInTableOperationSystemResponse xmlns=\"http://partsdealer.example/\"><CheckIfUserInTableOperationSystemResult><EndOfSubscription>2030-01-31T00:00:00</EndOfSubscription><Message>aktywny</Message></CheckIfUserInTableOperationSystemResult></CheckIfUserInTableOperationSystemResponse>"))
             {
                 Ogolne.Models.OperatingSystems system = null;
-                petla.Wywolaj(Usluga, ZwrotnicaRodzaj.WS, () => system = new ZWInne().CheckIfUserInTableOperationSystem());
+                petla.Wywolaj(Usluga, ZwrotnicaRodzaj.WebSerwis, () => system = new ZWInne().CheckIfUserInTableOperationSystem());
                 Assert.Equal(new DateTime(2030, 1, 31), system.EndOfSubscription);
                 Assert.Equal("aktywny", system.Message);
             }

@@ -179,7 +179,7 @@ namespace SelroTro.Zwrotnica.Tests
             using (var petla = new PetlaSoap("<GetArticle_BaseLinkerPageCommandResponse xmlns=\"http://partsdealer.example/\"><GetArticle_BaseLinkerPageCommandResult><ArticleBaseLinker xmlns:w=\"http://webservice.example/\"><w:ArticleId>7</w:ArticleId><w:ProductId>P7</w:ProductId><w:SKU>S7</w:SKU><w:PrefixIndex>F 7</w:PrefixIndex><w:Name>Filtr</w:Name></ArticleBaseLinker></GetArticle_BaseLinkerPageCommandResult></GetArticle_BaseLinkerPageCommandResponse>"))
             {
                 List<ArticleBaseLinker> wynik = null;
-                petla.Wywolaj(Usluga, ZwrotnicaRodzaj.Http, () => wynik = new ZWIntegrations().GetArticle_BaseLinkerPageCommand(new ArticleBaseLinkerSearchCriteria { Name = "Filtr", Name_IsDifferent = true }, 2, 10,
+                petla.Wywolaj(Usluga, ZwrotnicaRodzaj.WebSerwis, () => wynik = new ZWIntegrations().GetArticle_BaseLinkerPageCommand(new ArticleBaseLinkerSearchCriteria { Name = "Filtr", Name_IsDifferent = true }, 2, 10,
                     new List<SortDescriptor> { new SortDescriptor { Field = "SKU", Direction = SortingDirection.Descending } }, CacheType.ComponentsProvidedByAlternativeProvider));
                 Assert.Contains("GetArticle_BaseLinkerPageCommand", petla.AkcjaSoap);
                 string tresc = petla.Tresc.Replace(" xmlns=\"http://webservice.example/\"", "");
@@ -197,7 +197,7 @@ namespace SelroTro.Zwrotnica.Tests
             using (var petla = new PetlaSoap("<GetReservationDetailsResponse xmlns=\"http://partsdealer.example/\"><GetReservationDetailsResult><OrderProcessingDetails xmlns:w=\"http://webservice.example/\"><w:OrderState>Invoice</w:OrderState><w:ProcessingNumbers><w:Id>4</w:Id><w:ExternalId>E4</w:ExternalId><w:InvoiceNumber>FA/9</w:InvoiceNumber><w:InvoiceNumberCreationDate>2024-03-01T10:00:00</w:InvoiceNumberCreationDate></w:ProcessingNumbers><w:LatestDocumentId>9</w:LatestDocumentId><w:LastModificationDateTime>2024-03-01T10:00:00</w:LastModificationDateTime><w:Errors><w:string>uwaga</w:string></w:Errors></OrderProcessingDetails></GetReservationDetailsResult></GetReservationDetailsResponse>"))
             {
                 OrderProcessingDetails[] wynik = null;
-                petla.Wywolaj(Usluga, ZwrotnicaRodzaj.Webservice, () => wynik = new ZWIntegrations().GetReservationDetails(new[] { 4 }, null));
+                petla.Wywolaj(Usluga, ZwrotnicaRodzaj.WebSerwis, () => wynik = new ZWIntegrations().GetReservationDetails(new[] { 4 }, null));
                 Assert.Contains("<dokmag_ids><int>4</int></dokmag_ids>", petla.Tresc);
                 var s = wynik.Single();
                 Assert.Equal(new object[] { OrderProcessingState.Invoice, "E4", "FA/9", new DateTime(2024, 3, 1, 10, 0, 0), 9, "uwaga" },
@@ -206,12 +206,12 @@ namespace SelroTro.Zwrotnica.Tests
             using (var petla = new PetlaSoap("<GetProductPrefixRateResponse xmlns=\"http://partsdealer.example/\"><GetProductPrefixRateResult><string>A|12,5</string><string>B|3.25|stare</string></GetProductPrefixRateResult></GetProductPrefixRateResponse>"))
             {
                 Dictionary<string, decimal> stawki = null;
-                petla.Wywolaj(Usluga, ZwrotnicaRodzaj.WS, () => stawki = new ZWIntegrations().GetProductPrefixRate());
+                petla.Wywolaj(Usluga, ZwrotnicaRodzaj.WebSerwis, () => stawki = new ZWIntegrations().GetProductPrefixRate());
                 Assert.Equal(new Dictionary<string, decimal> { { "A", 12.5m }, { "B", 3.25m } }, stawki);
             }
             using (var petla = new PetlaSoap("<SaveSettingsResponse xmlns=\"http://partsdealer.example/\" />"))
             {
-                petla.Wywolaj(Usluga, ZwrotnicaRodzaj.WS, () => new ZWIntegrations().SaveSettings(new Dictionary<string, object> { { "Aktywny", true } }));
+                petla.Wywolaj(Usluga, ZwrotnicaRodzaj.WebSerwis, () => new ZWIntegrations().SaveSettings(new Dictionary<string, object> { { "Aktywny", true } }));
                 Assert.Contains("<newSettings>{\"Aktywny\":true}</newSettings>", petla.Tresc);
             }
         }
@@ -222,13 +222,13 @@ namespace SelroTro.Zwrotnica.Tests
             using (var petla = new PetlaSoap("<GetContractorsByDocumentNumbersResponse xmlns=\"http://partsdealer.example/\"><GetContractorsByDocumentNumbersResult><Contractor xmlns:w=\"http://webservice.example/\"><w:Id>5</w:Id><w:ShortName>K5</w:ShortName><w:CommonAddress><w:City>Poznan</w:City></w:CommonAddress></Contractor></GetContractorsByDocumentNumbersResult></GetContractorsByDocumentNumbersResponse>"))
             {
                 Contractor[] kontrahenci = null;
-                petla.Wywolaj(Usluga, ZwrotnicaRodzaj.Http, () => kontrahenci = new ZWIntegrations().GetContractorsByDocumentNumbers(new[] { "FA/5" }));
+                petla.Wywolaj(Usluga, ZwrotnicaRodzaj.WebSerwis, () => kontrahenci = new ZWIntegrations().GetContractorsByDocumentNumbers(new[] { "FA/5" }));
                 Assert.Equal(new object[] { 5, "K5", "Poznan" }, new object[] { kontrahenci.Single().Id, kontrahenci.Single().ShortName, kontrahenci.Single().CommonAddress.City });
             }
             using (var petla = new PetlaSoap("<CreateNewContractorExtendedResponse xmlns=\"http://partsdealer.example/\"><CreateNewContractorExtendedResult xmlns:w=\"http://webservice.example/\"><w:Id>6</w:Id><w:ShortName>K6</w:ShortName><w:BranchId>2</w:BranchId><w:IsActiveChar>84</w:IsActiveChar></CreateNewContractorExtendedResult></CreateNewContractorExtendedResponse>"))
             {
                 ContractorExtendedInfo kontrahent = null;
-                petla.Wywolaj(Usluga, ZwrotnicaRodzaj.Http, () => kontrahent = new ZWIntegrations().CreateNewContractorExtended(Kontrahent("K6")));
+                petla.Wywolaj(Usluga, ZwrotnicaRodzaj.WebSerwis, () => kontrahent = new ZWIntegrations().CreateNewContractorExtended(Kontrahent("K6")));
                 Assert.Contains("<ShortName>K6</ShortName>", petla.Tresc.Replace(" xmlns=\"http://webservice.example/\"", ""));
                 Assert.Equal(new object[] { 6, "K6", 2, 'T' }, new object[] { kontrahent.Id, kontrahent.ShortName, kontrahent.BranchId, kontrahent.IsActiveChar });
             }

@@ -77,7 +77,7 @@ namespace SelroTro.Zwrotnica.Tests
             using (var petla = new PetlaSoap("<GetUsersForGivenCashDocumentResponse xmlns=\"http://selrotro.pl/\"><GetUsersForGivenCashDocumentResult><UserDBO><Id>7</Id><Name>Kasjer</Name></UserDBO></GetUsersForGivenCashDocumentResult></GetUsersForGivenCashDocumentResponse>"))
             {
                 MotoDB.Uzytkownik.UserDBO[] uzytkownicy = null;
-                petla.Wywolaj("Zwrotnica_WSKasaRef_WSKasa", ZwrotnicaRodzaj.WS, () => uzytkownicy = new ZWKasa().GetUsersForGivenCashDocument(41, 2, 5));
+                petla.Wywolaj("Zwrotnica_WSKasaRef_WSKasa", ZwrotnicaRodzaj.WebSerwis, () => uzytkownicy = new ZWKasa().GetUsersForGivenCashDocument(41, 2, 5));
                 Assert.Equal("http://selrotro.pl/GetUsersForGivenCashDocument", petla.AkcjaSoap.Trim('"'));
                 var uzytkownik = Assert.Single(uzytkownicy);
                 Assert.Equal(7, uzytkownik.Id);
@@ -101,7 +101,7 @@ namespace SelroTro.Zwrotnica.Tests
                 bool wynik = false;
                 int dok_id = 0;
                 string dok_nr = null;
-                petla.Wywolaj("Zwrotnica_WSKasaRef_WSKasa", ZwrotnicaRodzaj.Internet, () => wynik = new ZWKasa()
+                petla.Wywolaj("Zwrotnica_WSKasaRef_WSKasa", ZwrotnicaRodzaj.WebSerwis, () => wynik = new ZWKasa()
                     .ZapiszDokumentKasowy(41, DateTime.Today, 55, Uzyt, 'P', true, 0, 0, 'Z', 9, "", out dok_id, out dok_nr));
                 Assert.True(wynik);
                 Assert.Equal(12, dok_id);

@@ -63,12 +63,12 @@ namespace SelroTro.Zwrotnica.Tests
         }
 
         [Fact]
-        public void AliasRemotingDlaSieci_PytaUsluguOWartoscKomisu()
+        public void TrybWebSerwis_PytaUsluguOWartoscKomisu()
         {
             using (var petla = new PetlaSoap("<ZwrocWartoscKomisuResponse xmlns=\"http://selrotro.pl/\"><ZwrocWartoscKomisuResult>125.5</ZwrocWartoscKomisuResult></ZwrocWartoscKomisuResponse>"))
             {
                 string wartosc = null;
-                petla.Wywolaj("Zwrotnica_WSKomisRef_WSKomis", ZwrotnicaRodzaj.RemotingDlaSieci,
+                petla.Wywolaj("Zwrotnica_WSKomisRef_WSKomis", ZwrotnicaRodzaj.WebSerwis,
                     () => wartosc = new ZWKomis().ZwrocWartoscKomisu("FK1", "M1", "4321", "localhost"));
                 Assert.Contains("ZwrocWartoscKomisu", petla.AkcjaSoap);
                 Assert.Contains("<fiks>FK1</fiks><motonet>M1</motonet><pin>4321</pin>", petla.Tresc);

@@ -53,7 +53,7 @@ namespace SelroTro.Zwrotnica.Tests
             using (var petla = new PetlaSoap("<ZwrocCennikOferteResponse xmlns=\"http://selrotro.pl/\"><ZwrocCennikOferteResult><string>F 1|Filtr|12.5|3</string></ZwrocCennikOferteResult><listaBledow><string>Brak ceny: F 2</string></listaBledow></ZwrocCennikOferteResponse>"))
             {
                 string[] lista = null, bledy = null;
-                petla.Wywolaj("Zwrotnica_WSMCOnlineCennikRef_WSMCOnlineCennik", ZwrotnicaRodzaj.webReferencje,
+                petla.Wywolaj("Zwrotnica_WSMCOnlineCennikRef_WSMCOnlineCennik", ZwrotnicaRodzaj.WebSerwis,
                     () => lista = new ZWMCOnlineCennik().ZwrocCennikOferte(2, "EUR", true, out bledy));
                 Assert.Equal("\"http://selrotro.pl/ZwrocCennikOferte\"", petla.AkcjaSoap);
                 Assert.Equal(new[] { "F 1|Filtr|12.5|3" }, lista);

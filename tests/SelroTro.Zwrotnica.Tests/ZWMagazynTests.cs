@@ -127,7 +127,7 @@ namespace SelroTro.Zwrotnica.Tests
             using (var petla = new PetlaSoap("<ZwrocWersjeResponse xmlns=\"http://ws-magazyn.example/\"><ZwrocWersjeResult><string>3|Terminal|2.0</string></ZwrocWersjeResult></ZwrocWersjeResponse>"))
             {
                 string[] wersje = null;
-                petla.Wywolaj(UstawienieMagazynu, ZwrotnicaRodzaj.webReferencje, () => wersje = new ZWMagazynTerminal().ZwrocWersje(true));
+                petla.Wywolaj(UstawienieMagazynu, ZwrotnicaRodzaj.WebSerwis, () => wersje = new ZWMagazynTerminal().ZwrocWersje(true));
                 Assert.Equal(new[] { "3|Terminal|2.0" }, wersje);
                 Assert.Equal("\"http://ws-magazyn.example/ZwrocWersje\"", petla.AkcjaSoap);
             }

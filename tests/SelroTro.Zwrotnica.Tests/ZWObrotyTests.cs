@@ -102,7 +102,7 @@ namespace SelroTro.Zwrotnica.Tests
             using (var petla = new PetlaSoap("<ZwrocKontrahentowObrotyResponse xmlns=\"http://turnover-service.example/\"><ZwrocKontrahentowObrotyResult><string>F1</string></ZwrocKontrahentowObrotyResult></ZwrocKontrahentowObrotyResponse>"))
             {
                 string[] wynik = null;
-                petla.Wywolaj(Ustawienie, ZwrotnicaRodzaj.WebServis, () => wynik = new ZWObroty().ZwrocKontrahentowObroty(TurnoversGrouping.FiksNumber, null, 'H'));
+                petla.Wywolaj(Ustawienie, ZwrotnicaRodzaj.WebSerwis, () => wynik = new ZWObroty().ZwrocKontrahentowObroty(TurnoversGrouping.FiksNumber, null, 'H'));
                 Assert.Equal("http://turnover-service.example/ZwrocKontrahentowObroty", petla.AkcjaSoap.Trim('"'));
                 Assert.Equal(new[] { "F1" }, wynik);
                 Assert.Contains("<grupowanie>FiksNumber</grupowanie>", petla.Tresc);
@@ -110,7 +110,7 @@ namespace SelroTro.Zwrotnica.Tests
             using (var petla = new PetlaSoap("<ZwrocObroty_newResponse xmlns=\"http://turnover-service.example/\"><ZwrocObroty_newResult><string>2023-03-01|100|60|40|5</string><string>2023-03-02|7|3|4|0</string><string>2023-03-01|9|8|1|2</string></ZwrocObroty_newResult></ZwrocObroty_newResponse>"))
             {
                 Dictionary<DateTime, decimal[]> dni = null;
-                petla.Wywolaj(Ustawienie, ZwrotnicaRodzaj.WebServis, () => dni = new ZWObroty().ZwrocObroty_new(DateTime.Today, DateTime.Today, 1, 1, 0, 4, "0", 'F', 'H'));
+                petla.Wywolaj(Ustawienie, ZwrotnicaRodzaj.WebSerwis, () => dni = new ZWObroty().ZwrocObroty_new(DateTime.Today, DateTime.Today, 1, 1, 0, 4, "0", 'F', 'H'));
                 Assert.Equal("http://turnover-service.example/ZwrocObroty_new", petla.AkcjaSoap.Trim('"'));
                 // A later row of the same day takes the place of the earlier one.
                 Assert.Equal(new[] { 9m, 8m, 1m, 2m }, dni[new DateTime(2023, 3, 1)]);

@@ -87,7 +87,7 @@ namespace SelroTro.Zwrotnica.Tests
             using (var petla = new PetlaSoap("<ProductGroupsSalesReportResponse xmlns=\"http://selrotro.pl/\"><ProductGroupsSalesReportResult><string>FI|3|30</string></ProductGroupsSalesReportResult></ProductGroupsSalesReportResponse>"))
             {
                 string[] wynik = null;
-                petla.Wywolaj("Zwrotnica_WSRaportRef_WSRaport", ZwrotnicaRodzaj.ZDalszej, () => wynik = new ZWRaport().ProductGroupsSalesReport(DateTime.Today,
+                petla.Wywolaj("Zwrotnica_WSRaportRef_WSRaport", ZwrotnicaRodzaj.WebSerwis, () => wynik = new ZWRaport().ProductGroupsSalesReport(DateTime.Today,
                     DateTime.Today, "FI", new[] { 1 }, ProductGroupsSalesReportDocumentsTypeConstraint.ReceiptsOnly, false, false, false, 0, false,
                     ProductGroupsSalesReportGrouping.Prefix, new[] { ContractorType.Union, ContractorType.Overseas }, ContractorKind.Default, false));
                 Assert.Equal("http://selrotro.pl/ProductGroupsSalesReport", petla.AkcjaSoap.Trim('"'));

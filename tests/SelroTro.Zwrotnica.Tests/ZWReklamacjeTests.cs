@@ -53,15 +53,13 @@ namespace SelroTro.Zwrotnica.Tests
         [Fact]
         public void TrybSieciowy_WysylaWywolanieDoWebSerwisu()
         {
-            // the real value and one alias that the first commit compares with
-            foreach (var tryb in new[] { ZwrotnicaRodzaj.WebSerwis, ZwrotnicaRodzaj.Internet })
-                using (var petla = new PetlaSoap("<ZmienStatusReklamacjiRynekResponse xmlns=\"http://complaints.example/\"><ZmienStatusReklamacjiRynekResult>true</ZmienStatusReklamacjiRynekResult></ZmienStatusReklamacjiRynekResponse>"))
-                {
-                    petla.Wywolaj("Zwrotnica_WSReklamacjeRef_WSReklamacje", tryb,
-                        () => Assert.True(new ZWReklamacje().ZmienStatusReklamacjiRynek(987654, "Z")));
-                    Assert.Equal("\"http://complaints.example/ZmienStatusReklamacjiRynek\"", petla.AkcjaSoap);
-                    Assert.Contains("<rekl_id>987654</rekl_id>", petla.Tresc);
-                }
+            using (var petla = new PetlaSoap("<ZmienStatusReklamacjiRynekResponse xmlns=\"http://complaints.example/\"><ZmienStatusReklamacjiRynekResult>true</ZmienStatusReklamacjiRynekResult></ZmienStatusReklamacjiRynekResponse>"))
+            {
+                petla.Wywolaj("Zwrotnica_WSReklamacjeRef_WSReklamacje", ZwrotnicaRodzaj.WebSerwis,
+                    () => Assert.True(new ZWReklamacje().ZmienStatusReklamacjiRynek(987654, "Z")));
+                Assert.Equal("\"http://complaints.example/ZmienStatusReklamacjiRynek\"", petla.AkcjaSoap);
+                Assert.Contains("<rekl_id>987654</rekl_id>", petla.Tresc);
+            }
         }
     }
 }

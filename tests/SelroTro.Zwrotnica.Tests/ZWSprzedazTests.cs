@@ -154,7 +154,7 @@ namespace SelroTro.Zwrotnica.Tests
             const string bledny = "<WystawDokumentSpWydrukDoPdfResponse xmlns=\"http://sales-service.example/\"><WystawDokumentSpWydrukDoPdfResult><HasError xmlns=\"http://selrotro.pl/\">true</HasError><Error xmlns=\"http://selrotro.pl/\">Brak pozycji</Error><Data xmlns=\"http://selrotro.pl/\">0</Data></WystawDokumentSpWydrukDoPdfResult></WystawDokumentSpWydrukDoPdfResponse>";
             using (var petla = new PetlaSoap(bledny))
             {
-                var blad = Assert.Throws<Exception>(() => petla.Wywolaj(Ustawienie, ZwrotnicaRodzaj.Siec,
+                var blad = Assert.Throws<Exception>(() => petla.Wywolaj(Ustawienie, ZwrotnicaRodzaj.WebSerwis,
                     () => new ZWSprzedaz().WystawDokumentSp(41, 1m, 0, 0, 5, "K1", "", "", DateTime.Today, 9)));
                 Assert.Equal("Brak pozycji", blad.Message);
                 Assert.Equal("\"http://sales-service.example/WystawDokumentSpWydrukDoPdf\"", petla.AkcjaSoap);
@@ -162,7 +162,7 @@ namespace SelroTro.Zwrotnica.Tests
             using (var petla = new PetlaSoap(bledny.Replace(">true<", ">false<").Replace(">0<", ">42<")))
             {
                 int id = 0;
-                petla.Wywolaj(Ustawienie, ZwrotnicaRodzaj.Siec, () => id = new ZWSprzedaz().WystawDokumentSp(41, 1m, 0, 0, 5, "K1", "", "", DateTime.Today, 9));
+                petla.Wywolaj(Ustawienie, ZwrotnicaRodzaj.WebSerwis, () => id = new ZWSprzedaz().WystawDokumentSp(41, 1m, 0, 0, 5, "K1", "", "", DateTime.Today, 9));
                 Assert.Equal(42, id);
             }
         }

@@ -130,20 +130,20 @@ namespace SelroTro.Zwrotnica.Tests
             using (var petla = new PetlaSoap("<QueryPermissionsByResponse xmlns=\"http://selrotro.pl/\"><QueryPermissionsByResult><Permission><Id>4</Id><Code>SPR</Code><Name>Sprzedaz</Name></Permission></QueryPermissionsByResult></QueryPermissionsByResponse>"))
             {
                 Permission[] uprawnienia = null;
-                petla.Wywolaj("Zwrotnica_WSUprawnieniaRef_WSUprawnienia", ZwrotnicaRodzaj.WebServices, () => uprawnienia = new ZWUprawnienia().QueryPermissions("SP"));
+                petla.Wywolaj("Zwrotnica_WSUprawnieniaRef_WSUprawnienia", ZwrotnicaRodzaj.WebSerwis, () => uprawnienia = new ZWUprawnienia().QueryPermissions("SP"));
                 Assert.Equal("\"http://selrotro.pl/QueryPermissionsBy\"", petla.AkcjaSoap);
                 Assert.Equal(new object[] { 4, "SPR", "Sprzedaz" }, new object[] { uprawnienia[0].Id, uprawnienia[0].Code, uprawnienia[0].Name });
             }
             using (var petla = new PetlaSoap("<ZwrocListeUprawnienResponse xmlns=\"http://selrotro.pl/\"><ZwrocListeUprawnienResult><DcUprawnienie><FiliaId>2</FiliaId><Rodzaj>P</Rodzaj><NrUprawnienia>9</NrUprawnienia></DcUprawnienie></ZwrocListeUprawnienResult></ZwrocListeUprawnienResponse>"))
             {
                 MotoCls.Uprawnienia.DcUprawnienie uprawnienie = null;
-                petla.Wywolaj("Zwrotnica_WSUprawnieniaRef_WSUprawnienia", ZwrotnicaRodzaj.WebServices, () => uprawnienie = new ZWUprawnienia().ZwrocListeUprawnien(5, 1).Single());
+                petla.Wywolaj("Zwrotnica_WSUprawnieniaRef_WSUprawnienia", ZwrotnicaRodzaj.WebSerwis, () => uprawnienie = new ZWUprawnienia().ZwrocListeUprawnien(5, 1).Single());
                 Assert.Equal(new object[] { 2, "P", 9 }, new object[] { uprawnienie.FiliaId, uprawnienie.Rodzaj, uprawnienie.NrUprawnienia });
             }
             using (var petla = new PetlaSoap("<SaveUserPermissionInDbResponse xmlns=\"http://selrotro.pl/\"><SaveUserPermissionInDbResult>true</SaveUserPermissionInDbResult></SaveUserPermissionInDbResponse>"))
             {
                 var lista = new List<PermissionObject> { new PermissionObject { PermissionId = 4, Code = "SPR", Name = "Sprzedaz", Granted = true } };
-                petla.Wywolaj("Zwrotnica_WSUprawnieniaRef_WSUprawnienia", ZwrotnicaRodzaj.WebServices, () => Assert.True(new ZWUprawnienia().SaveUserPermissionInDb(lista, 5)));
+                petla.Wywolaj("Zwrotnica_WSUprawnieniaRef_WSUprawnienia", ZwrotnicaRodzaj.WebSerwis, () => Assert.True(new ZWUprawnienia().SaveUserPermissionInDb(lista, 5)));
                 Assert.Contains("<PermissionId>4</PermissionId><Code>SPR</Code><Name>Sprzedaz</Name><Granted>true</Granted>", petla.Tresc);
             }
         }

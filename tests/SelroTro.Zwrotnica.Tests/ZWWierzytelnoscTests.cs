@@ -100,12 +100,12 @@ namespace SelroTro.Zwrotnica.Tests
         }
 
         [Fact]
-        public void AliasSiec_WysylaRaportDoUslugiIMapujeKryteriaIWiersze()
+        public void TrybWebSerwis_WysylaRaportDoUslugiIMapujeKryteriaIWiersze()
         {
             using (var petla = new PetlaSoap("<RaportDebtResponse xmlns=\"http://selrotro.pl/\"><RaportDebtResult><RaportDebt><ContractorId>41</ContractorId><ContractorShortName>AUTO</ContractorShortName><Debt>80.5</Debt><OverdueDebt>30</OverdueDebt></RaportDebt></RaportDebtResult></RaportDebtResponse>"))
             {
                 List<Ogolne.Models.RaportDebt> wynik = null;
-                petla.Wywolaj("Zwrotnica_WSWierzytelnoscRef_WSWierzytelnosc", ZwrotnicaRodzaj.Siec,
+                petla.Wywolaj("Zwrotnica_WSWierzytelnoscRef_WSWierzytelnosc", ZwrotnicaRodzaj.WebSerwis,
                     () => wynik = new ZWWierzytelnosc().RaportDebt(new RaportDebtDetalis { ContractorId = 41, Date = new DateTime(2024, 3, 5) }));
                 Assert.Equal("\"http://selrotro.pl/RaportDebt\"", petla.AkcjaSoap);
                 Assert.Contains("<ContractorId>41</ContractorId><Date>2024-03-05T00:00:00</Date>", petla.Tresc);

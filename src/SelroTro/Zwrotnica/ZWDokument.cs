@@ -16,7 +16,7 @@ using Newtonsoft.Json;
 namespace SelroTro.Zwrotnica
 {
     /// <summary>
-    /// Routes every document operation by CLOgolne.KierunekDane. For ZwrotnicaRodzaj.Internet a new
+    /// Routes every document operation by CLOgolne.KierunekDane. For ZwrotnicaRodzaj.WebSerwis a new
     /// WSDokument proxy is built for that one call. Any other value goes to a local class, mostly
     /// SVDokument, with MaterialMovment classes for MM documents, SVTaxFree for tax-free refunds,
     /// and SVEkspertis and DownloadLogRepository for the rest. The mode is read on every call, so
@@ -60,7 +60,7 @@ namespace SelroTro.Zwrotnica
         /// </summary>
         public Ogolne.Dto.Dokument.DocumentTurnoverInfoDto[] GetDocumentTurnoverInfos(DateTime fromDate, DateTime toDate, int depotId, int articleId)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.Internet)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 var ws = new WSDokument();
                 // A new proxy has no cookies, and with a null CookieContainer it neither sends nor
@@ -85,7 +85,7 @@ namespace SelroTro.Zwrotnica
         /// </summary>
         public DataTable ZwrocDokumentyArt(int idArt, string rodzajMag, string rodzajSp, string rodzajKor, int nrMag, DateTime dataOd, DateTime dataDo, string status, int nr_obslugi, Boolean skasowane_poz, Boolean cena_zakupu)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.Internet)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 var webserDokument = new SelroTro.Zwrotnica.WSDokumentRef.WSDokument();
                 webserDokument.CookieContainer = CLOgolne.UstawCiacho(webserDokument.Url);
@@ -104,7 +104,7 @@ namespace SelroTro.Zwrotnica
         /// </summary>
         public DataTable ZwrocDokumentyAnalizaRotacji(int idArt, string rodzajMag, string rodzajSp, string rodzajKor, int nrMag, DateTime dataOd, DateTime dataDo, string status, int nr_obslugi, Boolean skasowane_poz, Boolean cena_zakupu) 
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.Internet)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 var webserDokument = new SelroTro.Zwrotnica.WSDokumentRef.WSDokument();
                 webserDokument.CookieContainer = CLOgolne.UstawCiacho(webserDokument.Url);
@@ -119,7 +119,7 @@ namespace SelroTro.Zwrotnica
 
         public string[] ZwrocPozycjeDokumentuRaportPrefiksObroty(int idKon, string prefiks, DateTime data)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.Internet)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 var ws = new WSDokument();
                 ws.CookieContainer = CLOgolne.UstawCiacho(ws.Url);
@@ -139,7 +139,7 @@ namespace SelroTro.Zwrotnica
         /// </summary>
         public DataTable ZaladujDokumentyWZ(int[] kontr_id, int obsluga_id)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.Internet)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 var ws = new WSDokument();
                 ws.CookieContainer = CLOgolne.UstawCiacho(ws.Url);
@@ -154,7 +154,7 @@ namespace SelroTro.Zwrotnica
 
         public bool AktualizujNumerPrzewozowy(int idDok, string numer)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.Internet)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 var ws = new WSDokument();
                 ws.CookieContainer = CLOgolne.UstawCiacho(ws.Url);
@@ -169,7 +169,7 @@ namespace SelroTro.Zwrotnica
 
         public DataTable ZaladujRezerwacjeKontrahenta(int[] kontr_id, int obsluga_id)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.Internet)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 var ws = new WSDokument();
                 ws.CookieContainer = CLOgolne.UstawCiacho(ws.Url);
@@ -188,7 +188,7 @@ namespace SelroTro.Zwrotnica
         /// </summary>
         public DataTable ZwrocWzRaport(DateTime dataOd, DateTime dataDo, int uzyt_id, char docelowo, Boolean tylko_wazne, int kontr_id, Boolean fiks, int[] filia, int? sprzedawca = null)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.Internet)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 var ws = new WSDokument();
                 ws.CookieContainer = CLOgolne.UstawCiacho(ws.Url);
@@ -203,7 +203,7 @@ namespace SelroTro.Zwrotnica
 
         public DataTable ZwrocWzNiewydrukowaneRaport(DateTime dataOd, DateTime dataDo, int uzyt_id, char docelowo, Boolean tylko_wazne)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.Internet)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 var webserDokument = new WSDokument();
                 webserDokument.CookieContainer = CLOgolne.UstawCiacho(webserDokument.Url);
@@ -222,7 +222,7 @@ namespace SelroTro.Zwrotnica
         /// </summary>
         public DataTable ZwrocNumeracjeDokumenty()
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.Internet)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
             	var webserDokument = new SelroTro.Zwrotnica.WSDokumentRef.WSDokument();
                 webserDokument.CookieContainer = CLOgolne.UstawCiacho(webserDokument.Url);
@@ -237,7 +237,7 @@ namespace SelroTro.Zwrotnica
 
         public Boolean EdytujNumeracjeDokumentu(char rodzaj, string format, char zerowanie, int numer, Boolean domyslny, int num_id)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.Internet)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
 	            var webserDokument = new SelroTro.Zwrotnica.WSDokumentRef.WSDokument();
                 webserDokument.CookieContainer = CLOgolne.UstawCiacho(webserDokument.Url);
@@ -252,7 +252,7 @@ namespace SelroTro.Zwrotnica
 		
         public int UtworzNowyRejestrNumeracji()
         {
-        	if(CLOgolne.KierunekDane == ZwrotnicaRodzaj.Internet)
+        	if(CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
         	{
                 var webserDokument = new SelroTro.Zwrotnica.WSDokumentRef.WSDokument();
                 webserDokument.CookieContainer = CLOgolne.UstawCiacho(webserDokument.Url);
@@ -267,7 +267,7 @@ namespace SelroTro.Zwrotnica
 		
         public Boolean UsunRejestrNumeracji(int num_id)
         {
-        	if(CLOgolne.KierunekDane == ZwrotnicaRodzaj.Internet)
+        	if(CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
         	{
                 var webserDokument = new SelroTro.Zwrotnica.WSDokumentRef.WSDokument();
                 webserDokument.CookieContainer = CLOgolne.UstawCiacho(webserDokument.Url);
@@ -282,7 +282,7 @@ namespace SelroTro.Zwrotnica
 		
         public Int32[] ZwrocDostepneRejestryNumeracji()
         {
-        	if(CLOgolne.KierunekDane == ZwrotnicaRodzaj.Internet)
+        	if(CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
         	{
                 var webserDokument = new SelroTro.Zwrotnica.WSDokumentRef.WSDokument();
                 webserDokument.CookieContainer = CLOgolne.UstawCiacho(webserDokument.Url);
@@ -297,7 +297,7 @@ namespace SelroTro.Zwrotnica
 
         public DataTable ZwrocDokumentyPZDoZwrotu(int art_id, int kontr_id, int nr_mag, Boolean regeneracja, Boolean zwrotMM)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.Internet)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 var webserDokument = new SelroTro.Zwrotnica.WSDokumentRef.WSDokument();
                 webserDokument.CookieContainer = CLOgolne.UstawCiacho(webserDokument.Url);
@@ -312,7 +312,7 @@ namespace SelroTro.Zwrotnica
 
         public DataTable ZwrocDanePozycjiRegenerowanejDoZwrotu(int pozreg_id)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.Internet)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 var webserDokument = new SelroTro.Zwrotnica.WSDokumentRef.WSDokument();
                 webserDokument.CookieContainer = CLOgolne.UstawCiacho(webserDokument.Url);
@@ -327,7 +327,7 @@ namespace SelroTro.Zwrotnica
 
         public string[] ZwrocDokumentyDoceloweDlaPZ(int dokmag_id)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.Internet)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 var webserDokument = new SelroTro.Zwrotnica.WSDokumentRef.WSDokument();
                 webserDokument.CookieContainer = CLOgolne.UstawCiacho(webserDokument.Url);
@@ -348,7 +348,7 @@ namespace SelroTro.Zwrotnica
         /// </summary>
         public string[] ZaladujDokumentySpMag(int kontr_id, string rodzaj, string podtyp, int dok_id, Boolean gora_dol, int rozmiar, string status, string docelowo, DateTime data_od, DateTime data_do, int sort_kontr, int filia_id, string filtr_uwagi, int uzytkownik_id, Boolean ukryjSystemowe)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.Internet)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 var webserDokument = new SelroTro.Zwrotnica.WSDokumentRef.WSDokument();
                 webserDokument.CookieContainer = CLOgolne.UstawCiacho(webserDokument.Url);
@@ -370,7 +370,7 @@ namespace SelroTro.Zwrotnica
         /// </summary>
         public string ZaladujDokumentSpMag(int dok_id, string rodzaj, string podtyp, int sort_kontr, int filia_id, string filtr_uwagi, int uzytkownik_id, Boolean ukryjSystemowe)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.Internet)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 var webserDokument = new SelroTro.Zwrotnica.WSDokumentRef.WSDokument();
                 webserDokument.CookieContainer = CLOgolne.UstawCiacho(webserDokument.Url);
@@ -391,7 +391,7 @@ namespace SelroTro.Zwrotnica
         /// </summary>
         public string[] ZaladujDokumentSpMagKlawisz(string filtr, int kontr_id, string rodzaj, string podtyp, int rozmiar, string status, string docelowo,  DateTime data_od, DateTime data_do, int filia_id, string filtr_uwagi, int uzytkownik_id, Boolean ukryjSystemowe)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.Internet)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 var webserDokument = new SelroTro.Zwrotnica.WSDokumentRef.WSDokument();
                 webserDokument.CookieContainer = CLOgolne.UstawCiacho(webserDokument.Url);
@@ -410,7 +410,7 @@ namespace SelroTro.Zwrotnica
         /// </summary>
         public string[] ZaladujDokumentSpMag_Id(int dok_id, int kontr_id, string rodzaj, string podtyp, int rozmiar, string status, string docelowo, DateTime data_od, DateTime data_do, int sort_kontr, int filia_id, string filtr_uwagi, int uzytkownik_id, Boolean ukryjSystemowe)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.Internet)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 var webserDokument = new SelroTro.Zwrotnica.WSDokumentRef.WSDokument();
                 webserDokument.CookieContainer = CLOgolne.UstawCiacho(webserDokument.Url);
@@ -425,7 +425,7 @@ namespace SelroTro.Zwrotnica
 
         public DataTable ZaladujPozycjeDokumentu(int dok_id, string rodzaj, string dok_sprzedazy)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.Internet)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 var webserDokument = new SelroTro.Zwrotnica.WSDokumentRef.WSDokument();
                 webserDokument.CookieContainer = CLOgolne.UstawCiacho(webserDokument.Url);
@@ -440,7 +440,7 @@ namespace SelroTro.Zwrotnica
 
         public DataTable ZaladujPozycjeKorektyZbiorczej(int dok_id)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.Internet)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 var webserDokument = new SelroTro.Zwrotnica.WSDokumentRef.WSDokument();
                 webserDokument.CookieContainer = CLOgolne.UstawCiacho(webserDokument.Url);
@@ -459,7 +459,7 @@ namespace SelroTro.Zwrotnica
         /// </summary>
         public DataSet ZaladujNaglowekDokumentuSpMag_Id(int dok_id, string rodzaj, out string numer_korygowanej)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.Internet)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 var webserDokument = new SelroTro.Zwrotnica.WSDokumentRef.WSDokument();
                 webserDokument.CookieContainer = CLOgolne.UstawCiacho(webserDokument.Url);
@@ -474,7 +474,7 @@ namespace SelroTro.Zwrotnica
 
         public DateTime ZaladujDateTransakcjiDokumentuSp(int dok_id)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.Internet)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 var webserDokument = new SelroTro.Zwrotnica.WSDokumentRef.WSDokument();
                 webserDokument.CookieContainer = CLOgolne.UstawCiacho(webserDokument.Url);
@@ -489,7 +489,7 @@ namespace SelroTro.Zwrotnica
 
         public int[] PobierzIdDokumentuSprzedazyOrazNrSposobuPlatnosciPoNazwie(string nazwa_dokumentu)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.Internet)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 var webserDokument = new SelroTro.Zwrotnica.WSDokumentRef.WSDokument();
                 webserDokument.CookieContainer = CLOgolne.UstawCiacho(webserDokument.Url);
@@ -504,7 +504,7 @@ namespace SelroTro.Zwrotnica
 
         public string[] ZaladujDokumentySpMagKorektyDlaFA(string rodzaj, string podtyp, int dok_id)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.Internet)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 var webserDokument = new SelroTro.Zwrotnica.WSDokumentRef.WSDokument();
                 webserDokument.CookieContainer = CLOgolne.UstawCiacho(webserDokument.Url);
@@ -519,7 +519,7 @@ namespace SelroTro.Zwrotnica
 
         public DataTable ZaladujAdnotacjeDokumentu(int dok_id, Boolean sp_mag)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.Internet)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 var webserDokument = new SelroTro.Zwrotnica.WSDokumentRef.WSDokument();
                 webserDokument.CookieContainer = CLOgolne.UstawCiacho(webserDokument.Url);
@@ -538,7 +538,7 @@ namespace SelroTro.Zwrotnica
         /// </summary>
         public string ZmienStanWydrukuDok(int dok_id, Boolean mag_sp, Boolean wydruk_niewydruk, int uzyt_id, string stacja, string wydruk_zf, string rodzaj_wz, int filia_id)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.Internet)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 var webserDokument = new SelroTro.Zwrotnica.WSDokumentRef.WSDokument();
                 webserDokument.CookieContainer = CLOgolne.UstawCiacho(webserDokument.Url);
@@ -558,7 +558,7 @@ namespace SelroTro.Zwrotnica
         /// </summary>
         public string ZmienStanWydrukuDok(int dok_id, Boolean mag_sp, Boolean wydruk_niewydruk, int uzyt_id, string stacja, string wydruk_zf, string rodzaj_wz, int filia_id,string drukPdf)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.Internet)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 var webserDokument = new SelroTro.Zwrotnica.WSDokumentRef.WSDokument();
                 webserDokument.CookieContainer = CLOgolne.UstawCiacho(webserDokument.Url);
@@ -573,7 +573,7 @@ namespace SelroTro.Zwrotnica
 
         public string WydrukujUtworzWZ(int dokmag_id, int uzyt_id, string stacja, string rodzaj_wz, int filia_id, Boolean drukuj_fizycznie, out int dokmag_new)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.Internet)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 var webserDokument = new SelroTro.Zwrotnica.WSDokumentRef.WSDokument();
                 webserDokument.CookieContainer = CLOgolne.UstawCiacho(webserDokument.Url);
@@ -596,7 +596,7 @@ namespace SelroTro.Zwrotnica
         /// </summary>
         public string ZablokujDokumentDoEdycji(int dok_id, string rodzaj, int uzyt_id)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.Internet)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 var webserDokument = new SelroTro.Zwrotnica.WSDokumentRef.WSDokument();
                 webserDokument.CookieContainer = CLOgolne.UstawCiacho(webserDokument.Url);
@@ -614,7 +614,7 @@ namespace SelroTro.Zwrotnica
         /// </summary>
         public void ZwolnijDokumentDoEdycji(int dok_id, string rodzaj, Boolean zaloguj, int uzyt_id)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.Internet)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 var webserDokument = new SelroTro.Zwrotnica.WSDokumentRef.WSDokument();
                 webserDokument.CookieContainer = CLOgolne.UstawCiacho(webserDokument.Url);
@@ -629,7 +629,7 @@ namespace SelroTro.Zwrotnica
 
         public DataTable ZaladujNiewydrukowaneDokumentySp(int kontr_id, string rodzaj)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.Internet)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 var webserDokument = new SelroTro.Zwrotnica.WSDokumentRef.WSDokument();
                 webserDokument.CookieContainer = CLOgolne.UstawCiacho(webserDokument.Url);
@@ -652,7 +652,7 @@ namespace SelroTro.Zwrotnica
                                                        decimal vat, string uwagi, char drukowanie_uwag, int uzyt_id, int nr_magazynu_zrodlo, int nr_magazynu_docel,
                                                        decimal wartosc, Boolean w_przygotowaniu, Boolean wydrukWz, char wydanie_magazynowe, string stacja, int filia_id, int filia_docel_id, int sposob_podsumowania, bool reczny)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.Internet)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 var webserDokument = new SelroTro.Zwrotnica.WSDokumentRef.WSDokument();
                 webserDokument.CookieContainer = CLOgolne.UstawCiacho(webserDokument.Url);
@@ -683,7 +683,7 @@ namespace SelroTro.Zwrotnica
         /// </summary>
         public Boolean WystawMM_Z_WZ(int dokmag_id, int uzyt_id, int nr_mag_docel, int filia_id, int filia_id_docel)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.Internet)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 var webserDokument = new SelroTro.Zwrotnica.WSDokumentRef.WSDokument();
                 webserDokument.CookieContainer = CLOgolne.UstawCiacho(webserDokument.Url);
@@ -702,7 +702,7 @@ namespace SelroTro.Zwrotnica
         /// </summary>
         public void UsunDokumentMM(Int32 DokMM_id, Int32 uzyt_id)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.Internet)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 var webserDokument = new SelroTro.Zwrotnica.WSDokumentRef.WSDokument();
                 webserDokument.CookieContainer = CLOgolne.UstawCiacho(webserDokument.Url);
@@ -717,7 +717,7 @@ namespace SelroTro.Zwrotnica
 
         public Boolean ZapiszProforme(int doksp_id, string uwagi, string drukowanie_uwag, decimal skonto, int uzyt_id, int kontr_id)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.Internet)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 var webserDokument = new SelroTro.Zwrotnica.WSDokumentRef.WSDokument();
                 webserDokument.CookieContainer = CLOgolne.UstawCiacho(webserDokument.Url);
@@ -734,7 +734,7 @@ namespace SelroTro.Zwrotnica
 
         public Boolean SkasujProformePlus(int doksp_id, int uzyt_id)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.Internet)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 var webserDokument = new SelroTro.Zwrotnica.WSDokumentRef.WSDokument();
                 webserDokument.CookieContainer = CLOgolne.UstawCiacho(webserDokument.Url);
@@ -749,7 +749,7 @@ namespace SelroTro.Zwrotnica
 
         public Boolean ZmienDokumentFakturaParagon(int doksp_id_old, int doksp_id_new, string rodzaj_new, int uzyt_id)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.Internet)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 var webserDokument = new SelroTro.Zwrotnica.WSDokumentRef.WSDokument();
                 webserDokument.CookieContainer = CLOgolne.UstawCiacho(webserDokument.Url);
@@ -773,7 +773,7 @@ namespace SelroTro.Zwrotnica
         public Boolean GenerujZbiorczaRynek(int kontr_id, int uzyt_id, int nr_waluty, int[] lista_kor, int nrSposobuPlatnosci, decimal wartoscKasy, out SelroTro.MotoCls.LokalizacjaZwroty[] listaLokalizacjeZwrot, out decimal wartoscPln, out int dokspIdFkz, out string numerFkz, Boolean korektyZbiorcze)
         {
             listaLokalizacjeZwrot = null;
-	        if(CLOgolne.KierunekDane == ZwrotnicaRodzaj.Internet)
+	        if(CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
 	        {
 	            var webserDokument = new SelroTro.Zwrotnica.WSDokumentRef.WSDokument();
 	            webserDokument.CookieContainer = CLOgolne.UstawCiacho(webserDokument.Url);
@@ -794,7 +794,7 @@ namespace SelroTro.Zwrotnica
 
         public int PobierzIdDokKZ(string numerDokumentu)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.Internet)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 var webserDokument = new SelroTro.Zwrotnica.WSDokumentRef.WSDokument();
                 webserDokument.CookieContainer = CLOgolne.UstawCiacho(webserDokument.Url);
@@ -809,7 +809,7 @@ namespace SelroTro.Zwrotnica
 
         public String WydrukujKorekteZbiorcza(int zbiorcza_id, string stacja, int uzyt_id, string drukPdf)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.Internet)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 var webserDokument = new SelroTro.Zwrotnica.WSDokumentRef.WSDokument();
                 webserDokument.CookieContainer = CLOgolne.UstawCiacho(webserDokument.Url);
@@ -824,7 +824,7 @@ namespace SelroTro.Zwrotnica
 
         public string DodrukujKorekteZbiorcza(int zbiorcza_id, string stacja, int uzyt_id, string drukPdf, bool czyOryginal)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.Internet)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 var webserDokument = new SelroTro.Zwrotnica.WSDokumentRef.WSDokument();
                 webserDokument.CookieContainer = CLOgolne.UstawCiacho(webserDokument.Url);
@@ -839,7 +839,7 @@ namespace SelroTro.Zwrotnica
 
         public String ObliczPrzychodyRozchody(int art_id, int nr_magazynu, bool licz_przych_rozch, bool licz_wz, bool licz_rz, Boolean licz_pozostalo, bool licz_wzd_braki)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.Internet)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
 	        {
                 var webserDokument = new SelroTro.Zwrotnica.WSDokumentRef.WSDokument();
                 webserDokument.CookieContainer = CLOgolne.UstawCiacho(webserDokument.Url);
@@ -854,7 +854,7 @@ namespace SelroTro.Zwrotnica
 
         public bool SprawdzPrzypisanieDoDokSp(int dokmag_id)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.Internet)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 var webserDokument = new SelroTro.Zwrotnica.WSDokumentRef.WSDokument();
                 webserDokument.CookieContainer = CLOgolne.UstawCiacho(webserDokument.Url);
@@ -869,7 +869,7 @@ namespace SelroTro.Zwrotnica
 
         public Boolean PrzeliczCenyNaWZ(int dok_id, int kontr_id, int uzyt_id)
 	    {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.Internet)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 var webserDokument = new SelroTro.Zwrotnica.WSDokumentRef.WSDokument();
                 webserDokument.CookieContainer = CLOgolne.UstawCiacho(webserDokument.Url);
@@ -886,7 +886,7 @@ namespace SelroTro.Zwrotnica
 
         public DataTable ZaladujKorektyPrzygDlaKontr(int kontr_id)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.Internet)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 var webserDokument = new SelroTro.Zwrotnica.WSDokumentRef.WSDokument();
                 webserDokument.CookieContainer = CLOgolne.UstawCiacho(webserDokument.Url);
@@ -906,7 +906,7 @@ namespace SelroTro.Zwrotnica
         /// </summary>
         public Boolean EdytujDokumentWZ(int dokmag_id, string uwagi, char drukowanie_uwag, int uzyt_id, string docelowo, char zbiorcze_wydanie, string autoFA, string czy_wz_komisowa, int priorytetId)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.Internet)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 var webserDokument = new SelroTro.Zwrotnica.WSDokumentRef.WSDokument();
                 webserDokument.CookieContainer = CLOgolne.UstawCiacho(webserDokument.Url);
@@ -921,7 +921,7 @@ namespace SelroTro.Zwrotnica
 
         public void UstawRezerwacjaReklamowa(int rez_id, Boolean rek)
         {
-            if(CLOgolne.KierunekDane == ZwrotnicaRodzaj.Internet)
+            if(CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 var webserDokument = new SelroTro.Zwrotnica.WSDokumentRef.WSDokument();
                 webserDokument.CookieContainer = CLOgolne.UstawCiacho(webserDokument.Url);
@@ -936,7 +936,7 @@ namespace SelroTro.Zwrotnica
 
         public Boolean EdytujDokumentKorektaZbiorcza(int zbiorcza_id, string uwagi, char drukowanie_uwag, int uzyt_id)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.Internet)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 var webserDokument = new WSDokument();
                 webserDokument.CookieContainer = CLOgolne.UstawCiacho(webserDokument.Url);
@@ -951,7 +951,7 @@ namespace SelroTro.Zwrotnica
 
         public DataTable ZaladujWZDoFakturowania(int kontr_id, string docelowo_in, string nipx)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.Internet)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 var webserDokument = new WSDokumentRef.WSDokument();
                 webserDokument.CookieContainer = CLOgolne.UstawCiacho(webserDokument.Url);
@@ -967,7 +967,7 @@ namespace SelroTro.Zwrotnica
 
         public DataTable ZaladujWZDNaRW(int kontr_id)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.Internet)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 var webserDokument = new WSDokumentRef.WSDokument();
                 webserDokument.CookieContainer = CLOgolne.UstawCiacho(webserDokument.Url);
@@ -983,7 +983,7 @@ namespace SelroTro.Zwrotnica
 
         public int EdytujDokumentSp(int doksp_id, decimal skonto, int nr_sposobu_platnosci, DateTime termin_platnosci, string uwagi, char drukowanie_uwag, int uzyt_id, int nr_faktora, int tytul_korekty_id, string nr_fak_dost, DateTime data_transakcji, char pomijany_rotacja, string tytul_korekty,string pochodzenie_korekty,Boolean usun_splaty, bool pominRozliczenia)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.Internet)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 var webserDokument = new WSDokumentRef.WSDokument();
                 webserDokument.CookieContainer = CLOgolne.UstawCiacho(webserDokument.Url);
@@ -1001,7 +1001,7 @@ namespace SelroTro.Zwrotnica
 
         public int EdytujSposobPlatnosciWDokumentSp(int doksp_id, int nr_sposobu_platnosci)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.Internet)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 var webserDokument = new WSDokumentRef.WSDokument();
                 webserDokument.CookieContainer = CLOgolne.UstawCiacho(webserDokument.Url);
@@ -1016,7 +1016,7 @@ namespace SelroTro.Zwrotnica
 
         public decimal OdczytajSkontoZDokumentu(int doksp_id)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.Internet)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 var webserDokument = new WSDokumentRef.WSDokument();
                 webserDokument.CookieContainer = CLOgolne.UstawCiacho(webserDokument.Url);
@@ -1031,7 +1031,7 @@ namespace SelroTro.Zwrotnica
 
         public string OdczytajDocelowoZDokumentuWZ(int dokmag_id)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.Internet)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 var webserDokument = new WSDokumentRef.WSDokument();
                 webserDokument.CookieContainer = CLOgolne.UstawCiacho(webserDokument.Url);
@@ -1046,7 +1046,7 @@ namespace SelroTro.Zwrotnica
 
         public string[] OdczytajNrDokIExternalIdZDokumentu(int dokmag_id)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.Internet)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 var webserDokument = new WSDokumentRef.WSDokument();
                 webserDokument.CookieContainer = CLOgolne.UstawCiacho(webserDokument.Url);
@@ -1061,7 +1061,7 @@ namespace SelroTro.Zwrotnica
 
         public int OdczytajNrMagazynuZDokumentu(int dokmag_id)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.Internet)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 var webserDokument = new WSDokumentRef.WSDokument();
                 webserDokument.CookieContainer = CLOgolne.UstawCiacho(webserDokument.Url);
@@ -1076,7 +1076,7 @@ namespace SelroTro.Zwrotnica
 
         public string[] ZwrocNumerDokumentuSpJezeliJestExternalId(int doksp_id)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.Internet)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 var webserDokument = new WSDokumentRef.WSDokument();
                 webserDokument.CookieContainer = CLOgolne.UstawCiacho(webserDokument.Url);
@@ -1091,7 +1091,7 @@ namespace SelroTro.Zwrotnica
 
         public DataTable ZaladujNaglowekDokumentu(int dok_id, Boolean mag_sp)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.Internet)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 var webserDokument = new WSDokumentRef.WSDokument();
                 webserDokument.CookieContainer = CLOgolne.UstawCiacho(webserDokument.Url);
@@ -1106,7 +1106,7 @@ namespace SelroTro.Zwrotnica
 
         public DataTable ZaladujNaglowekDokumentuZbiorcza(int dok_id)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.Internet)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 var webserDokument = new WSDokumentRef.WSDokument();
                 webserDokument.CookieContainer = CLOgolne.UstawCiacho(webserDokument.Url);
@@ -1121,7 +1121,7 @@ namespace SelroTro.Zwrotnica
 
         public DataTable ZaladujNaglowekDokumentuPowiazanego(int dok_id, Boolean mag_sp)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.Internet)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 var webserDokument = new WSDokumentRef.WSDokument();
                 webserDokument.CookieContainer = CLOgolne.UstawCiacho(webserDokument.Url);
@@ -1136,7 +1136,7 @@ namespace SelroTro.Zwrotnica
 
         public DataSet ZwrocDokumentyPzMWz_DlaMM(int doksp_id)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.Internet)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 var webserDokument = new WSDokumentRef.WSDokument();
                 webserDokument.CookieContainer = CLOgolne.UstawCiacho(webserDokument.Url);
@@ -1151,7 +1151,7 @@ namespace SelroTro.Zwrotnica
 
         public DataTable ZaladujPzKDlaKorekty(int dok_id)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.Internet)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 var webserDokument = new WSDokumentRef.WSDokument();
                 webserDokument.CookieContainer = CLOgolne.UstawCiacho(webserDokument.Url);
@@ -1166,7 +1166,7 @@ namespace SelroTro.Zwrotnica
 
         public Boolean UsunKorektePrzygot(int doksp_id, int doksp_id_kor, int uzyt_id)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.Internet)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 var webserDokument = new WSDokumentRef.WSDokument();
                 webserDokument.CookieContainer = CLOgolne.UstawCiacho(webserDokument.Url);
@@ -1183,7 +1183,7 @@ namespace SelroTro.Zwrotnica
 
         public string UtworzFaktureDlaParagonu(int doksp_id_par, int uzyt_id, string stacja)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.Internet)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 var webserDokument = new WSDokumentRef.WSDokument();
                 webserDokument.CookieContainer = CLOgolne.UstawCiacho(webserDokument.Url);
@@ -1200,7 +1200,7 @@ namespace SelroTro.Zwrotnica
 
         public DataTable ZaladujZablokowaneDokumenty()
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.Internet)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 var webserDokument = new WSDokumentRef.WSDokument();
                 webserDokument.CookieContainer = CLOgolne.UstawCiacho(webserDokument.Url);
@@ -1215,7 +1215,7 @@ namespace SelroTro.Zwrotnica
 
         public Boolean ZmienKontrahentaDokumentu(int dok_id, string rodzaj, Boolean przelicz_ceny, int kontr_id, int uzyt_id, Boolean kontrKasaPg)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.Internet)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 var webserDokument = new WSDokumentRef.WSDokument();
                 webserDokument.CookieContainer = CLOgolne.UstawCiacho(webserDokument.Url);
@@ -1238,7 +1238,7 @@ namespace SelroTro.Zwrotnica
         /// </summary>
         public Boolean ZmienKontrahentaNaRZOczek(int[] lista, int kontr_id_new, int nr_waluty, int filia_id, int nr_mag, int uzyt_id, Boolean przelicz_ceny)
         {
-	        if(CLOgolne.KierunekDane == ZwrotnicaRodzaj.Internet)
+	        if(CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
 	        {
 	            var webserDokument = new WSDokumentRef.WSDokument();
 	            webserDokument.CookieContainer = CLOgolne.UstawCiacho(webserDokument.Url);
@@ -1257,7 +1257,7 @@ namespace SelroTro.Zwrotnica
 
         public Boolean ZmienKontrahentaDokumentuPZ(int dok_id, int kontr_id, string kontr_skrot, string fiks, int uzyt_id)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.Internet)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 var webserDokument = new WSDokumentRef.WSDokument();
                 webserDokument.CookieContainer = CLOgolne.UstawCiacho(webserDokument.Url);
@@ -1275,7 +1275,7 @@ namespace SelroTro.Zwrotnica
 
 	    public void WydrukujOryginal(int dok_id, string stacja, int znacznik, string rodzaj, string rodzaj_wz, int uzyt_id, string drukPDF)
 	    {
-	        if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.Internet)
+	        if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
 	        {
 	            var webserDokument = new WSDokumentRef.WSDokument();
                 webserDokument.CookieContainer = CLOgolne.UstawCiacho(webserDokument.Url);
@@ -1291,7 +1291,7 @@ namespace SelroTro.Zwrotnica
 
         public Boolean DefiskalizujDokument(int doksp_id, int uzyt_id)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.Internet)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 var webserDokument = new WSDokumentRef.WSDokument();
                 webserDokument.CookieContainer = CLOgolne.UstawCiacho(webserDokument.Url);
@@ -1306,7 +1306,7 @@ namespace SelroTro.Zwrotnica
 
         public Boolean ZapiszUwagi(int doksp_id, string uwagi)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.Internet)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 var webserDokument = new WSDokumentRef.WSDokument();
                 webserDokument.CookieContainer = CLOgolne.UstawCiacho(webserDokument.Url);
@@ -1321,7 +1321,7 @@ namespace SelroTro.Zwrotnica
 
         public Boolean AktualizujTerminPlatnosci(int dok_id, Boolean mag_sp, DateTime termin_platnosci, int uzyt_id)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.Internet)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 var webserDokument = new SelroTro.Zwrotnica.WSDokumentRef.WSDokument();
                 webserDokument.CookieContainer = CLOgolne.UstawCiacho(webserDokument.Url);
@@ -1336,7 +1336,7 @@ namespace SelroTro.Zwrotnica
 
         public Boolean EdytujDokumentPZ(int dokpz_id, int nr_sposobu_platnosci, DateTime termin_platnosci, string uwagi, char drukowanie_uwag, string nr_fak_dostawcy, DateTime data_transakcji, int uzyt_id)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.Internet)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 var webserDokument = new SelroTro.Zwrotnica.WSDokumentRef.WSDokument();
                 webserDokument.CookieContainer = CLOgolne.UstawCiacho(webserDokument.Url);
@@ -1351,7 +1351,7 @@ namespace SelroTro.Zwrotnica
 
         public Boolean ZapiszAdnotacjeDokumentu(int dok_id, Boolean sp_mag, int[] adnid)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.Internet)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 var webserDokument = new SelroTro.Zwrotnica.WSDokumentRef.WSDokument();
                 webserDokument.CookieContainer = CLOgolne.UstawCiacho(webserDokument.Url);
@@ -1366,7 +1366,7 @@ namespace SelroTro.Zwrotnica
 
         public bool CzyJestKorektaPrzyg(int doksp_id)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.Internet)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 var webserDokument = new SelroTro.Zwrotnica.WSDokumentRef.WSDokument();
                 webserDokument.CookieContainer = CLOgolne.UstawCiacho(webserDokument.Url);
@@ -1381,7 +1381,7 @@ namespace SelroTro.Zwrotnica
 
         public DataTable ZwrocFaktureSprzedazy(int poz_mp_id)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.Internet)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 var webserDokument = new SelroTro.Zwrotnica.WSDokumentRef.WSDokument();
                 webserDokument.CookieContainer = CLOgolne.UstawCiacho(webserDokument.Url);
@@ -1396,7 +1396,7 @@ namespace SelroTro.Zwrotnica
 
         public string WydzielNowaWZ(int[] lista_pozid, int dokmag_id_new, int uzyt_id, int kontr_id)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.Internet)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 var webserDokument = new SelroTro.Zwrotnica.WSDokumentRef.WSDokument();
                 webserDokument.CookieContainer = CLOgolne.UstawCiacho(webserDokument.Url);
@@ -1413,7 +1413,7 @@ namespace SelroTro.Zwrotnica
 
         public String[] ZwrocDaneZrodloweDokumentuZD(int zd_id)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.Internet)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 var webserDokument = new SelroTro.Zwrotnica.WSDokumentRef.WSDokument();
                 webserDokument.CookieContainer = CLOgolne.UstawCiacho(webserDokument.Url);
@@ -1428,7 +1428,7 @@ namespace SelroTro.Zwrotnica
 
         public string UtworzNowaWZPrzeniesienie(int kontr_id, int uzyt_id, decimal kurs, int nr_waluty, int nr_magazynu)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.Internet)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 var webserDokument = new SelroTro.Zwrotnica.WSDokumentRef.WSDokument();
                 webserDokument.CookieContainer = CLOgolne.UstawCiacho(webserDokument.Url);
@@ -1448,7 +1448,7 @@ namespace SelroTro.Zwrotnica
         /// </summary>
         public String[] ZwrocDokumentyTaxFree(DateTime dataOd, DateTime dataDo, int filia_id, bool czyRozliczone)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.Internet)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 var ws = new WSDokument();
                 ws.CookieContainer = CLOgolne.UstawCiacho(ws.Url);
@@ -1466,7 +1466,7 @@ namespace SelroTro.Zwrotnica
 
         public void ZmienStatusRozliczeniaTaxFree(int idTaxFree, bool CzyRozliczone)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.Internet)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 var ws = new WSDokument();
                 ws.CookieContainer = CLOgolne.UstawCiacho(ws.Url);
@@ -1482,7 +1482,7 @@ namespace SelroTro.Zwrotnica
 
         public String ZwrocWybranyDokumentTaxFree(int tf_id)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.Internet)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 var ws = new WSDokument();
                 ws.CookieContainer = CLOgolne.UstawCiacho(ws.Url);
@@ -1497,7 +1497,7 @@ namespace SelroTro.Zwrotnica
 
         public String DajDaneKontrahentaTaxFree(int itk_kontr_id)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.Internet)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 var ws = new WSDokument();
                 ws.CookieContainer = CLOgolne.UstawCiacho(ws.Url);
@@ -1516,7 +1516,7 @@ namespace SelroTro.Zwrotnica
         public Boolean ZapisKontrahentaTaxFree(int tf_kontr_id, string nazwisko, string imie, string panstwo, string kod, string miasto, string ulica, string nr_paszportu, int uzyt_id, out int o_tf_kontr_id)
         {
             o_tf_kontr_id = tf_kontr_id;
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.Internet)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 var ws = new WSDokument();
                 ws.CookieContainer = CLOgolne.UstawCiacho(ws.Url);
@@ -1532,7 +1532,7 @@ namespace SelroTro.Zwrotnica
 
         public String[] DajKontrahentowTaxFree()
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.Internet)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 var ws = new WSDokument();
                 ws.CookieContainer = CLOgolne.UstawCiacho(ws.Url);
@@ -1547,7 +1547,7 @@ namespace SelroTro.Zwrotnica
 
         public String[] DajPozycjeWybranegoParagonu(int doksp_id)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.Internet)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 var ws = new WSDokument();
                 ws.CookieContainer = CLOgolne.UstawCiacho(ws.Url);
@@ -1562,7 +1562,7 @@ namespace SelroTro.Zwrotnica
 
         public String[] DajPozycjeWybranegoTaxFree(int tf_id)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.Internet)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 var ws = new WSDokument();
                 ws.CookieContainer = CLOgolne.UstawCiacho(ws.Url);
@@ -1577,7 +1577,7 @@ namespace SelroTro.Zwrotnica
 
         public Boolean UsunTaxFree(int tf_id)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.Internet)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 var ws = new WSDokument();
                 ws.CookieContainer = CLOgolne.UstawCiacho(ws.Url);
@@ -1592,7 +1592,7 @@ namespace SelroTro.Zwrotnica
 
         public Int32 AktualizujTaxFree(int uzyt_id, int tf_id, int filia_id, string numer, int doksp_id, DateTime data_wystawienia, int tf_kontr_id, string[] pozycje, out int[] poz_id_uzyte)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.Internet)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 var ws = new WSDokument();
                 ws.CookieContainer = CLOgolne.UstawCiacho(ws.Url);
@@ -1609,7 +1609,7 @@ namespace SelroTro.Zwrotnica
 
         public Boolean Drukuj_TaxFree(int tf_id, string stacja, int uzyt_id, int filia_id)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.Internet)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 var ws = new WSDokument();
                 ws.CookieContainer = CLOgolne.UstawCiacho(ws.Url);
@@ -1624,7 +1624,7 @@ namespace SelroTro.Zwrotnica
 
         public void UstawDaneWydruku(int tfId, int uzytId)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.Internet)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 var ws = new WSDokument();
                 ws.CookieContainer = CLOgolne.UstawCiacho(ws.Url);
@@ -1639,7 +1639,7 @@ namespace SelroTro.Zwrotnica
 
         public Int32 UsunKontrahent(Int32 tf_kontr_id, Int32 uzyt_id)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.Internet)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 var ws = new WSDokument();
                 ws.CookieContainer = CLOgolne.UstawCiacho(ws.Url);
@@ -1654,7 +1654,7 @@ namespace SelroTro.Zwrotnica
 
         public String[] ZwrocRoznice(DateTime dataOd, DateTime dataDo, string typDokumentu)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.Internet)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 var ws = new WSDokument();
                 ws.CookieContainer = CLOgolne.UstawCiacho(ws.Url);
@@ -1676,7 +1676,7 @@ namespace SelroTro.Zwrotnica
         /// </summary>
         public Boolean EdytujDokumentWZ(int dokmag_id, string uwagi, char drukowanie_uwag, int uzyt_id, string docelowo, char zbiorcze_wydanie, string autoFA, Boolean czyOdbiorOsobisty, string czy_wz_komisowa, int priorytetId)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.Internet)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 var webserDokument = new SelroTro.Zwrotnica.WSDokumentRef.WSDokument();
                 webserDokument.CookieContainer = CLOgolne.UstawCiacho(webserDokument.Url);
@@ -1691,7 +1691,7 @@ namespace SelroTro.Zwrotnica
 
         public string ZwrocDodatkowaSposobPlatnosci(int dokspId)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.Internet)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 var webserDokument = new SelroTro.Zwrotnica.WSDokumentRef.WSDokument();
                 webserDokument.CookieContainer = CLOgolne.UstawCiacho(webserDokument.Url);
@@ -1706,7 +1706,7 @@ namespace SelroTro.Zwrotnica
 
         public void ZapiszDodatkowaFormePlatnosci(int dokspId, int nrSposobuPlatnosci, decimal wartosc)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.Internet)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 var webserDokument = new SelroTro.Zwrotnica.WSDokumentRef.WSDokument();
                 webserDokument.CookieContainer = CLOgolne.UstawCiacho(webserDokument.Url);
@@ -1721,7 +1721,7 @@ namespace SelroTro.Zwrotnica
 
         public SelroTro.MotoCls.PriorytetyWz.DcPriorytetWz[] ZwrocPriorytetyWz()
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.Internet)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 var webserDokument = new SelroTro.Zwrotnica.WSDokumentRef.WSDokument();
                 webserDokument.CookieContainer = CLOgolne.UstawCiacho(webserDokument.Url);
@@ -1748,7 +1748,7 @@ namespace SelroTro.Zwrotnica
 
         public bool AktualizujPriorytetWz(int priorytetId, int kolejnosc, string nazwa, string opis)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.Internet)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 var webserDokument = new SelroTro.Zwrotnica.WSDokumentRef.WSDokument();
                 webserDokument.CookieContainer = CLOgolne.UstawCiacho(webserDokument.Url);
@@ -1763,7 +1763,7 @@ namespace SelroTro.Zwrotnica
 
         public int ZapiszPriorytet(int kolejnosc, string nazwa, string opis)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.Internet)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 var webserDokument = new SelroTro.Zwrotnica.WSDokumentRef.WSDokument();
                 webserDokument.CookieContainer = CLOgolne.UstawCiacho(webserDokument.Url);
@@ -1778,7 +1778,7 @@ namespace SelroTro.Zwrotnica
 
         public bool SprawdzCzyPriorytetUzywany(int priorytetId)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.Internet)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 var webserDokument = new SelroTro.Zwrotnica.WSDokumentRef.WSDokument();
                 webserDokument.CookieContainer = CLOgolne.UstawCiacho(webserDokument.Url);
@@ -1793,7 +1793,7 @@ namespace SelroTro.Zwrotnica
 
         public bool UsunPriorytetWz(int priorytetId)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.Internet)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 var webserDokument = new SelroTro.Zwrotnica.WSDokumentRef.WSDokument();
                 webserDokument.CookieContainer = CLOgolne.UstawCiacho(webserDokument.Url);
@@ -1808,7 +1808,7 @@ namespace SelroTro.Zwrotnica
 
         public void AktualizujPrioryrtetIdWz(int dokmagId, int priorytetId)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.Internet)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 var webserDokument = new SelroTro.Zwrotnica.WSDokumentRef.WSDokument();
                 webserDokument.CookieContainer = CLOgolne.UstawCiacho(webserDokument.Url);
@@ -1823,7 +1823,7 @@ namespace SelroTro.Zwrotnica
 
         public void OznaczWzJakoZeskanowany(int dokmagId, int uzytId)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.Internet)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 var webserDokument = new SelroTro.Zwrotnica.WSDokumentRef.WSDokument();
                 webserDokument.CookieContainer = CLOgolne.UstawCiacho(webserDokument.Url);
@@ -1838,7 +1838,7 @@ namespace SelroTro.Zwrotnica
 
         public bool SprawdzCzySkanowany(int dokmagId)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.Internet)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 var webserDokument = new SelroTro.Zwrotnica.WSDokumentRef.WSDokument();
                 webserDokument.CookieContainer = CLOgolne.UstawCiacho(webserDokument.Url);
@@ -1853,7 +1853,7 @@ namespace SelroTro.Zwrotnica
 
         public void ZapiszFilieMagazynDocelowy(int dokspId, int filiaId, int nrMagazynu)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.Internet)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 var webserDokument = new SelroTro.Zwrotnica.WSDokumentRef.WSDokument();
                 webserDokument.CookieContainer = CLOgolne.UstawCiacho(webserDokument.Url);
@@ -1868,7 +1868,7 @@ namespace SelroTro.Zwrotnica
 
         public MotoDB.Dtos.MMFiliaMagazynDocelowyDto ZwrocMMFilieMagazynDocelowy(int dokspId)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.Internet)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 var webserDokument = new SelroTro.Zwrotnica.WSDokumentRef.WSDokument();
                 webserDokument.CookieContainer = CLOgolne.UstawCiacho(webserDokument.Url);
@@ -1891,7 +1891,7 @@ namespace SelroTro.Zwrotnica
 
         public int ZwrocMagazynDocelowyPwM(int pwmId)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.Internet)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 var webserDokument = new SelroTro.Zwrotnica.WSDokumentRef.WSDokument();
                 webserDokument.CookieContainer = CLOgolne.UstawCiacho(webserDokument.Url);
@@ -1909,7 +1909,7 @@ namespace SelroTro.Zwrotnica
 
         public DataTable ZaladujNaglowekAutomatycznegoDokumentuWzd(int kontrId)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.Internet)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 var webserDokument = new SelroTro.Zwrotnica.WSDokumentRef.WSDokument();
                 webserDokument.CookieContainer = CLOgolne.UstawCiacho(webserDokument.Url);
@@ -1924,7 +1924,7 @@ namespace SelroTro.Zwrotnica
 
         public ClAutoWzdDaneDostawyDto[] ZwrocDaneDostawyPozycji(int pozId)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.Internet)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 var webserDokument = new SelroTro.Zwrotnica.WSDokumentRef.WSDokument();
                 webserDokument.CookieContainer = CLOgolne.UstawCiacho(webserDokument.Url);
@@ -1944,7 +1944,7 @@ namespace SelroTro.Zwrotnica
 
         public int ZwrocLiczbeOtwartychRZInternetowych()
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.Internet)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 var webserDokument = new SelroTro.Zwrotnica.WSDokumentRef.WSDokument();
                 webserDokument.CookieContainer = CLOgolne.UstawCiacho(webserDokument.Url);
@@ -1959,7 +1959,7 @@ namespace SelroTro.Zwrotnica
 
         public ClAutoWzdPozycjaKorektyDto[] ZwrocPozycjeKorekty(int dokspId)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.Internet)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 var webserDokument = new SelroTro.Zwrotnica.WSDokumentRef.WSDokument();
                 webserDokument.CookieContainer = CLOgolne.UstawCiacho(webserDokument.Url);
@@ -1993,7 +1993,7 @@ namespace SelroTro.Zwrotnica
             }
             // Read once, before branching, so whichever branch runs records the same user id.
             var userId = _currentUserProvider.CurrentUserId;
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.Internet)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 var webserDokument = new SelroTro.Zwrotnica.WSDokumentRef.WSDokument();
                 webserDokument.CookieContainer = CLOgolne.UstawCiacho(webserDokument.Url);
@@ -2008,7 +2008,7 @@ namespace SelroTro.Zwrotnica
 
         public Ogolne.Dto.Dokument.IloscZeskanowanychPozycjiDto[] ZwrocIloscZeskanowanychDlaPozycjiWz(int[] pozycjeWZ)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.Internet)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 var webserDokument = new SelroTro.Zwrotnica.WSDokumentRef.WSDokument();
                 webserDokument.CookieContainer = CLOgolne.UstawCiacho(webserDokument.Url);
@@ -2030,7 +2030,7 @@ namespace SelroTro.Zwrotnica
         /// </summary>
         public virtual void UstawStatusMagazynowyWz(int dokmagId, int status)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.Internet)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 var webserDokument = new SelroTro.Zwrotnica.WSDokumentRef.WSDokument();
                 webserDokument.CookieContainer = CLOgolne.UstawCiacho(webserDokument.Url);
@@ -2045,7 +2045,7 @@ namespace SelroTro.Zwrotnica
 
         public void UsunBrakiMagazynowe(MotoDB.Documents.Commands.UsunBrakiMagazynoweCommand command)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.Internet)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 var webserDokument = new SelroTro.Zwrotnica.WSDokumentRef.WSDokument();
                 webserDokument.CookieContainer = CLOgolne.UstawCiacho(webserDokument.Url);
@@ -2063,7 +2063,7 @@ namespace SelroTro.Zwrotnica
 
         public Ogolne.Dto.Dokument.WydrukDataDto ZwrocDaneDlaEtykietyDlaWz(string numerWz)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.Internet)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 var webserDokument = new SelroTro.Zwrotnica.WSDokumentRef.WSDokument();
                 webserDokument.CookieContainer = CLOgolne.UstawCiacho(webserDokument.Url);
@@ -2081,7 +2081,7 @@ namespace SelroTro.Zwrotnica
 
         public void UstawNajblizszaDostawe(int kontrahentId, int dokumentMagazynowyId, bool odbiorOsobisty)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.Internet)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 var webserDokument = new SelroTro.Zwrotnica.WSDokumentRef.WSDokument();
                 webserDokument.CookieContainer = CLOgolne.UstawCiacho(webserDokument.Url);
@@ -2098,7 +2098,7 @@ namespace SelroTro.Zwrotnica
 
         public Boolean EdytujRezerwacjeWKoszyku(int dokmag_id, string uwagi, char drukowanie_uwag, int uzyt_id, string docelowo, Boolean specjalna, char zbiorcze_wydanie,string autoFA, bool czyOdbiorOsobisty, string czy_wz_komisowa,int priorytetId, string trasaOdbior, int dostawaId, int trasaId)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.Internet)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 var webserDokument = new SelroTro.Zwrotnica.WSDokumentRef.WSDokument();
                 webserDokument.CookieContainer = CLOgolne.UstawCiacho(webserDokument.Url);
@@ -2113,7 +2113,7 @@ namespace SelroTro.Zwrotnica
 
         public MotoDB.WSAPI.Models.DownloadStatusLog GetDownloadStatusInfo(int docId, string docType)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.Internet)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 var webserDokument = new SelroTro.Zwrotnica.WSDokumentRef.WSDokument();
                 webserDokument.CookieContainer = CLOgolne.UstawCiacho(webserDokument.Url);
@@ -2139,7 +2139,7 @@ namespace SelroTro.Zwrotnica
 
         public void RemoveDownloadInfo(int docId, string docType)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.Internet)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 var webserDokument = new SelroTro.Zwrotnica.WSDokumentRef.WSDokument();
                 webserDokument.CookieContainer = CLOgolne.UstawCiacho(webserDokument.Url);
@@ -2156,7 +2156,7 @@ namespace SelroTro.Zwrotnica
 
 		/// <summary>
 		/// No mode test here, so this always reads through SVDokument, even when KierunekDane is
-		/// Internet.
+		/// WebSerwis.
 		/// </summary>
 		public int[] ZwrocPozycjeDokumentuSprzedazy(int id)
 		{
@@ -2166,7 +2166,7 @@ namespace SelroTro.Zwrotnica
 
 		public bool CheckDocumentWithMpp(int id)
 		{
-			if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.Internet)
+			if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
 			{
 				var webserDokument = new SelroTro.Zwrotnica.WSDokumentRef.WSDokument();
 				webserDokument.CookieContainer = CLOgolne.UstawCiacho(webserDokument.Url);
@@ -2181,7 +2181,7 @@ namespace SelroTro.Zwrotnica
 
 		public string GetMppSPtagFromDocument(int dokId)
 		{
-			if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.Internet)
+			if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
 			{
 				var webserDokument = new SelroTro.Zwrotnica.WSDokumentRef.WSDokument();
 				webserDokument.CookieContainer = CLOgolne.UstawCiacho(webserDokument.Url);
@@ -2196,7 +2196,7 @@ namespace SelroTro.Zwrotnica
 
 	    public int ZwrocIDKorekty(int dokId)
 	    {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.Internet)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 var webserDokument = new SelroTro.Zwrotnica.WSDokumentRef.WSDokument();
                 webserDokument.CookieContainer = CLOgolne.UstawCiacho(webserDokument.Url);
@@ -2210,7 +2210,7 @@ namespace SelroTro.Zwrotnica
 	    }
 	    public string[] ZwrocPozycjeOczekujaceDlaRezerwacji(string dokument_rezerwacja)
 	    {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.Internet)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 var webserDokument = new SelroTro.Zwrotnica.WSDokumentRef.WSDokument();
                 webserDokument.CookieContainer = CLOgolne.UstawCiacho(webserDokument.Url);
@@ -2228,7 +2228,7 @@ namespace SelroTro.Zwrotnica
         /// </summary>
         public Boolean CheckIfOnlyOnInvoice(int dokId, Boolean dokMag = false)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.Internet)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 var webserDokument = new WSDokument();
                 webserDokument.CookieContainer = CLOgolne.UstawCiacho(webserDokument.Url);

@@ -44,9 +44,9 @@ namespace SelroTro.Zwrotnica
             int sposob_podsumowania, bool zerowy_vat, string kontr_skrot, string numerPzD, int filia_id, char? rodzaj_pz = null)
         {
             // The route is read from CLOgolne.KierunekDane on every call, so a change takes effect
-            // at the next call. Webservice goes to the remote service, and every other value goes
+            // at the next call. WebSerwis goes to the remote service, and every other value goes
             // to the local classes.
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.Webservice)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 var ws = new WSDostawaRef.WSDostawa();
                 // Each call builds a fresh proxy with no cookies of its own. The container from
@@ -77,7 +77,7 @@ namespace SelroTro.Zwrotnica
         /// </summary>
         public void ZakonczPrzyjmowanieWTrakcieDostawy(int dokDostId)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.Webservice)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 var ws = new WSDostawaRef.WSDostawa();
                 ws.CookieContainer = CLOgolne.UstawCiacho(ws.Url);
@@ -92,7 +92,7 @@ namespace SelroTro.Zwrotnica
         
         public DataTable PobierzDostawcowInternetowych()
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.Webservice)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 var ws = new WSDostawaRef.WSDostawa();
                 ws.CookieContainer = CLOgolne.UstawCiacho(ws.Url);
@@ -111,7 +111,7 @@ namespace SelroTro.Zwrotnica
         public int UtworzPozycjeDostawy(int art_id, decimal ilosc, decimal ilosc_w_dostawie, decimal cena,
             int nr_stawki_vat, int uzyt_id, int doksp_id, int nr_magazynu, decimal cenaZbytu, decimal cenaBazowa)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.Webservice)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 var ws = new WSDostawaRef.WSDostawa();
                 ws.CookieContainer = CLOgolne.UstawCiacho(ws.Url);
@@ -130,7 +130,7 @@ namespace SelroTro.Zwrotnica
             decimal cena, decimal cenaReg, int nr_stawki_vat, int uzyt_id, int doksp_id,
             int nr_magazynu, decimal cenaZbytu)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.Webservice)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 var ws = new WSDostawaRef.WSDostawa();
                 ws.CookieContainer = CLOgolne.UstawCiacho(ws.Url);
@@ -149,7 +149,7 @@ namespace SelroTro.Zwrotnica
             decimal cena, decimal cenaReg, int stawka_vat_nr, int uzyt_id, int doksp_id, decimal cenaZbytu,
             string uwagi, bool komis, decimal cenaBazowa)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.Webservice)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 var ws = new WSDostawaRef.WSDostawa();
                 ws.CookieContainer = CLOgolne.UstawCiacho(ws.Url);
@@ -170,7 +170,7 @@ namespace SelroTro.Zwrotnica
         /// </summary>
         public bool UsunPozycjeDostawy(int Poz_id, int PozReg_id, bool kaucja, int uzyt_id)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.Webservice)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 var ws = new WSDostawaRef.WSDostawa();
                 ws.CookieContainer = CLOgolne.UstawCiacho(ws.Url);
@@ -186,7 +186,7 @@ namespace SelroTro.Zwrotnica
         public int UtworzPozycjeZwrotu(int art_id, int pozzr_id, DateTime dataPz, decimal ilosc, decimal cena,
             int nr_stawki_vat, int uzyt_id, int nr_mag, int dokWZD_id, string tryb, int kontr_id, int dokZt_id)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.Webservice)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 var ws = new WSDostawaRef.WSDostawa();
                 ws.CookieContainer = CLOgolne.UstawCiacho(ws.Url);
@@ -205,7 +205,7 @@ namespace SelroTro.Zwrotnica
             DateTime dataPz, decimal ilosc, decimal cena, decimal cena_reg, int nr_stawki_vat, int uzyt_id,
             int nr_magazynu, int dokWZD_id, string tryb, int kontr_id, int dokZt_id)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.Webservice)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 var ws = new WSDostawaRef.WSDostawa();
                 ws.CookieContainer = CLOgolne.UstawCiacho(ws.Url);
@@ -226,7 +226,7 @@ namespace SelroTro.Zwrotnica
             // An out parameter must be assigned on every path. The local branch then passes it by
             // ref, so SVDostawa starts from null and decides whether to fill it.
             lokalizacjaZwroty = null;
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.Webservice)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 var ws = new WSDostawaRef.WSDostawa();
                 ws.CookieContainer = CLOgolne.UstawCiacho(ws.Url);
@@ -255,7 +255,7 @@ namespace SelroTro.Zwrotnica
             // Pre-assigned as in UsunPozycjeZwrotu: the local branch passes it by ref and starts
             // from null.
             lokalizacjaZwroty = null;
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.Webservice)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 var ws = new WSDostawaRef.WSDostawa();
                 ws.CookieContainer = CLOgolne.UstawCiacho(ws.Url);
@@ -276,7 +276,7 @@ namespace SelroTro.Zwrotnica
             decimal kurs, int kontr_id, int uzyt_id, int nr_magazynu, string nr_fak_Dost,
             string NumerPzD, string NumerPz)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.Webservice)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 var ws = new WSDostawaRef.WSDostawa();
                 ws.CookieContainer = CLOgolne.UstawCiacho(ws.Url);
@@ -296,7 +296,7 @@ namespace SelroTro.Zwrotnica
             char drukowanie_uwag, decimal kurs, int nr_waluty, int id_tab_kursu, int uzyt_id, int filia_id,
             int nr_magazynu, string nr_dok_powiazanego, int sposob_pods, string nr_fak_Dost, bool autoWzd, out int dokWZZwrotu_id)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.Webservice)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 var ws = new WSDostawaRef.WSDostawa();
                 ws.CookieContainer = CLOgolne.UstawCiacho(ws.Url);
@@ -318,7 +318,7 @@ namespace SelroTro.Zwrotnica
         public string WydrukujUtworzWZdlaZwrotu(int dokmag_id, int uzyt_id, string stacja, int filia_id, bool drukuj_wz,
             string Uwagi, int Kontr_id, char Drukowanie_Uwag, int Nr_magazynu, bool drukuj_fizycznie_wz, bool wydanie_magazynowe, out int dokmag_new)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.Webservice)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 var ws = new WSDostawaRef.WSDostawa();
                 ws.CookieContainer = CLOgolne.UstawCiacho(ws.Url);
@@ -338,7 +338,7 @@ namespace SelroTro.Zwrotnica
         /// </summary>
         public bool SkasujDokumentWZdlaZrotu(int Dokmag_id, int uzyt_id)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.Webservice)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 var ws = new WSDostawaRef.WSDostawa();
                 ws.CookieContainer = CLOgolne.UstawCiacho(ws.Url);
@@ -353,7 +353,7 @@ namespace SelroTro.Zwrotnica
 
         public DataTable ZaladujDokumentyDoZwrotu(string rodzaj, int kontr_id, int nr_magazynu)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.Webservice)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 var ws = new WSDostawaRef.WSDostawa();
                 ws.CookieContainer = CLOgolne.UstawCiacho(ws.Url);
@@ -370,7 +370,7 @@ namespace SelroTro.Zwrotnica
 
         public int ZapiszDokumentZwrotu(int doksp_id_przyg, int uzyt_id, string stacja, int sposob_pods, bool wydruk_fiz)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.Webservice)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 var ws = new WSDostawaRef.WSDostawa();
                 ws.CookieContainer = CLOgolne.UstawCiacho(ws.Url);
@@ -386,7 +386,7 @@ namespace SelroTro.Zwrotnica
 
         public DataTable ZaladujBrakiWDostwaie(int dok_id)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.Webservice)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 var ws = new WSDostawaRef.WSDostawa();
                 ws.CookieContainer = CLOgolne.UstawCiacho(ws.Url);
@@ -402,7 +402,7 @@ namespace SelroTro.Zwrotnica
         public bool EdytujWZdlaZwrotu(int dokmag_id, int uzyt_id, string stacja, int filia_id, bool drukuj_wz,
             string uwagi, char drukowanie_Uwag, bool drukuj_fizycznie_wz, bool wydanie_magazynowe)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.Webservice)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 var ws = new WSDostawaRef.WSDostawa();
                 ws.CookieContainer = CLOgolne.UstawCiacho(ws.Url);
@@ -423,7 +423,7 @@ namespace SelroTro.Zwrotnica
             bool aktualizacja_stanow, bool aktualizacja_cenZak, char aktualizacja_zamowien, bool w_przygotowaniu,
             out int dokZt_id_new, out int dokWzd_id_new, out int dokPZ_id_new)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.Webservice)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 var ws = new WSDostawaRef.WSDostawa();
                 ws.CookieContainer = CLOgolne.UstawCiacho(ws.Url);
@@ -477,7 +477,7 @@ namespace SelroTro.Zwrotnica
             int nr_waluty, bool aktualizacja_stanow, bool aktualizacja_cenZak, char aktualizacja_zamowien, bool w_przygotowaniu,
             out int dokZt_id_new, out int dokPZ_id_new)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.Webservice)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 var ws = new WSDostawaRef.WSDostawa();
                 ws.CookieContainer = CLOgolne.UstawCiacho(ws.Url);
@@ -527,7 +527,7 @@ namespace SelroTro.Zwrotnica
 
         public bool UsunDokumentZT(int dokZT_id, int dokWzD_id)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.Webservice)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 var ws = new WSDostawaRef.WSDostawa();
                 ws.CookieContainer = CLOgolne.UstawCiacho(ws.Url);
@@ -546,7 +546,7 @@ namespace SelroTro.Zwrotnica
 
         public DataTable SprawdzNumerFakturyDostawcy(string numer, int doksp_id)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.Webservice)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 var ws = new WSDostawaRef.WSDostawa();
                 ws.CookieContainer = CLOgolne.UstawCiacho(ws.Url);
@@ -561,7 +561,7 @@ namespace SelroTro.Zwrotnica
 
         public DataTable ZwrocDokumentyPZKontrahneta(int kontr_id)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.Webservice)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 var ws = new WSDostawaRef.WSDostawa();
                 ws.CookieContainer = CLOgolne.UstawCiacho(ws.Url);
@@ -578,7 +578,7 @@ namespace SelroTro.Zwrotnica
 
         public void UstawMarzeDlaDOstawy(decimal marza, int dokdost_id)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.Webservice)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 var ws = new WSDostawaRef.WSDostawa();
                 ws.CookieContainer = CLOgolne.UstawCiacho(ws.Url);
@@ -596,7 +596,7 @@ namespace SelroTro.Zwrotnica
         /// </summary>
         public bool SkasujDokumentDostawy(int doksp_id, bool permanentnie, bool z_pozycjami, int uzyt_id)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.Webservice)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 var ws = new WSDostawaRef.WSDostawa();
                 ws.CookieContainer = CLOgolne.UstawCiacho(ws.Url);
@@ -615,7 +615,7 @@ namespace SelroTro.Zwrotnica
         /// </summary>
         public int SkasujDokumentBraki_WZD(int dokmag_id, int uzyt_id, bool braki, string uwagi, out LokalizacjaZwroty[] lokalizacjaZwroty)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.Webservice)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 var ws = new WSDostawaRef.WSDostawa();
                 ws.CookieContainer = CLOgolne.UstawCiacho(ws.Url);
@@ -635,7 +635,7 @@ namespace SelroTro.Zwrotnica
 
         public bool AktualizujStawkiVatPozycji(int doksp_id, bool stawkaVatExp)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.Webservice)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 var ws = new WSDostawaRef.WSDostawa();
                 ws.CookieContainer = CLOgolne.UstawCiacho(ws.Url);
@@ -650,7 +650,7 @@ namespace SelroTro.Zwrotnica
 
         public string[] ZaladujSkasowaneBraki(DateTime data_skas_od, DateTime data_skas_do)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.Webservice)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 var ws = new WSDostawaRef.WSDostawa();
                 ws.CookieContainer = CLOgolne.UstawCiacho(ws.Url);
@@ -666,7 +666,7 @@ namespace SelroTro.Zwrotnica
 
         public DataSet ZaladujPlusyBraki(int kontr_id)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.Webservice)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 var ws = new WSDostawaRef.WSDostawa();
                 ws.CookieContainer = CLOgolne.UstawCiacho(ws.Url);
@@ -681,7 +681,7 @@ namespace SelroTro.Zwrotnica
 
         public bool ZmienIloscPlus(int poz_id, decimal ile_plus, int uzyt_id)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.Webservice)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 var ws = new WSDostawaRef.WSDostawa();
                 ws.CookieContainer = CLOgolne.UstawCiacho(ws.Url);
@@ -702,7 +702,7 @@ namespace SelroTro.Zwrotnica
             char aktualizacja_zam, string uwagi, char drukowanie_uwag, int nr_magazynu, bool zakoncz_pz,
             char rodzaj_pz, bool komis_przyjecie, bool aktualizacja_cenBazowych, out int dokpz_id, bool dostawaWTrakciePrzyjecia = false)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.Webservice)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 var ws = new WSDostawaRef.WSDostawa();
                 ws.CookieContainer = CLOgolne.UstawCiacho(ws.Url);
@@ -728,7 +728,7 @@ namespace SelroTro.Zwrotnica
             int uzyt_id, char elektroniczny, string numer_fakDost, int id_tabeli_kursu, decimal wartosc,
             char rodzaj_pz, bool zerowy_vat, bool fa_komis, bool wz_komis, out string numerPzD)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.Webservice)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 var ws = new WSDostawaRef.WSDostawa();
                 ws.CookieContainer = CLOgolne.UstawCiacho(ws.Url);
@@ -752,7 +752,7 @@ namespace SelroTro.Zwrotnica
 
         public bool ZmienMagazynNaNowymPustymWzD(int dokmag_id, int nr_mag_new)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.Webservice)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 var ws = new WSDostawaRef.WSDostawa();
                 ws.CookieContainer = CLOgolne.UstawCiacho(ws.Url);
@@ -770,7 +770,7 @@ namespace SelroTro.Zwrotnica
         /// </summary>
         public bool AktualizujPozycjeBraki_WZD(int dokmag_id, int doksp_id, int poz_id, decimal ilosc, int uzyt_id, int sposob_pods, bool braki, string uwagi, out LokalizacjaZwroty[] lokalizacjaZwroty)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.Webservice)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 var ws = new WSDostawaRef.WSDostawa();
                 ws.CookieContainer = CLOgolne.UstawCiacho(ws.Url);
@@ -794,7 +794,7 @@ namespace SelroTro.Zwrotnica
         public bool RozdzielPozycjeBraki(int dokmag_id, int doksp_id, int poz_id, decimal ilosc_stara,
             decimal ilosc_nowa, int uzyt_id)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.Webservice)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 var ws = new WSDostawaRef.WSDostawa();
                 ws.CookieContainer = CLOgolne.UstawCiacho(ws.Url);
@@ -814,10 +814,10 @@ namespace SelroTro.Zwrotnica
         public bool SkasujPozycjeBraki_WZD(int dokmag_id, int doksp_id, int poz_id, int sposob_podsum,
             int uzyt_id, bool braki, string uwagi, out LokalizacjaZwroty[] lokalizacjaZwroty)
         {
-            // Assigned so that the out rule holds on every path. In the Webservice branch it is
+            // Assigned so that the out rule holds on every path. In the WebSerwis branch it is
             // overwritten by the mapped array.
             lokalizacjaZwroty = null;
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.Webservice)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 var ws = new WSDostawaRef.WSDostawa();
                 ws.CookieContainer = CLOgolne.UstawCiacho(ws.Url);
@@ -841,7 +841,7 @@ namespace SelroTro.Zwrotnica
         public string[] SkanujPozycjeDostawy(string prefiks, string indeks, string kodKreskowy, decimal iloscSkanowana,
             int dostawaId, int magUzytId, bool komis, bool potwierdzDostawe)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.Webservice)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 var ws = new WSDostawaRef.WSDostawa();
                 ws.CookieContainer = CLOgolne.UstawCiacho(ws.Url);
@@ -859,7 +859,7 @@ namespace SelroTro.Zwrotnica
 
         public DataTable AktualizujListeZeskanowanychPozycjiDostawy(int artId, int dostId)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.Webservice)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 var ws = new WSDostawaRef.WSDostawa();
                 ws.CookieContainer = CLOgolne.UstawCiacho(ws.Url);
@@ -874,7 +874,7 @@ namespace SelroTro.Zwrotnica
 
         public void ZapiszSkanowaniePlusDostawy(int ilosc, string opis, int doksp_id, int paletaDostId)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.Webservice)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 var ws = new WSDostawaRef.WSDostawa();
                 ws.CookieContainer = CLOgolne.UstawCiacho(ws.Url);
@@ -889,7 +889,7 @@ namespace SelroTro.Zwrotnica
 
         public bool UstawZnacznikSprawdzonejDostawy(int doksp_id, int uzyt_id, string mag_pm, string dane_do_akt_pz)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.Webservice)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 var ws = new WSDostawaRef.WSDostawa();
                 ws.CookieContainer = CLOgolne.UstawCiacho(ws.Url);
@@ -904,7 +904,7 @@ namespace SelroTro.Zwrotnica
 
         public DataTable ZwrocBrakiWDostawie(int doksp_id)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.Webservice)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 var ws = new WSDostawaRef.WSDostawa();
                 ws.CookieContainer = CLOgolne.UstawCiacho(ws.Url);
@@ -919,7 +919,7 @@ namespace SelroTro.Zwrotnica
 
         public void UtworzPzPwM(int dokDost_id, int uzyt_id, int nrMagazynu, int filiaId, bool tworzZrodlo)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.Webservice)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 var ws = new WSDostawaRef.WSDostawa();
                 ws.CookieContainer = CLOgolne.UstawCiacho(ws.Url);
@@ -939,7 +939,7 @@ namespace SelroTro.Zwrotnica
 
         public DataTable ZwrocPlusyWDostawie(int doksp_id)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.Webservice)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 var ws = new WSDostawaRef.WSDostawa();
                 ws.CookieContainer = CLOgolne.UstawCiacho(ws.Url);
@@ -954,7 +954,7 @@ namespace SelroTro.Zwrotnica
 
         public string[] SprawdzZnacznikSprawdzonejDostawy(int doksp_id)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.Webservice)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 var ws = new WSDostawaRef.WSDostawa();
                 ws.CookieContainer = CLOgolne.UstawCiacho(ws.Url);
@@ -969,7 +969,7 @@ namespace SelroTro.Zwrotnica
 
         public bool UsunZnacznikSprawdzonejDostawy(int doksp_id, string mag_mp)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.Webservice)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 var ws = new WSDostawaRef.WSDostawa();
                 ws.CookieContainer = CLOgolne.UstawCiacho(ws.Url);
@@ -984,7 +984,7 @@ namespace SelroTro.Zwrotnica
 
         public DataTable ZwrocPlusyWDostawieInne(int doksp_id)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.Webservice)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 var ws = new WSDostawaRef.WSDostawa();
                 ws.CookieContainer = CLOgolne.UstawCiacho(ws.Url);
@@ -999,7 +999,7 @@ namespace SelroTro.Zwrotnica
 
         public bool UsunPojenynczySkan(int poz_skan_id, int pozdost_id)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.Webservice)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 var ws = new WSDostawaRef.WSDostawa();
                 ws.CookieContainer = CLOgolne.UstawCiacho(ws.Url);
@@ -1014,7 +1014,7 @@ namespace SelroTro.Zwrotnica
 
         public DataTable ZwrocDokumentyDostawySkanowanejPozycji(int art_id)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.Webservice)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 var ws = new WSDostawaRef.WSDostawa();
                 ws.CookieContainer = CLOgolne.UstawCiacho(ws.Url);
@@ -1029,7 +1029,7 @@ namespace SelroTro.Zwrotnica
 
         public DataTable ZwrocSzczegolySkanowaniaPozycjiDostawy(int poz_id)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.Webservice)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 var ws = new WSDostawaRef.WSDostawa();
                 ws.CookieContainer = CLOgolne.UstawCiacho(ws.Url);
@@ -1045,7 +1045,7 @@ namespace SelroTro.Zwrotnica
         public bool ZapiszSkanowaniePozycji(int pozId, decimal iloscSkanowana, char znacznikSkan, int magUzytId,
             bool komis)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.Webservice)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 var ws = new WSDostawaRef.WSDostawa();
                 ws.CookieContainer = CLOgolne.UstawCiacho(ws.Url);
@@ -1060,7 +1060,7 @@ namespace SelroTro.Zwrotnica
 
         public DataTable ZwrocDokumentyOczekujaceDlaPozycji(int[] poz_id)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.Webservice)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 var ws = new WSDostawaRef.WSDostawa();
                 ws.CookieContainer = CLOgolne.UstawCiacho(ws.Url);
@@ -1080,7 +1080,7 @@ namespace SelroTro.Zwrotnica
         /// </summary>
         public string[] ImportujArtykulDoZwrotu(string prefiks, string indeks, decimal ilosc, string faDost, int KontrId, int nrMagazynu, int dokmag_id, int uzyt_id, bool zwrotzPzm)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.Webservice)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 var ws = new WSDostawaRef.WSDostawa();
                 ws.CookieContainer = CLOgolne.UstawCiacho(ws.Url);
@@ -1098,7 +1098,7 @@ namespace SelroTro.Zwrotnica
         /// </summary>
         public DataTable ZwrocDostawyDlaArtykulu(int art_id, int nr_magazynu)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.Webservice)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 var ws = new WSDostawaRef.WSDostawa();
                 ws.CookieContainer = CLOgolne.UstawCiacho(ws.Url);
@@ -1113,7 +1113,7 @@ namespace SelroTro.Zwrotnica
 
         public DataTable ZwrocBlokadyDostawy(int poz_id_pz)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.Webservice)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 var ws = new WSDostawaRef.WSDostawa();
                 ws.CookieContainer = CLOgolne.UstawCiacho(ws.Url);
@@ -1128,7 +1128,7 @@ namespace SelroTro.Zwrotnica
 
         public DataTable ZwrocDostawcowOnLineStanCeny()
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.Webservice)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 var ws = new WSDostawaRef.WSDostawa();
                 ws.CookieContainer = CLOgolne.UstawCiacho(ws.Url);
@@ -1145,7 +1145,7 @@ namespace SelroTro.Zwrotnica
 
         public void ZapiszMapowania(int kontrId, DostawcaArtMapDto[] mapowanie)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.Webservice)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 var ws = new WSDostawaRef.WSDostawa();
                 ws.CookieContainer = CLOgolne.UstawCiacho(ws.Url);
@@ -1165,11 +1165,11 @@ namespace SelroTro.Zwrotnica
 
         /// <summary>
         /// Forwards a single mapping as separate values, so no DTO conversion is needed in the
-        /// Webservice branch, unlike ZapiszMapowania.
+        /// WebSerwis branch, unlike ZapiszMapowania.
         /// </summary>
         public void ZapiszMapowaniePojedyncze(int kontrId, int artId, string symbol)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.Webservice)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 var ws = new WSDostawaRef.WSDostawa();
                 ws.CookieContainer = CLOgolne.UstawCiacho(ws.Url);
@@ -1187,7 +1187,7 @@ namespace SelroTro.Zwrotnica
         /// </summary>
         public void AktualizujMapowaniePojedyncze(int kontrId, int artId, string symbol)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.Webservice)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 var ws = new WSDostawaRef.WSDostawa();
                 ws.CookieContainer = CLOgolne.UstawCiacho(ws.Url);
@@ -1202,7 +1202,7 @@ namespace SelroTro.Zwrotnica
 
         public string ZwrocArtykulNaPodstawieSymbolu(int kontrId, string symbol)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.Webservice)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 var ws = new WSDostawaRef.WSDostawa();
                 ws.CookieContainer = CLOgolne.UstawCiacho(ws.Url);
@@ -1217,7 +1217,7 @@ namespace SelroTro.Zwrotnica
 
         public DataTable ZwrocDostawceMpf(int filiaId)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.Webservice)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 var ws = new WSDostawaRef.WSDostawa();
                 ws.CookieContainer = CLOgolne.UstawCiacho(ws.Url);
@@ -1238,7 +1238,7 @@ namespace SelroTro.Zwrotnica
         /// </summary>
         public void AktualizujCenyPzw(string[] listaMotonet, decimal[] listaCen)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.Webservice)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 var ws = new WSDostawaRef.WSDostawa();
                 ws.CookieContainer = CLOgolne.UstawCiacho(ws.Url);
@@ -1256,7 +1256,7 @@ namespace SelroTro.Zwrotnica
         /// </summary>
         public string[] ZwrocPozycjeNaRw(int dokspId)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.Webservice)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 var webService = new WSDostawaRef.WSDostawa();
                 webService.CookieContainer = CLOgolne.UstawCiacho(webService.Url);
@@ -1276,7 +1276,7 @@ namespace SelroTro.Zwrotnica
             int uzyt_id, char elektroniczny, string numer_fakDost, int id_tabeli_kursu, decimal wartosc,
             char rodzaj_pz, out string numerPzD)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.Webservice)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
             var ws = new WSDostawaRef.WSDostawa();
             ws.CookieContainer = CLOgolne.UstawCiacho(ws.Url);
@@ -1297,7 +1297,7 @@ namespace SelroTro.Zwrotnica
 
         public string UtworzCzesciowePZMotoFactory(int[] listaPozidpzd, int pzdId, int nrMagazynu, out int dokpzId)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.Webservice)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 var ws = new WSDostawaRef.WSDostawa();
                 ws.CookieContainer = CLOgolne.UstawCiacho(ws.Url);
@@ -1317,7 +1317,7 @@ namespace SelroTro.Zwrotnica
 
         public MotoCls.Terminal.ClDokumentyPzdNaglowek[] GetUncheckedPzDDocumentsPerUser(int contractorId, int branchId, bool showOnlyComissionDelivery, bool showOnlyNormalDelivery)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.Webservice)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 var ws = new WSDostawaRef.WSDostawa();
                 ws.CookieContainer = CLOgolne.UstawCiacho(ws.Url);
@@ -1340,7 +1340,7 @@ namespace SelroTro.Zwrotnica
         /// </summary>
         public void ZapiszDostawyDoSkanowania(int[] addItems, int[] removeItems)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.Webservice)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 var ws = new WSDostawaRef.WSDostawa();
                 ws.CookieContainer = CLOgolne.UstawCiacho(ws.Url);
@@ -1359,7 +1359,7 @@ namespace SelroTro.Zwrotnica
         /// </summary>
         public int[] ZwrocAktualneDostawyDoSkanowaniaTerminal()
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.Webservice)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 var ws = new WSDostawaRef.WSDostawa();
                 ws.CookieContainer = CLOgolne.UstawCiacho(ws.Url);
@@ -1382,7 +1382,7 @@ namespace SelroTro.Zwrotnica
         /// </summary>
         public void SetArticleBasePrice(int articleId, decimal basePrice)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.Webservice)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 var ws = new WSDostawaRef.WSDostawa();
                 ws.CookieContainer = CLOgolne.UstawCiacho(ws.Url);
@@ -1397,7 +1397,7 @@ namespace SelroTro.Zwrotnica
 
         public void SetDeliveryNotePositionBasePrice(DeliveryPositionBasePriceDto deliveryPositionBasePriceDto)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.Webservice)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 var ws = new WSDostawaRef.WSDostawa();
                 ws.CookieContainer = CLOgolne.UstawCiacho(ws.Url);
@@ -1418,7 +1418,7 @@ namespace SelroTro.Zwrotnica
         /// </summary>
         public void SetArticleBasePriceFromDeliveryNotePosition(int deliveryNoteId)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.Webservice)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 var ws = new WSDostawaRef.WSDostawa();
                 ws.CookieContainer = CLOgolne.UstawCiacho(ws.Url);
@@ -1436,7 +1436,7 @@ namespace SelroTro.Zwrotnica
         /// </summary>
         public decimal GetBasePrice(int articleId)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.Webservice)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 var ws = new WSDostawaRef.WSDostawa();
                 ws.CookieContainer = CLOgolne.UstawCiacho(ws.Url);
@@ -1454,7 +1454,7 @@ namespace SelroTro.Zwrotnica
         /// </summary>
         public decimal GetBasePriceFromDeliveryNoteArticle(int articleId)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.Webservice)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 var ws = new WSDostawaRef.WSDostawa();
                 ws.CookieContainer = CLOgolne.UstawCiacho(ws.Url);
@@ -1469,7 +1469,7 @@ namespace SelroTro.Zwrotnica
 
         public IEnumerable<DeliveryPositionBasePriceDto> GetAllBasePriceFromDeliveryNote(int deliveryNoteId)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.Webservice)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 var ws = new WSDostawaRef.WSDostawa();
                 ws.CookieContainer = CLOgolne.UstawCiacho(ws.Url);
@@ -1491,7 +1491,7 @@ namespace SelroTro.Zwrotnica
 
         public int SaveInboundHistory(InboundSupply positions)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.Webservice)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 var ws = new WSDostawaRef.WSDostawa();
                 ws.CookieContainer = CLOgolne.UstawCiacho(ws.Url);
@@ -1510,7 +1510,7 @@ namespace SelroTro.Zwrotnica
 
         public void UpdateInboundHistory(InboundSupply positions)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.Webservice)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 var ws = new WSDostawaRef.WSDostawa();
                 ws.CookieContainer = CLOgolne.UstawCiacho(ws.Url);
@@ -1525,7 +1525,7 @@ namespace SelroTro.Zwrotnica
 
         public List<DocumentPosition> GetInboundedPositions(List<int> positions)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.Webservice)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 var ws = new WSDostawaRef.WSDostawa();
                 ws.CookieContainer = CLOgolne.UstawCiacho(ws.Url);
@@ -1548,7 +1548,7 @@ namespace SelroTro.Zwrotnica
         /// </summary>
         public bool IsDocumentConfirmed(string documentNumber)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.Webservice)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 var ws = new WSDostawaRef.WSDostawa();
                 ws.CookieContainer = CLOgolne.UstawCiacho(ws.Url);
@@ -1566,7 +1566,7 @@ namespace SelroTro.Zwrotnica
         /// </summary>
         public InboundSupply GetSinglePostionByPositionID(InboundSupply doc)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.Webservice)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 var ws = new WSDostawaRef.WSDostawa();
                 ws.CookieContainer = CLOgolne.UstawCiacho(ws.Url);
@@ -1586,7 +1586,7 @@ namespace SelroTro.Zwrotnica
         /// </summary>
         public List<InboundSupply> LoadInboundSupplies(List<InboundSupply> positions)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.Webservice)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 var ws = new WSDostawaRef.WSDostawa();
                 ws.CookieContainer = CLOgolne.UstawCiacho(ws.Url);
@@ -1607,7 +1607,7 @@ namespace SelroTro.Zwrotnica
         /// </summary>
         public void UstawStatusSkanowanieZbiorczeDostaw(int dokstId)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.Webservice)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 var ws = new WSDostawaRef.WSDostawa();
                 ws.CookieContainer = CLOgolne.UstawCiacho(ws.Url);
@@ -1622,7 +1622,7 @@ namespace SelroTro.Zwrotnica
 
         public void ConfirmDeliverySaveExternalEndpoint(string json, int contractorID, int branchId)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.Webservice)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 var ws = new WSDostawaRef.WSDostawa();
                 ws.CookieContainer = CLOgolne.UstawCiacho(ws.Url);
@@ -1642,7 +1642,7 @@ namespace SelroTro.Zwrotnica
         /// </summary>
         public string ConfirmDeliveryGetEndpoints(int contractorid, int branchId)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.Webservice)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 var ws = new WSDostawaRef.WSDostawa();
                 ws.CookieContainer = CLOgolne.UstawCiacho(ws.Url);
@@ -1661,7 +1661,7 @@ namespace SelroTro.Zwrotnica
 
         public List<InventoryVerificationBranch> GetBranches()
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.Webservice)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 var ws = new WSDostawaRef.WSDostawa();
                 ws.CookieContainer = CLOgolne.UstawCiacho(ws.Url);
@@ -1686,7 +1686,7 @@ namespace SelroTro.Zwrotnica
         /// </summary>
         public MinLogicResponse CheckLogiticsMinimum(MinLogicInput input)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.Webservice)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 var ws = new WSDostawaRef.WSDostawa();
                 ws.CookieContainer = CLOgolne.UstawCiacho(ws.Url);
@@ -1711,7 +1711,7 @@ namespace SelroTro.Zwrotnica
 
         public void UpdateDocumentExpectedShippingDate(List<ShipmentDateDetails> d)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.Webservice)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 var ws = new WSDostawaRef.WSDostawa();
                 ws.CookieContainer = CLOgolne.UstawCiacho(ws.Url);
@@ -1735,7 +1735,7 @@ namespace SelroTro.Zwrotnica
         /// </summary>
         public DateTime GenerateExpectedShipmentDate(int selectedItem, int contractorId, DateTime selectedDate)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.Webservice)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 var ws = new WSDostawaRef.WSDostawa();
                 ws.CookieContainer = CLOgolne.UstawCiacho(ws.Url);

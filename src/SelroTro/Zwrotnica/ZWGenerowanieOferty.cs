@@ -18,7 +18,7 @@ namespace SelroTro.Zwrotnica
         /// </summary>
         public string[] DajOferteCenyStan(string waluta, string[] prefiksy, int filiaId, bool tylkoOferowane, Dictionary<decimal, decimal> kursExportowy, Dictionary<decimal, decimal> kursDetal, Dictionary<string, decimal> przeliczniki, bool oferowaneArtykul)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.Webserwis)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 SelroTro.Zwrotnica.WSGenerowanieOfertyRef.WSGenerowanieOferty sv = new WSGenerowanieOfertyRef.WSGenerowanieOferty();
 
@@ -45,7 +45,7 @@ namespace SelroTro.Zwrotnica
         /// </summary>
         public string[] DajOferteArtykuly(string[] prefiksy, bool tylkoOferowane, bool oferowaneArtykul, out string[] zamiennikiNumery)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.Webserwis)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 SelroTro.Zwrotnica.WSGenerowanieOfertyRef.WSGenerowanieOferty sv = new WSGenerowanieOfertyRef.WSGenerowanieOferty();
 
@@ -63,7 +63,7 @@ namespace SelroTro.Zwrotnica
         }
         public string[] DajOferteGrupyRabatowe()
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.Webserwis)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 SelroTro.Zwrotnica.WSGenerowanieOfertyRef.WSGenerowanieOferty sv = new WSGenerowanieOfertyRef.WSGenerowanieOferty();
 
@@ -79,7 +79,7 @@ namespace SelroTro.Zwrotnica
         }
         public string[] DajOferteZamienniki(string[] prefiksy)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.Webserwis)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 SelroTro.Zwrotnica.WSGenerowanieOfertyRef.WSGenerowanieOferty sv = new WSGenerowanieOfertyRef.WSGenerowanieOferty();
 
@@ -96,7 +96,7 @@ namespace SelroTro.Zwrotnica
         }
         public string DajDaneKursoweCenyDetalicznej(string waluta)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.Webserwis)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 SelroTro.Zwrotnica.WSGenerowanieOfertyRef.WSGenerowanieOferty sv = new WSGenerowanieOfertyRef.WSGenerowanieOferty();
 
@@ -113,7 +113,7 @@ namespace SelroTro.Zwrotnica
 
         public string[] DajOferteCenyExportSkr(int idKontrahenta, string waluta, string[] prefiks, bool oferowane, int nrMagazyu, bool niezerowe, bool czyStanMp = false)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.Webserwis)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 SelroTro.Zwrotnica.WSGenerowanieOfertyRef.WSGenerowanieOferty sv = new WSGenerowanieOfertyRef.WSGenerowanieOferty();
                 // The timeout and cookies are set before the call, as in the other remote methods.
@@ -135,7 +135,7 @@ namespace SelroTro.Zwrotnica
 
         public string[] DajOferteCenySpecjalneExportSkr(int idKontrahenta, string waluta, string[] prefiks, bool oferowane, bool niezerowe, bool czyStanMp = false)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.Webserwis)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 SelroTro.Zwrotnica.WSGenerowanieOfertyRef.WSGenerowanieOferty sv = new WSGenerowanieOfertyRef.WSGenerowanieOferty();
 
@@ -154,7 +154,7 @@ namespace SelroTro.Zwrotnica
 
         public string[] ZwrocStanyNaFiliach(string[] prefiksy, bool tylkoOferowane, bool oferowanyArtykul)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.Webserwis)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 SelroTro.Zwrotnica.WSGenerowanieOfertyRef.WSGenerowanieOferty sv = new WSGenerowanieOfertyRef.WSGenerowanieOferty();
 

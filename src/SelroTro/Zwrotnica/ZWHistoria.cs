@@ -14,7 +14,7 @@ namespace SelroTro.Zwrotnica
     {
         public System.Data.DataTable ZaladujHistorie(int nrTabeli, int klucz)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.Webserwis)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 SelroTro.Zwrotnica.WSHistoriaRef.WSHistoria sv = new WSHistoriaRef.WSHistoria();
                 // Session cookies for the history service URL come from CLOgolne, the same way as
@@ -34,7 +34,7 @@ namespace SelroTro.Zwrotnica
         /// </summary>
         public string[] ZaladujSlownikHistoriaTabele()
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.Webserwis)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 SelroTro.Zwrotnica.WSHistoriaRef.WSHistoria sv = new WSHistoriaRef.WSHistoria();
                 sv.CookieContainer = CLOgolne.UstawCiacho(sv.Url);
@@ -52,7 +52,7 @@ namespace SelroTro.Zwrotnica
         }
         public System.Data.DataTable ZaladujHistoriaSzczegoly(int nrTabeli, int klucz, string hTabela)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.Webserwis)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 SelroTro.Zwrotnica.WSHistoriaRef.WSHistoria sv = new WSHistoriaRef.WSHistoria();
                 sv.CookieContainer = CLOgolne.UstawCiacho(sv.Url);
@@ -73,7 +73,7 @@ namespace SelroTro.Zwrotnica
         /// </summary>
         public List<HistoryofArticleLocalization> ListOfArticleHistory(int artId)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.Webserwis)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 SelroTro.Zwrotnica.WSHistoriaRef.WSHistoria sv = new WSHistoriaRef.WSHistoria();
                 sv.CookieContainer = CLOgolne.UstawCiacho(sv.Url);
@@ -94,7 +94,7 @@ namespace SelroTro.Zwrotnica
         /// </summary>
         public List<HistoryChangesInArticleCount> ListOfArticleCountHistory(int artId, int magazynId)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.Webserwis)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 SelroTro.Zwrotnica.WSHistoriaRef.WSHistoria sv = new WSHistoriaRef.WSHistoria();
                 sv.CookieContainer = CLOgolne.UstawCiacho(sv.Url);

@@ -21,7 +21,7 @@ namespace SelroTro.Zwrotnica
 {
 	/// <summary>
 	/// Each public method routes one call by Ogolne.CLOgolne.KierunekDane, which is read anew on
-	/// every call. When it is ZwrotnicaRodzaj.Siec the call goes through a new WSImportEksport
+	/// every call. When it is ZwrotnicaRodzaj.WebSerwis the call goes through a new WSImportEksport
 	/// web-service proxy; any other value runs the matching local service in this process. Both
 	/// branches must take the same arguments and return the same shape of data, so a change to one
 	/// side needs the same change on the other.
@@ -33,12 +33,12 @@ namespace SelroTro.Zwrotnica
 		/// </summary>
 		public DataTable ZwrocKolumny(string tabela)
 		{
-			if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.Siec)
+			if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.WebSerwis)
 			{
 				WSImportEksportRef.WSImportEksport ws = new WSImportEksportRef.WSImportEksport();
 				// The cookie container has to be set before the proxy method is called. Without it
 				// the request carries none of the cookies UstawCiacho provides for this URL. Every
-				// Siec branch below repeats this step.
+				// WebSerwis branch below repeats this step.
 				ws.CookieContainer = Ogolne.CLOgolne.UstawCiacho(ws.Url);
 				return ws.ZwrocKolumny(tabela);
 			}
@@ -55,7 +55,7 @@ namespace SelroTro.Zwrotnica
 		/// </summary>
 		public DataTable ZwrocDaneDoExportu(string tabela, string kolumny, string warunek)
 		{
-			if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.Siec)
+			if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.WebSerwis)
 			{
 				WSImportEksportRef.WSImportEksport ws = new WSImportEksportRef.WSImportEksport();
 				ws.CookieContainer = Ogolne.CLOgolne.UstawCiacho(ws.Url);
@@ -73,7 +73,7 @@ namespace SelroTro.Zwrotnica
 		/// </summary>
 		public string[] ZwrocDaneKontrahentaWgSkrotu(string[] skroty)
 		{
-			if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.Siec)
+			if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.WebSerwis)
 			{
 				WSImportEksportRef.WSImportEksport ws = new WSImportEksportRef.WSImportEksport();
 				ws.CookieContainer = Ogolne.CLOgolne.UstawCiacho(ws.Url);
@@ -88,7 +88,7 @@ namespace SelroTro.Zwrotnica
 
 		public DataTable ZaladujDokumentyRaks(DateTime dataOd, DateTime dataDo, char rodzaj)
 		{
-			if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.Siec)
+			if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.WebSerwis)
 			{
 				WSImportEksportRef.WSImportEksport ws = new WSImportEksportRef.WSImportEksport();
 				ws.CookieContainer = Ogolne.CLOgolne.UstawCiacho(ws.Url);
@@ -103,7 +103,7 @@ namespace SelroTro.Zwrotnica
 
 		public DataTable ZaladujDokumentyCDN(DateTime dataOd, DateTime dataDo, char rodzaj)
 		{
-			if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.Siec)
+			if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.WebSerwis)
 			{
 				WSImportEksportRef.WSImportEksport ws = new WSImportEksportRef.WSImportEksport();
 				ws.CookieContainer = Ogolne.CLOgolne.UstawCiacho(ws.Url);
@@ -122,7 +122,7 @@ namespace SelroTro.Zwrotnica
 		/// </summary>
 		public string[] DajSlownikWaluty(bool slownikOdwrocony)
 		{
-			if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.Siec)
+			if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.WebSerwis)
 			{
 				WSImportEksportRef.WSImportEksport ws = new WSImportEksportRef.WSImportEksport();
 				ws.CookieContainer = Ogolne.CLOgolne.UstawCiacho(ws.Url);
@@ -137,7 +137,7 @@ namespace SelroTro.Zwrotnica
 
 		public string[] DajSlownikFilie(bool slownikOdwrocony)
 		{
-			if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.Siec)
+			if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.WebSerwis)
 			{
 				WSImportEksportRef.WSImportEksport ws = new WSImportEksportRef.WSImportEksport();
 				ws.CookieContainer = Ogolne.CLOgolne.UstawCiacho(ws.Url);
@@ -152,7 +152,7 @@ namespace SelroTro.Zwrotnica
 
 		public string[] DajSlownikStawkiVAT(bool slownikOdwrocony)
 		{
-			if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.Siec)
+			if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.WebSerwis)
 			{
 				WSImportEksportRef.WSImportEksport ws = new WSImportEksportRef.WSImportEksport();
 				ws.CookieContainer = Ogolne.CLOgolne.UstawCiacho(ws.Url);
@@ -170,7 +170,7 @@ namespace SelroTro.Zwrotnica
 		/// </summary>
 		public string[] DajSlownikGrupyRabatowe(bool slownikOdwrocony, bool parentNot0 = false)
 		{
-			if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.Siec)
+			if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.WebSerwis)
 			{
 				WSImportEksportRef.WSImportEksport ws = new WSImportEksportRef.WSImportEksport();
 				ws.CookieContainer = Ogolne.CLOgolne.UstawCiacho(ws.Url);
@@ -185,7 +185,7 @@ namespace SelroTro.Zwrotnica
 
 		public string[] DajSlownikPodgrupyRabatowe()
 		{
-			if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.Siec)
+			if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.WebSerwis)
 			{
 				WSImportEksportRef.WSImportEksport ws = new WSImportEksportRef.WSImportEksport();
 				ws.CookieContainer = Ogolne.CLOgolne.UstawCiacho(ws.Url);
@@ -202,7 +202,7 @@ namespace SelroTro.Zwrotnica
 
 		public string[] DajSlownikJednostkiMiary(bool slownikOdwrocony)
 		{
-			if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.Siec)
+			if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.WebSerwis)
 			{
 				WSImportEksportRef.WSImportEksport ws = new WSImportEksportRef.WSImportEksport();
 				ws.CookieContainer = Ogolne.CLOgolne.UstawCiacho(ws.Url);
@@ -217,7 +217,7 @@ namespace SelroTro.Zwrotnica
 
 		public string[] DajSlownikSposobyPlatnosci(bool slownikOdwrocony)
 		{
-			if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.Siec)
+			if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.WebSerwis)
 			{
 				WSImportEksportRef.WSImportEksport ws = new WSImportEksportRef.WSImportEksport();
 				ws.CookieContainer = Ogolne.CLOgolne.UstawCiacho(ws.Url);
@@ -232,7 +232,7 @@ namespace SelroTro.Zwrotnica
 
 		public string[] DajSlownikKontrahentow(bool slownikOdwrocony)
 		{
-			if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.Siec)
+			if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.WebSerwis)
 			{
 				WSImportEksportRef.WSImportEksport ws = new WSImportEksportRef.WSImportEksport();
 				ws.CookieContainer = Ogolne.CLOgolne.UstawCiacho(ws.Url);
@@ -247,7 +247,7 @@ namespace SelroTro.Zwrotnica
 
 		public string[] DajSlownikUzytkownikow(bool slownikOdwrocony)
 		{
-			if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.Siec)
+			if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.WebSerwis)
 			{
 				WSImportEksportRef.WSImportEksport ws = new WSImportEksportRef.WSImportEksport();
 				ws.CookieContainer = Ogolne.CLOgolne.UstawCiacho(ws.Url);
@@ -266,7 +266,7 @@ namespace SelroTro.Zwrotnica
 		/// </summary>
 		public string[] ImportGrupRabatowych(string[] listaGrupRabatowych, bool nadpiszIstniejace, int uzytId)
 		{
-			if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.Siec)
+			if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.WebSerwis)
 			{
 				WSImportEksportRef.WSImportEksport ws = new WSImportEksportRef.WSImportEksport();
 				ws.CookieContainer = Ogolne.CLOgolne.UstawCiacho(ws.Url);
@@ -285,7 +285,7 @@ namespace SelroTro.Zwrotnica
 		/// </summary>
 		public string[] ImportKontrahentow(string[] pola, string[] typy, string[] listaKontr, bool nadpiszIstniejace, int uzytId)
         {
-			if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.Siec)
+			if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.WebSerwis)
 			{
 				WSImportEksportRef.WSImportEksport ws = new WSImportEksportRef.WSImportEksport();
 				ws.CookieContainer = Ogolne.CLOgolne.UstawCiacho(ws.Url);
@@ -300,7 +300,7 @@ namespace SelroTro.Zwrotnica
 
 		public string[] AktualizacjaKontrahentow(string[] pola, string[] typy, string[] listaKontr, int uzytId, string nazwaKlucza)
 		{
-			if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.Siec)
+			if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.WebSerwis)
 			{
 				WSImportEksportRef.WSImportEksport ws = new WSImportEksportRef.WSImportEksport();
 				ws.CookieContainer = Ogolne.CLOgolne.UstawCiacho(ws.Url);
@@ -315,7 +315,7 @@ namespace SelroTro.Zwrotnica
 
 		public string[] ImportZamiennikow_PrefiksIndeks(string[] lista)
 		{
-			if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.Siec)
+			if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.WebSerwis)
 			{
 				WSImportEksportRef.WSImportEksport ws = new WSImportEksportRef.WSImportEksport();
 				ws.CookieContainer = Ogolne.CLOgolne.UstawCiacho(ws.Url);
@@ -330,7 +330,7 @@ namespace SelroTro.Zwrotnica
 
 		public string[] ImportZamiennikow_NumeryOE(string[] lista)
 		{
-			if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.Siec)
+			if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.WebSerwis)
 			{
 				WSImportEksportRef.WSImportEksport ws = new WSImportEksportRef.WSImportEksport();
 				ws.CookieContainer = Ogolne.CLOgolne.UstawCiacho(ws.Url);
@@ -349,7 +349,7 @@ namespace SelroTro.Zwrotnica
 		/// </summary>
 		public string[] ImportArtykulow(string[] pola, string[] typy, string[] listaArtykulow, bool nadpiszIstniejace, int uzytId, string[] listaArtykulowOryginal)
 		{
-			if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.Siec)
+			if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.WebSerwis)
 			{
 				WSImportEksportRef.WSImportEksport ws = new WSImportEksportRef.WSImportEksport();
 				ws.CookieContainer = Ogolne.CLOgolne.UstawCiacho(ws.Url);
@@ -369,7 +369,7 @@ namespace SelroTro.Zwrotnica
 
 		public string[] AktualizacjaMagazynu(string[] pola, string[] typy, string[] dane, int nrMagazynu, int uzytId)
 		{
-			if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.Siec)
+			if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.WebSerwis)
 			{
 				WSImportEksportRef.WSImportEksport ws = new WSImportEksportRef.WSImportEksport();
 				ws.CookieContainer = Ogolne.CLOgolne.UstawCiacho(ws.Url);
@@ -387,7 +387,7 @@ namespace SelroTro.Zwrotnica
 
 		public string[] AktualizacjaArtykulow(string[] pola, string[] typy, string[] listaArt, int uzytId, string[] listaArtykulowOryginal, int filiaId)
 		{
-			if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.Siec)
+			if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.WebSerwis)
 			{
 				WSImportEksportRef.WSImportEksport ws = new WSImportEksportRef.WSImportEksport();
 				ws.CookieContainer = Ogolne.CLOgolne.UstawCiacho(ws.Url);
@@ -402,7 +402,7 @@ namespace SelroTro.Zwrotnica
 		
 		public System.Data.DataTable ZaladujArtykulyRaks(int[] listaArt)
 		{
-			if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.Siec)
+			if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.WebSerwis)
 			{
 				WSImportEksportRef.WSImportEksport ws = new WSImportEksportRef.WSImportEksport();
 				ws.CookieContainer = Ogolne.CLOgolne.UstawCiacho(ws.Url);
@@ -417,7 +417,7 @@ namespace SelroTro.Zwrotnica
 
 		public System.Data.DataTable ZaladujKontrahentowRaks(int[] listaKontr)
 		{
-			if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.Siec)
+			if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.WebSerwis)
 			{
 				WSImportEksportRef.WSImportEksport ws = new WSImportEksportRef.WSImportEksport();
 				ws.CookieContainer = Ogolne.CLOgolne.UstawCiacho(ws.Url);
@@ -432,7 +432,7 @@ namespace SelroTro.Zwrotnica
 
 		public System.Data.DataTable EksportZamiennikow()
 		{
-			if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.Siec)
+			if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.WebSerwis)
 			{
 				WSImportEksportRef.WSImportEksport ws = new WSImportEksportRef.WSImportEksport();
 				ws.CookieContainer = Ogolne.CLOgolne.UstawCiacho(ws.Url);
@@ -451,7 +451,7 @@ namespace SelroTro.Zwrotnica
 		/// </summary>
 		public int ObliczIloscDokumentow(DateTime dataOd, DateTime dataDo)
 		{
-			if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.Siec)
+			if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.WebSerwis)
 			{
 				WSImportEksportRef.WSImportEksport ws = new WSImportEksportRef.WSImportEksport();
 				ws.CookieContainer = Ogolne.CLOgolne.UstawCiacho(ws.Url);
@@ -466,7 +466,7 @@ namespace SelroTro.Zwrotnica
 
 		public System.Data.DataTable ZwrocDaneDoZaplatyNew(string numerFaktury, string typ)
 		{
-			if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.Siec)
+			if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.WebSerwis)
 			{
 				WSImportEksportRef.WSImportEksport ws = new WSImportEksportRef.WSImportEksport();
 				ws.CookieContainer = Ogolne.CLOgolne.UstawCiacho(ws.Url);
@@ -481,7 +481,7 @@ namespace SelroTro.Zwrotnica
 		
 		public string[] ImportCenSpecjalnych(string[] lista, int[] listaKontr, DateTime dataOd, DateTime dataDo, bool profiAuto)
 		{
-			if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.Siec)
+			if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.WebSerwis)
 			{
 				WSImportEksportRef.WSImportEksport ws = new WSImportEksportRef.WSImportEksport();
 				ws.CookieContainer = Ogolne.CLOgolne.UstawCiacho(ws.Url);
@@ -498,7 +498,7 @@ namespace SelroTro.Zwrotnica
 
 		public bool UsunCenySpecjalne(int[] listaKontr)
 		{
-			if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.Siec)
+			if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.WebSerwis)
 			{
 				WSImportEksportRef.WSImportEksport ws = new WSImportEksportRef.WSImportEksport();
 				ws.CookieContainer = Ogolne.CLOgolne.UstawCiacho(ws.Url);
@@ -514,7 +514,7 @@ namespace SelroTro.Zwrotnica
 
 		public DataTable ZwrocSplatyZaOkres(DateTime dataOd, DateTime dataDo)
 		{
-			if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.Siec)
+			if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.WebSerwis)
 			{
 				WSImportEksportRef.WSImportEksport ws = new WSImportEksportRef.WSImportEksport();
 				ws.CookieContainer = Ogolne.CLOgolne.UstawCiacho(ws.Url);
@@ -529,7 +529,7 @@ namespace SelroTro.Zwrotnica
 		
 		public DataTable EksportCDNOPtimaSprzedaz(DateTime dataOd, DateTime dataDo, string typyDokumentow)
 		{
-			if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.Siec)
+			if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.WebSerwis)
 			{
 				WSImportEksportRef.WSImportEksport ws = new WSImportEksportRef.WSImportEksport();
 				ws.CookieContainer = Ogolne.CLOgolne.UstawCiacho(ws.Url);
@@ -544,7 +544,7 @@ namespace SelroTro.Zwrotnica
 		
 		public string ZwrocDaneTeleadresowe(int kontrId)
 		{
-			if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.Siec)
+			if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.WebSerwis)
 			{
 				WSImportEksportRef.WSImportEksport ws = new WSImportEksportRef.WSImportEksport();
 				ws.CookieContainer = Ogolne.CLOgolne.UstawCiacho(ws.Url);
@@ -559,7 +559,7 @@ namespace SelroTro.Zwrotnica
 
 		public DataTable EksportCDNOPtimaPozycje(int dokspId)
 		{
-			if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.Siec)
+			if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.WebSerwis)
 			{
 				WSImportEksportRef.WSImportEksport ws = new WSImportEksportRef.WSImportEksport();
 				ws.CookieContainer = Ogolne.CLOgolne.UstawCiacho(ws.Url);
@@ -574,7 +574,7 @@ namespace SelroTro.Zwrotnica
 		
 		public DataTable EksportCdnOptimaKontrahent(DateTime dataOd, DateTime dataDo, bool paragony)
 		{
-			if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.Siec)
+			if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.WebSerwis)
 			{
 				WSImportEksportRef.WSImportEksport ws = new WSImportEksportRef.WSImportEksport();
 				ws.CookieContainer = Ogolne.CLOgolne.UstawCiacho(ws.Url);
@@ -586,7 +586,7 @@ namespace SelroTro.Zwrotnica
 		
 		public DataTable EkportCDNOptimaPlatnosci(string rodzaj, string idDokumentow, WierzytelnosciAgregacja.OpcjeSplacenia opcjaSplacenia)
 		{
-			if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.Siec)
+			if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.WebSerwis)
 			{
 				WSImportEksportRef.WSImportEksport ws = new WSImportEksportRef.WSImportEksport();
 				ws.CookieContainer = Ogolne.CLOgolne.UstawCiacho(ws.Url);
@@ -604,7 +604,7 @@ namespace SelroTro.Zwrotnica
 		
 		public DataTable EksportCDNOPtimaZakup(DateTime dataOd, DateTime dataDo)
 		{
-			if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.Siec)
+			if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.WebSerwis)
 			{
 				WSImportEksportRef.WSImportEksport ws = new WSImportEksportRef.WSImportEksport();
 				ws.CookieContainer = Ogolne.CLOgolne.UstawCiacho(ws.Url);
@@ -622,7 +622,7 @@ namespace SelroTro.Zwrotnica
 		/// </summary>
 		public string[] ImportLokalizacji(string[] lista, int nr_magazynu, int userId)
 		{
-			if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.Siec)
+			if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.WebSerwis)
 			{
 				WSImportEksportRef.WSImportEksport ws = new WSImportEksportRef.WSImportEksport();
 				ws.CookieContainer = Ogolne.CLOgolne.UstawCiacho(ws.Url);
@@ -637,7 +637,7 @@ namespace SelroTro.Zwrotnica
 
 		public string[] EksportLokalizacji(int nr_magazynu)
 		{
-			if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.Siec)
+			if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.WebSerwis)
 			{
 				WSImportEksportRef.WSImportEksport ws = new WSImportEksportRef.WSImportEksport();
 				ws.CookieContainer = Ogolne.CLOgolne.UstawCiacho(ws.Url);
@@ -659,7 +659,7 @@ namespace SelroTro.Zwrotnica
 		/// </summary>
 		public XpertisOutput XpertisExportDate(DateTime date, XpertisExportType type, XpertisExportVersion version)
 		{
-			if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.Siec)
+			if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.WebSerwis)
 			{
 				var ws = new WSImportEksportRef.WSImportEksport();
 				ws.CookieContainer = Ogolne.CLOgolne.UstawCiacho(ws.Url);
@@ -706,7 +706,7 @@ namespace SelroTro.Zwrotnica
 		/// </summary>
 		public string[] ZwrocKodyJpkKontrahenta(int kontrId)
 		{
-			if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.Siec)
+			if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.WebSerwis)
 			{
 				WSImportEksportRef.WSImportEksport ws = new WSImportEksportRef.WSImportEksport();
 				ws.CookieContainer = Ogolne.CLOgolne.UstawCiacho(ws.Url);
@@ -721,7 +721,7 @@ namespace SelroTro.Zwrotnica
 
 		public string[] ZwrocKodyJpkSprzedaz(string dokspId)
 		{
-			if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.Siec)
+			if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.WebSerwis)
 			{
 				WSImportEksportRef.WSImportEksport ws = new WSImportEksportRef.WSImportEksport();
 				ws.CookieContainer = Ogolne.CLOgolne.UstawCiacho(ws.Url);
@@ -736,7 +736,7 @@ namespace SelroTro.Zwrotnica
 
 		public string[] ZwrocKodyJpkZakup(string dokspId)
 		{
-			if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.Siec)
+			if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.WebSerwis)
 			{
 				WSImportEksportRef.WSImportEksport ws = new WSImportEksportRef.WSImportEksport();
 				ws.CookieContainer = Ogolne.CLOgolne.UstawCiacho(ws.Url);
@@ -751,7 +751,7 @@ namespace SelroTro.Zwrotnica
 
 		public string[] GetGtuCodesOfDocument(int dokId)
 		{
-			if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.Siec)
+			if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.WebSerwis)
 			{
 				WSImportEksportRef.WSImportEksport ws = new WSImportEksportRef.WSImportEksport();
 				ws.CookieContainer = Ogolne.CLOgolne.UstawCiacho(ws.Url);
@@ -766,7 +766,7 @@ namespace SelroTro.Zwrotnica
 
 		public string[] DajSlownikGtuArtykul(bool slownikOdwrocony)
 		{
-			if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.Siec)
+			if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.WebSerwis)
 			{
 				WSImportEksportRef.WSImportEksport ws = new WSImportEksportRef.WSImportEksport();
 				ws.CookieContainer = Ogolne.CLOgolne.UstawCiacho(ws.Url);
@@ -785,7 +785,7 @@ namespace SelroTro.Zwrotnica
 		/// </summary>
 		public void UpdateArticleGtuToNull()
 		{
-			if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.Siec)
+			if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.WebSerwis)
 			{
 				WSImportEksportRef.WSImportEksport ws = new WSImportEksportRef.WSImportEksport();
 				ws.CookieContainer = Ogolne.CLOgolne.UstawCiacho(ws.Url);
@@ -800,7 +800,7 @@ namespace SelroTro.Zwrotnica
 
 		public string[] DajSlownikKolorArtykul(bool slownikOdwrocony)
 		{
-			if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.Siec)
+			if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.WebSerwis)
 			{
 				WSImportEksportRef.WSImportEksport ws = new WSImportEksportRef.WSImportEksport();
 				ws.CookieContainer = Ogolne.CLOgolne.UstawCiacho(ws.Url);
@@ -815,7 +815,7 @@ namespace SelroTro.Zwrotnica
 
 		public string[] DajSlownikKolorKontrahent(bool slownikOdwrocony)
 		{
-			if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.Siec)
+			if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.WebSerwis)
 			{
 				WSImportEksportRef.WSImportEksport ws = new WSImportEksportRef.WSImportEksport();
 				ws.CookieContainer = Ogolne.CLOgolne.UstawCiacho(ws.Url);
@@ -834,7 +834,7 @@ namespace SelroTro.Zwrotnica
 		/// </summary>
 		public void OptiSync_AddEditContrahent(int[] contrahentsId)
 		{
-			if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.Siec)
+			if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.WebSerwis)
 			{
 				WSImportEksportRef.WSImportEksport ws = new WSImportEksportRef.WSImportEksport();
 				ws.CookieContainer = Ogolne.CLOgolne.UstawCiacho(ws.Url);
@@ -855,7 +855,7 @@ namespace SelroTro.Zwrotnica
 		/// </summary>
 		public void OptiSync_AddEditDocument(int[] documentsId, char[] documentsType)
 		{
-			if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.Siec)
+			if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.WebSerwis)
 			{
 				WSImportEksportRef.WSImportEksport ws = new WSImportEksportRef.WSImportEksport();
 				ws.CookieContainer = Ogolne.CLOgolne.UstawCiacho(ws.Url);
@@ -873,7 +873,7 @@ namespace SelroTro.Zwrotnica
 		/// </summary>
 		public void OptiSync_AddRaport(int[] raportsId)
 		{
-			if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.Siec)
+			if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.WebSerwis)
 			{
 				WSImportEksportRef.WSImportEksport ws = new WSImportEksportRef.WSImportEksport();
 				ws.CookieContainer = Ogolne.CLOgolne.UstawCiacho(ws.Url);
@@ -888,7 +888,7 @@ namespace SelroTro.Zwrotnica
 
 		public void OptiSync_AddRegularRaport(DateTime dateTime)
 		{
-			if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.Siec)
+			if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.WebSerwis)
 			{
 				WSImportEksportRef.WSImportEksport ws = new WSImportEksportRef.WSImportEksport();
 				ws.CookieContainer = Ogolne.CLOgolne.UstawCiacho(ws.Url);
@@ -906,7 +906,7 @@ namespace SelroTro.Zwrotnica
 		/// </summary>
 		public int InsertArticlesNumber(List<MotoDB.Dtos.ArtykulDodatkowyNumer> artykulyZNumerami, int rodzaj)
 		{
-			if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.Siec)
+			if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.WebSerwis)
 			{
 				var ws = new WSImportEksportRef.WSImportEksport();
 				ws.CookieContainer = Ogolne.CLOgolne.UstawCiacho(ws.Url);
@@ -930,7 +930,7 @@ namespace SelroTro.Zwrotnica
 		/// </summary>
 		public DataTable ReturnArticlesToExportPBR2(string prefix, bool onlyActive, bool onlyOffered, bool cargoOnly)
 		{
-			if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.Siec)
+			if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.WebSerwis)
 			{
 				var webSerivceExport = new WSImportEksportRef.WSImportEksport();
 				webSerivceExport.CookieContainer = Ogolne.CLOgolne.UstawCiacho(webSerivceExport.Url);
@@ -945,7 +945,7 @@ namespace SelroTro.Zwrotnica
 
 		public DataTable ReturnContrahentsToExportPBR2()
 		{
-			if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.Siec)
+			if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.WebSerwis)
 			{
 				var webSerivceExport = new WSImportEksportRef.WSImportEksport();
 				webSerivceExport.CookieContainer = Ogolne.CLOgolne.UstawCiacho(webSerivceExport.Url);
@@ -960,7 +960,7 @@ namespace SelroTro.Zwrotnica
 
 		public string[] ReturnContractorsCountries()
 		{
-			if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.Siec)
+			if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.WebSerwis)
 			{
 				var webSerivceExport = new WSImportEksportRef.WSImportEksport();
 				webSerivceExport.CookieContainer = Ogolne.CLOgolne.UstawCiacho(webSerivceExport.Url);
@@ -975,7 +975,7 @@ namespace SelroTro.Zwrotnica
 
 		public DataTable ReturnCategoriesToExportPBR2()
 		{
-			if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.Siec)
+			if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.WebSerwis)
 			{
 				var webSerivceExport = new WSImportEksportRef.WSImportEksport();
 				webSerivceExport.CookieContainer = Ogolne.CLOgolne.UstawCiacho(webSerivceExport.Url);
@@ -990,7 +990,7 @@ namespace SelroTro.Zwrotnica
 
 		public DataTable ReturnAttributesToExportPBR2()
 		{
-			if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.Siec)
+			if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.WebSerwis)
 			{
 				var webSerivceExport = new WSImportEksportRef.WSImportEksport();
 				webSerivceExport.CookieContainer = Ogolne.CLOgolne.UstawCiacho(webSerivceExport.Url);

@@ -27,7 +27,7 @@ namespace SelroTro.Zwrotnica
     {
         public void OdswiezWidokiRODO()
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WS)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 WSInneRef.WSInne ws = new WSInneRef.WSInne();
                 // The proxy gets its cookies from UstawCiacho for its own URL before the call.
@@ -48,7 +48,7 @@ namespace SelroTro.Zwrotnica
         /// </summary>
         public string[] ZwrocPolaczenie()
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WS)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 WSInneRef.WSInne ws = new WSInneRef.WSInne();
                 ws.CookieContainer = CLOgolne.UstawCiacho(ws.Url);
@@ -66,7 +66,7 @@ namespace SelroTro.Zwrotnica
 
         public string[] ZwrocLogZamowieniaPozycji(int poz_id)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WS)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 WSInneRef.WSInne ws = new WSInneRef.WSInne();
                 ws.CookieContainer = CLOgolne.UstawCiacho(ws.Url);
@@ -82,7 +82,7 @@ namespace SelroTro.Zwrotnica
 
         public string OdczytajWartoscUstawienia(string pole)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WS)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 WSInneRef.WSInne ws = new WSInneRef.WSInne();
                 ws.CookieContainer = CLOgolne.UstawCiacho(ws.Url);
@@ -97,7 +97,7 @@ namespace SelroTro.Zwrotnica
 
         public bool SprawdzAutomatyczneZamawianieBL()
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WS)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 WSInneRef.WSInne ws = new WSInneRef.WSInne();
                 ws.CookieContainer = CLOgolne.UstawCiacho(ws.Url);
@@ -112,7 +112,7 @@ namespace SelroTro.Zwrotnica
 
         public void ZapiszWartoscUstawienia(string pole, string wartosc)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WS)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 WSInneRef.WSInne ws = new WSInneRef.WSInne();
                 ws.CookieContainer = CLOgolne.UstawCiacho(ws.Url);
@@ -130,7 +130,7 @@ namespace SelroTro.Zwrotnica
         /// </summary>
         public DateTime ZwrocAktualnaDate()
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WS)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 WSInneRef.WSInne ws = new WSInneRef.WSInne();
                 ws.CookieContainer = CLOgolne.UstawCiacho(ws.Url);
@@ -145,7 +145,7 @@ namespace SelroTro.Zwrotnica
 
         public byte[] ZwrocLogoFirmy()
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WS)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 WSInneRef.WSInne ws = new WSInneRef.WSInne();
                 ws.CookieContainer = CLOgolne.UstawCiacho(ws.Url);
@@ -160,7 +160,7 @@ namespace SelroTro.Zwrotnica
 
         public bool ZapiszLogoFirmy(byte[] logo)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WS)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 WSInneRef.WSInne ws = new WSInneRef.WSInne();
                 ws.CookieContainer = CLOgolne.UstawCiacho(ws.Url);
@@ -175,7 +175,7 @@ namespace SelroTro.Zwrotnica
 
         public string ZwrocLogoWydrukow()
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WS)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 WSInneRef.WSInne ws = new WSInneRef.WSInne();
                 ws.CookieContainer = CLOgolne.UstawCiacho(ws.Url);
@@ -199,7 +199,7 @@ namespace SelroTro.Zwrotnica
 
         public bool ZapiszLogoKrd(byte[] logo_krd)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WS)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 WSInneRef.WSInne ws = new WSInneRef.WSInne();
                 ws.CookieContainer = CLOgolne.UstawCiacho(ws.Url);
@@ -214,7 +214,7 @@ namespace SelroTro.Zwrotnica
 
         public bool ZapiszLogoWydrukow(byte[] logo)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WS)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 WSInneRef.WSInne ws = new WSInneRef.WSInne();
                 ws.CookieContainer = CLOgolne.UstawCiacho(ws.Url);
@@ -268,7 +268,7 @@ namespace SelroTro.Zwrotnica
 
         public string ZapiszArtykulSkanMuPa(string kod, int art_id, int ilosc, int uzyt_id, out string[] lista_kontr)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WS)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 WSInneRef.WSInne ws = new WSInneRef.WSInne();
                 ws.CookieContainer = CLOgolne.UstawCiacho(ws.Url);
@@ -284,7 +284,7 @@ namespace SelroTro.Zwrotnica
 
         public DataTable ZaladujPozycjeZeskanowaneMuPa()
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WS)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 WSInneRef.WSInne ws = new WSInneRef.WSInne();
                 ws.CookieContainer = CLOgolne.UstawCiacho(ws.Url);
@@ -299,7 +299,7 @@ namespace SelroTro.Zwrotnica
 
         public DataTable ZaladujPozycjeDoSkanowaniaMuPa()
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WS)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 WSInneRef.WSInne ws = new WSInneRef.WSInne();
                 ws.CookieContainer = CLOgolne.UstawCiacho(ws.Url);
@@ -314,7 +314,7 @@ namespace SelroTro.Zwrotnica
 
         public DataTable ZaladujKlientowMuPa()
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WS)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 WSInneRef.WSInne ws = new WSInneRef.WSInne();
                 ws.CookieContainer = CLOgolne.UstawCiacho(ws.Url);
@@ -329,7 +329,7 @@ namespace SelroTro.Zwrotnica
 
         public bool UsunSkanMuPa(int skan_id)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WS)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 WSInneRef.WSInne ws = new WSInneRef.WSInne();
                 ws.CookieContainer = CLOgolne.UstawCiacho(ws.Url);
@@ -345,7 +345,7 @@ namespace SelroTro.Zwrotnica
 
         public bool ZafakturujZeskanowaneMuPa(int kontr_id, int uzyt_id)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WS)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 WSInneRef.WSInne ws = new WSInneRef.WSInne();
                 ws.CookieContainer = CLOgolne.UstawCiacho(ws.Url);
@@ -363,7 +363,7 @@ namespace SelroTro.Zwrotnica
 
         public bool SprawdzCzyLokalizacjePrzeniesione(int nrMagazynu)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WS)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 WSInneRef.WSInne ws = new WSInneRef.WSInne();
                 ws.CookieContainer = CLOgolne.UstawCiacho(ws.Url);
@@ -377,7 +377,7 @@ namespace SelroTro.Zwrotnica
         }
         public SelroTro.Ogolne.Dto.WMSSettingsDto[] ZwrocUstawieniaWMSFilii()
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WS)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 WSInneRef.WSInne ws = new WSInneRef.WSInne();
                 ws.CookieContainer = CLOgolne.UstawCiacho(ws.Url);
@@ -399,7 +399,7 @@ namespace SelroTro.Zwrotnica
         /// <returns>prawda, jeżeli jest rozdzielenie magazynowe WZ w ustawieniach filii</returns>
         public bool CzyRozdzielenieWZ(int filiaId)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WS)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 WSInneRef.WSInne ws = new WSInneRef.WSInne();
                 ws.CookieContainer = CLOgolne.UstawCiacho(ws.Url);
@@ -419,7 +419,7 @@ namespace SelroTro.Zwrotnica
         /// <returns>prawda, jeżeli jest ustawiona obsługa magazynowa w ustawieniach filii</returns>
         public bool CzyObslugaMagazynowa(int filiaId)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WS)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 WSInneRef.WSInne ws = new WSInneRef.WSInne();
                 ws.CookieContainer = CLOgolne.UstawCiacho(ws.Url);
@@ -434,7 +434,7 @@ namespace SelroTro.Zwrotnica
 
         public bool CzyUzywanaNadrzednosc()
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WS)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 WSInneRef.WSInne ws = new WSInneRef.WSInne();
                 ws.CookieContainer = CLOgolne.UstawCiacho(ws.Url);
@@ -449,7 +449,7 @@ namespace SelroTro.Zwrotnica
 
         public bool CzyFiliaJestNadrzedna(int filiaId)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WS)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 WSInneRef.WSInne ws = new WSInneRef.WSInne();
                 ws.CookieContainer = CLOgolne.UstawCiacho(ws.Url);
@@ -472,7 +472,7 @@ namespace SelroTro.Zwrotnica
         /// </summary>
         public List<MotoDB.DanePodmiotu.Models.FiliaDto> GetInformationsAboutCompany()
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WS)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 WSInneRef.WSInne ws = new WSInneRef.WSInne();
                 ws.CookieContainer = CLOgolne.UstawCiacho(ws.Url);
@@ -489,7 +489,7 @@ namespace SelroTro.Zwrotnica
 
         public void ZapiszBlad(string funkcja, string opis, Exception ex)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WS)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 WSInneRef.WSInne ws = new WSInneRef.WSInne();
                 ws.CookieContainer = CLOgolne.UstawCiacho(ws.Url);
@@ -510,7 +510,7 @@ namespace SelroTro.Zwrotnica
         #region Grupowanie cen -> Podgrupy
         public void CreateNew(KsztaltowanieCeny.Repository.Models.SubGroup position)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WS)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 WSInneRef.WSInne ws = new WSInneRef.WSInne();
                 ws.CookieContainer = CLOgolne.UstawCiacho(ws.Url);
@@ -526,7 +526,7 @@ namespace SelroTro.Zwrotnica
         }
         public void EditPosition(KsztaltowanieCeny.Repository.Models.SubGroup position)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WS)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 WSInneRef.WSInne ws = new WSInneRef.WSInne();
                 ws.CookieContainer = CLOgolne.UstawCiacho(ws.Url);
@@ -540,7 +540,7 @@ namespace SelroTro.Zwrotnica
         }
         public KsztaltowanieCeny.Repository.Models.SubGroup[] GetAllSubgroupPositions()
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WS)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 WSInneRef.WSInne ws = new WSInneRef.WSInne();
                 ws.CookieContainer = CLOgolne.UstawCiacho(ws.Url);
@@ -554,7 +554,7 @@ namespace SelroTro.Zwrotnica
         }
         public KsztaltowanieCeny.Repository.Models.SubGroup[] GetAllSubgroupPositions(int idOfParent)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WS)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 WSInneRef.WSInne ws = new WSInneRef.WSInne();
                 ws.CookieContainer = CLOgolne.UstawCiacho(ws.Url);
@@ -568,7 +568,7 @@ namespace SelroTro.Zwrotnica
         }
         public KsztaltowanieCeny.Repository.Models.SubGroup[] GetParentSubgroupPosition()
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WS)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 WSInneRef.WSInne ws = new WSInneRef.WSInne();
                 ws.CookieContainer = CLOgolne.UstawCiacho(ws.Url);
@@ -582,7 +582,7 @@ namespace SelroTro.Zwrotnica
         }
         public void RemoveSubgroupPositions(Int32[] ids)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WS)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 WSInneRef.WSInne ws = new WSInneRef.WSInne();
                 ws.CookieContainer = CLOgolne.UstawCiacho(ws.Url);
@@ -598,7 +598,7 @@ namespace SelroTro.Zwrotnica
         #region Grupowanie cen -> Rotacje
         public void CreateNew(KsztaltowanieCeny.Repository.Models.Rotation position)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WS)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 WSInneRef.WSInne ws = new WSInneRef.WSInne();
                 ws.CookieContainer = CLOgolne.UstawCiacho(ws.Url);
@@ -612,7 +612,7 @@ namespace SelroTro.Zwrotnica
         }
         public void EditPosition(KsztaltowanieCeny.Repository.Models.Rotation position)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WS)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 WSInneRef.WSInne ws = new WSInneRef.WSInne();
                 ws.CookieContainer = CLOgolne.UstawCiacho(ws.Url);
@@ -626,7 +626,7 @@ namespace SelroTro.Zwrotnica
         }
         public KsztaltowanieCeny.Repository.Models.Rotation[] GetAllRotationPositions()
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WS)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 WSInneRef.WSInne ws = new WSInneRef.WSInne();
                 ws.CookieContainer = CLOgolne.UstawCiacho(ws.Url);
@@ -640,7 +640,7 @@ namespace SelroTro.Zwrotnica
         }
         public KsztaltowanieCeny.Repository.Models.Rotation[] GetAllRotationPositions(int idOfSubGroup)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WS)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 WSInneRef.WSInne ws = new WSInneRef.WSInne();
                 ws.CookieContainer = CLOgolne.UstawCiacho(ws.Url);
@@ -654,7 +654,7 @@ namespace SelroTro.Zwrotnica
         }
         public KsztaltowanieCeny.Repository.Models.Rotation[] GetParentRotationPosition()
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WS)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 WSInneRef.WSInne ws = new WSInneRef.WSInne();
                 ws.CookieContainer = CLOgolne.UstawCiacho(ws.Url);
@@ -668,7 +668,7 @@ namespace SelroTro.Zwrotnica
         }
         public void RemoveRotationPositions(Int32[] ids)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WS)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 WSInneRef.WSInne ws = new WSInneRef.WSInne();
                 ws.CookieContainer = CLOgolne.UstawCiacho(ws.Url);
@@ -684,7 +684,7 @@ namespace SelroTro.Zwrotnica
         #region Grupowanie cen -> Przedziały cen
         public void CreateNew(KsztaltowanieCeny.Repository.Models.PriceIntervals position)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WS)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 WSInneRef.WSInne ws = new WSInneRef.WSInne();
                 ws.CookieContainer = CLOgolne.UstawCiacho(ws.Url);
@@ -698,7 +698,7 @@ namespace SelroTro.Zwrotnica
         }
         public void EditPosition(KsztaltowanieCeny.Repository.Models.PriceIntervals position)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WS)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 WSInneRef.WSInne ws = new WSInneRef.WSInne();
                 ws.CookieContainer = CLOgolne.UstawCiacho(ws.Url);
@@ -712,7 +712,7 @@ namespace SelroTro.Zwrotnica
         }
         public KsztaltowanieCeny.Repository.Models.PriceIntervals[] GetAllPriceIntervalsPositions()
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WS)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 WSInneRef.WSInne ws = new WSInneRef.WSInne();
                 ws.CookieContainer = CLOgolne.UstawCiacho(ws.Url);
@@ -726,7 +726,7 @@ namespace SelroTro.Zwrotnica
         }
         public KsztaltowanieCeny.Repository.Models.PriceIntervals[] GetAllPriceIntervalsPositions(int idOfParent)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WS)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 WSInneRef.WSInne ws = new WSInneRef.WSInne();
                 ws.CookieContainer = CLOgolne.UstawCiacho(ws.Url);
@@ -740,7 +740,7 @@ namespace SelroTro.Zwrotnica
         }
         public void RemovePriceIntervalsPositions(Int32[] id)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WS)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 WSInneRef.WSInne ws = new WSInneRef.WSInne();
                 ws.CookieContainer = CLOgolne.UstawCiacho(ws.Url);
@@ -757,7 +757,7 @@ namespace SelroTro.Zwrotnica
         #region Grupowanie Cen -> Grupy
         public void CreateNew(Ogolne.Dto.KsztaltowanieCeny.DiscountGroupDTO position)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WS)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 WSInneRef.WSInne ws = new WSInneRef.WSInne();
                 ws.CookieContainer = CLOgolne.UstawCiacho(ws.Url);
@@ -771,7 +771,7 @@ namespace SelroTro.Zwrotnica
         }
         public void EditPosition(Ogolne.Dto.KsztaltowanieCeny.DiscountGroupDTO position)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WS)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 WSInneRef.WSInne ws = new WSInneRef.WSInne();
                 ws.CookieContainer = CLOgolne.UstawCiacho(ws.Url);
@@ -786,7 +786,7 @@ namespace SelroTro.Zwrotnica
 
         public Ogolne.Dto.KsztaltowanieCeny.DiscountGroupDTO GetPositionByGroupName(string groupName)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WS)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 WSInneRef.WSInne ws = new WSInneRef.WSInne();
                 ws.CookieContainer = CLOgolne.UstawCiacho(ws.Url);
@@ -802,7 +802,7 @@ namespace SelroTro.Zwrotnica
 
         public Ogolne.Dto.KsztaltowanieCeny.DiscountGroupDTO[] GetAllDiscountGroupPositions()
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WS)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 WSInneRef.WSInne ws = new WSInneRef.WSInne();
                 ws.CookieContainer = CLOgolne.UstawCiacho(ws.Url);
@@ -815,7 +815,7 @@ namespace SelroTro.Zwrotnica
         }
         public Ogolne.Dto.KsztaltowanieCeny.DiscountGroupDTO[] GetAllDiscountGroupPositions(int id)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WS)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 WSInneRef.WSInne ws = new WSInneRef.WSInne();
                 ws.CookieContainer = CLOgolne.UstawCiacho(ws.Url);
@@ -828,7 +828,7 @@ namespace SelroTro.Zwrotnica
         }
         public void RemoveDiscountGroupPositions(Int32[] id)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WS)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 WSInneRef.WSInne ws = new WSInneRef.WSInne();
                 ws.CookieContainer = CLOgolne.UstawCiacho(ws.Url);
@@ -844,7 +844,7 @@ namespace SelroTro.Zwrotnica
         #region Grupowanie cen -> Artykuły
         public Ogolne.Dto.KsztaltowanieCeny.ArticleDTO[] AllPositionsArticle(Ogolne.Dto.KsztaltowanieCeny.FiltersDTO filters)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WS)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 WSInneRef.WSInne ws = new WSInneRef.WSInne();
                 ws.CookieContainer = CLOgolne.UstawCiacho(ws.Url);
@@ -862,7 +862,7 @@ namespace SelroTro.Zwrotnica
         }
         public Ogolne.Dto.KsztaltowanieCeny.ArticleDTO[] GetAllArticles(int warehouseID)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WS)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 WSInneRef.WSInne ws = new WSInneRef.WSInne();
                 ws.CookieContainer = CLOgolne.UstawCiacho(ws.Url);
@@ -875,7 +875,7 @@ namespace SelroTro.Zwrotnica
         }
         public Ogolne.Dto.KsztaltowanieCeny.ArticleDTO[] GetAssignedArticles(string position, Int32[] articleIds = null)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WS)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 WSInneRef.WSInne ws = new WSInneRef.WSInne();
                 ws.CookieContainer = CLOgolne.UstawCiacho(ws.Url);
@@ -888,7 +888,7 @@ namespace SelroTro.Zwrotnica
         }
         public Ogolne.Dto.KsztaltowanieCeny.ArticleDTO[] GetNotAssignedArticles(Ogolne.Dto.KsztaltowanieCeny.FiltersDTO filters)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WS)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 WSInneRef.WSInne ws = new WSInneRef.WSInne();
                 ws.CookieContainer = CLOgolne.UstawCiacho(ws.Url);
@@ -901,7 +901,7 @@ namespace SelroTro.Zwrotnica
         }
         public SelroTro.Ogolne.Dto.KsztaltowanieCeny.PriceDTO[] GetArticleByID(int[] articleId, int warehouseID, string position)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WS)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 WSInneRef.WSInne ws = new WSInneRef.WSInne();
                 ws.CookieContainer = CLOgolne.UstawCiacho(ws.Url);
@@ -915,7 +915,7 @@ namespace SelroTro.Zwrotnica
 
         public string[] ListOfArticlesRotations()
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WS)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 WSInneRef.WSInne ws = new WSInneRef.WSInne();
                 ws.CookieContainer = CLOgolne.UstawCiacho(ws.Url);
@@ -933,7 +933,7 @@ namespace SelroTro.Zwrotnica
         /// </summary>
         public void CreateNew(List<KsztaltowanieCeny.Repository.Models.ArticleGroup> position)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WS)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 WSInneRef.WSInne ws = new WSInneRef.WSInne();
                 ws.CookieContainer = CLOgolne.UstawCiacho(ws.Url);
@@ -955,7 +955,7 @@ namespace SelroTro.Zwrotnica
         /// </summary>
         public void CreateNew(KsztaltowanieCeny.Repository.Models.ArticleGroup position)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WS)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 WSInneRef.WSInne ws = new WSInneRef.WSInne();
                 ws.CookieContainer = CLOgolne.UstawCiacho(ws.Url);
@@ -969,7 +969,7 @@ namespace SelroTro.Zwrotnica
         }
         public void EditPosition(KsztaltowanieCeny.Repository.Models.ArticleGroup position)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WS)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 WSInneRef.WSInne ws = new WSInneRef.WSInne();
                 ws.CookieContainer = CLOgolne.UstawCiacho(ws.Url);
@@ -983,7 +983,7 @@ namespace SelroTro.Zwrotnica
         }
         public KsztaltowanieCeny.Repository.Models.ArticleGroup[] GetAllArticleGroupPositions()
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WS)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 WSInneRef.WSInne ws = new WSInneRef.WSInne();
                 ws.CookieContainer = CLOgolne.UstawCiacho(ws.Url);
@@ -997,7 +997,7 @@ namespace SelroTro.Zwrotnica
         }
         public KsztaltowanieCeny.Repository.Models.ArticleGroup[] GetAllArticleGroupPositions(int idOfParent)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WS)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 WSInneRef.WSInne ws = new WSInneRef.WSInne();
                 ws.CookieContainer = CLOgolne.UstawCiacho(ws.Url);
@@ -1011,7 +1011,7 @@ namespace SelroTro.Zwrotnica
         }
         public void RemoveArticleGroupPositions(Int32[] id)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WS)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 WSInneRef.WSInne ws = new WSInneRef.WSInne();
                 ws.CookieContainer = CLOgolne.UstawCiacho(ws.Url);
@@ -1027,7 +1027,7 @@ namespace SelroTro.Zwrotnica
         #region Grupowanie Cen
         public KsztaltowanieCeny.Repository.Models.ArticleGroup[] GetAllPositions()
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WS)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 WSInneRef.WSInne ws = new WSInneRef.WSInne();
                 ws.CookieContainer = CLOgolne.UstawCiacho(ws.Url);
@@ -1041,7 +1041,7 @@ namespace SelroTro.Zwrotnica
         }
         public void RemovePositions(int[] ids, string name)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WS)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 WSInneRef.WSInne ws = new WSInneRef.WSInne();
                 ws.CookieContainer = CLOgolne.UstawCiacho(ws.Url);
@@ -1057,7 +1057,7 @@ namespace SelroTro.Zwrotnica
         }
         public KsztaltowanieCeny.Repository.Models.Rotation[] GetRotations()
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WS)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 WSInneRef.WSInne ws = new WSInneRef.WSInne();
                 ws.CookieContainer = CLOgolne.UstawCiacho(ws.Url);
@@ -1073,7 +1073,7 @@ namespace SelroTro.Zwrotnica
         }
         public SelroTro.Ogolne.Dto.KsztaltowanieCeny.DiscountGroupDTO[] GetDiscountGroups()
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WS)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 WSInneRef.WSInne ws = new WSInneRef.WSInne();
                 ws.CookieContainer = CLOgolne.UstawCiacho(ws.Url);
@@ -1088,7 +1088,7 @@ namespace SelroTro.Zwrotnica
         }
         public KsztaltowanieCeny.Repository.Models.SubGroup[] GetSubDiscountGroups()
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WS)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 WSInneRef.WSInne ws = new WSInneRef.WSInne();
                 ws.CookieContainer = CLOgolne.UstawCiacho(ws.Url);
@@ -1104,7 +1104,7 @@ namespace SelroTro.Zwrotnica
         }
         public KsztaltowanieCeny.Repository.Models.PriceIntervals[] GetPriceIntervals()
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WS)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 WSInneRef.WSInne ws = new WSInneRef.WSInne();
                 ws.CookieContainer = CLOgolne.UstawCiacho(ws.Url);
@@ -1120,7 +1120,7 @@ namespace SelroTro.Zwrotnica
         }
         public KsztaltowanieCeny.Repository.Models.PriceIntervals[] GetPositionsByDiscountGroup(int id)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WS)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 WSInneRef.WSInne ws = new WSInneRef.WSInne();
                 ws.CookieContainer = CLOgolne.UstawCiacho(ws.Url);
@@ -1134,7 +1134,7 @@ namespace SelroTro.Zwrotnica
         }
         public void RemoveSavedArticleGroupPositions(List<KsztaltowanieCeny.Repository.Models.ArticleGroup> result, List<KsztaltowanieCeny.Repository.Models.ArticleGroup> alreadySavedInDB)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WS)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 WSInneRef.WSInne ws = new WSInneRef.WSInne();
                 ws.CookieContainer = CLOgolne.UstawCiacho(ws.Url);
@@ -1166,7 +1166,7 @@ namespace SelroTro.Zwrotnica
         /// </summary>
         public void CreateNew(KsztaltowanieCeny.Repository.Models.History.HistoryBase h)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WS)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 WSInneRef.WSInne ws = new WSInneRef.WSInne();
                 ws.CookieContainer = CLOgolne.UstawCiacho(ws.Url);
@@ -1183,7 +1183,7 @@ namespace SelroTro.Zwrotnica
         /// </summary>
         public void CreateNew(KsztaltowanieCeny.Repository.Models.History.HistoryBase[] h)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WS)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 WSInneRef.WSInne ws = new WSInneRef.WSInne();
                 ws.CookieContainer = CLOgolne.UstawCiacho(ws.Url);
@@ -1197,7 +1197,7 @@ namespace SelroTro.Zwrotnica
         }
         public void Edit(KsztaltowanieCeny.Repository.Models.History.HistoryBase h)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WS)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 WSInneRef.WSInne ws = new WSInneRef.WSInne();
                 ws.CookieContainer = CLOgolne.UstawCiacho(ws.Url);
@@ -1211,7 +1211,7 @@ namespace SelroTro.Zwrotnica
         }
         public IEnumerable<KsztaltowanieCeny.Repository.Models.History.HistoryBase> GetAllPositions(IEnumerable<string> changesID)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WS)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 WSInneRef.WSInne ws = new WSInneRef.WSInne();
                 ws.CookieContainer = CLOgolne.UstawCiacho(ws.Url);
@@ -1227,7 +1227,7 @@ namespace SelroTro.Zwrotnica
         }
         public IEnumerable<KsztaltowanieCeny.Repository.Models.History.HistoryBase> GetAllPositions(string change)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WS)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 WSInneRef.WSInne ws = new WSInneRef.WSInne();
                 ws.CookieContainer = CLOgolne.UstawCiacho(ws.Url);
@@ -1243,7 +1243,7 @@ namespace SelroTro.Zwrotnica
         }
         public IEnumerable<KsztaltowanieCeny.Repository.Models.History.HistorySimple> GetAllPositionsSimpleView(KsztaltowanieCeny.Repository.Models.History.HistoryFilters filter)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WS)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 WSInneRef.WSInne ws = new WSInneRef.WSInne();
                 ws.CookieContainer = CLOgolne.UstawCiacho(ws.Url);
@@ -1260,7 +1260,7 @@ namespace SelroTro.Zwrotnica
         }
         public List<string> TestDokumentowBezPozycji()
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WS)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 WSInneRef.WSInne ws = new WSInneRef.WSInne();
                 ws.CookieContainer = CLOgolne.UstawCiacho(ws.Url);
@@ -1275,7 +1275,7 @@ namespace SelroTro.Zwrotnica
         }
         public void RevertChanges(IEnumerable<int> articles, int userID, string changeID)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WS)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 WSInneRef.WSInne ws = new WSInneRef.WSInne();
                 ws.CookieContainer = CLOgolne.UstawCiacho(ws.Url);
@@ -1291,7 +1291,7 @@ namespace SelroTro.Zwrotnica
         }
         public void RevertChanges(IEnumerable<string> changeID, int userID)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WS)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 WSInneRef.WSInne ws = new WSInneRef.WSInne();
                 ws.CookieContainer = CLOgolne.UstawCiacho(ws.Url);
@@ -1310,7 +1310,7 @@ namespace SelroTro.Zwrotnica
         }
         public void SavePricesToHistory(Ogolne.Dto.KsztaltowanieCeny.FiltersDTO filter, int userID)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WS)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 WSInneRef.WSInne ws = new WSInneRef.WSInne();
                 ws.CookieContainer = CLOgolne.UstawCiacho(ws.Url);
@@ -1327,7 +1327,7 @@ namespace SelroTro.Zwrotnica
         }
         public void SaveNewPrices(Ogolne.Dto.KsztaltowanieCeny.FiltersDTO filter)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WS)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 WSInneRef.WSInne ws = new WSInneRef.WSInne();
                 ws.CookieContainer = CLOgolne.UstawCiacho(ws.Url);
@@ -1347,7 +1347,7 @@ namespace SelroTro.Zwrotnica
         /// </summary>
         public void ChangePrice(KsztaltowanieCeny.Repository.Models.PriceGeneratorDictionary[] priceList)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WS)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 WSInneRef.WSInne ws = new WSInneRef.WSInne();
                 ws.CookieContainer = CLOgolne.UstawCiacho(ws.Url);
@@ -1361,7 +1361,7 @@ namespace SelroTro.Zwrotnica
         }
         public void ReverPriceChange(IEnumerable<string> changesIDs)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WS)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 WSInneRef.WSInne ws = new WSInneRef.WSInne();
                 ws.CookieContainer = CLOgolne.UstawCiacho(ws.Url);
@@ -1380,7 +1380,7 @@ namespace SelroTro.Zwrotnica
         }
         public void ReverPriceChange(string dictionaryChanges)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WS)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 WSInneRef.WSInne ws = new WSInneRef.WSInne();
                 ws.CookieContainer = CLOgolne.UstawCiacho(ws.Url);
@@ -1399,7 +1399,7 @@ namespace SelroTro.Zwrotnica
         #region Predefiniowane zniżki
         public void CreateNew(KsztaltowanieCeny.Repository.Models.DiscountRange position)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WS)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 WSInneRef.WSInne ws = new WSInneRef.WSInne();
                 ws.CookieContainer = CLOgolne.UstawCiacho(ws.Url);
@@ -1416,7 +1416,7 @@ namespace SelroTro.Zwrotnica
         }
         public void EditPosition(KsztaltowanieCeny.Repository.Models.DiscountRange position)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WS)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 WSInneRef.WSInne ws = new WSInneRef.WSInne();
                 ws.CookieContainer = CLOgolne.UstawCiacho(ws.Url);
@@ -1430,7 +1430,7 @@ namespace SelroTro.Zwrotnica
         }
         public KsztaltowanieCeny.Repository.Models.DiscountRange GetPositionDiscountRange(DiscoutGroupPosition position)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WS)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 WSInneRef.WSInne ws = new WSInneRef.WSInne();
                 ws.CookieContainer = CLOgolne.UstawCiacho(ws.Url);
@@ -1447,7 +1447,7 @@ namespace SelroTro.Zwrotnica
         }
         public KsztaltowanieCeny.Repository.Models.DiscountRange[] GetAllDiscountRangePositions()
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WS)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 WSInneRef.WSInne ws = new WSInneRef.WSInne();
                 ws.CookieContainer = CLOgolne.UstawCiacho(ws.Url);
@@ -1461,7 +1461,7 @@ namespace SelroTro.Zwrotnica
         }
         public void RemovePositionDiscountRange(int id)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WS)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 WSInneRef.WSInne ws = new WSInneRef.WSInne();
                 ws.CookieContainer = CLOgolne.UstawCiacho(ws.Url);
@@ -1490,7 +1490,7 @@ namespace SelroTro.Zwrotnica
         /// </summary>
         public decimal GetPriceModifier()
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WS)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 WSInneRef.WSInne ws = new WSInneRef.WSInne();
                 ws.CookieContainer = CLOgolne.UstawCiacho(ws.Url);
@@ -1507,7 +1507,7 @@ namespace SelroTro.Zwrotnica
         /// </summary>
         public void SavePriceModifier(decimal newValue)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WS)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 WSInneRef.WSInne ws = new WSInneRef.WSInne();
                 ws.CookieContainer = CLOgolne.UstawCiacho(ws.Url);
@@ -1523,7 +1523,7 @@ namespace SelroTro.Zwrotnica
         #region Printer
         public void SaveLabelForFuturePrint(PrintLabel pl)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WS)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 WSInneRef.WSInne ws = new WSInneRef.WSInne();
                 ws.CookieContainer = CLOgolne.UstawCiacho(ws.Url);
@@ -1538,7 +1538,7 @@ namespace SelroTro.Zwrotnica
         }
         public PrintArticleDAO GetArticleDetails(int articleId)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WS)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 WSInneRef.WSInne ws = new WSInneRef.WSInne();
                 ws.CookieContainer = CLOgolne.UstawCiacho(ws.Url);
@@ -1553,7 +1553,7 @@ namespace SelroTro.Zwrotnica
         }
         public List<BarcodeResult> GetBarcodesFromDB(int[] artIds)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WS)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 WSInneRef.WSInne ws = new WSInneRef.WSInne();
                 ws.CookieContainer = CLOgolne.UstawCiacho(ws.Url);
@@ -1568,7 +1568,7 @@ namespace SelroTro.Zwrotnica
         }
         public List<PrintLabelView> GetAllLabelsForPrint()
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WS)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 WSInneRef.WSInne ws = new WSInneRef.WSInne();
                 ws.CookieContainer = CLOgolne.UstawCiacho(ws.Url);
@@ -1583,7 +1583,7 @@ namespace SelroTro.Zwrotnica
         }
         public void RemovePrintedLabels(PrintLabel pl)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WS)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 WSInneRef.WSInne ws = new WSInneRef.WSInne();
                 ws.CookieContainer = CLOgolne.UstawCiacho(ws.Url);
@@ -1599,7 +1599,7 @@ namespace SelroTro.Zwrotnica
 
         public SelroTro.Ogolne.Models.OperatingSystems CheckIfUserInTableOperationSystem()
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WS)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 WSInneRef.WSInne ws = new WSInneRef.WSInne();
                 ws.CookieContainer = CLOgolne.UstawCiacho(ws.Url);
@@ -1622,7 +1622,7 @@ namespace SelroTro.Zwrotnica
         /// </summary>
         public void DodajZaliczke(MotoCls.WplaconaZaliczka wplaconaZaliczka)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WS)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 WSInneRef.WSInne ws = new WSInneRef.WSInne();
                 // 36,000,000 ms is 10 hours. All four advance-payment calls in this region use the
@@ -1639,7 +1639,7 @@ namespace SelroTro.Zwrotnica
 
         public MotoCls.WplaconaZaliczka ZwrocZaliczkeDlaPozycji(int pozId)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WS)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 WSInneRef.WSInne ws = new WSInneRef.WSInne();
                 ws.Timeout = 36000000;
@@ -1656,7 +1656,7 @@ namespace SelroTro.Zwrotnica
 
         public List<MotoCls.WplaconaZaliczka> ZwrocZaliczkeDlaDokumentu(int dokId, string rodzajDok)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WS)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 WSInneRef.WSInne ws = new WSInneRef.WSInne();
                 ws.Timeout = 36000000;
@@ -1673,7 +1673,7 @@ namespace SelroTro.Zwrotnica
 
         public void RozliczZaliczke(int dokId)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WS)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 WSInneRef.WSInne ws = new WSInneRef.WSInne();
                 ws.Timeout = 36000000;
@@ -1691,7 +1691,7 @@ namespace SelroTro.Zwrotnica
 
         public void CreateHTMLDocumentAndSaveToDB(int docId, string type)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WS)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 WSInneRef.WSInne ws = new WSInneRef.WSInne();
                 ws.CookieContainer = CLOgolne.UstawCiacho(ws.Url);
@@ -1709,7 +1709,7 @@ namespace SelroTro.Zwrotnica
 
         public PrintTemplateDTO GetInvoicePrintTemplate()
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WS)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 WSInneRef.WSInne ws = new WSInneRef.WSInne();
                 ws.CookieContainer = CLOgolne.UstawCiacho(ws.Url);
@@ -1726,7 +1726,7 @@ namespace SelroTro.Zwrotnica
 
         public void UpdateInvoicePrintTemplate(PrintTemplateDTO printDTO)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WS)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 WSInneRef.WSInne ws = new WSInneRef.WSInne();
                 ws.CookieContainer = CLOgolne.UstawCiacho(ws.Url);
@@ -1741,7 +1741,7 @@ namespace SelroTro.Zwrotnica
 
         public List<string> ReturnEksternalServicesConfig()
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WS)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 WSInneRef.WSInne ws = new WSInneRef.WSInne();
                 ws.CookieContainer = CLOgolne.UstawCiacho(ws.Url);
@@ -1756,7 +1756,7 @@ namespace SelroTro.Zwrotnica
         }
         public string GetHtml(string documentId)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WS)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 WSInneRef.WSInne ws = new WSInneRef.WSInne();
                 ws.CookieContainer = CLOgolne.UstawCiacho(ws.Url);
@@ -1770,7 +1770,7 @@ namespace SelroTro.Zwrotnica
         }
         public string GetDocumentNumber(string documentId)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WS)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 WSInneRef.WSInne ws = new WSInneRef.WSInne();
                 ws.CookieContainer = CLOgolne.UstawCiacho(ws.Url);
@@ -1788,7 +1788,7 @@ namespace SelroTro.Zwrotnica
         /// </summary>
         public string CreateDocumentHtml(int docId, string type, string templateConfig = "", string rodzajWydruku = "R", bool showInRealTime = false)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WS)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 WSInneRef.WSInne ws = new WSInneRef.WSInne();
                 ws.CookieContainer = CLOgolne.UstawCiacho(ws.Url);

@@ -15,7 +15,7 @@ using SelroTro.Ogolne;
 namespace SelroTro.Zwrotnica
 {
 	/// <summary>
-	/// Every public method picks its route at call time. When CLOgolne.KierunekDane is Http, it
+	/// Every public method picks its route at call time. When CLOgolne.KierunekDane is WebSerwis, it
 	/// calls the WSInne web service and maps the proxy types to and from the shared entity types.
 	/// Otherwise it calls the database command classes directly with the caller's objects and needs
 	/// no mapping. Both branches have to keep the same return contract.
@@ -48,7 +48,7 @@ namespace SelroTro.Zwrotnica
 		///<returns>Product</returns>
 		public PBR.Integrations.BaseLinker.Common.Entities.Product GetProductFromDB(int art_id = 0)
 		{
-			if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.Http)
+			if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
 			{
 				var ws = new SelroTro.Zwrotnica.WSInneRef.WSInne();
 				// The proxy is created fresh for each call and has no cookies of its own. The
@@ -73,7 +73,7 @@ namespace SelroTro.Zwrotnica
 		///<returns>Lista Product</returns>
 		public List<PBR.Integrations.BaseLinker.Common.Entities.Product> GetProductsFromDB(System.Collections.Generic.List<int> art_ids)
 		{
-			if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.Http)
+			if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
 			{
 				var ws = new SelroTro.Zwrotnica.WSInneRef.WSInne();
 				ws.CookieContainer = CLOgolne.UstawCiacho(ws.Url);
@@ -96,7 +96,7 @@ namespace SelroTro.Zwrotnica
 		///<returns>Lista Product</returns>
 		public List<PBR.Integrations.BaseLinker.Common.Entities.Product> GetProductsFromDB(System.Collections.Generic.List<string> skus)
 		{
-			if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.Http)
+			if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
 			{
 				var ws = new SelroTro.Zwrotnica.WSInneRef.WSInne();
 				ws.CookieContainer = CLOgolne.UstawCiacho(ws.Url);
@@ -118,7 +118,7 @@ namespace SelroTro.Zwrotnica
 		///<returns>Obiekt ArticlePriceDetails</returns>
 		public PBR.Integrations.BaseLinker.Common.Entities.ArticlePriceDetails GetPriceDetails(string prefiksIndeks)
 		{
-			if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.Http)
+			if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
 			{
 				var ws = new SelroTro.Zwrotnica.WSInneRef.WSInne();
 				ws.CookieContainer = CLOgolne.UstawCiacho(ws.Url);
@@ -133,7 +133,7 @@ namespace SelroTro.Zwrotnica
 
 		public decimal GetPrices(int filia_id, string PrefixIndex, int kontrId, char wyliczanie_ujemnego_rabatu, int nrWaluty)
 		{
-			if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.Http)
+			if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
 			{
 				var ws = new SelroTro.Zwrotnica.WSInneRef.WSInne();
 				ws.CookieContainer = CLOgolne.UstawCiacho(ws.Url);
@@ -160,7 +160,7 @@ namespace SelroTro.Zwrotnica
 		///<returns>Słownik prefiksów (klucze) i rabatów (wartości)</returns>
 		public Dictionary<string, decimal> GetProductPrefixRate()
 		{
-			if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.Http)
+			if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
 			{
 				var ws = new SelroTro.Zwrotnica.WSInneRef.WSInne();
 				ws.CookieContainer = CLOgolne.UstawCiacho(ws.Url);
@@ -194,7 +194,7 @@ namespace SelroTro.Zwrotnica
 		///<returns>List of Article_BaseLinker</returns>
 		public List<ArticleBaseLinker> GetArticle_BaseLinkerCommand()
 		{
-			if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.Http)
+			if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
 			{
 				var ws = new SelroTro.Zwrotnica.WSInneRef.WSInne();
 				ws.CookieContainer = CLOgolne.UstawCiacho(ws.Url);
@@ -219,7 +219,7 @@ namespace SelroTro.Zwrotnica
 		///<returns>ArticleBaseLinker List</returns>
 		public List<ArticleBaseLinker> GetArticle_BaseLinkerPageCommand(ArticleBaseLinkerSearchCriteria searchCriteria, int pageIndex, int rowsToReturn, List<SortDescriptor> sortings, CacheType cacheType)
 		{
-			if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.Http)
+			if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
 			{
 				var ws = new SelroTro.Zwrotnica.WSInneRef.WSInne();
 				ws.CookieContainer = CLOgolne.UstawCiacho(ws.Url);
@@ -250,7 +250,7 @@ namespace SelroTro.Zwrotnica
 		///<returns>Liczba rekordów</returns>
 		public int GetArticle_BaseLinkerCountCommand()
 		{
-			if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.Http)
+			if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
 			{
 				var ws = new SelroTro.Zwrotnica.WSInneRef.WSInne();
 				ws.CookieContainer = CLOgolne.UstawCiacho(ws.Url);
@@ -269,7 +269,7 @@ namespace SelroTro.Zwrotnica
 		///<returns>int</returns>
 		public int DeleteArticle_BaseLinkerCommand(int artId)
 		{
-			if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.Http)
+			if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
 			{
 				var ws = new SelroTro.Zwrotnica.WSInneRef.WSInne();
 				ws.CookieContainer = CLOgolne.UstawCiacho(ws.Url);
@@ -288,7 +288,7 @@ namespace SelroTro.Zwrotnica
 		///<returns>int</returns>
 		public int InsertOrUpdateArticle_BaseLinkerCommand(ArticleBaseLinkerBase param, bool update = true)
 		{
-			if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.Http)
+			if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
 			{
 				var ws = new SelroTro.Zwrotnica.WSInneRef.WSInne();
 				ws.CookieContainer = CLOgolne.UstawCiacho(ws.Url);
@@ -310,7 +310,7 @@ namespace SelroTro.Zwrotnica
 		///<returns>Obiekt artykułu - może być null, jeśli nie znaleziono podanego artykułu</returns>
 		public ArticleBaseLinkerBase GetSingleArticle_BaseLinkerCommand(int articleId)
 		{
-			if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.Http)
+			if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
 			{
 				var ws = new SelroTro.Zwrotnica.WSInneRef.WSInne();
 				ws.CookieContainer = CLOgolne.UstawCiacho(ws.Url);
@@ -329,7 +329,7 @@ namespace SelroTro.Zwrotnica
 		///<returns>Obiekt artykułu - może być null, jeśli nie znaleziono podanego artykułu</returns>
 		public ArticleBaseLinkerBase GetSingleArticleBySKU_BaseLinkerCommand(string sku)
 		{
-			if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.Http)
+			if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
 			{
 				var ws = new SelroTro.Zwrotnica.WSInneRef.WSInne();
 				ws.CookieContainer = CLOgolne.UstawCiacho(ws.Url);
@@ -348,7 +348,7 @@ namespace SelroTro.Zwrotnica
 		///<returns>Konfiguracja przechowywana jako ciąg JSON, może mieć wartość null, jeśli nie znaleziono artykułu lub brak konfiguracji (jeszcze nie zapisana)</returns>
 		public string GetSingleArticleStockConfig_BaseLinkerCommand(int articleId)
 		{
-			if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.Http)
+			if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
 			{
 				var ws = new SelroTro.Zwrotnica.WSInneRef.WSInne();
 				ws.CookieContainer = CLOgolne.UstawCiacho(ws.Url);
@@ -368,7 +368,7 @@ namespace SelroTro.Zwrotnica
 		///<returns>Ilość rekordów, które zostały zaktualizowane</returns>
 		public int SetSingleArticleStockConfig_BaseLinkerCommand(int articleId, string jsonConfig)
 		{
-			if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.Http)
+			if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
 			{
 				var ws = new SelroTro.Zwrotnica.WSInneRef.WSInne();
 				ws.CookieContainer = CLOgolne.UstawCiacho(ws.Url);
@@ -389,7 +389,7 @@ namespace SelroTro.Zwrotnica
 		///<returns>int</returns>
 		public int ClearArticle_BaseLinkerCommand(ArticleBaseLinkerBase param)
 		{
-			if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.Http)
+			if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
 			{
 				var ws = new SelroTro.Zwrotnica.WSInneRef.WSInne();
 				ws.CookieContainer = CLOgolne.UstawCiacho(ws.Url);
@@ -410,7 +410,7 @@ namespace SelroTro.Zwrotnica
 		///<returns>Identyfikatory produktów BaseLinker</returns>
 		public List<string> GetBaseLinkerProductsIds(int pageIndex, int pageSize = 1000)
 		{
-			if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.Http)
+			if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
 			{
 				var ws = new SelroTro.Zwrotnica.WSInneRef.WSInne();
 				ws.CookieContainer = CLOgolne.UstawCiacho(ws.Url);
@@ -431,7 +431,7 @@ namespace SelroTro.Zwrotnica
 		///<returns>List of warehouses</returns>
 		public System.Collections.Generic.List<Warehouse> GetLocalWarehouses()
 		{
-			if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.Http)
+			if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
 			{
 				var ws = new SelroTro.Zwrotnica.WSInneRef.WSInne();
 				ws.CookieContainer = CLOgolne.UstawCiacho(ws.Url);
@@ -450,7 +450,7 @@ namespace SelroTro.Zwrotnica
 		///<returns>List of warehouses</returns>
 		public System.Collections.Generic.List<Warehouse> GetAlternativeProvidersWarehouses()
 		{
-			if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.Http)
+			if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
 			{
 				var ws = new SelroTro.Zwrotnica.WSInneRef.WSInne();
 				ws.CookieContainer = CLOgolne.UstawCiacho(ws.Url);
@@ -468,7 +468,7 @@ namespace SelroTro.Zwrotnica
 		///<returns>List of warehouses</returns>
 		public System.Collections.Generic.List<Warehouse> GetSelroTroWarehouses()
 		{
-			if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.Http)
+			if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
 			{
 				var ws = new SelroTro.Zwrotnica.WSInneRef.WSInne();
 				ws.CookieContainer = CLOgolne.UstawCiacho(ws.Url);
@@ -489,7 +489,7 @@ namespace SelroTro.Zwrotnica
 		///<returns>Dictionary&lt;string, int&gt;, gdzie identyfikatorem magazynu jest klucz a ilość to wartość</returns>
 		public Dictionary<string, int> GetStocks(List<Warehouse> warehouses, string article_id, StoreType storeType)
 		{
-			if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.Http)
+			if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
 			{
 				var ws = new SelroTro.Zwrotnica.WSInneRef.WSInne();
 				ws.CookieContainer = CLOgolne.UstawCiacho(ws.Url);
@@ -520,7 +520,7 @@ namespace SelroTro.Zwrotnica
 		///<returns>Dictionary&lt;int, string&gt;, klucz -> identyfikator profilu rabatu, string => nazwa profilu rabatu</returns>
 		public Dictionary<int, string> GetDiscountProfileNames()
 		{
-			if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.Http)
+			if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
 			{
 				var ws = new SelroTro.Zwrotnica.WSInneRef.WSInne();
 				ws.CookieContainer = CLOgolne.UstawCiacho(ws.Url);
@@ -538,7 +538,7 @@ namespace SelroTro.Zwrotnica
 
 		public void SaveSettings(Dictionary<string, object> newSettings)
 		{
-			if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.Http)
+			if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
 			{
 				var ws = new SelroTro.Zwrotnica.WSInneRef.WSInne();
 				ws.CookieContainer = CLOgolne.UstawCiacho(ws.Url);
@@ -556,7 +556,7 @@ namespace SelroTro.Zwrotnica
 
 		public object GetSetting(string nameOfEcommerceSettingsPublicProperty)
 		{
-			if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.Http)
+			if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
 			{
 				var ws = new SelroTro.Zwrotnica.WSInneRef.WSInne();
 				ws.CookieContainer = CLOgolne.UstawCiacho(ws.Url);
@@ -572,7 +572,7 @@ namespace SelroTro.Zwrotnica
 
 		public void SetSetting(string nameOfEcommerceSettingsPublicProperty, object value)
 		{
-			if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.Http)
+			if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
 			{
 				var ws = new SelroTro.Zwrotnica.WSInneRef.WSInne();
 				ws.CookieContainer = CLOgolne.UstawCiacho(ws.Url);
@@ -593,7 +593,7 @@ namespace SelroTro.Zwrotnica
 		///<returns>Array of contractor ids</returns>
 		public int[] GetContractorIdsByNip(string nip)
 		{
-			if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.Http)
+			if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
 			{
 				var ws = new SelroTro.Zwrotnica.WSInneRef.WSInne();
 				ws.CookieContainer = CLOgolne.UstawCiacho(ws.Url);
@@ -611,7 +611,7 @@ namespace SelroTro.Zwrotnica
 		///<returns>Tablica ArticleBaseLinker</returns>
 		public ArticleBaseLinker[] GetAllArticlesConnectedWithBaseLinker()
 		{
-			if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.Http)
+			if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
 			{
 				var ws = new SelroTro.Zwrotnica.WSInneRef.WSInne();
 				ws.CookieContainer = CLOgolne.UstawCiacho(ws.Url);
@@ -629,7 +629,7 @@ namespace SelroTro.Zwrotnica
 		///<returns>Tablica ArticleBaseLinker</returns>
 		public ArticleBaseLinker[] GetAllBaseLinkerArticlesWithSKU()
 		{
-			if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.Http)
+			if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
 			{
 				var ws = new SelroTro.Zwrotnica.WSInneRef.WSInne();
 				ws.CookieContainer = CLOgolne.UstawCiacho(ws.Url);
@@ -648,7 +648,7 @@ namespace SelroTro.Zwrotnica
 		///<returns>Array of contractor ids</returns>
 		public int[] GetContractorIdsByShortName(string shortName)
 		{
-			if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.Http)
+			if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
 			{
 				var ws = new SelroTro.Zwrotnica.WSInneRef.WSInne();
 				ws.CookieContainer = CLOgolne.UstawCiacho(ws.Url);
@@ -667,7 +667,7 @@ namespace SelroTro.Zwrotnica
 		///<returns>Tekst błędów walidacji oddzielonych znakiem końca wiersza</returns>
 		public string ValidateForCreate(SelroTro.MotoCls.Models.Contractor.Contractor contractor)
 		{
-			if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.Http)
+			if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
 			{
 				var ws = new SelroTro.Zwrotnica.WSInneRef.WSInne();
 				ws.CookieContainer = CLOgolne.UstawCiacho(ws.Url);
@@ -688,7 +688,7 @@ namespace SelroTro.Zwrotnica
 		///<returns>Tablica ArticleBaseLinker</returns>
 		public ArticleBaseLinker[] GetBaseLinkerArticlesForGivenProducts(int[] productsIds)
 		{
-			if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.Http)
+			if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
 			{
 				var ws = new SelroTro.Zwrotnica.WSInneRef.WSInne();
 				ws.CookieContainer = CLOgolne.UstawCiacho(ws.Url);
@@ -707,7 +707,7 @@ namespace SelroTro.Zwrotnica
 		///<returns>Utworzony kontrahent</returns>
 		public SelroTro.MotoCls.Models.Contractor.ContractorExtendedInfo CreateNewContractorExtended(SelroTro.MotoCls.Models.Contractor.Contractor contractor)
 		{
-			if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.Http)
+			if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
 			{
 				var ws = new SelroTro.Zwrotnica.WSInneRef.WSInne();
 				ws.CookieContainer = CLOgolne.UstawCiacho(ws.Url);
@@ -739,7 +739,7 @@ namespace SelroTro.Zwrotnica
 			// The contractor is loaded through its own routed call before the branch. The local
 			// command needs the full Contractor object, while the web service takes only the id.
 			var contractor = GetContractorById(contractorId);
-			if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.Http)
+			if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
 			{
 				var ws = new SelroTro.Zwrotnica.WSInneRef.WSInne();
 				ws.CookieContainer = CLOgolne.UstawCiacho(ws.Url);
@@ -762,7 +762,7 @@ namespace SelroTro.Zwrotnica
 			// Lock info is read first through its own routed call and then passed to both
 			// branches. A null contractorInfo throws here before any routing happens.
 			var contractorLockInfo = GetContractorLockInfo(contractorInfo.Id);
-			if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.Http)
+			if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
 			{
 				var ws = new SelroTro.Zwrotnica.WSInneRef.WSInne();
 				ws.CookieContainer = CLOgolne.UstawCiacho(ws.Url);
@@ -786,7 +786,7 @@ namespace SelroTro.Zwrotnica
 		///<returns>OrderProcessingDocumentNumbers</returns>
 		public PBR.Integrations.BaseLinker.Common.Entities.OrderProcessingDocumentNumbers UpdateDocumentXExternalReservation(PBR.Integrations.BaseLinker.Common.Entities.OrderProcessingDocumentNumbers processingNumbers)
 		{
-			if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.Http)
+			if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
 			{
 				var ws = new SelroTro.Zwrotnica.WSInneRef.WSInne();
 				ws.CookieContainer = CLOgolne.UstawCiacho(ws.Url);
@@ -808,7 +808,7 @@ namespace SelroTro.Zwrotnica
 		///<returns>OrderProcessingDocumentNumbers</returns>
 		public PBR.Integrations.BaseLinker.Common.Entities.OrderProcessingDocumentNumbers UpdateDocumentXExternal(PBR.Integrations.BaseLinker.Common.Entities.OrderProcessingDocumentNumbers processingNumbers)
 		{
-			if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.Http)
+			if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
 			{
 				var ws = new SelroTro.Zwrotnica.WSInneRef.WSInne();
 				ws.CookieContainer = CLOgolne.UstawCiacho(ws.Url);
@@ -828,7 +828,7 @@ namespace SelroTro.Zwrotnica
 		///<returns>Tablica OrderProcessingDocumentNumbers</returns>
 		public PBR.Integrations.BaseLinker.Common.Entities.OrderProcessingDocumentNumbers[] GetDocumentNumbersWithExternalId(string[] externalIds)
 		{
-			if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.Http)
+			if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
 			{
 				var ws = new SelroTro.Zwrotnica.WSInneRef.WSInne();
 				ws.CookieContainer = CLOgolne.UstawCiacho(ws.Url);
@@ -849,7 +849,7 @@ namespace SelroTro.Zwrotnica
 		///<returns>Tablica OrderProcessingDocumentNumbers</returns>
 		public PBR.Integrations.BaseLinker.Common.Entities.OrderProcessingDocumentNumbers[] GetDocumentNumbersWithWZNumber(string[] wzNumbers)
 		{
-			if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.Http)
+			if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
 			{
 				var ws = new SelroTro.Zwrotnica.WSInneRef.WSInne();
 				ws.CookieContainer = CLOgolne.UstawCiacho(ws.Url);
@@ -868,7 +868,7 @@ namespace SelroTro.Zwrotnica
 		///<returns>Id dokumentu</returns>
 		public int GetLatestDocumentId(PBR.Integrations.BaseLinker.Common.Entities.OrderProcessingDocumentNumbers dokNumbers)
 		{
-			if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.Http)
+			if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
 			{
 				var ws = new SelroTro.Zwrotnica.WSInneRef.WSInne();
 				ws.CookieContainer = CLOgolne.UstawCiacho(ws.Url);
@@ -890,12 +890,12 @@ namespace SelroTro.Zwrotnica
 		///<returns>SelroTro.MotoCls.Models.Contractor.Contractor obiekt</returns>
 		private SelroTro.MotoCls.Models.Contractor.Contractor GetContractorById(int id)
 		{
-			if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.Http)
+			if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
 			{
 				var ws = new SelroTro.Zwrotnica.WSInneRef.WSInne();
 				ws.CookieContainer = CLOgolne.UstawCiacho(ws.Url);
 				// This private helper is routed like the public methods, so GetContractorExtended
-				// makes two remote calls in Http mode.
+				// makes two remote calls in WebSerwis mode.
 				return Mapper.Map<SelroTro.Zwrotnica.WSInneRef.Contractor, SelroTro.MotoCls.Models.Contractor.Contractor>(ws.GetContractorById(id));
 			}
 			else
@@ -911,7 +911,7 @@ namespace SelroTro.Zwrotnica
 		///<returns>Obiekt kontrahenta LockInfo</returns>
 		private SelroTro.MotoCls.Models.Contractor.ContractorLockInfo GetContractorLockInfo(int kontrId)
 		{
-			if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.Http)
+			if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
 			{
 				var ws = new SelroTro.Zwrotnica.WSInneRef.WSInne();
 				ws.CookieContainer = CLOgolne.UstawCiacho(ws.Url);
@@ -938,7 +938,7 @@ namespace SelroTro.Zwrotnica
 				return null;
 			}
 
-			if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.Http)
+			if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
 			{
 				var ws = new SelroTro.Zwrotnica.WSInneRef.WSInne();
 				ws.CookieContainer = CLOgolne.UstawCiacho(ws.Url);
@@ -964,7 +964,7 @@ namespace SelroTro.Zwrotnica
 				return null;
 			}
 
-			if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.Http)
+			if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
 			{
 				var ws = new SelroTro.Zwrotnica.WSInneRef.WSInne();
 				ws.CookieContainer = CLOgolne.UstawCiacho(ws.Url);
@@ -991,7 +991,7 @@ namespace SelroTro.Zwrotnica
 			{
 				return -1;
 			}
-			if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.Http)
+			if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
 			{
 				var ws = new SelroTro.Zwrotnica.WSInneRef.WSInne();
 				ws.CookieContainer = CLOgolne.UstawCiacho(ws.Url);
@@ -1019,7 +1019,7 @@ namespace SelroTro.Zwrotnica
 			{
 				return -1;
 			}
-			if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.Http)
+			if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
 			{
 				var ws = new SelroTro.Zwrotnica.WSInneRef.WSInne();
 				ws.CookieContainer = CLOgolne.UstawCiacho(ws.Url);
@@ -1044,7 +1044,7 @@ namespace SelroTro.Zwrotnica
 
 		public PBR.Integrations.BaseLinker.Common.Entities.SimpleArticle GetSimpleArticle(int artId)
 		{
-			if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.Http)
+			if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
 			{
 				var ws = new SelroTro.Zwrotnica.WSInneRef.WSInne();
 				ws.CookieContainer = CLOgolne.UstawCiacho(ws.Url);

@@ -22,7 +22,7 @@ namespace SelroTro.Zwrotnica
             // CLOgolne.KierunekDane therefore takes effect on the very next call of any method in
             // this class. No method here catches exceptions, so a failed web-service request or
             // database call reaches the caller unchanged.
-            if (SelroTro.Ogolne.CLOgolne.KierunekDane == SelroTro.Ogolne.ZwrotnicaRodzaj.WS)
+            if (SelroTro.Ogolne.CLOgolne.KierunekDane == SelroTro.Ogolne.ZwrotnicaRodzaj.WebSerwis)
             {
                 // A new proxy is built for every call and nothing is kept between calls. The class
                 // holds no state of its own, and its methods can be called in any order.
@@ -55,7 +55,7 @@ namespace SelroTro.Zwrotnica
         /// <param name="kasa_ids">ID kasy ktora wystawiła dokument</param>
         public System.Data.DataTable ZwrocDokumentyKasowe(int rap_id, int kasawew_id, int rapwew_id, int[] wystawil_ids, int[] kasa_ids)
         {
-            if (SelroTro.Ogolne.CLOgolne.KierunekDane == SelroTro.Ogolne.ZwrotnicaRodzaj.WS)
+            if (SelroTro.Ogolne.CLOgolne.KierunekDane == SelroTro.Ogolne.ZwrotnicaRodzaj.WebSerwis)
             {
                 SelroTro.Zwrotnica.WSKasaRef.WSKasa _WSKasa = new SelroTro.Zwrotnica.WSKasaRef.WSKasa();
                 _WSKasa.CookieContainer = SelroTro.Ogolne.CLOgolne.UstawCiacho(_WSKasa.Url);
@@ -77,7 +77,7 @@ namespace SelroTro.Zwrotnica
         /// </summary>
         public SelroTro.MotoDB.Uzytkownik.UserDBO[] GetUsersForGivenCashDocument(int reportId, int internalCashRegisterId, int internalReportId)
         {
-            if (SelroTro.Ogolne.CLOgolne.KierunekDane == SelroTro.Ogolne.ZwrotnicaRodzaj.WS)
+            if (SelroTro.Ogolne.CLOgolne.KierunekDane == SelroTro.Ogolne.ZwrotnicaRodzaj.WebSerwis)
             {
                 var _WSKasa = new SelroTro.Zwrotnica.WSKasaRef.WSKasa();
                 _WSKasa.CookieContainer = SelroTro.Ogolne.CLOgolne.UstawCiacho(_WSKasa.Url);
@@ -101,7 +101,7 @@ namespace SelroTro.Zwrotnica
         /// </summary>
         public SelroTro.MotoDB.Kasa.Models.CashRegisterDBO[] GetCashRegistersForGivenCashDocument(int reportId, int internalCashRegisterId, int internalReportId)
         {
-            if (SelroTro.Ogolne.CLOgolne.KierunekDane == SelroTro.Ogolne.ZwrotnicaRodzaj.WS)
+            if (SelroTro.Ogolne.CLOgolne.KierunekDane == SelroTro.Ogolne.ZwrotnicaRodzaj.WebSerwis)
             {
                 var _WSKasa = new SelroTro.Zwrotnica.WSKasaRef.WSKasa();
                 _WSKasa.CookieContainer = SelroTro.Ogolne.CLOgolne.UstawCiacho(_WSKasa.Url);
@@ -125,7 +125,7 @@ namespace SelroTro.Zwrotnica
         /// <returns>TRUE jeżeli zamknięto pomyślnie, false jeżeli wystąpił błąd.</returns>
 		public bool ZamknijRaportKasowy(int Rap_id, int uzyt_id)
         {
-            if (SelroTro.Ogolne.CLOgolne.KierunekDane == SelroTro.Ogolne.ZwrotnicaRodzaj.WS)
+            if (SelroTro.Ogolne.CLOgolne.KierunekDane == SelroTro.Ogolne.ZwrotnicaRodzaj.WebSerwis)
             {
                 SelroTro.Zwrotnica.WSKasaRef.WSKasa _WSKasa = new SelroTro.Zwrotnica.WSKasaRef.WSKasa();
                 _WSKasa.CookieContainer = SelroTro.Ogolne.CLOgolne.UstawCiacho(_WSKasa.Url);
@@ -147,7 +147,7 @@ namespace SelroTro.Zwrotnica
         /// <param name="uzyt_id">ID usera</param>
         public bool DrukujRaportKasowy(int rap_id, int uzyt_id)
         {
-            if (SelroTro.Ogolne.CLOgolne.KierunekDane == SelroTro.Ogolne.ZwrotnicaRodzaj.WS)
+            if (SelroTro.Ogolne.CLOgolne.KierunekDane == SelroTro.Ogolne.ZwrotnicaRodzaj.WebSerwis)
             {
                 SelroTro.Zwrotnica.WSKasaRef.WSKasa _WSKasa = new SelroTro.Zwrotnica.WSKasaRef.WSKasa();
                 _WSKasa.CookieContainer = SelroTro.Ogolne.CLOgolne.UstawCiacho(_WSKasa.Url);
@@ -174,7 +174,7 @@ namespace SelroTro.Zwrotnica
         /// <returns>Zwraca Datatable z raportem</returns>
         public System.Data.DataTable ZwrocOtwartyLubNowyRaport(int nr_kasy, int uzyt_id, bool otworz_nowy)
         {
-            if (SelroTro.Ogolne.CLOgolne.KierunekDane == SelroTro.Ogolne.ZwrotnicaRodzaj.WS)
+            if (SelroTro.Ogolne.CLOgolne.KierunekDane == SelroTro.Ogolne.ZwrotnicaRodzaj.WebSerwis)
             {
                 SelroTro.Zwrotnica.WSKasaRef.WSKasa _WSKasa = new SelroTro.Zwrotnica.WSKasaRef.WSKasa();
                 _WSKasa.CookieContainer = SelroTro.Ogolne.CLOgolne.UstawCiacho(_WSKasa.Url);
@@ -210,7 +210,7 @@ namespace SelroTro.Zwrotnica
             // Unlike most methods here, the branch comes from the caller's filia_id, not from
             // CLOgolne. A document can therefore be saved for a branch other than the one
             // currently selected.
-            if (SelroTro.Ogolne.CLOgolne.KierunekDane == SelroTro.Ogolne.ZwrotnicaRodzaj.WS)
+            if (SelroTro.Ogolne.CLOgolne.KierunekDane == SelroTro.Ogolne.ZwrotnicaRodzaj.WebSerwis)
             {
                 SelroTro.Zwrotnica.WSKasaRef.WSKasa _WSKasa = new SelroTro.Zwrotnica.WSKasaRef.WSKasa();
                 _WSKasa.CookieContainer = SelroTro.Ogolne.CLOgolne.UstawCiacho(_WSKasa.Url);
@@ -234,7 +234,7 @@ namespace SelroTro.Zwrotnica
         /// <param name="dokspid">ID sposobu zapłaty</param>
         public bool ZapiszPozycjeDokumenuKasowego(int dok_id, int dokspid, string Opis, decimal Wartosc, int uzyt_id, out int poz_id, out int poz_nr)
         {
-            if (SelroTro.Ogolne.CLOgolne.KierunekDane == SelroTro.Ogolne.ZwrotnicaRodzaj.WS)
+            if (SelroTro.Ogolne.CLOgolne.KierunekDane == SelroTro.Ogolne.ZwrotnicaRodzaj.WebSerwis)
             {
                 SelroTro.Zwrotnica.WSKasaRef.WSKasa _WSKasa = new SelroTro.Zwrotnica.WSKasaRef.WSKasa();
                 _WSKasa.CookieContainer = SelroTro.Ogolne.CLOgolne.UstawCiacho(_WSKasa.Url);
@@ -252,7 +252,7 @@ namespace SelroTro.Zwrotnica
         /// </summary>
         public void AktualizujKontrahentaKasa(int Dok_id, int Kontr_id, int uzyt_id)
         {
-            if (SelroTro.Ogolne.CLOgolne.KierunekDane == SelroTro.Ogolne.ZwrotnicaRodzaj.WS)
+            if (SelroTro.Ogolne.CLOgolne.KierunekDane == SelroTro.Ogolne.ZwrotnicaRodzaj.WebSerwis)
             {
                 SelroTro.Zwrotnica.WSKasaRef.WSKasa _WSKasa = new SelroTro.Zwrotnica.WSKasaRef.WSKasa();
                 _WSKasa.CookieContainer = SelroTro.Ogolne.CLOgolne.UstawCiacho(_WSKasa.Url);
@@ -276,7 +276,7 @@ namespace SelroTro.Zwrotnica
         /// <returns>Zwraca Datatable z pozycjami dokumentu</returns>
         public System.Data.DataTable ZwrocPozycjeDokumentuKasowego(int dok_id)
         {
-            if (SelroTro.Ogolne.CLOgolne.KierunekDane == SelroTro.Ogolne.ZwrotnicaRodzaj.WS)
+            if (SelroTro.Ogolne.CLOgolne.KierunekDane == SelroTro.Ogolne.ZwrotnicaRodzaj.WebSerwis)
             {
                 SelroTro.Zwrotnica.WSKasaRef.WSKasa _WSKasa = new SelroTro.Zwrotnica.WSKasaRef.WSKasa();
                 _WSKasa.CookieContainer = SelroTro.Ogolne.CLOgolne.UstawCiacho(_WSKasa.Url);
@@ -302,7 +302,7 @@ namespace SelroTro.Zwrotnica
         /// <returns>Zwraca TRUE jeżeli wykonano operacje </returns>
         public bool EdytujPozycjeDokumentuKasowego(int did, int pid, string opis, decimal wartosc_roznica, int uzyt_id, int doksp_id)
         {
-            if (SelroTro.Ogolne.CLOgolne.KierunekDane == SelroTro.Ogolne.ZwrotnicaRodzaj.WS)
+            if (SelroTro.Ogolne.CLOgolne.KierunekDane == SelroTro.Ogolne.ZwrotnicaRodzaj.WebSerwis)
             {
                 SelroTro.Zwrotnica.WSKasaRef.WSKasa _WSKasa = new SelroTro.Zwrotnica.WSKasaRef.WSKasa();
                 _WSKasa.CookieContainer = SelroTro.Ogolne.CLOgolne.UstawCiacho(_WSKasa.Url);
@@ -325,7 +325,7 @@ namespace SelroTro.Zwrotnica
         /// <returns>Zwraca TRUE jeżeli wykonano operacje </returns>
         public bool UsunPozycjeDokumentuKasowego(int pid, int did, int uzyt_id, bool usun)
         {
-            if (SelroTro.Ogolne.CLOgolne.KierunekDane == SelroTro.Ogolne.ZwrotnicaRodzaj.WS)
+            if (SelroTro.Ogolne.CLOgolne.KierunekDane == SelroTro.Ogolne.ZwrotnicaRodzaj.WebSerwis)
             {
                 SelroTro.Zwrotnica.WSKasaRef.WSKasa _WSKasa = new SelroTro.Zwrotnica.WSKasaRef.WSKasa();
                 _WSKasa.CookieContainer = SelroTro.Ogolne.CLOgolne.UstawCiacho(_WSKasa.Url);
@@ -344,7 +344,7 @@ namespace SelroTro.Zwrotnica
         public void UsunDokumentIWszystkiePozycje(int dokId)
         {
 
-            if (SelroTro.Ogolne.CLOgolne.KierunekDane == SelroTro.Ogolne.ZwrotnicaRodzaj.WS)
+            if (SelroTro.Ogolne.CLOgolne.KierunekDane == SelroTro.Ogolne.ZwrotnicaRodzaj.WebSerwis)
             {
                 SelroTro.Zwrotnica.WSKasaRef.WSKasa _WSKasa = new SelroTro.Zwrotnica.WSKasaRef.WSKasa();
                 _WSKasa.CookieContainer = SelroTro.Ogolne.CLOgolne.UstawCiacho(_WSKasa.Url);
@@ -364,7 +364,7 @@ namespace SelroTro.Zwrotnica
         /// </summary>
         public bool UsunDokumentKasowy(int dok_id, int uzyt_id, string uwagi)
         {
-            if (SelroTro.Ogolne.CLOgolne.KierunekDane == SelroTro.Ogolne.ZwrotnicaRodzaj.WS)
+            if (SelroTro.Ogolne.CLOgolne.KierunekDane == SelroTro.Ogolne.ZwrotnicaRodzaj.WebSerwis)
             {
                 SelroTro.Zwrotnica.WSKasaRef.WSKasa _WSKasa = new SelroTro.Zwrotnica.WSKasaRef.WSKasa();
                 _WSKasa.CookieContainer = SelroTro.Ogolne.CLOgolne.UstawCiacho(_WSKasa.Url);
@@ -382,7 +382,7 @@ namespace SelroTro.Zwrotnica
         /// </summary>
         public bool AktualizujUwagiDokKasowy(int dok_id, string uwagi, int uzyt_id)
         {
-            if (SelroTro.Ogolne.CLOgolne.KierunekDane == SelroTro.Ogolne.ZwrotnicaRodzaj.WS)
+            if (SelroTro.Ogolne.CLOgolne.KierunekDane == SelroTro.Ogolne.ZwrotnicaRodzaj.WebSerwis)
             {
                 SelroTro.Zwrotnica.WSKasaRef.WSKasa _WSKasa = new SelroTro.Zwrotnica.WSKasaRef.WSKasa();
                 _WSKasa.CookieContainer = SelroTro.Ogolne.CLOgolne.UstawCiacho(_WSKasa.Url);
@@ -405,7 +405,7 @@ namespace SelroTro.Zwrotnica
         /// <returns>Zwraca Datatable z raportami kasowymi.</returns>
         public System.Data.DataTable ZwrocRaportyKasoweEksport(int rap_id, int kasa_id, DateTime dataOd, DateTime dataDo)
         {
-            if (SelroTro.Ogolne.CLOgolne.KierunekDane == SelroTro.Ogolne.ZwrotnicaRodzaj.WS)
+            if (SelroTro.Ogolne.CLOgolne.KierunekDane == SelroTro.Ogolne.ZwrotnicaRodzaj.WebSerwis)
             {
                 SelroTro.Zwrotnica.WSKasaRef.WSKasa _WSKasa = new SelroTro.Zwrotnica.WSKasaRef.WSKasa();
                 _WSKasa.CookieContainer = SelroTro.Ogolne.CLOgolne.UstawCiacho(_WSKasa.Url);
@@ -425,7 +425,7 @@ namespace SelroTro.Zwrotnica
         /// <returns>Zwraca Datatable z raportem.</returns>
         public System.Data.DataTable ZwrocOtwartyRaportKasowyUzytkownika(int uzyt_id)
         {
-            if (SelroTro.Ogolne.CLOgolne.KierunekDane == SelroTro.Ogolne.ZwrotnicaRodzaj.WS)
+            if (SelroTro.Ogolne.CLOgolne.KierunekDane == SelroTro.Ogolne.ZwrotnicaRodzaj.WebSerwis)
             {
                 SelroTro.Zwrotnica.WSKasaRef.WSKasa _WSKasa = new SelroTro.Zwrotnica.WSKasaRef.WSKasa();
                 _WSKasa.CookieContainer = SelroTro.Ogolne.CLOgolne.UstawCiacho(_WSKasa.Url);
@@ -446,7 +446,7 @@ namespace SelroTro.Zwrotnica
         /// <param name="tylko_otwarte">True jeżeli tylko otwarte raporty</param>
         public System.Data.DataTable ZwrocRaportKasowyWew(int kasa_id, int raporgGl_id, bool tylko_otwarte)
         {
-            if (SelroTro.Ogolne.CLOgolne.KierunekDane == SelroTro.Ogolne.ZwrotnicaRodzaj.WS)
+            if (SelroTro.Ogolne.CLOgolne.KierunekDane == SelroTro.Ogolne.ZwrotnicaRodzaj.WebSerwis)
             {
                 SelroTro.Zwrotnica.WSKasaRef.WSKasa _WSKasa = new SelroTro.Zwrotnica.WSKasaRef.WSKasa();
                 _WSKasa.CookieContainer = SelroTro.Ogolne.CLOgolne.UstawCiacho(_WSKasa.Url);
@@ -465,7 +465,7 @@ namespace SelroTro.Zwrotnica
         /// </summary>
         public System.Data.DataTable OtworzNowyRaportKasowy(int rapWew_id, int uzyt_id, int kasawew_id, int rapGl_id)
         {
-            if (SelroTro.Ogolne.CLOgolne.KierunekDane == SelroTro.Ogolne.ZwrotnicaRodzaj.WS)
+            if (SelroTro.Ogolne.CLOgolne.KierunekDane == SelroTro.Ogolne.ZwrotnicaRodzaj.WebSerwis)
             {
                 SelroTro.Zwrotnica.WSKasaRef.WSKasa _WSKasa = new SelroTro.Zwrotnica.WSKasaRef.WSKasa();
                 _WSKasa.CookieContainer = SelroTro.Ogolne.CLOgolne.UstawCiacho(_WSKasa.Url);
@@ -483,7 +483,7 @@ namespace SelroTro.Zwrotnica
         /// </summary>
         public System.Data.DataTable ZwrocKaseDlaPC(string pc_id)
         {
-            if (SelroTro.Ogolne.CLOgolne.KierunekDane == SelroTro.Ogolne.ZwrotnicaRodzaj.WS)
+            if (SelroTro.Ogolne.CLOgolne.KierunekDane == SelroTro.Ogolne.ZwrotnicaRodzaj.WebSerwis)
             {
                 SelroTro.Zwrotnica.WSKasaRef.WSKasa _WSKasa = new SelroTro.Zwrotnica.WSKasaRef.WSKasa();
                 _WSKasa.CookieContainer = SelroTro.Ogolne.CLOgolne.UstawCiacho(_WSKasa.Url);
@@ -501,7 +501,7 @@ namespace SelroTro.Zwrotnica
         /// </summary>
         public System.Data.DataTable ZwrocOtwartyRaportKasowyWew(int kasa_id)
         {
-            if (SelroTro.Ogolne.CLOgolne.KierunekDane == SelroTro.Ogolne.ZwrotnicaRodzaj.WS)
+            if (SelroTro.Ogolne.CLOgolne.KierunekDane == SelroTro.Ogolne.ZwrotnicaRodzaj.WebSerwis)
             {
                 SelroTro.Zwrotnica.WSKasaRef.WSKasa _WSKasa = new SelroTro.Zwrotnica.WSKasaRef.WSKasa();
                 _WSKasa.CookieContainer = SelroTro.Ogolne.CLOgolne.UstawCiacho(_WSKasa.Url);
@@ -519,7 +519,7 @@ namespace SelroTro.Zwrotnica
         /// </summary>
         public System.Data.DataTable ZwrocDostepneKasyWew()
         {
-            if (SelroTro.Ogolne.CLOgolne.KierunekDane == SelroTro.Ogolne.ZwrotnicaRodzaj.WS)
+            if (SelroTro.Ogolne.CLOgolne.KierunekDane == SelroTro.Ogolne.ZwrotnicaRodzaj.WebSerwis)
             {
                 SelroTro.Zwrotnica.WSKasaRef.WSKasa _WSKasa = new SelroTro.Zwrotnica.WSKasaRef.WSKasa();
                 _WSKasa.CookieContainer = SelroTro.Ogolne.CLOgolne.UstawCiacho(_WSKasa.Url);
@@ -537,7 +537,7 @@ namespace SelroTro.Zwrotnica
         /// </summary>
         public System.Data.DataTable ZwrocDostepneKasyWewFilii(int filia_id)
         {
-            if (SelroTro.Ogolne.CLOgolne.KierunekDane == SelroTro.Ogolne.ZwrotnicaRodzaj.WS)
+            if (SelroTro.Ogolne.CLOgolne.KierunekDane == SelroTro.Ogolne.ZwrotnicaRodzaj.WebSerwis)
             {
                 SelroTro.Zwrotnica.WSKasaRef.WSKasa _WSKasa = new SelroTro.Zwrotnica.WSKasaRef.WSKasa();
                 _WSKasa.CookieContainer = SelroTro.Ogolne.CLOgolne.UstawCiacho(_WSKasa.Url);
@@ -555,7 +555,7 @@ namespace SelroTro.Zwrotnica
         /// </summary>
         public System.Data.DataTable ZwrocOstatniDokumentKasowy(int rap_id, int kontr_id, int uzyt_id, char rodzaj_dok, int rap_wew_id, char status)
         {
-            if (SelroTro.Ogolne.CLOgolne.KierunekDane == SelroTro.Ogolne.ZwrotnicaRodzaj.WS)
+            if (SelroTro.Ogolne.CLOgolne.KierunekDane == SelroTro.Ogolne.ZwrotnicaRodzaj.WebSerwis)
             {
                 SelroTro.Zwrotnica.WSKasaRef.WSKasa _WSKasa = new SelroTro.Zwrotnica.WSKasaRef.WSKasa();
                 _WSKasa.CookieContainer = SelroTro.Ogolne.CLOgolne.UstawCiacho(_WSKasa.Url);
@@ -576,7 +576,7 @@ namespace SelroTro.Zwrotnica
         /// </summary>
         public void ZapiszProtokolRaportowy(int rap_zrodlo_id, int rap_docelowo_id, int uzyt_id, decimal wartosc)
         {
-            if (SelroTro.Ogolne.CLOgolne.KierunekDane == SelroTro.Ogolne.ZwrotnicaRodzaj.WS)
+            if (SelroTro.Ogolne.CLOgolne.KierunekDane == SelroTro.Ogolne.ZwrotnicaRodzaj.WebSerwis)
             {
                 SelroTro.Zwrotnica.WSKasaRef.WSKasa _WSKasa = new SelroTro.Zwrotnica.WSKasaRef.WSKasa();
                 _WSKasa.CookieContainer = SelroTro.Ogolne.CLOgolne.UstawCiacho(_WSKasa.Url);
@@ -598,7 +598,7 @@ namespace SelroTro.Zwrotnica
         /// <param name="numerDok">Oznacza numer WZ</param>
         public System.Data.DataTable ZaladujPozycjeDokumentuWzNumer(string numerDok)
         {
-            if (SelroTro.Ogolne.CLOgolne.KierunekDane == SelroTro.Ogolne.ZwrotnicaRodzaj.WS)
+            if (SelroTro.Ogolne.CLOgolne.KierunekDane == SelroTro.Ogolne.ZwrotnicaRodzaj.WebSerwis)
             {
                 SelroTro.Zwrotnica.WSKasaRef.WSKasa _WSKasa = new SelroTro.Zwrotnica.WSKasaRef.WSKasa();
                 _WSKasa.CookieContainer = SelroTro.Ogolne.CLOgolne.UstawCiacho(_WSKasa.Url);
@@ -618,7 +618,7 @@ namespace SelroTro.Zwrotnica
         /// </summary>
         public string[] StworzDokumentPrzesunieciaKasowego(int rap_id, int uzyt_id, int filia_id, int rapwew_id_zr, int rapwew_id_doc, string opis, decimal wartosc)
         {
-            if (SelroTro.Ogolne.CLOgolne.KierunekDane == SelroTro.Ogolne.ZwrotnicaRodzaj.WS)
+            if (SelroTro.Ogolne.CLOgolne.KierunekDane == SelroTro.Ogolne.ZwrotnicaRodzaj.WebSerwis)
             {
                 SelroTro.Zwrotnica.WSKasaRef.WSKasa _WSKasa = new SelroTro.Zwrotnica.WSKasaRef.WSKasa();
                 _WSKasa.CookieContainer = SelroTro.Ogolne.CLOgolne.UstawCiacho(_WSKasa.Url);
@@ -641,7 +641,7 @@ namespace SelroTro.Zwrotnica
         /// </summary>
         public bool DodajKaseWewnetrzna(string nazwa, string pc_id, int filia_id, int kasa_gl_id)
         {
-            if (SelroTro.Ogolne.CLOgolne.KierunekDane == SelroTro.Ogolne.ZwrotnicaRodzaj.WS)
+            if (SelroTro.Ogolne.CLOgolne.KierunekDane == SelroTro.Ogolne.ZwrotnicaRodzaj.WebSerwis)
             {
                 SelroTro.Zwrotnica.WSKasaRef.WSKasa _WSKasa = new SelroTro.Zwrotnica.WSKasaRef.WSKasa();
                 _WSKasa.CookieContainer = SelroTro.Ogolne.CLOgolne.UstawCiacho(_WSKasa.Url);
@@ -659,7 +659,7 @@ namespace SelroTro.Zwrotnica
         /// </summary>
         public bool UsunKaseWewnetrzna(int kasa_id)
         {
-            if (SelroTro.Ogolne.CLOgolne.KierunekDane == SelroTro.Ogolne.ZwrotnicaRodzaj.WS)
+            if (SelroTro.Ogolne.CLOgolne.KierunekDane == SelroTro.Ogolne.ZwrotnicaRodzaj.WebSerwis)
             {
                 SelroTro.Zwrotnica.WSKasaRef.WSKasa _WSKasa = new SelroTro.Zwrotnica.WSKasaRef.WSKasa();
                 _WSKasa.CookieContainer = SelroTro.Ogolne.CLOgolne.UstawCiacho(_WSKasa.Url);
@@ -677,7 +677,7 @@ namespace SelroTro.Zwrotnica
         /// </summary>
         public bool EdytujKaseWewnetrzna(int kasa_id, string nazwa, string PC_ID)
         {
-            if (SelroTro.Ogolne.CLOgolne.KierunekDane == SelroTro.Ogolne.ZwrotnicaRodzaj.WS)
+            if (SelroTro.Ogolne.CLOgolne.KierunekDane == SelroTro.Ogolne.ZwrotnicaRodzaj.WebSerwis)
             {
                 SelroTro.Zwrotnica.WSKasaRef.WSKasa _WSKasa = new SelroTro.Zwrotnica.WSKasaRef.WSKasa();
                 _WSKasa.CookieContainer = SelroTro.Ogolne.CLOgolne.UstawCiacho(_WSKasa.Url);
@@ -695,7 +695,7 @@ namespace SelroTro.Zwrotnica
         /// </summary>
         public bool WydrukujDokumentKasowy(int dok_id, char rodzaj, int uzyt_id, string stacja, bool pdf)
         {
-            if (SelroTro.Ogolne.CLOgolne.KierunekDane == SelroTro.Ogolne.ZwrotnicaRodzaj.WS)
+            if (SelroTro.Ogolne.CLOgolne.KierunekDane == SelroTro.Ogolne.ZwrotnicaRodzaj.WebSerwis)
             {
                 SelroTro.Zwrotnica.WSKasaRef.WSKasa _WSKasa = new SelroTro.Zwrotnica.WSKasaRef.WSKasa();
                 _WSKasa.CookieContainer = SelroTro.Ogolne.CLOgolne.UstawCiacho(_WSKasa.Url);
@@ -719,7 +719,7 @@ namespace SelroTro.Zwrotnica
         /// <param name="data_do">Data do</param>
         public System.Data.DataTable RaportSkasowaneSplaty(DateTime data_od,DateTime data_do)
         {
-            if (SelroTro.Ogolne.CLOgolne.KierunekDane == SelroTro.Ogolne.ZwrotnicaRodzaj.WS)
+            if (SelroTro.Ogolne.CLOgolne.KierunekDane == SelroTro.Ogolne.ZwrotnicaRodzaj.WebSerwis)
             {
                 SelroTro.Zwrotnica.WSKasaRef.WSKasa _WSKasa = new SelroTro.Zwrotnica.WSKasaRef.WSKasa();
                 _WSKasa.CookieContainer = SelroTro.Ogolne.CLOgolne.UstawCiacho(_WSKasa.Url);

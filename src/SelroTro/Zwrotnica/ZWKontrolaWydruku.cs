@@ -8,7 +8,7 @@ namespace SelroTro.Zwrotnica
         public DataTable ZwrocLogiWydruku(DateTime dataOd, DateTime dataDo)
         {
             DataTable dane;
-            if (SelroTro.Ogolne.CLOgolne.KierunekDane == 0)
+            if (SelroTro.Ogolne.CLOgolne.KierunekDane == SelroTro.Ogolne.ZwrotnicaRodzaj.WebSerwis)
             {
                 WSKontrolaWydrukuRef.WSKontrolaWydruku WSObj = new WSKontrolaWydrukuRef.WSKontrolaWydruku();
                 WSObj.CookieContainer = SelroTro.Ogolne.CLOgolne.UstawCiacho(WSObj.Url);
@@ -24,7 +24,7 @@ namespace SelroTro.Zwrotnica
 
         public bool ZwrocMinMaxID(DateTime dataOd, DateTime dataDo, out int Min_ID, out int Max_ID)
         {
-            if (SelroTro.Ogolne.CLOgolne.KierunekDane == 0)
+            if (SelroTro.Ogolne.CLOgolne.KierunekDane == SelroTro.Ogolne.ZwrotnicaRodzaj.WebSerwis)
             {
                 WSKontrolaWydrukuRef.WSKontrolaWydruku WSObj = new WSKontrolaWydrukuRef.WSKontrolaWydruku();
                 WSObj.CookieContainer = SelroTro.Ogolne.CLOgolne.UstawCiacho(WSObj.Url);
@@ -39,7 +39,7 @@ namespace SelroTro.Zwrotnica
 
         public DataTable PobierzDaneFragment(int Min_ID, int Max_ID, string PrawoDoDok, DateTime dataOd, DateTime dataDo, int filiaId)
         {
-            if (SelroTro.Ogolne.CLOgolne.KierunekDane == 0)
+            if (SelroTro.Ogolne.CLOgolne.KierunekDane == SelroTro.Ogolne.ZwrotnicaRodzaj.WebSerwis)
             {
                 WSKontrolaWydrukuRef.WSKontrolaWydruku WSObj = new WSKontrolaWydrukuRef.WSKontrolaWydruku();
                 WSObj.CookieContainer = SelroTro.Ogolne.CLOgolne.UstawCiacho(WSObj.Url);
@@ -55,7 +55,7 @@ namespace SelroTro.Zwrotnica
         public DataTable ZwrocBledyWydruku(DateTime dataOd, DateTime dataDo, string coPobrac, int filiaId)
         {
             DataTable dane;
-            if (SelroTro.Ogolne.CLOgolne.KierunekDane == 0)
+            if (SelroTro.Ogolne.CLOgolne.KierunekDane == SelroTro.Ogolne.ZwrotnicaRodzaj.WebSerwis)
             {
                 WSKontrolaWydrukuRef.WSKontrolaWydruku WSObj = new WSKontrolaWydrukuRef.WSKontrolaWydruku();
                 WSObj.CookieContainer = SelroTro.Ogolne.CLOgolne.UstawCiacho(WSObj.Url);
@@ -71,7 +71,7 @@ namespace SelroTro.Zwrotnica
 
         public void PrzeniesDoDruku(string sql, int uzyt_id)
         {
-            if (SelroTro.Ogolne.CLOgolne.KierunekDane == 0)
+            if (SelroTro.Ogolne.CLOgolne.KierunekDane == SelroTro.Ogolne.ZwrotnicaRodzaj.WebSerwis)
             {
                 WSKontrolaWydrukuRef.WSKontrolaWydruku WSObj = new WSKontrolaWydrukuRef.WSKontrolaWydruku();
                 WSObj.CookieContainer = SelroTro.Ogolne.CLOgolne.UstawCiacho(WSObj.Url);
@@ -86,7 +86,7 @@ namespace SelroTro.Zwrotnica
 
         public void PonownieDrukuj(int druk_id, int uzyt_id, string status, bool czyLogowac, string drukarka)
         {
-            if (SelroTro.Ogolne.CLOgolne.KierunekDane == 0)
+            if (SelroTro.Ogolne.CLOgolne.KierunekDane == SelroTro.Ogolne.ZwrotnicaRodzaj.WebSerwis)
             {
                 WSKontrolaWydrukuRef.WSKontrolaWydruku WSObj = new WSKontrolaWydrukuRef.WSKontrolaWydruku();
                 WSObj.CookieContainer = SelroTro.Ogolne.CLOgolne.UstawCiacho(WSObj.Url);
@@ -101,7 +101,7 @@ namespace SelroTro.Zwrotnica
 
         public void UsunZKolejki(int druk_id, int uzyt_id)
         {
-            if (SelroTro.Ogolne.CLOgolne.KierunekDane == 0)
+            if (SelroTro.Ogolne.CLOgolne.KierunekDane == SelroTro.Ogolne.ZwrotnicaRodzaj.WebSerwis)
             {
                 WSKontrolaWydrukuRef.WSKontrolaWydruku WSObj = new WSKontrolaWydrukuRef.WSKontrolaWydruku();
                 WSObj.CookieContainer = SelroTro.Ogolne.CLOgolne.UstawCiacho(WSObj.Url);

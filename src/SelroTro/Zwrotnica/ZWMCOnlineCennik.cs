@@ -8,7 +8,7 @@ namespace SelroTro.Zwrotnica
             // The local branch passes symbol by ref, and C# requires a ref argument to be assigned
             // first. This sets its starting value for that branch.
             symbol = string.Empty;
-            if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.webReferencje)
+            if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.WebSerwis)
             {
                 WSMCOnlineCennikRef.WSMCOnlineCennik ws = new WSMCOnlineCennikRef.WSMCOnlineCennik();
                 ws.CookieContainer = Ogolne.CLOgolne.UstawCiacho(ws.Url);
@@ -23,7 +23,7 @@ namespace SelroTro.Zwrotnica
 
         public string[] ZwrocCennikOferte(int nrWalutyKontr, string walutaKontr, bool czyCennik, out string[] listaBledow)
         {            
-            if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.webReferencje)
+            if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.WebSerwis)
             {
                 WSMCOnlineCennikRef.WSMCOnlineCennik ws = new WSMCOnlineCennikRef.WSMCOnlineCennik();
                 ws.CookieContainer = Ogolne.CLOgolne.UstawCiacho(ws.Url);

@@ -17,7 +17,7 @@ namespace SelroTro.Zwrotnica
         {
             // The direction is read on every call, so a configuration change takes effect on the
             // next call without rebuilding this object.
-            if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.webReferencje)
+            if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.WebSerwis)
             {
                 WSMagazynRef.WSMagazyn ws = new WSMagazynRef.WSMagazyn();
                 // The cookie container is built for the proxy's own Url, so this must come after
@@ -34,7 +34,7 @@ namespace SelroTro.Zwrotnica
 
         public string[] ZwrocZaktualizowaneTerminale(int wersjaId)
         {
-            if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.webReferencje)
+            if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.WebSerwis)
             {
                 WSMagazynRef.WSMagazyn ws = new WSMagazynRef.WSMagazyn();
                 ws.CookieContainer = Ogolne.CLOgolne.UstawCiacho(ws.Url);
@@ -49,7 +49,7 @@ namespace SelroTro.Zwrotnica
 
         public bool UsunWersjeAplikacji(int wersjaId)
         {
-            if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.webReferencje)
+            if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.WebSerwis)
             {
                 WSMagazynRef.WSMagazyn ws = new WSMagazynRef.WSMagazyn();
                 ws.CookieContainer = Ogolne.CLOgolne.UstawCiacho(ws.Url);
@@ -69,7 +69,7 @@ namespace SelroTro.Zwrotnica
         public int ZapiszWersjeAplikacjiTerminalowej(int wersjaId, string aplikacja, string nrWersji, string sciezkaDoWersji, DateTime dataWersji,
             string zaktualizowano)
         {
-            if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.webReferencje)
+            if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.WebSerwis)
             {
                 WSMagazynRef.WSMagazyn ws = new WSMagazynRef.WSMagazyn();
                 ws.CookieContainer = Ogolne.CLOgolne.UstawCiacho(ws.Url);

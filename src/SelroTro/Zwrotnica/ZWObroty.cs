@@ -14,7 +14,7 @@ namespace SelroTro.Zwrotnica
         /// </summary>
         public System.DateTime ZwrocMinDateDokumentow()
         {
-            if (SelroTro.Ogolne.CLOgolne.KierunekDane == SelroTro.Ogolne.ZwrotnicaRodzaj.WebServis)
+            if (SelroTro.Ogolne.CLOgolne.KierunekDane == SelroTro.Ogolne.ZwrotnicaRodzaj.WebSerwis)
             {
                 // A new proxy is created per call and never reused, so the cookie container has to
                 // be attached each time. Without it the session cookie is not sent and the service
@@ -38,7 +38,7 @@ namespace SelroTro.Zwrotnica
 
         public string[] ZwrocKontrahentowObroty(SelroTro.Ogolne.TurnoversGrouping grupowanie, int? opiekun_id, char rodzaj_kontr)
         {
-            if (SelroTro.Ogolne.CLOgolne.KierunekDane == SelroTro.Ogolne.ZwrotnicaRodzaj.WebServis)
+            if (SelroTro.Ogolne.CLOgolne.KierunekDane == SelroTro.Ogolne.ZwrotnicaRodzaj.WebSerwis)
             {
                 var zw = new WSObrotyRef.WSObroty();
                 zw.CookieContainer = SelroTro.Ogolne.CLOgolne.UstawCiacho(zw.Url);
@@ -60,7 +60,7 @@ namespace SelroTro.Zwrotnica
 
         public string[] ZwrocKontrahentowObrotyNO(string grupowanie, System.DateTime dataPocz, System.DateTime dataKon, int? opiekun_id, char rodzaj_obr, char rodzaj_kontr)
         {
-            if (SelroTro.Ogolne.CLOgolne.KierunekDane == SelroTro.Ogolne.ZwrotnicaRodzaj.WebServis)
+            if (SelroTro.Ogolne.CLOgolne.KierunekDane == SelroTro.Ogolne.ZwrotnicaRodzaj.WebSerwis)
             {
                 var zw = new WSObrotyRef.WSObroty();
                 zw.CookieContainer = SelroTro.Ogolne.CLOgolne.UstawCiacho(zw.Url);
@@ -79,7 +79,7 @@ namespace SelroTro.Zwrotnica
         public decimal[] ZwrocObroty(System.DateTime dataPocz, System.DateTime dataKonc, int filia_id, int nr_magazynu, int manager_id, int? opiekun_id, char rodzaj_obrotow, char rodzaj_kontr)
         {
 
-            if (SelroTro.Ogolne.CLOgolne.KierunekDane == SelroTro.Ogolne.ZwrotnicaRodzaj.WebServis)
+            if (SelroTro.Ogolne.CLOgolne.KierunekDane == SelroTro.Ogolne.ZwrotnicaRodzaj.WebSerwis)
             {
                 var zw = new WSObrotyRef.WSObroty();
                 zw.CookieContainer = SelroTro.Ogolne.CLOgolne.UstawCiacho(zw.Url);
@@ -107,7 +107,7 @@ namespace SelroTro.Zwrotnica
         /// </summary>
         public System.Collections.Generic.Dictionary<System.DateTime, decimal[]> ZwrocObroty_new(System.DateTime dataPocz, System.DateTime dataKon, int filia_id, int nr_magazynu, int manager_id, int? opiekun_id, string poziom, char rodzaj_obrotow, char rodzaj_kontr)
         {
-            if (SelroTro.Ogolne.CLOgolne.KierunekDane == SelroTro.Ogolne.ZwrotnicaRodzaj.WebServis)
+            if (SelroTro.Ogolne.CLOgolne.KierunekDane == SelroTro.Ogolne.ZwrotnicaRodzaj.WebSerwis)
             {
                 var zw = new WSObrotyRef.WSObroty();
                 zw.CookieContainer = SelroTro.Ogolne.CLOgolne.UstawCiacho(zw.Url);
@@ -150,7 +150,7 @@ namespace SelroTro.Zwrotnica
 
         public string[] ZwrocObroty(int[] kontrahent, string[] prefiks, System.DateTime dataPocz, System.DateTime dataKonc, int filia_id, int nr_magazynu, int manager_id, char rodzaj_obrotow)
         {
-            if (SelroTro.Ogolne.CLOgolne.KierunekDane == SelroTro.Ogolne.ZwrotnicaRodzaj.WebServis)
+            if (SelroTro.Ogolne.CLOgolne.KierunekDane == SelroTro.Ogolne.ZwrotnicaRodzaj.WebSerwis)
             {
                 var zw = new WSObrotyRef.WSObroty();
                 zw.CookieContainer = SelroTro.Ogolne.CLOgolne.UstawCiacho(zw.Url);
@@ -171,7 +171,7 @@ namespace SelroTro.Zwrotnica
 
         public string[] ZwrocObroty(int kontr, string prefiks, System.DateTime WybranaDataPocz, System.DateTime WybranaDataKon, int poziom, int filia_id, int nr_magazynu, char rodzaj)
         {
-            if (SelroTro.Ogolne.CLOgolne.KierunekDane == SelroTro.Ogolne.ZwrotnicaRodzaj.WebServis)
+            if (SelroTro.Ogolne.CLOgolne.KierunekDane == SelroTro.Ogolne.ZwrotnicaRodzaj.WebSerwis)
             {
                 var zw = new WSObrotyRef.WSObroty();
                 zw.CookieContainer = SelroTro.Ogolne.CLOgolne.UstawCiacho(zw.Url);
@@ -192,7 +192,7 @@ namespace SelroTro.Zwrotnica
 
         public string[] ZwrocObrotyKontrahentowEksport(System.DateTime dataPocz, System.DateTime dataKon, int filia_id, int nr_magazynu, int manager_id, int? opiekun_id, char rodzaj_obr, char rodzaj_kontr)
         {
-            if (SelroTro.Ogolne.CLOgolne.KierunekDane == SelroTro.Ogolne.ZwrotnicaRodzaj.WebServis)
+            if (SelroTro.Ogolne.CLOgolne.KierunekDane == SelroTro.Ogolne.ZwrotnicaRodzaj.WebSerwis)
             {
                 var zw = new WSObrotyRef.WSObroty();
                 zw.CookieContainer = SelroTro.Ogolne.CLOgolne.UstawCiacho(zw.Url);
@@ -208,7 +208,7 @@ namespace SelroTro.Zwrotnica
 
         public string[] ZwrocObrotyPrefiksowEksport(System.DateTime dataPocz, System.DateTime dataKon, int filia_id, int nr_magazynu, int manager_id, int? opiekun_id, char rodzaj_obr, char rodzaj_kontr)
         {
-            if (SelroTro.Ogolne.CLOgolne.KierunekDane == SelroTro.Ogolne.ZwrotnicaRodzaj.WebServis)
+            if (SelroTro.Ogolne.CLOgolne.KierunekDane == SelroTro.Ogolne.ZwrotnicaRodzaj.WebSerwis)
             {
                 var zw = new WSObrotyRef.WSObroty();
                 zw.CookieContainer = SelroTro.Ogolne.CLOgolne.UstawCiacho(zw.Url);
@@ -226,7 +226,7 @@ namespace SelroTro.Zwrotnica
 
         public string[] ZwrocObrotySumaKontrahent(int[] kontrahent, int? obsluga_id, System.DateTime dataPocz, System.DateTime dataKonc, int filia_id, int nr_magazynu, char rodzaj_obr, bool uwzglednijMarzeZaUslugi)
         {
-            if (SelroTro.Ogolne.CLOgolne.KierunekDane == SelroTro.Ogolne.ZwrotnicaRodzaj.WebServis)
+            if (SelroTro.Ogolne.CLOgolne.KierunekDane == SelroTro.Ogolne.ZwrotnicaRodzaj.WebSerwis)
             {
                 var zw = new WSObrotyRef.WSObroty();
                 zw.CookieContainer = SelroTro.Ogolne.CLOgolne.UstawCiacho(zw.Url);
@@ -245,7 +245,7 @@ namespace SelroTro.Zwrotnica
 
         public string[] ZwrocObrotySumaPrefiksy(string[] prefiks, System.DateTime dataPocz, System.DateTime dataKon, int filia_id, int nr_magazynu, int? opiekun_id, char rodzaj_obr, char rodzaj_kontr)
         {
-            if (SelroTro.Ogolne.CLOgolne.KierunekDane == SelroTro.Ogolne.ZwrotnicaRodzaj.WebServis)
+            if (SelroTro.Ogolne.CLOgolne.KierunekDane == SelroTro.Ogolne.ZwrotnicaRodzaj.WebSerwis)
             {
                 var zw = new WSObrotyRef.WSObroty();
                 zw.CookieContainer = SelroTro.Ogolne.CLOgolne.UstawCiacho(zw.Url);
@@ -268,7 +268,7 @@ namespace SelroTro.Zwrotnica
         /// </summary>
         public decimal[] ZwrocObrotyRegeneracjeSuma(System.DateTime dataPocz, System.DateTime dataKon, int filia_id, int nr_magazynu, int manager_id, int? opiekun_id)
         {
-            if (SelroTro.Ogolne.CLOgolne.KierunekDane == SelroTro.Ogolne.ZwrotnicaRodzaj.WebServis)
+            if (SelroTro.Ogolne.CLOgolne.KierunekDane == SelroTro.Ogolne.ZwrotnicaRodzaj.WebSerwis)
             {
                 var zw = new WSObrotyRef.WSObroty();
                 zw.CookieContainer = SelroTro.Ogolne.CLOgolne.UstawCiacho(zw.Url);
@@ -290,7 +290,7 @@ namespace SelroTro.Zwrotnica
         /// </summary>
         public decimal[] ZwrocObrotyUslugiSuma(System.DateTime dataPocz, System.DateTime dataKon, int filia_id, int nr_magazynu, int manager_id, int? opiekun_id)
         {
-            if (SelroTro.Ogolne.CLOgolne.KierunekDane == SelroTro.Ogolne.ZwrotnicaRodzaj.WebServis)
+            if (SelroTro.Ogolne.CLOgolne.KierunekDane == SelroTro.Ogolne.ZwrotnicaRodzaj.WebSerwis)
             {
                 var zw = new WSObrotyRef.WSObroty();
                 zw.CookieContainer = SelroTro.Ogolne.CLOgolne.UstawCiacho(zw.Url);
@@ -308,7 +308,7 @@ namespace SelroTro.Zwrotnica
 
         public decimal[] ZwrocObrotyRegeneracjeSzczegoly(System.DateTime dataPocz, System.DateTime dataKon, int kontr_id, string prefiks, int filia_id, int nr_magazynu, int manager_id, int? opiekun_id)
         {
-            if (SelroTro.Ogolne.CLOgolne.KierunekDane == SelroTro.Ogolne.ZwrotnicaRodzaj.WebServis)
+            if (SelroTro.Ogolne.CLOgolne.KierunekDane == SelroTro.Ogolne.ZwrotnicaRodzaj.WebSerwis)
             {
                 var zw = new WSObrotyRef.WSObroty();
                 zw.CookieContainer = SelroTro.Ogolne.CLOgolne.UstawCiacho(zw.Url);
@@ -326,7 +326,7 @@ namespace SelroTro.Zwrotnica
 
         public decimal[] ZwrocObrotyUslugiSzczegoly(System.DateTime dataPocz, System.DateTime dataKon, int kontr_id, string prefiks, int filia_id, int nr_magazynu, int manager_id, int? opiekun_id)
         {
-            if (SelroTro.Ogolne.CLOgolne.KierunekDane == SelroTro.Ogolne.ZwrotnicaRodzaj.WebServis)
+            if (SelroTro.Ogolne.CLOgolne.KierunekDane == SelroTro.Ogolne.ZwrotnicaRodzaj.WebSerwis)
             {
                 var zw = new WSObrotyRef.WSObroty();
                 zw.CookieContainer = SelroTro.Ogolne.CLOgolne.UstawCiacho(zw.Url);
@@ -344,7 +344,7 @@ namespace SelroTro.Zwrotnica
 
         public string[] ZwrocObrotySumaKontrahentPrefiks(int[] kontrahent, System.DateTime dataPocz, System.DateTime dataKon, int filia_id, int nr_magazynu, int manager_id, char rodzaj_obr)
         {
-            if (SelroTro.Ogolne.CLOgolne.KierunekDane == SelroTro.Ogolne.ZwrotnicaRodzaj.WebServis)
+            if (SelroTro.Ogolne.CLOgolne.KierunekDane == SelroTro.Ogolne.ZwrotnicaRodzaj.WebSerwis)
             {
                 var zw = new WSObrotyRef.WSObroty();
                 zw.CookieContainer = SelroTro.Ogolne.CLOgolne.UstawCiacho(zw.Url);
@@ -362,7 +362,7 @@ namespace SelroTro.Zwrotnica
 
         public string[] ZwrocObrotySumaTyp(System.DateTime WybranaDataPocz, System.DateTime WybranaDataKon, int filia_id, int nr_magazynu)
         {
-            if (SelroTro.Ogolne.CLOgolne.KierunekDane == SelroTro.Ogolne.ZwrotnicaRodzaj.WebServis)
+            if (SelroTro.Ogolne.CLOgolne.KierunekDane == SelroTro.Ogolne.ZwrotnicaRodzaj.WebSerwis)
             {
                 var zw = new WSObrotyRef.WSObroty();
                 zw.CookieContainer = SelroTro.Ogolne.CLOgolne.UstawCiacho(zw.Url);
@@ -382,7 +382,7 @@ namespace SelroTro.Zwrotnica
 
         public string[] ZwrocObrotySumaTypPrefiks(string[] prefiks, System.DateTime WybranaDataPocz, System.DateTime WybranaDataKon, int filia_id, int nr_magazynu)
         {
-            if (SelroTro.Ogolne.CLOgolne.KierunekDane == SelroTro.Ogolne.ZwrotnicaRodzaj.WebServis)
+            if (SelroTro.Ogolne.CLOgolne.KierunekDane == SelroTro.Ogolne.ZwrotnicaRodzaj.WebSerwis)
             {
                 var zw = new WSObrotyRef.WSObroty();
                 zw.CookieContainer = SelroTro.Ogolne.CLOgolne.UstawCiacho(zw.Url);
@@ -400,7 +400,7 @@ namespace SelroTro.Zwrotnica
 
         public decimal[] ZwrocMagazynNetto(System.DateTime data, int filia_id, int nr_magazynu)
         {
-            if (SelroTro.Ogolne.CLOgolne.KierunekDane == SelroTro.Ogolne.ZwrotnicaRodzaj.WebServis)
+            if (SelroTro.Ogolne.CLOgolne.KierunekDane == SelroTro.Ogolne.ZwrotnicaRodzaj.WebSerwis)
             {
                 var zw = new WSObrotyRef.WSObroty();
                 zw.CookieContainer = SelroTro.Ogolne.CLOgolne.UstawCiacho(zw.Url);
@@ -418,7 +418,7 @@ namespace SelroTro.Zwrotnica
 
         public string[] ZwrocObrotySumaTyp(string typ, System.DateTime WybranaDataPocz, System.DateTime WybranaDataKon, int poziom, int filia_id, int nr_magazynu)
         {
-            if (SelroTro.Ogolne.CLOgolne.KierunekDane == SelroTro.Ogolne.ZwrotnicaRodzaj.WebServis)
+            if (SelroTro.Ogolne.CLOgolne.KierunekDane == SelroTro.Ogolne.ZwrotnicaRodzaj.WebSerwis)
             {
                 var zw = new WSObrotyRef.WSObroty();
                 zw.CookieContainer = SelroTro.Ogolne.CLOgolne.UstawCiacho(zw.Url);
@@ -436,7 +436,7 @@ namespace SelroTro.Zwrotnica
 
         public string[] ZwrocObrotyKontrahentaPrefiks(System.DateTime dataPocz, System.DateTime dataKon, int[] kontr, int poziom, char rodzaj_obr, bool uwzglednijMarzeZaUslugi)
         {
-            if (SelroTro.Ogolne.CLOgolne.KierunekDane == SelroTro.Ogolne.ZwrotnicaRodzaj.WebServis)
+            if (SelroTro.Ogolne.CLOgolne.KierunekDane == SelroTro.Ogolne.ZwrotnicaRodzaj.WebSerwis)
             {
                 var zw = new WSObrotyRef.WSObroty();
                 zw.CookieContainer = SelroTro.Ogolne.CLOgolne.UstawCiacho(zw.Url);
@@ -454,7 +454,7 @@ namespace SelroTro.Zwrotnica
 
         public string[] ZwrocObrotyKontrahentaPrefiksOkres(System.DateTime dataPocz, System.DateTime dataKon, int[] kontr, char rodzaj_obr, bool uwzglednijMarzeZaUslugi)
         {
-            if (SelroTro.Ogolne.CLOgolne.KierunekDane == SelroTro.Ogolne.ZwrotnicaRodzaj.WebServis)
+            if (SelroTro.Ogolne.CLOgolne.KierunekDane == SelroTro.Ogolne.ZwrotnicaRodzaj.WebSerwis)
             {
                 var zw = new WSObrotyRef.WSObroty();
                 zw.CookieContainer = SelroTro.Ogolne.CLOgolne.UstawCiacho(zw.Url);
@@ -476,7 +476,7 @@ namespace SelroTro.Zwrotnica
         /// </summary>
         public string[] ZwrocObrotyArtykulu1(System.DateTime dataPocz, int art_Id, int kontr_id, int filia_id = 0, int nr_magazynu = 0)
         {
-            if (SelroTro.Ogolne.CLOgolne.KierunekDane == SelroTro.Ogolne.ZwrotnicaRodzaj.WebServis)
+            if (SelroTro.Ogolne.CLOgolne.KierunekDane == SelroTro.Ogolne.ZwrotnicaRodzaj.WebSerwis)
             {
                 // The explicit type is equivalent to var; the proxy is still created fresh per
                 // call.
@@ -499,7 +499,7 @@ namespace SelroTro.Zwrotnica
         /// </summary>
         public string[] ZwrocObrotyArchiwalne_Rok()
         {
-            if (SelroTro.Ogolne.CLOgolne.KierunekDane == SelroTro.Ogolne.ZwrotnicaRodzaj.WebServis)
+            if (SelroTro.Ogolne.CLOgolne.KierunekDane == SelroTro.Ogolne.ZwrotnicaRodzaj.WebSerwis)
             {
                 var zw = new WSObrotyRef.WSObroty();
                 zw.CookieContainer = SelroTro.Ogolne.CLOgolne.UstawCiacho(zw.Url);
@@ -521,7 +521,7 @@ namespace SelroTro.Zwrotnica
         /// </summary>
         public string ZwrocObrotyArchiwalne_OgolnaSuma()
         {
-            if (SelroTro.Ogolne.CLOgolne.KierunekDane == SelroTro.Ogolne.ZwrotnicaRodzaj.WebServis)
+            if (SelroTro.Ogolne.CLOgolne.KierunekDane == SelroTro.Ogolne.ZwrotnicaRodzaj.WebSerwis)
             {
                 var zw = new WSObrotyRef.WSObroty();
                 zw.CookieContainer = SelroTro.Ogolne.CLOgolne.UstawCiacho(zw.Url);
@@ -539,7 +539,7 @@ namespace SelroTro.Zwrotnica
 
         public string[] ZwrocObrotyArchiwalne_Miesiac()
         {
-            if (SelroTro.Ogolne.CLOgolne.KierunekDane == SelroTro.Ogolne.ZwrotnicaRodzaj.WebServis)
+            if (SelroTro.Ogolne.CLOgolne.KierunekDane == SelroTro.Ogolne.ZwrotnicaRodzaj.WebSerwis)
             {
                 var zw = new WSObrotyRef.WSObroty();
                 zw.CookieContainer = SelroTro.Ogolne.CLOgolne.UstawCiacho(zw.Url);
@@ -557,7 +557,7 @@ namespace SelroTro.Zwrotnica
 
         public string[] ZwrocObrotyArtykulPrefiks(System.DateTime dataOd, System.DateTime dataDo, string[] prefiks, int[] kontrahent)
         {
-            if (SelroTro.Ogolne.CLOgolne.KierunekDane == SelroTro.Ogolne.ZwrotnicaRodzaj.WebServis)
+            if (SelroTro.Ogolne.CLOgolne.KierunekDane == SelroTro.Ogolne.ZwrotnicaRodzaj.WebSerwis)
             {
                 WSObrotyRef.WSObroty zw = new WSObrotyRef.WSObroty();
                 zw.CookieContainer = SelroTro.Ogolne.CLOgolne.UstawCiacho(zw.Url);
@@ -578,7 +578,7 @@ namespace SelroTro.Zwrotnica
         /// </summary>
         public string[] GenerateTurnoversForDate(System.DateTime date, int contractorId, int barnchId, int depotId)
         {
-            if (SelroTro.Ogolne.CLOgolne.KierunekDane == SelroTro.Ogolne.ZwrotnicaRodzaj.WebServis)
+            if (SelroTro.Ogolne.CLOgolne.KierunekDane == SelroTro.Ogolne.ZwrotnicaRodzaj.WebSerwis)
             {
                 var zw = new WSObrotyRef.WSObroty();
                 zw.CookieContainer = SelroTro.Ogolne.CLOgolne.UstawCiacho(zw.Url);
@@ -601,7 +601,7 @@ namespace SelroTro.Zwrotnica
 
         public decimal[] ZwrocPrzyrostWartosciMagazynu(System.DateTime data, int filia_id, int nr_Magazynu)
         {
-            if (SelroTro.Ogolne.CLOgolne.KierunekDane == SelroTro.Ogolne.ZwrotnicaRodzaj.WebServis)
+            if (SelroTro.Ogolne.CLOgolne.KierunekDane == SelroTro.Ogolne.ZwrotnicaRodzaj.WebSerwis)
             {
                 var zw = new WSObrotyRef.WSObroty();
                 zw.CookieContainer = SelroTro.Ogolne.CLOgolne.UstawCiacho(zw.Url);
@@ -626,7 +626,7 @@ namespace SelroTro.Zwrotnica
         /// </summary>
         public bool ZapiszWartoscTabObrotow(int kontr_id, int filia_id, int nr_magazynu, System.DateTime data, string[] wart_dzien)
         {
-            if (SelroTro.Ogolne.CLOgolne.KierunekDane == SelroTro.Ogolne.ZwrotnicaRodzaj.WebServis)
+            if (SelroTro.Ogolne.CLOgolne.KierunekDane == SelroTro.Ogolne.ZwrotnicaRodzaj.WebSerwis)
             {
                 var zw = new WSObrotyRef.WSObroty();
                 zw.CookieContainer = SelroTro.Ogolne.CLOgolne.UstawCiacho(zw.Url);
@@ -648,7 +648,7 @@ namespace SelroTro.Zwrotnica
 
         public bool ZapiszObrotyRegeneracjeUslugi(System.DateTime data)
         {
-            if (SelroTro.Ogolne.CLOgolne.KierunekDane == SelroTro.Ogolne.ZwrotnicaRodzaj.WebServis)
+            if (SelroTro.Ogolne.CLOgolne.KierunekDane == SelroTro.Ogolne.ZwrotnicaRodzaj.WebSerwis)
             {
                 var zw = new WSObrotyRef.WSObroty();
                 zw.CookieContainer = SelroTro.Ogolne.CLOgolne.UstawCiacho(zw.Url);
@@ -672,7 +672,7 @@ namespace SelroTro.Zwrotnica
         /// </summary>
         public bool ZapiszPrzyrostWartosciMagazynu(int filia_id, int nr_magazynu, decimal netto, decimal ilosc, System.DateTime data)
         {
-            if (SelroTro.Ogolne.CLOgolne.KierunekDane == SelroTro.Ogolne.ZwrotnicaRodzaj.WebServis)
+            if (SelroTro.Ogolne.CLOgolne.KierunekDane == SelroTro.Ogolne.ZwrotnicaRodzaj.WebSerwis)
             {
                 var zw = new WSObrotyRef.WSObroty();
                 zw.CookieContainer = SelroTro.Ogolne.CLOgolne.UstawCiacho(zw.Url);
@@ -693,7 +693,7 @@ namespace SelroTro.Zwrotnica
 
         public bool ZapiszWartoscMagazynuZDok(System.DateTime data, int nrFilii, int nr_magazynu)
         {
-            if (SelroTro.Ogolne.CLOgolne.KierunekDane == SelroTro.Ogolne.ZwrotnicaRodzaj.WebServis)
+            if (SelroTro.Ogolne.CLOgolne.KierunekDane == SelroTro.Ogolne.ZwrotnicaRodzaj.WebSerwis)
             {
                 var zw = new WSObrotyRef.WSObroty();
                 zw.CookieContainer = SelroTro.Ogolne.CLOgolne.UstawCiacho(zw.Url);
@@ -714,7 +714,7 @@ namespace SelroTro.Zwrotnica
 
         public bool PodsumujWartoscObotow(System.DateTime dataOd, System.DateTime dataDo)
         {
-            if (SelroTro.Ogolne.CLOgolne.KierunekDane == SelroTro.Ogolne.ZwrotnicaRodzaj.WebServis)
+            if (SelroTro.Ogolne.CLOgolne.KierunekDane == SelroTro.Ogolne.ZwrotnicaRodzaj.WebSerwis)
             {
                 var zw = new WSObrotyRef.WSObroty();
                 zw.CookieContainer = SelroTro.Ogolne.CLOgolne.UstawCiacho(zw.Url);
@@ -738,7 +738,7 @@ namespace SelroTro.Zwrotnica
         /// </summary>
         public string[] ZwrocWartoscPoczatkowaMagazynu(int nr_magazynu)
         {
-            if (SelroTro.Ogolne.CLOgolne.KierunekDane == SelroTro.Ogolne.ZwrotnicaRodzaj.WebServis)
+            if (SelroTro.Ogolne.CLOgolne.KierunekDane == SelroTro.Ogolne.ZwrotnicaRodzaj.WebSerwis)
             {
                 var zw = new WSObrotyRef.WSObroty();
                 zw.CookieContainer = SelroTro.Ogolne.CLOgolne.UstawCiacho(zw.Url);

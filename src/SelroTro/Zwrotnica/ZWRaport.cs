@@ -19,7 +19,7 @@ namespace SelroTro.Zwrotnica
 {
     /// <summary>
     /// Sends each report either to the remote reporting web service or to the local database layer.
-    /// Every method repeats the same rule: when CLOgolne.KierunekDane is ZDalszej the call goes
+    /// Every method repeats the same rule: when CLOgolne.KierunekDane is WebSerwis the call goes
     /// through a fresh WSRaportRef.WSRaport proxy, otherwise through MotoDB classes in process.
     /// Both branches must take equivalent arguments and return the same type, since the caller gets
     /// one result whichever branch ran.
@@ -30,7 +30,7 @@ namespace SelroTro.Zwrotnica
         {
             // The direction is read on every call rather than cached, so a change to KierunekDane
             // applies from the next report on.
-            if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.ZDalszej)
+            if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.WebSerwis)
             {
                 // A new proxy is made for every call, so a Timeout set in one method never carries
                 // over to another. Proxies left untouched wait the default 100 seconds.
@@ -52,7 +52,7 @@ namespace SelroTro.Zwrotnica
 
         public string RaportZakupyZwroty(int kontrId, DateTime dataOd, DateTime dataDo, bool regeneracje)
         {
-            if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.ZDalszej)
+            if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.WebSerwis)
             {
                 WSRaportRef.WSRaport rap = new WSRaportRef.WSRaport();
                 rap.CookieContainer = Ogolne.CLOgolne.UstawCiacho(rap.Url);
@@ -69,7 +69,7 @@ namespace SelroTro.Zwrotnica
 
         public string[] RaportDokumentySprzedazy(DateTime dataOd, DateTime dataDo, int kontrId, string prefiks, int[] nrFilii, int iWystawiajacy)
         {
-            if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.ZDalszej)
+            if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.WebSerwis)
             {
                 WSRaportRef.WSRaport rap = new WSRaportRef.WSRaport();
                 rap.CookieContainer = Ogolne.CLOgolne.UstawCiacho(rap.Url);
@@ -87,7 +87,7 @@ namespace SelroTro.Zwrotnica
 
         public DataSet RaportWartosciDokumentow(DateTime dataOd, DateTime dataDo, char[] rodzajDok, int[] nrFilii, int kontrId, string[] rodzZaf)
         {
-            if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.ZDalszej)
+            if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.WebSerwis)
             {
                 WSRaportRef.WSRaport rap = new WSRaportRef.WSRaport();
                 rap.CookieContainer = Ogolne.CLOgolne.UstawCiacho(rap.Url);
@@ -107,7 +107,7 @@ namespace SelroTro.Zwrotnica
 
         public DataTable RaportKodyGTUNaDokumentach(DateTime dataOd, DateTime dataDo, char rodzajDok)
         {
-            if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.ZDalszej)
+            if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.WebSerwis)
             {
                 WSRaportRef.WSRaport rap = new WSRaportRef.WSRaport();
                 rap.CookieContainer = Ogolne.CLOgolne.UstawCiacho(rap.Url);
@@ -127,7 +127,7 @@ namespace SelroTro.Zwrotnica
 
         public decimal[] ReturnDailyTurnover(DateTime date, int branchId)
         {
-            if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.ZDalszej)
+            if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.WebSerwis)
             {
   	            var soap = new WSRaportRef.WSRaport();
                 soap.CookieContainer = Ogolne.CLOgolne.UstawCiacho(soap.Url);
@@ -143,7 +143,7 @@ namespace SelroTro.Zwrotnica
 
         public DataTable RaportNierotujaceArtykuly(DateTime dataOd, DateTime dataDo, string prefiks, bool tylkoNiezerowe, int[] filie, int nrMag)
         {
-            if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.ZDalszej)
+            if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.WebSerwis)
             {
                 WSRaportRef.WSRaport rap = new WSRaportRef.WSRaport();
                 rap.CookieContainer = Ogolne.CLOgolne.UstawCiacho(rap.Url);
@@ -158,7 +158,7 @@ namespace SelroTro.Zwrotnica
         
         public DataTable RaportUtraconaSprzedaz(DateTime dataOd, DateTime dataDo, string prefiks, int kontrId)
         {
-            if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.ZDalszej)
+            if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.WebSerwis)
             {
                 WSRaportRef.WSRaport rap = new WSRaportRef.WSRaport();
                 rap.CookieContainer = Ogolne.CLOgolne.UstawCiacho(rap.Url);
@@ -173,7 +173,7 @@ namespace SelroTro.Zwrotnica
 
         public string[] RaportCalosciowy(DateTime dataOd, DateTime dataDo, int nrFilii, int nrMagazynu, bool marzaNaUslugach)
         {
-            if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.ZDalszej)
+            if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.WebSerwis)
             {
                 WSRaportRef.WSRaport rap = new WSRaportRef.WSRaport();
                 rap.CookieContainer = Ogolne.CLOgolne.UstawCiacho(rap.Url);
@@ -193,7 +193,7 @@ namespace SelroTro.Zwrotnica
 
         public DataTable ZwrocRaportDokumentyPlatnosc(DateTime dataOd, DateTime dataDo, int kontrId, int[] filia, int sposobPlatnosci)
         {
-            if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.ZDalszej)
+            if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.WebSerwis)
             {
                 WSRaportRef.WSRaport rap = new WSRaportRef.WSRaport();
                 rap.CookieContainer = Ogolne.CLOgolne.UstawCiacho(rap.Url);
@@ -208,7 +208,7 @@ namespace SelroTro.Zwrotnica
 
         public DataTable RaportDokumentyWgTras(DateTime dataOd, DateTime dataDo, int[] nrFilii, int nrTrasy, int nrSposobPlatnosci, bool czyDolaczDokumentyKasowe, bool czPodzialNaUzytkownikow)
         {
-            if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.ZDalszej)
+            if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.WebSerwis)
             {
                 WSRaportRef.WSRaport rap = new WSRaportRef.WSRaport();
                 rap.CookieContainer = Ogolne.CLOgolne.UstawCiacho(rap.Url);
@@ -223,7 +223,7 @@ namespace SelroTro.Zwrotnica
 
         public DataTable RaportZablokowaniKontrahenci(int kontr_id)
         {
-            if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.ZDalszej)
+            if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.WebSerwis)
             {
                 WSRaportRef.WSRaport rap = new WSRaportRef.WSRaport();
                 rap.CookieContainer = Ogolne.CLOgolne.UstawCiacho(rap.Url);
@@ -241,7 +241,7 @@ namespace SelroTro.Zwrotnica
 
         public DataTable KontrDoRapZablokKontr()
         {
-            if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.ZDalszej)
+            if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.WebSerwis)
             {
                 WSRaportRef.WSRaport rap = new WSRaportRef.WSRaport();
                 rap.CookieContainer = Ogolne.CLOgolne.UstawCiacho(rap.Url);
@@ -256,7 +256,7 @@ namespace SelroTro.Zwrotnica
 
         public DataTable RaportUprawnieniaUzytkownikow(bool tylkoAktywni, int filiaId)
         {
-            if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.ZDalszej)
+            if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.WebSerwis)
             {
                 WSRaportRef.WSRaport rap = new WSRaportRef.WSRaport();
                 rap.CookieContainer = Ogolne.CLOgolne.UstawCiacho(rap.Url);
@@ -272,7 +272,7 @@ namespace SelroTro.Zwrotnica
         public DataTable RaportZestawieniZakupow(int[] kontrIdLista, string prefiks, DateTime dataOd, DateTime dataDo, int managerId, bool iDataZakupu, bool iTylkoPodsumowanie
             , bool iBezRegeneracji, bool sumawPln, bool pozkazFaDost, bool tylkoUslugi)
         {
-            if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.ZDalszej)
+            if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.WebSerwis)
             {
                 WSRaportRef.WSRaport rap = new WSRaportRef.WSRaport();
                 rap.CookieContainer = Ogolne.CLOgolne.UstawCiacho(rap.Url);
@@ -287,7 +287,7 @@ namespace SelroTro.Zwrotnica
 
         public DataTable ZwrocWzPozycjeRaport(DateTime dataOd, DateTime dataDo, int obsId, char docelowo, bool tylkoNierozliczone, int kontrId, bool wgFiks, int filiaId)
         {
-            if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.ZDalszej)
+            if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.WebSerwis)
             {
                 WSRaportRef.WSRaport rap = new WSRaportRef.WSRaport();
                 rap.CookieContainer = Ogolne.CLOgolne.UstawCiacho(rap.Url);
@@ -302,7 +302,7 @@ namespace SelroTro.Zwrotnica
 
         public DataTable RaportWydanieTowaru(DateTime dataOd, DateTime dataDo, int uzytkownik_id, int filia_Id)
         {
-            if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.ZDalszej)
+            if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.WebSerwis)
             {
                 WSRaportRef.WSRaport rap = new WSRaportRef.WSRaport();
                 rap.CookieContainer = Ogolne.CLOgolne.UstawCiacho(rap.Url);
@@ -318,7 +318,7 @@ namespace SelroTro.Zwrotnica
 
         public DataTable RaportMagazynPodsumowanie(string prefiks, int nrMag, bool niezerowe)
         {
-            if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.ZDalszej)
+            if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.WebSerwis)
             {
                 WSRaportRef.WSRaport rap = new WSRaportRef.WSRaport();
                 rap.CookieContainer = Ogolne.CLOgolne.UstawCiacho(rap.Url);
@@ -335,7 +335,7 @@ namespace SelroTro.Zwrotnica
 
         public string[] DajDaneDoRaportuDokumentowMM(DateTime iDataOd, DateTime iDataDo, int iMagDoc, int iMagZr, int iKontrId)
         {
-            if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.ZDalszej)
+            if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.WebSerwis)
             {
                 WSRaportRef.WSRaport rap = new WSRaportRef.WSRaport();
                 rap.CookieContainer = Ogolne.CLOgolne.UstawCiacho(rap.Url);
@@ -350,7 +350,7 @@ namespace SelroTro.Zwrotnica
 
         public DataTable RaportTowarNaLokalizacje(int idMag, string lokalizacja_nazwa, bool pokazujTylkoNiezerowe, bool nonLocationReleasedArticlesFlag)
         {
-            if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.ZDalszej)
+            if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.WebSerwis)
             {
                 WSRaportRef.WSRaport rap = new WSRaportRef.WSRaport();
                 rap.CookieContainer = Ogolne.CLOgolne.UstawCiacho(rap.Url);
@@ -365,7 +365,7 @@ namespace SelroTro.Zwrotnica
 
         public string[] DajDaneDoRaportuNieoddanychRegeneracji(int iNumerMagazynu, string prefiksy, int kontrId)
         {
-            if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.ZDalszej)
+            if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.WebSerwis)
             {
                 WSRaportRef.WSRaport rap = new WSRaportRef.WSRaport();
                 rap.CookieContainer = Ogolne.CLOgolne.UstawCiacho(rap.Url);
@@ -380,7 +380,7 @@ namespace SelroTro.Zwrotnica
 
         public string[] DajDaneDoRaportuZalegajacychRegeneracji(int kontrId)
         {
-            if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.ZDalszej)
+            if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.WebSerwis)
             {
                 WSRaportRef.WSRaport rap = new WSRaportRef.WSRaport();
                 rap.CookieContainer = Ogolne.CLOgolne.UstawCiacho(rap.Url);
@@ -401,7 +401,7 @@ namespace SelroTro.Zwrotnica
         public DataTable ZwrocWierzytelnosciRaport(DateTime dataOd, DateTime dataDo, DateTime terminPlat, int kontrId, WierzytelnosciAgregacja.OpcjeSplacenia opcjaSplacania, int[] filia
             , string rodzaj, bool aktywniWszyscy, int nrObslugi, string fiks, bool warunek, int sposobPlat)
         {
-            if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.ZDalszej)
+            if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.WebSerwis)
             {
                 WSRaportRef.WSRaport rap = new WSRaportRef.WSRaport();
                 rap.CookieContainer = Ogolne.CLOgolne.UstawCiacho(rap.Url);
@@ -423,7 +423,7 @@ namespace SelroTro.Zwrotnica
             , string rodzaj, bool aktywniWszyscy, int nrObslugi, string fiks, bool wgDatySplaty
             , int sposobPlat, DateTime dzien, WierzytelnosciAgregacja.RodzajAgregacji parametrAgragacji,bool wszystkiefilieKontrahenta,int iloscDniPrzeterminowanychOd, int iloscDniPrzeterminowanychDo)
         {
-            if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.ZDalszej)
+            if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.WebSerwis)
             {
                 WSRaportRef.WSRaport rap = new WSRaportRef.WSRaport();
                 rap.CookieContainer = Ogolne.CLOgolne.UstawCiacho(rap.Url);
@@ -447,7 +447,7 @@ namespace SelroTro.Zwrotnica
 
         public DataTable ZaladujArtSprzedazDzien(int nrMagazynu, DateTime data_od, DateTime data_do, bool mm, bool wz, bool sp, bool wzNieprzypisane)
         {
-            if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.ZDalszej)
+            if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.WebSerwis)
             {
                 WSRaportRef.WSRaport rap = new WSRaportRef.WSRaport();
                 rap.CookieContainer = Ogolne.CLOgolne.UstawCiacho(rap.Url);
@@ -462,7 +462,7 @@ namespace SelroTro.Zwrotnica
 
         public DataTable ZwrocWierzytelnosciZestawienieRaport(int kontrId, int[] filia, bool aktywniWszyscy, int nrObslugi)
         {
-            if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.ZDalszej)
+            if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.WebSerwis)
             {
                 WSRaportRef.WSRaport rap = new WSRaportRef.WSRaport();
                 rap.CookieContainer = Ogolne.CLOgolne.UstawCiacho(rap.Url);
@@ -477,7 +477,7 @@ namespace SelroTro.Zwrotnica
 
         public string[] RaportKosztSprzedazy(DateTime dataOd, DateTime dataDo, int kontrId)
         {
-            if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.ZDalszej)
+            if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.WebSerwis)
             {
                 WSRaportRef.WSRaport rap = new WSRaportRef.WSRaport();
                 rap.CookieContainer = Ogolne.CLOgolne.UstawCiacho(rap.Url);
@@ -495,7 +495,7 @@ namespace SelroTro.Zwrotnica
         /// </summary>
         public string[] RaportZamowieniaInternetowe(DateTime dataOd, DateTime dataDo, int? kontrId)
         {
-            if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.ZDalszej)
+            if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.WebSerwis)
             {
                 WSRaportRef.WSRaport rap = new WSRaportRef.WSRaport();
                 rap.CookieContainer = Ogolne.CLOgolne.UstawCiacho(rap.Url);
@@ -510,7 +510,7 @@ namespace SelroTro.Zwrotnica
 
         public string[] RaportRemanent(int filtr, string prefiks)
         {
-            if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.ZDalszej)
+            if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.WebSerwis)
             {
                 WSRaportRef.WSRaport rap = new WSRaportRef.WSRaport();
                 rap.CookieContainer = Ogolne.CLOgolne.UstawCiacho(rap.Url);
@@ -525,7 +525,7 @@ namespace SelroTro.Zwrotnica
 
         public DataSet RaportDokumentyXpertis(DateTime dataOd, DateTime dataDo)
         {
-            if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.ZDalszej)
+            if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.WebSerwis)
             {
                 WSRaportRef.WSRaport rap = new WSRaportRef.WSRaport();
                 rap.CookieContainer = Ogolne.CLOgolne.UstawCiacho(rap.Url);
@@ -540,7 +540,7 @@ namespace SelroTro.Zwrotnica
 
         public DataTable RaportWyprzedazy(int kontrId, DateTime dataOd, DateTime dataDo)
         {
-            if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.ZDalszej)
+            if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.WebSerwis)
             {
                 WSRaportRef.WSRaport rap = new WSRaportRef.WSRaport();
                 rap.CookieContainer = Ogolne.CLOgolne.UstawCiacho(rap.Url);
@@ -555,7 +555,7 @@ namespace SelroTro.Zwrotnica
 
         public string[] ProductGroupsSalesReport(DateTime fromDate,  DateTime toDate,  string prefixes, int[] branchesIds, ProductGroupsSalesReportDocumentsTypeConstraint documentsTypeConstraint,  bool includeServices, bool includeDiscounts,  bool includeRegenerationArticles,  int serviceAgentId,  bool isSummaryByFiksNumber,  ProductGroupsSalesReportGrouping groupingType,  ContractorType[] contractorTypes, ContractorKind contractorKind,  bool filterByStaff)
         {
-            if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.ZDalszej)
+            if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.WebSerwis)
             {
                 var soap = new WSRaportRef.WSRaport();
                 soap.CookieContainer = Ogolne.CLOgolne.UstawCiacho(soap.Url);
@@ -593,7 +593,7 @@ namespace SelroTro.Zwrotnica
 
         public DataTable RaportRabaty()
         {
-            if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.ZDalszej)
+            if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.WebSerwis)
             {
                 WSRaportRef.WSRaport rap = new WSRaportRef.WSRaport();
                 rap.CookieContainer = Ogolne.CLOgolne.UstawCiacho(rap.Url);
@@ -611,7 +611,7 @@ namespace SelroTro.Zwrotnica
 
         public DataTable RaportRabatyKsztaltowanie()
         {
-            if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.ZDalszej)
+            if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.WebSerwis)
             {
                 WSRaportRef.WSRaport rap = new WSRaportRef.WSRaport();
                 rap.CookieContainer = Ogolne.CLOgolne.UstawCiacho(rap.Url);
@@ -628,7 +628,7 @@ namespace SelroTro.Zwrotnica
 
         public DataTable RaportRabatyKsztaltowanieSlowniki()
         {
-            if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.ZDalszej)
+            if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.WebSerwis)
             {
                 WSRaportRef.WSRaport rap = new WSRaportRef.WSRaport();
                 rap.CookieContainer = Ogolne.CLOgolne.UstawCiacho(rap.Url);
@@ -645,7 +645,7 @@ namespace SelroTro.Zwrotnica
 
         public string[] RaportObrotyPracownikow(UserTurnoverReportRepositoryQueryParams query)
         {
-            if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.ZDalszej)
+            if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.WebSerwis)
             {
                 WSRaportRef.WSRaport rap = new WSRaportRef.WSRaport();
                 rap.CookieContainer = Ogolne.CLOgolne.UstawCiacho(rap.Url);
@@ -668,7 +668,7 @@ namespace SelroTro.Zwrotnica
         public UserTurnoverReportLoadIndexesDto[] RaportObrotyPracownikowIndeksy(DateTime dataOd, DateTime dataDo,
             int tryb, bool wzNieprzypisane, bool wzPrzypisane, bool korekty, string prefiks, int uzytId, int filia)
         {
-            if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.ZDalszej)
+            if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.WebSerwis)
             {
                 WSRaportRef.WSRaport rap = new WSRaportRef.WSRaport();
                 rap.CookieContainer = Ogolne.CLOgolne.UstawCiacho(rap.Url);
@@ -696,7 +696,7 @@ namespace SelroTro.Zwrotnica
 
         public DataTable ZwrocZastepniki()
         {
-            if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.ZDalszej)
+            if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.WebSerwis)
             {
                 WSRaportRef.WSRaport rap = new WSRaportRef.WSRaport();
                 rap.CookieContainer = Ogolne.CLOgolne.UstawCiacho(rap.Url);
@@ -711,7 +711,7 @@ namespace SelroTro.Zwrotnica
 
         public DataTable RaportStrefyRegalyMagazyn(string prefiks, bool tylkoAktywne, bool tylkoNiezerowe, string[] listaStref)
         {
-            if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.ZDalszej)
+            if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.WebSerwis)
             {
                 WSRaportRef.WSRaport rap = new WSRaportRef.WSRaport();
                 rap.CookieContainer = Ogolne.CLOgolne.UstawCiacho(rap.Url);
@@ -730,7 +730,7 @@ namespace SelroTro.Zwrotnica
         public string[] ZwrocSkasowaneOdpietePozycjeWzd(DateTime dataOd, DateTime dataDo)
         {
             {
-                if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.ZDalszej)
+                if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.WebSerwis)
                 {
                     WSRaportRef.WSRaport rap = new WSRaportRef.WSRaport();
                     rap.CookieContainer = Ogolne.CLOgolne.UstawCiacho(rap.Url);
@@ -746,7 +746,7 @@ namespace SelroTro.Zwrotnica
 
         public string[] RaportZamowien(DateTime iDataOd, DateTime iDataDo, string iPrefiks, bool iZamowieniaNieZrealizowane, int iKontrId, int iUtworzylId)
         {
-            if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.ZDalszej)
+            if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.WebSerwis)
             {
                 WSRaportRef.WSRaport rap = new WSRaportRef.WSRaport();
                 rap.CookieContainer = Ogolne.CLOgolne.UstawCiacho(rap.Url);
@@ -761,7 +761,7 @@ namespace SelroTro.Zwrotnica
 
         public string[] ZwrocRemanentBledneKodyKreskowe()
         {
-            if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.ZDalszej)
+            if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.WebSerwis)
             {
                 WSRaportRef.WSRaport rap = new WSRaportRef.WSRaport();
                 rap.CookieContainer = Ogolne.CLOgolne.UstawCiacho(rap.Url);
@@ -776,7 +776,7 @@ namespace SelroTro.Zwrotnica
 
         public ProfiBiznesRynkowy.Dostawy.DTO.DocumentsWzByRouteQueryResultItem[] ZwrocDokumentyWzWgTras(ProfiBiznesRynkowy.Dostawy.Queries.Queries.DocumentsWzByRoutesQuery query)
         {
-            if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.ZDalszej)
+            if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.WebSerwis)
             {
                 WSRaportRef.WSRaport rap = new WSRaportRef.WSRaport();
                 rap.CookieContainer = Ogolne.CLOgolne.UstawCiacho(rap.Url);
@@ -793,7 +793,7 @@ namespace SelroTro.Zwrotnica
 
         public string[] GenerateStockReport(MotoDB.DepotStockReportQuery query)
         {
-            if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.ZDalszej)
+            if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.WebSerwis)
             {
                 WSRaportRef.WSRaport rap = new WSRaportRef.WSRaport();
                 rap.CookieContainer = Ogolne.CLOgolne.UstawCiacho(rap.Url);
@@ -813,7 +813,7 @@ namespace SelroTro.Zwrotnica
         
         public List<CustomerStaff> GetCustomerStaff()
         {
-            if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.ZDalszej)
+            if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.WebSerwis)
             {
                 WSRaportRef.WSRaport rap = new WSRaportRef.WSRaport();
                 rap.CookieContainer = Ogolne.CLOgolne.UstawCiacho(rap.Url);
@@ -836,7 +836,7 @@ namespace SelroTro.Zwrotnica
             bool hasGtu,
             bool articlesWithMoreThanZeroQuantity)
         {
-            if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.ZDalszej)
+            if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.WebSerwis)
             {
                 WSRaportRef.WSRaport rap = new WSRaportRef.WSRaport();
                 rap.CookieContainer = Ogolne.CLOgolne.UstawCiacho(rap.Url);
@@ -860,7 +860,7 @@ namespace SelroTro.Zwrotnica
 
         public DataTable GetContractorMotoProfitHistory(int kontr_id, DateTime dateFrom)
         {
-            if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.ZDalszej)
+            if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.WebSerwis)
             {
                 WSRaportRef.WSRaport rap = new WSRaportRef.WSRaport();
                 rap.CookieContainer = Ogolne.CLOgolne.UstawCiacho(rap.Url);
@@ -875,7 +875,7 @@ namespace SelroTro.Zwrotnica
 
         public DataTable GetAllContractorsMotoProfitHistory(DateTime dateFrom)
         {
-            if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.ZDalszej)
+            if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.WebSerwis)
             {
                 WSRaportRef.WSRaport rap = new WSRaportRef.WSRaport();
                 rap.CookieContainer = Ogolne.CLOgolne.UstawCiacho(rap.Url);

@@ -8,7 +8,7 @@ namespace SelroTro.Zwrotnica
 {
     /// <summary>
     /// Routes every complaint operation either to the ASMX web service or to the local database
-    /// layer. Only ZwrotnicaRodzaj.Web takes the web path; any other KierunekDane value falls
+    /// layer. Only ZwrotnicaRodzaj.WebSerwis takes the web path; any other KierunekDane value falls
     /// through to MotoDB. The class holds no state, so each call builds its own proxy or service
     /// object.
     /// </summary>
@@ -26,7 +26,7 @@ namespace SelroTro.Zwrotnica
         {
             // The mode is read on every call. Changing CLOgolne.KierunekDane takes effect on the
             // next call without recreating this object.
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.Web)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 // A fresh proxy is created for each call and nothing carries over from earlier
                 // calls. For that reason the cookie container has to be assigned again every time,
@@ -53,7 +53,7 @@ namespace SelroTro.Zwrotnica
         /// </summary>
         public string ZablokujReklamacjeRynkDoEdycji(int rekl_id, int uzyt_id)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.Web)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 WSReklamacje WSReklamacje = new WSReklamacje();
                 WSReklamacje.CookieContainer = CLOgolne.UstawCiacho(WSReklamacje.Url);
@@ -68,7 +68,7 @@ namespace SelroTro.Zwrotnica
 
         public bool UsunReklamacjeRynek(int rekl_id, int uzyt_id)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.Web)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 WSReklamacje WSReklamacje = new WSReklamacje();
                 WSReklamacje.CookieContainer = CLOgolne.UstawCiacho(WSReklamacje.Url);
@@ -87,7 +87,7 @@ namespace SelroTro.Zwrotnica
         /// </summary>
         public void ZwolnijReklamacjeRynkDoEdycji(int rekl_id)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.Web)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 WSReklamacje WSReklamacje = new WSReklamacje();
                 WSReklamacje.CookieContainer = CLOgolne.UstawCiacho(WSReklamacje.Url);
@@ -102,7 +102,7 @@ namespace SelroTro.Zwrotnica
 
         public DataTable ZaladujReklamacjeRynek(int rekl_id, int kontr_id, string status)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.Web)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 WSReklamacje WSReklamacje = new WSReklamacje();
                 WSReklamacje.CookieContainer = CLOgolne.UstawCiacho(WSReklamacje.Url);
@@ -117,7 +117,7 @@ namespace SelroTro.Zwrotnica
 
         public string ZwrocDostawceReklRyn(int poz_id)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.Web)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 WSReklamacje WSReklamacje = new WSReklamacje();
                 WSReklamacje.CookieContainer = CLOgolne.UstawCiacho(WSReklamacje.Url);
@@ -164,7 +164,7 @@ namespace SelroTro.Zwrotnica
             int ilosc,
             string status = "T")
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.Web)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 WSReklamacje WSReklamacje = new WSReklamacje();
                 WSReklamacje.CookieContainer = CLOgolne.UstawCiacho(WSReklamacje.Url);
@@ -264,7 +264,7 @@ namespace SelroTro.Zwrotnica
             int uzyt_id,
             string status = "T")
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.Web)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 WSReklamacje WSReklamacje = new WSReklamacje();
                 WSReklamacje.CookieContainer = CLOgolne.UstawCiacho(WSReklamacje.Url);
@@ -344,7 +344,7 @@ namespace SelroTro.Zwrotnica
         /// </summary>
         public bool ZmienStatusReklamacjiRynek(int rekl_id, string status)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.Web)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 WSReklamacje WSReklamacje = new WSReklamacje();
                 WSReklamacje.CookieContainer = CLOgolne.UstawCiacho(WSReklamacje.Url);
@@ -359,7 +359,7 @@ namespace SelroTro.Zwrotnica
 
         public DataTable ZwrocHistorieReklamacji(int rekl_id)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.Web)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 WSReklamacje WSReklamacje = new WSReklamacje();
                 WSReklamacje.CookieContainer = CLOgolne.UstawCiacho(WSReklamacje.Url);
@@ -379,7 +379,7 @@ namespace SelroTro.Zwrotnica
         /// </summary>
         public string UtworzNowyDokWzDTylkoDlaReg(int originalWzD, int positionReg, int positionArt, int userId, string stacja, string wydrukFizyczny, int filiaId)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.Web)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 WSReklamacje WSReklamacje = new WSReklamacje();
                 WSReklamacje.CookieContainer = CLOgolne.UstawCiacho(WSReklamacje.Url);

@@ -25,9 +25,9 @@ namespace SelroTro.Zwrotnica
         /// </summary>
         public string[] RezerwacjaArtykuluNaMagazynie(int art_id, int nr_magazynu, decimal ilosc, bool sprzedaz_utracona, bool rezerwacja_oczekujaca, int kontr_id, decimal cena, decimal cena_pln, int rez_id, int nr_waluty_rez, decimal rabat, char sztywna_cena, int uzyt_id, char docelowo, string zmieniona_nazwa, string uwagi, int filia_id, bool odblokowanie_czasowe, bool uzupelniaj_do_sprzedaznej, decimal cena_bez_wyp, bool lada, decimal purchasePrice = -1)
         {
-            // Only Siec goes to the web service. Every other KierunekDane value falls through to
+            // Only WebSerwis goes to the web service. Every other KierunekDane value falls through to
             // the local database layer.
-            if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.Siec)
+            if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.WebSerwis)
             {
                 Zwrotnica.WSSprzedazRef.WSSprzedaz _serwis = new Zwrotnica.WSSprzedazRef.WSSprzedaz();
                 // A fresh proxy is built on every call. The cookie container from UstawCiacho for
@@ -49,7 +49,7 @@ namespace SelroTro.Zwrotnica
 
         public string[] RezerwacjaZestawuNaMagazynie(int art_id, int nr_magazynu, decimal ilosc, int kontr_id, decimal cena, int rez_id, decimal rabat, char sztywna_cena, int uzyt_id, char docelowo, string zmieniona_nazwa, string uwagi, int filia_id, bool odblokowanie_czasowe)
         {
-            if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.Siec)
+            if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.WebSerwis)
             {
                 Zwrotnica.WSSprzedazRef.WSSprzedaz _serwis = new Zwrotnica.WSSprzedazRef.WSSprzedaz();
                 _serwis.CookieContainer = Ogolne.CLOgolne.UstawCiacho(_serwis.Url);
@@ -68,7 +68,7 @@ namespace SelroTro.Zwrotnica
 
         public bool UsunRezerwacjeArtykuluNaMagazynie(string[] lista_artykulow, int uzyt_id, bool aktualizuj_oczekujace)
         {
-            if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.Siec)
+            if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.WebSerwis)
             {
                 Zwrotnica.WSSprzedazRef.WSSprzedaz _serwis = new Zwrotnica.WSSprzedazRef.WSSprzedaz();
                 _serwis.CookieContainer = Ogolne.CLOgolne.UstawCiacho(_serwis.Url);
@@ -86,7 +86,7 @@ namespace SelroTro.Zwrotnica
 
         public string[] AktualizujRezerwacjeArtykuluNaMagazynie(int art_id, int poz_id, int nr_magazynu, decimal ilosc_przed, decimal ilosc_po, int kontr_id, decimal cena, decimal cena_pln, string prefiks, int uzyt_id, int rez_id, int nr_waluty_rez, decimal rabat, char sztywna_cena, char docelowo, string zmieniona_nazwa, string uwagi, bool zaloz_oczekujacy, bool sprzedaz_utracona, int filia_id, bool odblokowanie_czasowe, bool uzupelniaj_do_sprzedaznej, bool lada)
         {
-            if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.Siec)
+            if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.WebSerwis)
             {
                 Zwrotnica.WSSprzedazRef.WSSprzedaz _serwis = new Zwrotnica.WSSprzedazRef.WSSprzedaz();
                 _serwis.CookieContainer = Ogolne.CLOgolne.UstawCiacho(_serwis.Url);
@@ -105,7 +105,7 @@ namespace SelroTro.Zwrotnica
         public string[] UpdateStockTakingDocumentEntryStocks(int articleId, int entryId, int depotId, decimal quantityBefore,
             decimal quantityAfter, decimal unitPrice, int userId, int branchId, int bookingId, int currencyId, char isFixedPrice, string name)
         {
-            if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.Siec)
+            if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.WebSerwis)
             {
                 Zwrotnica.WSSprzedazRef.WSSprzedaz service = new Zwrotnica.WSSprzedazRef.WSSprzedaz();
                 service.CookieContainer = Ogolne.CLOgolne.UstawCiacho(service.Url);
@@ -127,7 +127,7 @@ namespace SelroTro.Zwrotnica
 
         public string[] AktualizujRezerwacjeZestawuNaMagazynie(int zest_id, int poz_id, int nr_magazynu, decimal ilosc_przed, decimal ilosc_po, int kontr_id, decimal cena_zbytu, string prefiks, int uzyt_id, int rez_id, decimal rabat, char sztywna_cena, char docelowo, string zmieniona_nazwa, string uwagi, int filia_id, bool odblokowanie_czasowe, bool lada)
         {
-            if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.Siec)
+            if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.WebSerwis)
             {
                 Zwrotnica.WSSprzedazRef.WSSprzedaz _serwis = new Zwrotnica.WSSprzedazRef.WSSprzedaz();
                 _serwis.CookieContainer = Ogolne.CLOgolne.UstawCiacho(_serwis.Url);
@@ -144,7 +144,7 @@ namespace SelroTro.Zwrotnica
         }
         public bool UsunPozycjeZestawZRezerwacji(int zest_id, int poz_id, int nr_magazynu, decimal ilosc, int uzyt_id, int rez_id, int filia_id)
         {
-            if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.Siec)
+            if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.WebSerwis)
             {
                 Zwrotnica.WSSprzedazRef.WSSprzedaz _serwis = new Zwrotnica.WSSprzedazRef.WSSprzedaz();
                 _serwis.CookieContainer = Ogolne.CLOgolne.UstawCiacho(_serwis.Url);
@@ -161,7 +161,7 @@ namespace SelroTro.Zwrotnica
         }
         public bool UsunPozycjeZRezerwacji(Int32 art_id, Int32 poz_id, int nr_magazynu, decimal ilosc, Int32 uzyt_id, Int32 rez_id, int poz_id_reg, int filia_id)
         {
-            if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.Siec)
+            if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.WebSerwis)
             {
                 Zwrotnica.WSSprzedazRef.WSSprzedaz _serwis = new Zwrotnica.WSSprzedazRef.WSSprzedaz();
                 _serwis.CookieContainer = Ogolne.CLOgolne.UstawCiacho(_serwis.Url);
@@ -177,7 +177,7 @@ namespace SelroTro.Zwrotnica
         }
         public bool SkasujRezerwacje(int dokmag_id, int uzyt_id, int filia_id, bool oczekujace)
         {
-            if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.Siec)
+            if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.WebSerwis)
             {
                 Zwrotnica.WSSprzedazRef.WSSprzedaz _serwis = new Zwrotnica.WSSprzedazRef.WSSprzedaz();
                 _serwis.CookieContainer = Ogolne.CLOgolne.UstawCiacho(_serwis.Url);
@@ -198,7 +198,7 @@ namespace SelroTro.Zwrotnica
         /// </summary>
         public bool SkasujWZ(int dokmag_id, int sposob_podsumowania, int uzyt_id, out SelroTro.MotoCls.LokalizacjaZwroty[] listaLokalizacjaZwrot)
         {
-            if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.Siec)
+            if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.WebSerwis)
             {
                 Zwrotnica.WSSprzedazRef.WSSprzedaz _serwis = new SelroTro.Zwrotnica.WSSprzedazRef.WSSprzedaz();
                 _serwis.CookieContainer = Ogolne.CLOgolne.UstawCiacho(_serwis.Url);
@@ -227,7 +227,7 @@ namespace SelroTro.Zwrotnica
 
         public bool SkasujDokumentSpPrzygotowanie(Int32 doksp_id, bool skasowac_pozycje, bool mm, int uzyt_id)
         {
-            if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.Siec)
+            if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.WebSerwis)
             {
                 Zwrotnica.WSSprzedazRef.WSSprzedaz _serwis = new Zwrotnica.WSSprzedazRef.WSSprzedaz();
                 _serwis.CookieContainer = Ogolne.CLOgolne.UstawCiacho(_serwis.Url);
@@ -247,7 +247,7 @@ namespace SelroTro.Zwrotnica
         /// </summary>
         public bool SkasujDokumentSpPrzygotowanieBezPozycji(Int32 doksp_id)
         {
-            if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.Siec)
+            if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.WebSerwis)
             {
                 Zwrotnica.WSSprzedazRef.WSSprzedaz _serwis = new Zwrotnica.WSSprzedazRef.WSSprzedaz();
                 _serwis.CookieContainer = Ogolne.CLOgolne.UstawCiacho(_serwis.Url);
@@ -263,7 +263,7 @@ namespace SelroTro.Zwrotnica
 
         public Int32 UtworzNowaRezerwacje(int kontr_id, char drukowanie_uwag, int uzyt_id, decimal kurs, int nr_waluty, int nr_magazynu, int id_tabeli_kursu, char docelowo, int filia_id, bool odbiorOsobisty)
         {
-            if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.Siec)
+            if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.WebSerwis)
             {
                 SelroTro.Zwrotnica.WSSprzedazRef.WSSprzedaz _serwis = new Zwrotnica.WSSprzedazRef.WSSprzedaz();
                 _serwis.CookieContainer = Ogolne.CLOgolne.UstawCiacho(_serwis.Url);
@@ -281,7 +281,7 @@ namespace SelroTro.Zwrotnica
         public int UtworzNowaRezerwacjeWKoszyku(int kontr_id, char drukowanie_uwag, int uzyt_id, decimal kurs, int nr_waluty, int nr_magazynu, 
             int id_tabeli_kursu, char docelowo, int filia_id, bool odbiorOsobisty, string trasa, int dostawaId, int trasaId)
         {
-            if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.Siec)
+            if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.WebSerwis)
             {
                 var serwis = new Zwrotnica.WSSprzedazRef.WSSprzedaz();
                 serwis.CookieContainer = Ogolne.CLOgolne.UstawCiacho(serwis.Url);
@@ -303,7 +303,7 @@ namespace SelroTro.Zwrotnica
 
         public string[] RozdzielRezerwacje(int rez_id, int uzyt_id, int priorytetId)
         {
-            if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.Siec)
+            if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.WebSerwis)
             {
                 Zwrotnica.WSSprzedazRef.WSSprzedaz _serwis = new Zwrotnica.WSSprzedazRef.WSSprzedaz();
                 _serwis.CookieContainer = Ogolne.CLOgolne.UstawCiacho(_serwis.Url);
@@ -320,7 +320,7 @@ namespace SelroTro.Zwrotnica
         }
         public bool SprawdzOczekujace(int kontr_id, int art_id)
         {
-            if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.Siec)
+            if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.WebSerwis)
             {
                 Zwrotnica.WSSprzedazRef.WSSprzedaz _serwis = new Zwrotnica.WSSprzedazRef.WSSprzedaz();
                 _serwis.CookieContainer = Ogolne.CLOgolne.UstawCiacho(_serwis.Url);
@@ -336,7 +336,7 @@ namespace SelroTro.Zwrotnica
         }
         public bool PrzypiszUwagiDoOczekujacych(int[] lista_pozid, string uwagi, bool specjalna)
         {
-            if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.Siec)
+            if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.WebSerwis)
             {
                 Zwrotnica.WSSprzedazRef.WSSprzedaz _serwis = new Zwrotnica.WSSprzedazRef.WSSprzedaz();
                 _serwis.CookieContainer = Ogolne.CLOgolne.UstawCiacho(_serwis.Url);
@@ -359,7 +359,7 @@ namespace SelroTro.Zwrotnica
         /// </summary>
         public string[] ImportujArtykulDoKoszyka(string prefiks, string indeks, decimal ilosc, string nazwa, decimal cena, decimal rabat, string docel, int uzyt_id, int kontr_id, int kontr_id_cena, decimal kurs, int nr_waluty, int nr_magazynu, int id_tabeli_kursu, bool rezerwacja_oczekujaca, bool sprzedaz_utracona, bool odblokowanie_czasowe, ref int rez_id, bool uzupelniajDoIlosciSprzedaznej = true, string uwagi = "")
         {
-            if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.Siec)
+            if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.WebSerwis)
             {
                 Zwrotnica.WSSprzedazRef.WSSprzedaz _serwis = new Zwrotnica.WSSprzedazRef.WSSprzedaz();
                 _serwis.CookieContainer = Ogolne.CLOgolne.UstawCiacho(_serwis.Url);
@@ -376,7 +376,7 @@ namespace SelroTro.Zwrotnica
 
         public Int32 UtworzNowaProforme(int kontr_id, int uzyt_id, decimal kurs, int nr_waluty, int id_tabeli_kursu)
         {
-            if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.Siec)
+            if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.WebSerwis)
             {
                 SelroTro.Zwrotnica.WSSprzedazRef.WSSprzedaz _serwis = new Zwrotnica.WSSprzedazRef.WSSprzedaz();
                 _serwis.CookieContainer = Ogolne.CLOgolne.UstawCiacho(_serwis.Url);
@@ -397,7 +397,7 @@ namespace SelroTro.Zwrotnica
         /// </summary>
         public Int32 NowaPozycjaProformyPlus(Int32 doksp_id, Int32 art_id, Int32 kontr_id, Int32 uzyt_id, decimal ilosc, decimal cena, decimal rabat, Int32 nr_stawki_vat, Int32 nr_waluty, Int32 nr_magazynu, string zmieniona_nazwa, char sztywna_cena, bool proforma, char docelowo = 'F')
         {
-            if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.Siec)
+            if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.WebSerwis)
             {
                 SelroTro.Zwrotnica.WSSprzedazRef.WSSprzedaz _serwis = new Zwrotnica.WSSprzedazRef.WSSprzedaz();
                 _serwis.CookieContainer = Ogolne.CLOgolne.UstawCiacho(_serwis.Url);
@@ -415,7 +415,7 @@ namespace SelroTro.Zwrotnica
         
         public bool SkasujPozycjeProformyPlus(string[] poz_lista, Int32 doksp_id, Int32 uzyt_id)
         {
-            if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.Siec)
+            if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.WebSerwis)
             {
                 SelroTro.Zwrotnica.WSSprzedazRef.WSSprzedaz _serwis = new Zwrotnica.WSSprzedazRef.WSSprzedaz();
                 _serwis.CookieContainer = Ogolne.CLOgolne.UstawCiacho(_serwis.Url);
@@ -432,7 +432,7 @@ namespace SelroTro.Zwrotnica
         
         public bool UsunPozycjeZMinusR(Int32 art_id, Int32 poz_id, int nr_magazynu, decimal ilosc, Int32 uzyt_id, Int32 dok_id)
         {
-            if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.Siec)
+            if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.WebSerwis)
             {
                 SelroTro.Zwrotnica.WSSprzedazRef.WSSprzedaz _serwis = new Zwrotnica.WSSprzedazRef.WSSprzedaz();
                 _serwis.CookieContainer = Ogolne.CLOgolne.UstawCiacho(_serwis.Url);
@@ -450,7 +450,7 @@ namespace SelroTro.Zwrotnica
         }
         public bool SkasujMinusR(Int32 dokmag_id, Int32 uzyt_id)
         {
-            if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.Siec)
+            if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.WebSerwis)
             {
                 SelroTro.Zwrotnica.WSSprzedazRef.WSSprzedaz _serwis = new Zwrotnica.WSSprzedazRef.WSSprzedaz();
                 _serwis.CookieContainer = Ogolne.CLOgolne.UstawCiacho(_serwis.Url);
@@ -468,7 +468,7 @@ namespace SelroTro.Zwrotnica
 
         public string[] ZaladujFakturyDoWystawienia(int kontr_id, string rodzaj_kraj, DateTime data_od, DateTime data_do)
         {
-            if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.Siec)
+            if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.WebSerwis)
             {
                 SelroTro.Zwrotnica.WSSprzedazRef.WSSprzedaz _serwis = new Zwrotnica.WSSprzedazRef.WSSprzedaz();
                 _serwis.CookieContainer = Ogolne.CLOgolne.UstawCiacho(_serwis.Url);
@@ -487,7 +487,7 @@ namespace SelroTro.Zwrotnica
 
         public bool ZwrocPozycjeNotyKaucyjnej(int[] lista_nota_poz_id)
         {
-            if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.Siec)
+            if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.WebSerwis)
             {
                 SelroTro.Zwrotnica.WSSprzedazRef.WSSprzedaz _serwis = new Zwrotnica.WSSprzedazRef.WSSprzedaz();
                 _serwis.CookieContainer = Ogolne.CLOgolne.UstawCiacho(_serwis.Url);
@@ -503,7 +503,7 @@ namespace SelroTro.Zwrotnica
 
         public DataTable ZaladujNotyKaucyjne(string rodzaj_in, int filia_id)
         {
-            if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.Siec)
+            if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.WebSerwis)
             {
                 SelroTro.Zwrotnica.WSSprzedazRef.WSSprzedaz _serwis = new Zwrotnica.WSSprzedazRef.WSSprzedaz();
                 _serwis.CookieContainer = Ogolne.CLOgolne.UstawCiacho(_serwis.Url);
@@ -520,7 +520,7 @@ namespace SelroTro.Zwrotnica
 
         public bool UtworzNoteUznaniowa(int[] lista_nota_poz_id, int nr_platnosci, string stacja_druk, DateTime termin_platnosci, int uzyt_id, string nr_dostawcy, string rodzaj)
         {
-            if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.Siec)
+            if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.WebSerwis)
             {
                 SelroTro.Zwrotnica.WSSprzedazRef.WSSprzedaz _serwis = new Zwrotnica.WSSprzedazRef.WSSprzedaz();
                 _serwis.CookieContainer = Ogolne.CLOgolne.UstawCiacho(_serwis.Url);
@@ -538,7 +538,7 @@ namespace SelroTro.Zwrotnica
 
         public DataTable ZaladujPozycjeNotyKaucyjnej(bool nko_nku, int nota_id)
         {
-            if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.Siec)
+            if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.WebSerwis)
             {
                 SelroTro.Zwrotnica.WSSprzedazRef.WSSprzedaz _serwis = new Zwrotnica.WSSprzedazRef.WSSprzedaz();
                 _serwis.CookieContainer = Ogolne.CLOgolne.UstawCiacho(_serwis.Url);
@@ -556,7 +556,7 @@ namespace SelroTro.Zwrotnica
 
         public DataTable PobierzIndentWydrZb()
         {
-            if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.Siec)
+            if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.WebSerwis)
             {
                 SelroTro.Zwrotnica.WSSprzedazRef.WSSprzedaz _serwis = new Zwrotnica.WSSprzedazRef.WSSprzedaz();
                 _serwis.CookieContainer = Ogolne.CLOgolne.UstawCiacho(_serwis.Url);
@@ -575,7 +575,7 @@ namespace SelroTro.Zwrotnica
         /// </summary>
         public char UsunPozycjeZKorekty(Int32 poz_id, Int32 doksp_id, Int32 doksp_id_koryg, Int32 uzyt_id)
         {
-            if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.Siec)
+            if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.WebSerwis)
             {
                 SelroTro.Zwrotnica.WSSprzedazRef.WSSprzedaz _serwis = new Zwrotnica.WSSprzedazRef.WSSprzedaz();
                 _serwis.CookieContainer = Ogolne.CLOgolne.UstawCiacho(_serwis.Url);
@@ -590,7 +590,7 @@ namespace SelroTro.Zwrotnica
         }
         public bool DopiszKosztTransportu(Int32 doksp_id, Int32 kontr_id, Int32 uzyt_id, decimal cena, decimal kurs, Int32 nr_waluty, Int32 nr_stawki_vat)
         {
-            if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.Siec)
+            if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.WebSerwis)
             {
                 SelroTro.Zwrotnica.WSSprzedazRef.WSSprzedaz _serwis = new Zwrotnica.WSSprzedazRef.WSSprzedaz();
                 _serwis.CookieContainer = Ogolne.CLOgolne.UstawCiacho(_serwis.Url);
@@ -607,7 +607,7 @@ namespace SelroTro.Zwrotnica
 
         public string[] RaportRezerwacji(DateTime data_od, char rodzaj, int kontr_id, bool posrednik)
         {
-            if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.Siec)
+            if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.WebSerwis)
             {
                 SelroTro.Zwrotnica.WSSprzedazRef.WSSprzedaz _serwis = new Zwrotnica.WSSprzedazRef.WSSprzedaz();
                 _serwis.CookieContainer = Ogolne.CLOgolne.UstawCiacho(_serwis.Url);
@@ -623,7 +623,7 @@ namespace SelroTro.Zwrotnica
         }
         public bool OznaczRezerwacjaWyslanaMailem(int dokmag_id)
         {
-            if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.Siec)
+            if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.WebSerwis)
             {
                 SelroTro.Zwrotnica.WSSprzedazRef.WSSprzedaz _serwis = new Zwrotnica.WSSprzedazRef.WSSprzedaz();
                 _serwis.CookieContainer = Ogolne.CLOgolne.UstawCiacho(_serwis.Url);
@@ -640,7 +640,7 @@ namespace SelroTro.Zwrotnica
 
         public bool UtworzProformeZRezerwacji(int[] lista_rez_id, int kontr_id, int nr_waluty, decimal kurs, int id_tabeli_kursu, string numer_rz, int uzyt_id)
         {
-            if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.Siec)
+            if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.WebSerwis)
             {
                 SelroTro.Zwrotnica.WSSprzedazRef.WSSprzedaz _serwis = new Zwrotnica.WSSprzedazRef.WSSprzedaz();
                 _serwis.CookieContainer = Ogolne.CLOgolne.UstawCiacho(_serwis.Url);
@@ -656,7 +656,7 @@ namespace SelroTro.Zwrotnica
         }
         public bool UtworzProformeZFaktury(Int32 doksp_id_przyg, Int32 kontr_id, Int32 nr_waluty, decimal kurs, Int32 id_tabeli_kursu, string numer_rz, Int32 uzyt_id)
         {
-            if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.Siec)
+            if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.WebSerwis)
             {
                 SelroTro.Zwrotnica.WSSprzedazRef.WSSprzedaz _serwis = new Zwrotnica.WSSprzedazRef.WSSprzedaz();
                 _serwis.CookieContainer = Ogolne.CLOgolne.UstawCiacho(_serwis.Url);
@@ -674,7 +674,7 @@ namespace SelroTro.Zwrotnica
         }
         public bool UtworzProformeZParagonu(Int32 doksp_id_przyg, Int32 kontr_id, Int32 nr_waluty, decimal kurs, Int32 id_tabeli_kursu, string numer_rz, Int32 uzyt_id)
         {
-            if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.Siec)
+            if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.WebSerwis)
             {
                 SelroTro.Zwrotnica.WSSprzedazRef.WSSprzedaz _serwis = new Zwrotnica.WSSprzedazRef.WSSprzedaz();
                 _serwis.CookieContainer = Ogolne.CLOgolne.UstawCiacho(_serwis.Url);
@@ -691,7 +691,7 @@ namespace SelroTro.Zwrotnica
         }
         public string[] ZaladujSkasowaneRezerwacje(int kontr_id, System.DateTime data_skas_od, DateTime data_skas_do, int nr_obslugi)
         {
-            if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.Siec)
+            if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.WebSerwis)
             {
                 SelroTro.Zwrotnica.WSSprzedazRef.WSSprzedaz _serwis = new Zwrotnica.WSSprzedazRef.WSSprzedaz();
                 _serwis.CookieContainer = Ogolne.CLOgolne.UstawCiacho(_serwis.Url);
@@ -707,7 +707,7 @@ namespace SelroTro.Zwrotnica
         }
         public int WystawZbiorczeRwR(System.DateTime data_od, System.DateTime data_do, Int32 kontr_id, Int32 nr_sposobu_platnosci, Int32 uzyt_id)
         {
-            if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.Siec)
+            if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.WebSerwis)
             {
                 SelroTro.Zwrotnica.WSSprzedazRef.WSSprzedaz _serwis = new Zwrotnica.WSSprzedazRef.WSSprzedaz();
                 _serwis.CookieContainer = Ogolne.CLOgolne.UstawCiacho(_serwis.Url);
@@ -723,7 +723,7 @@ namespace SelroTro.Zwrotnica
         }
         public bool WystawKorekteNaCalosc(int doksp_id_fa, int nr_faktora, int nr_sposobu_plat, DateTime termin_plat, string tytul, string uwagi, string pochodzenie, int uzyt_id)
         {
-            if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.Siec)
+            if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.WebSerwis)
             {
                 var serwis = new Zwrotnica.WSSprzedazRef.WSSprzedaz();
                 serwis.CookieContainer = Ogolne.CLOgolne.UstawCiacho(serwis.Url);
@@ -739,7 +739,7 @@ namespace SelroTro.Zwrotnica
         }
         public bool UtworzRZO_Z_Zamowienia(string[] lista, int kontr_id, int uzyt_id)
         {
-            if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.Siec)
+            if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.WebSerwis)
             {
                 SelroTro.Zwrotnica.WSSprzedazRef.WSSprzedaz _serwis = new Zwrotnica.WSSprzedazRef.WSSprzedaz();
                 _serwis.CookieContainer = Ogolne.CLOgolne.UstawCiacho(_serwis.Url);
@@ -759,7 +759,7 @@ namespace SelroTro.Zwrotnica
         /// </summary>
         public void UsunRZ_JezeliPusta(int rez_id)
         {
-            if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.Siec)
+            if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.WebSerwis)
             {
                 SelroTro.Zwrotnica.WSSprzedazRef.WSSprzedaz _serwis = new Zwrotnica.WSSprzedazRef.WSSprzedaz();
                 _serwis.CookieContainer = Ogolne.CLOgolne.UstawCiacho(_serwis.Url);
@@ -774,7 +774,7 @@ namespace SelroTro.Zwrotnica
         }
         public bool OdepnijWZOdPrzygotowania(Int32 doksp_id, Int32 dokmag_id, Int32 uzyt_id)
         {
-            if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.Siec)
+            if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.WebSerwis)
             {
                 SelroTro.Zwrotnica.WSSprzedazRef.WSSprzedaz _serwis = new Zwrotnica.WSSprzedazRef.WSSprzedaz();
                 _serwis.CookieContainer = Ogolne.CLOgolne.UstawCiacho(_serwis.Url);
@@ -790,7 +790,7 @@ namespace SelroTro.Zwrotnica
         }
         public void PrzypiszPozycjaPromocja(int poz_id, bool promocja, int uzyt_id)
         {
-            if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.Siec)
+            if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.WebSerwis)
             {
                 SelroTro.Zwrotnica.WSSprzedazRef.WSSprzedaz _serwis = new Zwrotnica.WSSprzedazRef.WSSprzedaz();
                 _serwis.CookieContainer = Ogolne.CLOgolne.UstawCiacho(_serwis.Url);
@@ -806,7 +806,7 @@ namespace SelroTro.Zwrotnica
         }
         public DataTable ZwrocSprzedazUtracona(int artId)
         {
-            if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.Siec)
+            if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.WebSerwis)
             {
                 SelroTro.Zwrotnica.WSSprzedazRef.WSSprzedaz _serwis = new Zwrotnica.WSSprzedazRef.WSSprzedaz();
                 _serwis.CookieContainer = Ogolne.CLOgolne.UstawCiacho(_serwis.Url);
@@ -821,7 +821,7 @@ namespace SelroTro.Zwrotnica
         }
         public System.Data.DataTable ZwrocFakturyZRozbiciemNaWzMiesiac(DateTime data_od, DateTime data_do)
         {
-            if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.Siec)
+            if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.WebSerwis)
             {
                 SelroTro.Zwrotnica.WSSprzedazRef.WSSprzedaz _serwis = new Zwrotnica.WSSprzedazRef.WSSprzedaz();
                 _serwis.CookieContainer = Ogolne.CLOgolne.UstawCiacho(_serwis.Url);
@@ -840,7 +840,7 @@ namespace SelroTro.Zwrotnica
         /// </summary>
         public Int32 UtworzDokumentSpPrzygot(char rodzaj, Int32 kontr_id, Int32 nr_waluty, decimal kurs, Int32 id_tabeli_kursu, decimal skonto, Int32 nr_sposobu_platnosci, DateTime termin_platnosci, char elektroniczny, string uwagi, char drukowanie_uwag, string dok_dostawcy, DateTime data_transakcji, Int32 uzyt_id, Int32 nr_faktora, int sposob_podsumowania, Int32 filia_id, string numer_przewozowy)
         {
-            if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.Siec)
+            if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.WebSerwis)
             {
                 SelroTro.Zwrotnica.WSSprzedazRef.WSSprzedaz _serwis = new Zwrotnica.WSSprzedazRef.WSSprzedaz();
                 _serwis.CookieContainer = Ogolne.CLOgolne.UstawCiacho(_serwis.Url);
@@ -860,7 +860,7 @@ namespace SelroTro.Zwrotnica
         /// </summary>
         public bool PodepnijPozycjeDokMagDoSp(Int32[] dokmag_id_lista, Int32 doksp_id, string rodzaj, int sposob_podsumowania, bool zdejmij_ze_stanu, Int32 uzyt_id)
         {
-            if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.Siec)
+            if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.WebSerwis)
             {
                 SelroTro.Zwrotnica.WSSprzedazRef.WSSprzedaz _serwis = new Zwrotnica.WSSprzedazRef.WSSprzedaz();
                 _serwis.CookieContainer = Ogolne.CLOgolne.UstawCiacho(_serwis.Url);
@@ -878,7 +878,7 @@ namespace SelroTro.Zwrotnica
         /// </summary>
         public bool UsunPozycjeZDokSp(Int32[] poz_lista, Int32 doksp_id, int sposob_podsumowania, string rodzaj, Int32 uzyt_id)
         {
-            if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.Siec)
+            if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.WebSerwis)
             {
                 SelroTro.Zwrotnica.WSSprzedazRef.WSSprzedaz _serwis = new Zwrotnica.WSSprzedazRef.WSSprzedaz();
                 _serwis.CookieContainer = Ogolne.CLOgolne.UstawCiacho(_serwis.Url);
@@ -898,7 +898,7 @@ namespace SelroTro.Zwrotnica
         public int SkasujPozycjeWZ(Int32[] poz_lista, Int32[] doksp_id_lista, Int32 dokmag_id, Int32 sposob_podsumowania, Int32 uzyt_id, bool automat, 
             out SelroTro.MotoCls.LokalizacjaZwroty[] listaLokalizacjaZwrot)
         {
-            if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.Siec)
+            if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.WebSerwis)
             {
                 Zwrotnica.WSSprzedazRef.WSSprzedaz _serwis = new SelroTro.Zwrotnica.WSSprzedazRef.WSSprzedaz();
                 _serwis.CookieContainer = Ogolne.CLOgolne.UstawCiacho(_serwis.Url);
@@ -929,7 +929,7 @@ namespace SelroTro.Zwrotnica
         public int SkasujPozycjeWZPowodyUsuniecia(Int32[] poz_lista, Int32[] doksp_id_lista, Int32 dokmag_id, Int32 sposob_podsumowania, Int32 uzyt_id, bool automat, string[] powodyUsunieciaPozZWZZeskanowanej,
             out SelroTro.MotoCls.LokalizacjaZwroty[] lokalizacjaZwrot)
         {
-            if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.Siec)
+            if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.WebSerwis)
             {
                 Zwrotnica.WSSprzedazRef.WSSprzedaz _serwis = new SelroTro.Zwrotnica.WSSprzedazRef.WSSprzedaz();
                 _serwis.CookieContainer = Ogolne.CLOgolne.UstawCiacho(_serwis.Url);
@@ -955,7 +955,7 @@ namespace SelroTro.Zwrotnica
 
         public bool PodepnijPozycjeDoSp(Int32[] poz_id_lista, Int32[] dokmag_id_lista, Int32 doksp_id, string rodzaj, int sposob_podsumowania, bool zdejmij_ze_stanu, Int32 uzyt_id)
         {
-            if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.Siec)
+            if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.WebSerwis)
             {
                 SelroTro.Zwrotnica.WSSprzedazRef.WSSprzedaz _serwis = new Zwrotnica.WSSprzedazRef.WSSprzedaz();
                 _serwis.CookieContainer = Ogolne.CLOgolne.UstawCiacho(_serwis.Url);
@@ -974,7 +974,7 @@ namespace SelroTro.Zwrotnica
         
         public Int32 WystawDokumentSp(Int32 doksp_id_przyg, decimal kurs, Int32 id_tabeli_kursu, Int32 sposob_podsumowania, Int32 uzyt_id, string stacja, string wydruk_zf, string drukPdf, DateTime data_sprzedazy, int kontrId)
         {
-            if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.Siec)
+            if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.WebSerwis)
             {
                 SelroTro.Zwrotnica.WSSprzedazRef.WSSprzedaz _serwis = new Zwrotnica.WSSprzedazRef.WSSprzedaz();
                 _serwis.CookieContainer = Ogolne.CLOgolne.UstawCiacho(_serwis.Url);
@@ -1001,7 +1001,7 @@ namespace SelroTro.Zwrotnica
         public Int32 UtworzDokumentKorektaPrzygot(string rodzaj, Int32 doksp_id_koryg, Int32 kontr_id, Int32 nr_waluty, decimal kurs, Int32 id_tabeli_kursu, string uwagi, char drukowanie_uwag, Int32 uzyt_id,
             Int32 nr_faktora, Int32 tytul_korekty_id, Int32 nr_sposobu_plat, DateTime termin_plat, string tytul_korekty, string pochodzenie, string numer_fakt_dostawcy, DateTime data_fakt_dostawcy)
         {
-            if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.Siec)
+            if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.WebSerwis)
             {
                 SelroTro.Zwrotnica.WSSprzedazRef.WSSprzedaz _serwis = new Zwrotnica.WSSprzedazRef.WSSprzedaz();
                 _serwis.CookieContainer = Ogolne.CLOgolne.UstawCiacho(_serwis.Url);
@@ -1024,7 +1024,7 @@ namespace SelroTro.Zwrotnica
         public string WystawKorekte(Int32 doksp_id_przyg, int sposob_podsumowania, Int32 uzyt_id, string stacja, out int doksp_id_new, 
             out SelroTro.MotoCls.LokalizacjaZwroty[] lokalizacjaZwrot, bool korektyZbiorcze)
         {
-            if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.Siec)
+            if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.WebSerwis)
             {
                 Zwrotnica.WSSprzedazRef.WSSprzedaz _serwis = new SelroTro.Zwrotnica.WSSprzedazRef.WSSprzedaz();
                 _serwis.CookieContainer = Ogolne.CLOgolne.UstawCiacho(_serwis.Url);
@@ -1049,7 +1049,7 @@ namespace SelroTro.Zwrotnica
         /// </summary>
         public string WystawKorekteDostawy(int doksp_id_przyg, int sposob_podsumowania, int uzyt_id, string stacja, out int doksp_id_new)
         {
-            if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.Siec)
+            if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.WebSerwis)
             {
                 var serwis = new Zwrotnica.WSSprzedazRef.WSSprzedaz();
                 serwis.CookieContainer = Ogolne.CLOgolne.UstawCiacho(serwis.Url);
@@ -1064,7 +1064,7 @@ namespace SelroTro.Zwrotnica
         
         public string SprawdzDokSpDoUtworzenia(int[] lista)
         {
-            if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.Siec)
+            if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.WebSerwis)
             {
                 SelroTro.Zwrotnica.WSSprzedazRef.WSSprzedaz _serwis = new Zwrotnica.WSSprzedazRef.WSSprzedaz();
                 _serwis.CookieContainer = Ogolne.CLOgolne.UstawCiacho(_serwis.Url);
@@ -1082,7 +1082,7 @@ namespace SelroTro.Zwrotnica
 
         public bool ZamknijRezerwacjeInternetowa(int dokmag_id, int uzyt_id)
         {
-            if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.Siec)
+            if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.WebSerwis)
             {
                 SelroTro.Zwrotnica.WSSprzedazRef.WSSprzedaz _serwis = new Zwrotnica.WSSprzedazRef.WSSprzedaz();
                 _serwis.CookieContainer = Ogolne.CLOgolne.UstawCiacho(_serwis.Url);
@@ -1099,7 +1099,7 @@ namespace SelroTro.Zwrotnica
 
         public bool AnalizujStatusOczekujacych()
         {
-            if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.Siec)
+            if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.WebSerwis)
             {
                 SelroTro.Zwrotnica.WSSprzedazRef.WSSprzedaz _serwis = new Zwrotnica.WSSprzedazRef.WSSprzedaz();
                 _serwis.CookieContainer = Ogolne.CLOgolne.UstawCiacho(_serwis.Url);
@@ -1116,7 +1116,7 @@ namespace SelroTro.Zwrotnica
         
         public string SprawdzDokSpDoUtworzeniaZPozycji(Int32[] lista_pozycji)
         {
-            if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.Siec)
+            if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.WebSerwis)
             {
                 SelroTro.Zwrotnica.WSSprzedazRef.WSSprzedaz _serwis = new Zwrotnica.WSSprzedazRef.WSSprzedaz();
                 _serwis.CookieContainer = Ogolne.CLOgolne.UstawCiacho(_serwis.Url);
@@ -1133,7 +1133,7 @@ namespace SelroTro.Zwrotnica
         }
         public bool SprawdzCzyMoznaWystawicKorekte(Int32 doksp_id, Int32 doksp_id_koryg)
         {
-            if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.Siec)
+            if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.WebSerwis)
             {
                 SelroTro.Zwrotnica.WSSprzedazRef.WSSprzedaz _serwis = new Zwrotnica.WSSprzedazRef.WSSprzedaz();
                 _serwis.CookieContainer = Ogolne.CLOgolne.UstawCiacho(_serwis.Url);
@@ -1154,7 +1154,7 @@ namespace SelroTro.Zwrotnica
         public int[] AnulujDokumentSp(Int32 doksp_id_anul, string numer, Int32 kontr_id, string uwagi, Int32 sposob_podsumowania, Int32 filia_id, Int32 uzyt_id, bool utworz_rezerwacje, bool faktura_paragonowa, out SelroTro.MotoCls.LokalizacjaZwroty[] lokalizacjaZwroty)
         {
             lokalizacjaZwroty = null;
-            if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.Siec)
+            if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.WebSerwis)
             {
                 SelroTro.Zwrotnica.WSSprzedazRef.WSSprzedaz _serwis = new Zwrotnica.WSSprzedazRef.WSSprzedaz();
                 _serwis.CookieContainer = Ogolne.CLOgolne.UstawCiacho(_serwis.Url);
@@ -1177,7 +1177,7 @@ namespace SelroTro.Zwrotnica
 
         public void WydrukujNoteKsiegowa(int nota_id, int uzyt_id)
         {
-            if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.Siec)
+            if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.WebSerwis)
             {
                 SelroTro.Zwrotnica.WSSprzedazRef.WSSprzedaz _serwis = new Zwrotnica.WSSprzedazRef.WSSprzedaz();
                 _serwis.CookieContainer = Ogolne.CLOgolne.UstawCiacho(_serwis.Url);
@@ -1196,7 +1196,7 @@ namespace SelroTro.Zwrotnica
 
         public bool OznaczRegIdNaPozycji(int poz_id, int poz_id_reg)
         {
-            if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.Siec)
+            if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.WebSerwis)
             {
                 SelroTro.Zwrotnica.WSSprzedazRef.WSSprzedaz _serwis = new Zwrotnica.WSSprzedazRef.WSSprzedaz();
                 _serwis.CookieContainer = Ogolne.CLOgolne.UstawCiacho(_serwis.Url);
@@ -1212,7 +1212,7 @@ namespace SelroTro.Zwrotnica
         }
         public string[] ImportujPozycjeKorekty(Int32 doksp_id, string[] listapoz, int doksp_id_kor, Int32 uzyt_id)
         {
-            if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.Siec)
+            if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.WebSerwis)
             {
                 SelroTro.Zwrotnica.WSSprzedazRef.WSSprzedaz _serwis = new Zwrotnica.WSSprzedazRef.WSSprzedaz();
                 _serwis.CookieContainer = Ogolne.CLOgolne.UstawCiacho(_serwis.Url);
@@ -1235,7 +1235,7 @@ namespace SelroTro.Zwrotnica
         /// </summary>
         public bool ImportujPozycjeProformy(ref Int32 doksp_id_prof, Int32 dokmag_id, Int32 uzyt_id, Int32 kontr_id, decimal kurs, Int32 id_tabeli, Int32 nr_waluty)
         {
-            if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.Siec)
+            if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.WebSerwis)
             {
                 SelroTro.Zwrotnica.WSSprzedazRef.WSSprzedaz _serwis = new Zwrotnica.WSSprzedazRef.WSSprzedaz();
                 _serwis.CookieContainer = Ogolne.CLOgolne.UstawCiacho(_serwis.Url);
@@ -1256,7 +1256,7 @@ namespace SelroTro.Zwrotnica
         /// </summary>
         public string[] ImportujPozycjeProformyZPliku(ref Int32 doksp_id_prof, Int32 uzyt_id, Int32 kontr_id, decimal kurs, Int32 id_tabeli, Int32 nr_waluty, string rodzaj_kraj, string[] lista)
         {
-            if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.Siec)
+            if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.WebSerwis)
             {
                 SelroTro.Zwrotnica.WSSprzedazRef.WSSprzedaz _serwis = new Zwrotnica.WSSprzedazRef.WSSprzedaz();
                 _serwis.CookieContainer = Ogolne.CLOgolne.UstawCiacho(_serwis.Url);
@@ -1275,7 +1275,7 @@ namespace SelroTro.Zwrotnica
 
         public DataTable ZaladujListeWZ(int kontr_id, bool tylko_zprzeniesienia, int nr_magazynu)
         {
-            if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.Siec)
+            if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.WebSerwis)
             {
                 SelroTro.Zwrotnica.WSSprzedazRef.WSSprzedaz _serwis = new Zwrotnica.WSSprzedazRef.WSSprzedaz();
                 _serwis.CookieContainer = Ogolne.CLOgolne.UstawCiacho(_serwis.Url);
@@ -1292,7 +1292,7 @@ namespace SelroTro.Zwrotnica
 
         public bool SprawdzCenyNaDokumencie(int doksp_id)
         {
-            if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.Siec)
+            if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.WebSerwis)
             {
                 SelroTro.Zwrotnica.WSSprzedazRef.WSSprzedaz _serwis = new Zwrotnica.WSSprzedazRef.WSSprzedaz();
                 _serwis.CookieContainer = Ogolne.CLOgolne.UstawCiacho(_serwis.Url);
@@ -1309,7 +1309,7 @@ namespace SelroTro.Zwrotnica
 
         public DataTable ZaladujPozycjeWZ(Int32 kontr_id, Int32 dokmag_id)
         {
-            if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.Siec)
+            if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.WebSerwis)
             {
                 SelroTro.Zwrotnica.WSSprzedazRef.WSSprzedaz _serwis = new Zwrotnica.WSSprzedazRef.WSSprzedaz();
                 _serwis.CookieContainer = Ogolne.CLOgolne.UstawCiacho(_serwis.Url);
@@ -1325,7 +1325,7 @@ namespace SelroTro.Zwrotnica
 
         public bool PrzeniesRZNaRZ(int[] lista_rez_id, Int32 uzyt_id, Int32 kontr_id, decimal kurs, Int32 nr_waluty, Int32 nr_magazynu, Int32 rez_id_docel)
         {
-            if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.Siec)
+            if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.WebSerwis)
             {
                 SelroTro.Zwrotnica.WSSprzedazRef.WSSprzedaz _serwis = new Zwrotnica.WSSprzedazRef.WSSprzedaz();
                 _serwis.CookieContainer = Ogolne.CLOgolne.UstawCiacho(_serwis.Url);
@@ -1343,7 +1343,7 @@ namespace SelroTro.Zwrotnica
 
         public bool PrzeniesPozNaRZ(int[] lista_poz_id, Int32 uzyt_id, Int32 kontr_id, decimal kurs, Int32 nr_waluty, Int32 nr_magazynu, Int32 rez_id_docel)
         {
-            if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.Siec)
+            if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.WebSerwis)
             {
                 SelroTro.Zwrotnica.WSSprzedazRef.WSSprzedaz _serwis = new Zwrotnica.WSSprzedazRef.WSSprzedaz();
                 _serwis.CookieContainer = Ogolne.CLOgolne.UstawCiacho(_serwis.Url);
@@ -1361,7 +1361,7 @@ namespace SelroTro.Zwrotnica
 
         public DataTable ZaladujPozycjeRZ(int kontr_id, bool specjalne, int dokmag_id)
         {
-            if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.Siec)
+            if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.WebSerwis)
             {
                 SelroTro.Zwrotnica.WSSprzedazRef.WSSprzedaz _serwis = new Zwrotnica.WSSprzedazRef.WSSprzedaz();
                 _serwis.CookieContainer = Ogolne.CLOgolne.UstawCiacho(_serwis.Url);
@@ -1378,7 +1378,7 @@ namespace SelroTro.Zwrotnica
 
         public DataTable ZaladujListeRZ(int kontr_id, bool specjalne, int nr_magazynu)
         {
-            if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.Siec)
+            if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.WebSerwis)
             {
                 SelroTro.Zwrotnica.WSSprzedazRef.WSSprzedaz _serwis = new Zwrotnica.WSSprzedazRef.WSSprzedaz();
                 _serwis.CookieContainer = Ogolne.CLOgolne.UstawCiacho(_serwis.Url);
@@ -1395,7 +1395,7 @@ namespace SelroTro.Zwrotnica
 
         public string[] ZaladujSkasowaneDostawy(int kontrId, DateTime dataOd, DateTime dataDo, Int32 uzytId)
         {
-            if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.Siec)
+            if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.WebSerwis)
             {
                 SelroTro.Zwrotnica.WSSprzedazRef.WSSprzedaz _serwis = new Zwrotnica.WSSprzedazRef.WSSprzedaz();
                 _serwis.CookieContainer = Ogolne.CLOgolne.UstawCiacho(_serwis.Url);
@@ -1412,7 +1412,7 @@ namespace SelroTro.Zwrotnica
 
         public DataTable ZaladujSkasowanePozPrzyg(DateTime data_od, DateTime data_do)
         {
-            if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.Siec)
+            if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.WebSerwis)
             {
                 SelroTro.Zwrotnica.WSSprzedazRef.WSSprzedaz _serwis = new Zwrotnica.WSSprzedazRef.WSSprzedaz();
                 _serwis.CookieContainer = Ogolne.CLOgolne.UstawCiacho(_serwis.Url);
@@ -1429,7 +1429,7 @@ namespace SelroTro.Zwrotnica
 
         public string ZwrocTraseRezerwacji(int rezerwacjaId)
         {
-            if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.Siec)
+            if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.WebSerwis)
             {
                 SelroTro.Zwrotnica.WSSprzedazRef.WSSprzedaz _serwis = new Zwrotnica.WSSprzedazRef.WSSprzedaz();
                 _serwis.CookieContainer = Ogolne.CLOgolne.UstawCiacho(_serwis.Url);
@@ -1446,7 +1446,7 @@ namespace SelroTro.Zwrotnica
 
         public int GetInvoiceNumber(string document_name)
         {
-            if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.Siec)
+            if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.WebSerwis)
             {
                 var serwis = new Zwrotnica.WSSprzedazRef.WSSprzedaz();
                 serwis.CookieContainer = Ogolne.CLOgolne.UstawCiacho(serwis.Url);
@@ -1463,7 +1463,7 @@ namespace SelroTro.Zwrotnica
 
         public InvoiceData LoadInvoiceDataFromDatabase(int doksp_id)
         {
-            if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.Siec)
+            if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.WebSerwis)
             {
                 var serwis = new Zwrotnica.WSSprzedazRef.WSSprzedaz();
                 serwis.CookieContainer = Ogolne.CLOgolne.UstawCiacho(serwis.Url);
@@ -1482,7 +1482,7 @@ namespace SelroTro.Zwrotnica
         }
         public PBR.KSeF.Structures.Contrahent LoadBranchData(int doksp_id)
         {
-            if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.Siec)
+            if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.WebSerwis)
             {
                 var serwis = new Zwrotnica.WSSprzedazRef.WSSprzedaz();
                 serwis.CookieContainer = Ogolne.CLOgolne.UstawCiacho(serwis.Url);
@@ -1503,7 +1503,7 @@ namespace SelroTro.Zwrotnica
         }
         public PBR.KSeF.Structures.Contrahent LoadContrahentData(int doksp_id)
         {
-            if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.Siec)
+            if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.WebSerwis)
             {
                 var serwis = new Zwrotnica.WSSprzedazRef.WSSprzedaz();
                 serwis.CookieContainer = Ogolne.CLOgolne.UstawCiacho(serwis.Url);
@@ -1522,7 +1522,7 @@ namespace SelroTro.Zwrotnica
         
         public InvoiceLine[] LoadInvoicePositions(int doksp_id)
         {
-            if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.Siec)
+            if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.WebSerwis)
             {
                 var serwis = new Zwrotnica.WSSprzedazRef.WSSprzedaz();
                 serwis.CookieContainer = Ogolne.CLOgolne.UstawCiacho(serwis.Url);
@@ -1542,7 +1542,7 @@ namespace SelroTro.Zwrotnica
 
         public KSeFLinksLibrary LoadKSeFLinks()
         {
-            if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.Siec)
+            if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.WebSerwis)
             {
                 var serwis = new Zwrotnica.WSSprzedazRef.WSSprzedaz();
                 serwis.CookieContainer = Ogolne.CLOgolne.UstawCiacho(serwis.Url);
@@ -1561,7 +1561,7 @@ namespace SelroTro.Zwrotnica
 
         public string ReturnBranchNIP()
         {
-            if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.Siec)
+            if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.WebSerwis)
             {
                 var serwis = new Zwrotnica.WSSprzedazRef.WSSprzedaz();
                 serwis.CookieContainer = Ogolne.CLOgolne.UstawCiacho(serwis.Url);
@@ -1578,7 +1578,7 @@ namespace SelroTro.Zwrotnica
 
         public void SaveInvoiceReferenceNumber(string invoiceNumber, string invoiceReferenceNumber, string sessionReferenceNumber)
         {
-            if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.Siec)
+            if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.WebSerwis)
             {
                 var serwis = new Zwrotnica.WSSprzedazRef.WSSprzedaz();
                 serwis.CookieContainer = Ogolne.CLOgolne.UstawCiacho(serwis.Url);
@@ -1595,7 +1595,7 @@ namespace SelroTro.Zwrotnica
 
         public void SaveInvoiceKSeFNumber(string invoiceNumber, string invoiceKSeFNumber)
         {
-            if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.Siec)
+            if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.WebSerwis)
             {
                 var serwis = new Zwrotnica.WSSprzedazRef.WSSprzedaz();
                 serwis.CookieContainer = Ogolne.CLOgolne.UstawCiacho(serwis.Url);
@@ -1611,7 +1611,7 @@ namespace SelroTro.Zwrotnica
 
         public List<string> GetAllInvoicesWithoutKSeFNumber()
         {
-            if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.Siec)
+            if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.WebSerwis)
             {
                 var serwis = new Zwrotnica.WSSprzedazRef.WSSprzedaz();
                 serwis.CookieContainer = Ogolne.CLOgolne.UstawCiacho(serwis.Url);
@@ -1631,7 +1631,7 @@ namespace SelroTro.Zwrotnica
 
         public void SaveInvoiceKSeFNumberByReferenceNumber(string[] referenceNumber, string[] invoiceKSeFNumber)
         {
-            if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.Siec)
+            if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.WebSerwis)
             {
                 var serwis = new Zwrotnica.WSSprzedazRef.WSSprzedaz();
                 serwis.CookieContainer = Ogolne.CLOgolne.UstawCiacho(serwis.Url);
@@ -1647,7 +1647,7 @@ namespace SelroTro.Zwrotnica
 
         public string LoadUserToken(int userID)
         {
-            if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.Siec)
+            if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.WebSerwis)
             {
                 var serwis = new Zwrotnica.WSSprzedazRef.WSSprzedaz();
                 serwis.CookieContainer = Ogolne.CLOgolne.UstawCiacho(serwis.Url);
@@ -1664,7 +1664,7 @@ namespace SelroTro.Zwrotnica
         }
         public string LoadCypherKey()
         {
-            if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.Siec)
+            if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.WebSerwis)
             {
                 var serwis = new Zwrotnica.WSSprzedazRef.WSSprzedaz();
                 serwis.CookieContainer = Ogolne.CLOgolne.UstawCiacho(serwis.Url);
@@ -1680,7 +1680,7 @@ namespace SelroTro.Zwrotnica
         }
         public void SaveXMLInvoice(string numer, string xmlfaktura)
         {
-            if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.Siec)
+            if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.WebSerwis)
             {
                 var serwis = new Zwrotnica.WSSprzedazRef.WSSprzedaz();
                 serwis.CookieContainer = Ogolne.CLOgolne.UstawCiacho(serwis.Url);
@@ -1697,7 +1697,7 @@ namespace SelroTro.Zwrotnica
 
         public char GetInvoiceStatus(string number)
         {
-            if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.Siec)
+            if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.WebSerwis)
             {
                 var serwis = new Zwrotnica.WSSprzedazRef.WSSprzedaz();
                 serwis.CookieContainer = Ogolne.CLOgolne.UstawCiacho(serwis.Url);
@@ -1714,7 +1714,7 @@ namespace SelroTro.Zwrotnica
 
         public char CheckIfAlreadySend(string numer)
         {
-            if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.Siec)
+            if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.WebSerwis)
             {
                 var serwis = new Zwrotnica.WSSprzedazRef.WSSprzedaz();
                 serwis.CookieContainer = Ogolne.CLOgolne.UstawCiacho(serwis.Url);

@@ -20,11 +20,11 @@ namespace SelroTro.Zwrotnica
         /// CLOgolne.UstawCiacho for that proxy's Url. The inner instance exists only to read the
         /// default Url.
         /// </summary>
-        public string[] ZwrocSlownikUprawnien() => CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebServices ? new WSUprawnienia { CookieContainer = CLOgolne.UstawCiacho(new WSUprawnienia().Url) }.ZwrocSlownikUprawnien() : new SVUprawnienia().ZwrocSlownikUprawnien();
+        public string[] ZwrocSlownikUprawnien() => CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis ? new WSUprawnienia { CookieContainer = CLOgolne.UstawCiacho(new WSUprawnienia().Url) }.ZwrocSlownikUprawnien() : new SVUprawnienia().ZwrocSlownikUprawnien();
 
         public Permission[] QueryPermissions()
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebServices)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 var ws = new WSUprawnienia { CookieContainer = CLOgolne.UstawCiacho(new WSUprawnienia().Url) };
                 // The static AutoMapper mapper must already have a map from the proxy Permission
@@ -36,7 +36,7 @@ namespace SelroTro.Zwrotnica
 
         public Permission[] QueryPermissions(string filtr)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebServices)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 var ws = new WSUprawnienia { CookieContainer = CLOgolne.UstawCiacho(new WSUprawnienia().Url) };
                 // The filtered query is named QueryPermissionsBy on the service but
@@ -48,7 +48,7 @@ namespace SelroTro.Zwrotnica
 
         public DcUprawnienie[] ZwrocListeUprawnien(int uzytId, int nrProfilu)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebServices)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 WSUprawnienia ws = new WSUprawnienia();
                 ws.CookieContainer = CLOgolne.UstawCiacho(ws.Url);
@@ -61,18 +61,18 @@ namespace SelroTro.Zwrotnica
             return new SVUprawnienia().ZwrocListeUprawnien(uzytId, nrProfilu);
         }
 
-        public string[] ZwrocKodyUprawnien(int uzyt_id, int nrProfilu, int filiaId) => CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebServices ? new WSUprawnienia { CookieContainer = CLOgolne.UstawCiacho(new WSUprawnienia().Url) }.ZwrocKodyUprawnien(uzyt_id, nrProfilu, filiaId) : new SVUprawnienia().ZwrocKodyUprawnien(uzyt_id, nrProfilu, filiaId);
+        public string[] ZwrocKodyUprawnien(int uzyt_id, int nrProfilu, int filiaId) => CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis ? new WSUprawnienia { CookieContainer = CLOgolne.UstawCiacho(new WSUprawnienia().Url) }.ZwrocKodyUprawnien(uzyt_id, nrProfilu, filiaId) : new SVUprawnienia().ZwrocKodyUprawnien(uzyt_id, nrProfilu, filiaId);
 
-        public bool ZapiszProfilUprawnien(string nazwa) => CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebServices ? new WSUprawnienia { CookieContainer = CLOgolne.UstawCiacho(new WSUprawnienia().Url) }.ZapiszProfilUprawnien(nazwa) : new SVUprawnienia().ZapiszProfilUprawnien(nazwa);
+        public bool ZapiszProfilUprawnien(string nazwa) => CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis ? new WSUprawnienia { CookieContainer = CLOgolne.UstawCiacho(new WSUprawnienia().Url) }.ZapiszProfilUprawnien(nazwa) : new SVUprawnienia().ZapiszProfilUprawnien(nazwa);
 
-        public bool EdytujProfilUprawnien(int nr_profilu, string nazwa) => CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebServices ? new WSUprawnienia { CookieContainer = CLOgolne.UstawCiacho(new WSUprawnienia().Url) }.EdytujProfilUprawnien(nr_profilu, nazwa) : new SVUprawnienia().EdytujProfilUprawnien(nr_profilu, nazwa);
-        public bool UsunProfilUprawnien(int nr_profilu) => CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebServices ? new WSUprawnienia { CookieContainer = CLOgolne.UstawCiacho(new WSUprawnienia().Url) }.UsunProfilUprawnien(nr_profilu) : new SVUprawnienia().UsunProfilUprawnien(nr_profilu);
+        public bool EdytujProfilUprawnien(int nr_profilu, string nazwa) => CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis ? new WSUprawnienia { CookieContainer = CLOgolne.UstawCiacho(new WSUprawnienia().Url) }.EdytujProfilUprawnien(nr_profilu, nazwa) : new SVUprawnienia().EdytujProfilUprawnien(nr_profilu, nazwa);
+        public bool UsunProfilUprawnien(int nr_profilu) => CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis ? new WSUprawnienia { CookieContainer = CLOgolne.UstawCiacho(new WSUprawnienia().Url) }.UsunProfilUprawnien(nr_profilu) : new SVUprawnienia().UsunProfilUprawnien(nr_profilu);
 
-        public bool ZapiszUprawnienia(string[] listaDodanych, string[] listaUsunietych, int nrProfilu, int idZapisujacego) => CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebServices ? new WSUprawnienia { CookieContainer = CLOgolne.UstawCiacho(new WSUprawnienia().Url) }.ZapiszUprawnienia(listaDodanych, listaUsunietych, nrProfilu, idZapisujacego) : new SVUprawnienia().ZapiszUprawnienia(listaDodanych, listaUsunietych, nrProfilu, idZapisujacego);
+        public bool ZapiszUprawnienia(string[] listaDodanych, string[] listaUsunietych, int nrProfilu, int idZapisujacego) => CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis ? new WSUprawnienia { CookieContainer = CLOgolne.UstawCiacho(new WSUprawnienia().Url) }.ZapiszUprawnienia(listaDodanych, listaUsunietych, nrProfilu, idZapisujacego) : new SVUprawnienia().ZapiszUprawnienia(listaDodanych, listaUsunietych, nrProfilu, idZapisujacego);
 
-        public bool ZapiszUprawnieniaUzytkownika(string[] listaDodanych, string[] listaUsunietych, int uzytid) => CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebServices ? new WSUprawnienia { CookieContainer = CLOgolne.UstawCiacho(new WSUprawnienia().Url) }.ZapiszUprawnieniaUzytkownika(listaDodanych, listaUsunietych, uzytid) : new SVUprawnienia().ZapiszUprawnieniaUzytkownika(listaDodanych, listaUsunietych, uzytid);
+        public bool ZapiszUprawnieniaUzytkownika(string[] listaDodanych, string[] listaUsunietych, int uzytid) => CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis ? new WSUprawnienia { CookieContainer = CLOgolne.UstawCiacho(new WSUprawnienia().Url) }.ZapiszUprawnieniaUzytkownika(listaDodanych, listaUsunietych, uzytid) : new SVUprawnienia().ZapiszUprawnieniaUzytkownika(listaDodanych, listaUsunietych, uzytid);
 
-        public bool UsunUprawnieniaUzytkownika(int uzytId) => CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebServices ? new WSUprawnienia { CookieContainer = CLOgolne.UstawCiacho(new WSUprawnienia().Url) }.UsunUprawnieniaUzytkownika(uzytId) : new SVUprawnienia().UsunUprawnieniaUzytkownika(uzytId);
+        public bool UsunUprawnieniaUzytkownika(int uzytId) => CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis ? new WSUprawnienia { CookieContainer = CLOgolne.UstawCiacho(new WSUprawnienia().Url) }.UsunUprawnieniaUzytkownika(uzytId) : new SVUprawnienia().UsunUprawnieniaUzytkownika(uzytId);
 
         /// <summary>
         /// Aktualizuje uprawnienie biorąc za parametr kod uprawnienia
@@ -111,19 +111,19 @@ namespace SelroTro.Zwrotnica
             uprawnienia.UsunGrupeUprawnien(nrUprawnienia);
         }
 
-        public string[] ZwrocUprawnieniaPrefiks(int uzytId) => CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebServices ? new WSUprawnienia { CookieContainer = CLOgolne.UstawCiacho(new WSUprawnienia().Url) }.ZwrocUprawnieniaPrefiks(uzytId) : new SVUprawnienia().ZwrocUprawnieniaPrefiks(uzytId);
+        public string[] ZwrocUprawnieniaPrefiks(int uzytId) => CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis ? new WSUprawnienia { CookieContainer = CLOgolne.UstawCiacho(new WSUprawnienia().Url) }.ZwrocUprawnieniaPrefiks(uzytId) : new SVUprawnienia().ZwrocUprawnieniaPrefiks(uzytId);
 
         /// <summary>
         /// The proxy takes an array, so the list is converted only in WebServices mode. A null
         /// prefiksy throws NullReferenceException there but is passed unchanged to SVUprawnienia.
         /// </summary>
-        public bool ZapiszUprawnieniaPrefiks(int uzytId, List<string> prefiksy) => CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebServices ? new WSUprawnienia { CookieContainer = CLOgolne.UstawCiacho(new WSUprawnienia().Url) }.ZapiszUprawnieniaPrefiks(uzytId, prefiksy.ToArray()) : new SVUprawnienia().ZapiszUprawnieniaPrefiks(uzytId, prefiksy);
+        public bool ZapiszUprawnieniaPrefiks(int uzytId, List<string> prefiksy) => CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis ? new WSUprawnienia { CookieContainer = CLOgolne.UstawCiacho(new WSUprawnienia().Url) }.ZapiszUprawnieniaPrefiks(uzytId, prefiksy.ToArray()) : new SVUprawnienia().ZapiszUprawnieniaPrefiks(uzytId, prefiksy);
 
-        public string[] ZwrocSlownikNrKodUprawnienia() => CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebServices ? new WSUprawnienia { CookieContainer = CLOgolne.UstawCiacho(new WSUprawnienia().Url) }.ZwrocSlownikNrKodUprawnienia() : new SVUprawnienia().ZwrocSlownikNrKodUprawnienia();
+        public string[] ZwrocSlownikNrKodUprawnienia() => CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis ? new WSUprawnienia { CookieContainer = CLOgolne.UstawCiacho(new WSUprawnienia().Url) }.ZwrocSlownikNrKodUprawnienia() : new SVUprawnienia().ZwrocSlownikNrKodUprawnienia();
 
         public bool ZapiszHistorieZmianUzytkownika(int idUzytkownika, int idZapisujacego, List<string> zmiany)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebServices)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 WSUprawnienia uprawnienia = new WSUprawnienia();
                 uprawnienia.CookieContainer = CLOgolne.UstawCiacho(uprawnienia.Url);
@@ -144,7 +144,7 @@ namespace SelroTro.Zwrotnica
         /// </summary>
         public bool ZapiszHistorieZmianUprawnienGrupy(int idGrupy, int idZapisujacego, List<string> zmiany)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebServices)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 WSUprawnienia uprawnienia = new WSUprawnienia();
                 uprawnienia.CookieContainer = CLOgolne.UstawCiacho(uprawnienia.Url);
@@ -157,7 +157,7 @@ namespace SelroTro.Zwrotnica
             }
         }
 
-        public string[] ZwrocSlownikNumerNazwaUprawnienia() => CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebServices ? new WSUprawnienia { CookieContainer = CLOgolne.UstawCiacho(new WSUprawnienia().Url) }.ZwrocSlownikNumerNazwaUprawnienia() : new SVUprawnienia().ZwrocSlownikNumerNazwaUprawnienia();
+        public string[] ZwrocSlownikNumerNazwaUprawnienia() => CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis ? new WSUprawnienia { CookieContainer = CLOgolne.UstawCiacho(new WSUprawnienia().Url) }.ZwrocSlownikNumerNazwaUprawnienia() : new SVUprawnienia().ZwrocSlownikNumerNazwaUprawnienia();
 
 
         /// <summary>
@@ -168,19 +168,19 @@ namespace SelroTro.Zwrotnica
         /// <param name="kodUprawnienia">Kod uprawnienia dla którego zwracać</param>
         /// <param name="admin">Uprawienia administracyjne: True - uwzględnia. False - nie uwzględnia.</param>
         /// <returns>Tablica z kodami filii</returns>
-        public string[] ZwrocFilieZUprawnieniem(int uzytId, int nrProfilu, string kodUprawnienia, bool admin) => CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebServices ? new WSUprawnienia { CookieContainer = CLOgolne.UstawCiacho(new WSUprawnienia().Url) }.ZwrocFilieZUprawnieniem(uzytId, nrProfilu, kodUprawnienia, admin) : new SVUprawnienia().ZwrocFilieZUprawnieniem(uzytId, nrProfilu, kodUprawnienia, admin);
+        public string[] ZwrocFilieZUprawnieniem(int uzytId, int nrProfilu, string kodUprawnienia, bool admin) => CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis ? new WSUprawnienia { CookieContainer = CLOgolne.UstawCiacho(new WSUprawnienia().Url) }.ZwrocFilieZUprawnieniem(uzytId, nrProfilu, kodUprawnienia, admin) : new SVUprawnienia().ZwrocFilieZUprawnieniem(uzytId, nrProfilu, kodUprawnienia, admin);
 
         /// <summary>
         /// The service returns an array that is mapped and then turned into a List. The local
         /// handler returns a List directly, so both modes give callers the same type.
         /// </summary>
-        public List<GroupPermissions> GetGroupPermissions() => CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebServices ? AutoMapper.Mapper.Map<WSUprawnieniaRef.GroupPermissions[], GroupPermissions[]>(new WSUprawnienia { CookieContainer = CLOgolne.UstawCiacho(new WSUprawnienia().Url) }.GetGroupPermissions()).ToList() : new PermissionListConnectionHandler().GetGroupPermissions();
+        public List<GroupPermissions> GetGroupPermissions() => CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis ? AutoMapper.Mapper.Map<WSUprawnieniaRef.GroupPermissions[], GroupPermissions[]>(new WSUprawnienia { CookieContainer = CLOgolne.UstawCiacho(new WSUprawnienia().Url) }.GetGroupPermissions()).ToList() : new PermissionListConnectionHandler().GetGroupPermissions();
 
-        public List<Permission> GetAllPermissionFromDb() => CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebServices ? AutoMapper.Mapper.Map<WSUprawnieniaRef.Permission[], Permission[]>(new WSUprawnienia { CookieContainer = CLOgolne.UstawCiacho(new WSUprawnienia().Url) }.GetAllPermissionFromDb()).ToList() : new PermissionListConnectionHandler().GetAllPermissionFromDb();
+        public List<Permission> GetAllPermissionFromDb() => CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis ? AutoMapper.Mapper.Map<WSUprawnieniaRef.Permission[], Permission[]>(new WSUprawnienia { CookieContainer = CLOgolne.UstawCiacho(new WSUprawnienia().Url) }.GetAllPermissionFromDb()).ToList() : new PermissionListConnectionHandler().GetAllPermissionFromDb();
 
         public void SaveGroupPermissionInDb(List<ModifiedGroupPermissions> modifiedGroupPermissions)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebServices)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 var client = new WSUprawnienia { CookieContainer = CLOgolne.UstawCiacho(new WSUprawnienia().Url) };
                 // This maps in the reverse direction, from local to proxy types, so that map must
@@ -190,12 +190,12 @@ namespace SelroTro.Zwrotnica
             else new PermissionListConnectionHandler().SaveGroupPermissionInDb(modifiedGroupPermissions);
         }
 
-        public List<PermissionObject> GetAllUserPermissions(int userId, int groupId) => CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebServices ? AutoMapper.Mapper.Map<WSUprawnieniaRef.PermissionObject[], PermissionObject[]>(new WSUprawnienia { CookieContainer = CLOgolne.UstawCiacho(new WSUprawnienia().Url) }.GetAllUserPermissions(userId, groupId)).ToList() : new PermissionListConnectionHandler().GetAllUserPermissions(userId, groupId);
+        public List<PermissionObject> GetAllUserPermissions(int userId, int groupId) => CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis ? AutoMapper.Mapper.Map<WSUprawnieniaRef.PermissionObject[], PermissionObject[]>(new WSUprawnienia { CookieContainer = CLOgolne.UstawCiacho(new WSUprawnienia().Url) }.GetAllUserPermissions(userId, groupId)).ToList() : new PermissionListConnectionHandler().GetAllUserPermissions(userId, groupId);
 
         /// <summary>
         /// This maps local PermissionObject to the proxy type before sending, so the reverse map is
         /// needed. A null result list throws NullReferenceException in WebServices mode only.
         /// </summary>
-        public bool SaveUserPermissionInDb(List<PermissionObject> result, int id) => CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebServices ? new WSUprawnienia { CookieContainer = CLOgolne.UstawCiacho(new WSUprawnienia().Url) }.SaveUserPermissionInDb(AutoMapper.Mapper.Map<PermissionObject[], WSUprawnieniaRef.PermissionObject[]>(result.ToArray()), id) : new PermissionListConnectionHandler().SaveUserPermissionInDb(result, id);
+        public bool SaveUserPermissionInDb(List<PermissionObject> result, int id) => CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis ? new WSUprawnienia { CookieContainer = CLOgolne.UstawCiacho(new WSUprawnienia().Url) }.SaveUserPermissionInDb(AutoMapper.Mapper.Map<PermissionObject[], WSUprawnieniaRef.PermissionObject[]>(result.ToArray()), id) : new PermissionListConnectionHandler().SaveUserPermissionInDb(result, id);
     }
 }

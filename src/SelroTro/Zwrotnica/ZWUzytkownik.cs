@@ -19,7 +19,7 @@ using FiliaDto = SelroTro.MotoDB.DanePodmiotu.Models.FiliaDto;
 namespace SelroTro.Zwrotnica
 {
     /// <summary>
-    /// Every method follows one rule. When CLOgolne.KierunekDane is 0 the call goes to the
+    /// Every method follows one rule. When CLOgolne.KierunekDane is WebSerwis the call goes to the
     /// WSUzytkownik web-service proxy; for any other value it goes to a local SVUzytkownik or SVLog
     /// object. Both branches must keep the same signature and meaning, since callers cannot tell
     /// which one ran. A method that skips one branch works in only one mode.
@@ -38,7 +38,7 @@ namespace SelroTro.Zwrotnica
         {
             // Only the value 0 selects the remote service; every other value takes the local
             // branch.
-            if (CLOgolne.KierunekDane == 0)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 SelroTro.Zwrotnica.WSUzytkownikRef.WSUzytkownik wSUzytkownik = new WSUzytkownik();
                 // A new proxy is built per call and given the cookie container for its URL. An
@@ -61,7 +61,7 @@ namespace SelroTro.Zwrotnica
         /// </summary>
         public int ZapiszZalogowanieDoPB(int idUzytk, string Uzytkownik, string Wersja, string NazwaKomp, string systemOperacyjny)
         {
-            if (CLOgolne.KierunekDane == 0)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 SelroTro.Zwrotnica.WSUzytkownikRef.WSUzytkownik wSUzytkownik = new WSUzytkownik();
                 wSUzytkownik.CookieContainer = CLOgolne.UstawCiacho(wSUzytkownik.Url);
@@ -81,7 +81,7 @@ namespace SelroTro.Zwrotnica
         /// </summary>
         public string[] ZwrocSlownikUzytkownikow()
         {
-            if (CLOgolne.KierunekDane == 0)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 SelroTro.Zwrotnica.WSUzytkownikRef.WSUzytkownik wSUzytkownik = new WSUzytkownik();
                 wSUzytkownik.CookieContainer = CLOgolne.UstawCiacho(wSUzytkownik.Url);
@@ -99,7 +99,7 @@ namespace SelroTro.Zwrotnica
         /// </summary>
         public DataTable ZwrocUzytkownikow(char typ, bool tylko_aktywni)
         {
-            if (CLOgolne.KierunekDane == 0)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 SelroTro.Zwrotnica.WSUzytkownikRef.WSUzytkownik wSUzytkownik = new WSUzytkownik();
                 wSUzytkownik.CookieContainer = CLOgolne.UstawCiacho(wSUzytkownik.Url);
@@ -117,7 +117,7 @@ namespace SelroTro.Zwrotnica
         /// </summary>
         public string[] ZwrocHandlowcow()
         {
-            if (CLOgolne.KierunekDane == 0)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 SelroTro.Zwrotnica.WSUzytkownikRef.WSUzytkownik wSUzytkownik = new WSUzytkownik();
                 wSUzytkownik.CookieContainer = CLOgolne.UstawCiacho(wSUzytkownik.Url);
@@ -134,7 +134,7 @@ namespace SelroTro.Zwrotnica
         /// </summary>
         public char ZapiszUzytkownika(string[] ListaInsert, string login, string haslo, out int uzyt_id)
         {
-            if (CLOgolne.KierunekDane == 0)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 SelroTro.Zwrotnica.WSUzytkownikRef.WSUzytkownik wSUzytkownik = new WSUzytkownik();
                 wSUzytkownik.CookieContainer = CLOgolne.UstawCiacho(wSUzytkownik.Url);
@@ -154,7 +154,7 @@ namespace SelroTro.Zwrotnica
         /// </summary>
         public char AktualizujUzytkownika(string[] ListaUpdate, int uzyt_id, string login, string haslo, bool sprawdzLoginHaslo)
         {
-            if (CLOgolne.KierunekDane == 0)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 SelroTro.Zwrotnica.WSUzytkownikRef.WSUzytkownik wSUzytkownik = new WSUzytkownik();
                 wSUzytkownik.CookieContainer = CLOgolne.UstawCiacho(wSUzytkownik.Url);
@@ -174,7 +174,7 @@ namespace SelroTro.Zwrotnica
         /// </summary>
         public bool UsunUzytkownika(int uzyt_id)
         {
-            if (CLOgolne.KierunekDane == 0)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 SelroTro.Zwrotnica.WSUzytkownikRef.WSUzytkownik wSUzytkownik = new WSUzytkownik();
                 wSUzytkownik.CookieContainer = CLOgolne.UstawCiacho(wSUzytkownik.Url);
@@ -193,7 +193,7 @@ namespace SelroTro.Zwrotnica
         /// </summary>
         public bool ZmienHasloUzytkownika(int uzyt_id, string noweHaslo)
         {
-            if (CLOgolne.KierunekDane == 0)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 SelroTro.Zwrotnica.WSUzytkownikRef.WSUzytkownik wSUzytkownik = new WSUzytkownik();
                 wSUzytkownik.CookieContainer = CLOgolne.UstawCiacho(wSUzytkownik.Url);
@@ -211,7 +211,7 @@ namespace SelroTro.Zwrotnica
         /// </summary>
         public DataTable ZwrocUzytkownika(int uzyt_id)
         {
-            if (CLOgolne.KierunekDane == 0)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 SelroTro.Zwrotnica.WSUzytkownikRef.WSUzytkownik wSUzytkownik = new WSUzytkownik();
                 wSUzytkownik.CookieContainer = CLOgolne.UstawCiacho(wSUzytkownik.Url);
@@ -229,7 +229,7 @@ namespace SelroTro.Zwrotnica
         /// </summary>
         public DataTable ZwrocSprzedawce()
         {
-            if (CLOgolne.KierunekDane == 0)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 SelroTro.Zwrotnica.WSUzytkownikRef.WSUzytkownik wSUzytkownik = new WSUzytkownik();
                 wSUzytkownik.CookieContainer = CLOgolne.UstawCiacho(wSUzytkownik.Url);
@@ -247,7 +247,7 @@ namespace SelroTro.Zwrotnica
         /// </summary>
         public string[] DajProductManagerow(string prefiks)
         {
-            if (CLOgolne.KierunekDane == 0)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 SelroTro.Zwrotnica.WSUzytkownikRef.WSUzytkownik wSUzytkownik = new WSUzytkownik();
                 wSUzytkownik.CookieContainer = CLOgolne.UstawCiacho(wSUzytkownik.Url);
@@ -265,7 +265,7 @@ namespace SelroTro.Zwrotnica
         /// </summary>
         public DataTable ZapiszSprawdzLogowanieUzytkownika(int uzyt_id, string uzytkownik, string nazwaKomp, string cpu_id)
         {
-            if (CLOgolne.KierunekDane == 0)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 SelroTro.Zwrotnica.WSUzytkownikRef.WSUzytkownik wSUzytkownik = new WSUzytkownik();
                 wSUzytkownik.CookieContainer = CLOgolne.UstawCiacho(wSUzytkownik.Url);
@@ -284,7 +284,7 @@ namespace SelroTro.Zwrotnica
         /// </summary>
         public void ZapiszWylogowanieZPB(int log_id)
         {
-            if (CLOgolne.KierunekDane == 0)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 SelroTro.Zwrotnica.WSUzytkownikRef.WSUzytkownik wSUzytkownik = new WSUzytkownik();
                 wSUzytkownik.CookieContainer = CLOgolne.UstawCiacho(wSUzytkownik.Url);
@@ -306,7 +306,7 @@ namespace SelroTro.Zwrotnica
         /// </summary>
         public DataTable ZwrocListeLogowaniaDoPB(int uzyt_id, DateTime data_od, DateTime data_do)
         {
-            if (CLOgolne.KierunekDane == 0)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 SelroTro.Zwrotnica.WSUzytkownikRef.WSUzytkownik wSUzytkownik = new WSUzytkownik();
                 wSUzytkownik.CookieContainer = CLOgolne.UstawCiacho(wSUzytkownik.Url);
@@ -327,7 +327,7 @@ namespace SelroTro.Zwrotnica
         /// <param name="uzyt_id"></param>
         public void UsunLogowanieUzytkownika(int uzyt_id)
         {
-            if (CLOgolne.KierunekDane == 0)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 SelroTro.Zwrotnica.WSUzytkownikRef.WSUzytkownik wSUzytkownik = new WSUzytkownik();
                 wSUzytkownik.CookieContainer = CLOgolne.UstawCiacho(wSUzytkownik.Url);
@@ -348,7 +348,7 @@ namespace SelroTro.Zwrotnica
         /// </summary>
         public void Test()
         {
-            if (CLOgolne.KierunekDane == 0)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 Zwrotnica.WSUzytkownikRef.WSUzytkownik wSUzytkownik = new WSUzytkownik();
                 wSUzytkownik.CookieContainer = CLOgolne.UstawCiacho(wSUzytkownik.Url);
@@ -361,7 +361,7 @@ namespace SelroTro.Zwrotnica
         /// </summary>
         public int PoliczZalogowanychUzytkownikow()
         {
-            if (CLOgolne.KierunekDane == 0)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 SelroTro.Zwrotnica.WSUzytkownikRef.WSUzytkownik wSUzytkownik = new WSUzytkownik();
                 wSUzytkownik.CookieContainer = CLOgolne.UstawCiacho(wSUzytkownik.Url);
@@ -379,7 +379,7 @@ namespace SelroTro.Zwrotnica
         /// </summary>
         public bool CzyUzytkownikUbity(int uzyt_id, string guid)
         {
-            if (CLOgolne.KierunekDane == 0)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 SelroTro.Zwrotnica.WSUzytkownikRef.WSUzytkownik wSUzytkownik = new WSUzytkownik();
                 wSUzytkownik.CookieContainer = CLOgolne.UstawCiacho(wSUzytkownik.Url);
@@ -398,7 +398,7 @@ namespace SelroTro.Zwrotnica
         /// </summary>
         public string ZwrocWersjeBazyDanych()
         {
-            if (CLOgolne.KierunekDane == 0)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 SelroTro.Zwrotnica.WSUzytkownikRef.WSUzytkownik wSUzytkownik = new WSUzytkownik();
                 wSUzytkownik.CookieContainer = CLOgolne.UstawCiacho(wSUzytkownik.Url);
@@ -416,7 +416,7 @@ namespace SelroTro.Zwrotnica
         /// </summary>
         public bool SprawdzObslugeKontrahetow(int uzyt_id)
         {
-            if (CLOgolne.KierunekDane == 0)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 SelroTro.Zwrotnica.WSUzytkownikRef.WSUzytkownik wSUzytkownik = new WSUzytkownik();
                 wSUzytkownik.CookieContainer = CLOgolne.UstawCiacho(wSUzytkownik.Url);
@@ -434,7 +434,7 @@ namespace SelroTro.Zwrotnica
         /// </summary>
         public bool SprawdzObslugeArtykulow(int uzyt_id)
         {
-            if (CLOgolne.KierunekDane == 0)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 SelroTro.Zwrotnica.WSUzytkownikRef.WSUzytkownik wSUzytkownik = new WSUzytkownik();
                 wSUzytkownik.CookieContainer = CLOgolne.UstawCiacho(wSUzytkownik.Url);
@@ -452,7 +452,7 @@ namespace SelroTro.Zwrotnica
         /// </summary>
         public DataTable ZwrocFilieDlaUzytkownika(int uzyt_id, bool admin)
         {
-            if (CLOgolne.KierunekDane == 0)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 SelroTro.Zwrotnica.WSUzytkownikRef.WSUzytkownik wSUzytkownik = new WSUzytkownik();
                 wSUzytkownik.CookieContainer = CLOgolne.UstawCiacho(wSUzytkownik.Url);
@@ -470,7 +470,7 @@ namespace SelroTro.Zwrotnica
         /// </summary>
         public DataTable ZwrocWszystkieFilie()
         {
-            if (CLOgolne.KierunekDane == 0)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 SelroTro.Zwrotnica.WSUzytkownikRef.WSUzytkownik wSUzytkownik = new WSUzytkownik();
                 wSUzytkownik.CookieContainer = CLOgolne.UstawCiacho(wSUzytkownik.Url);
@@ -489,7 +489,7 @@ namespace SelroTro.Zwrotnica
         /// </summary>
         public bool ZapiszFilieDlaUzytkownika(string[] lista, int uzyt_id, int domyslna_id)
         {
-            if (CLOgolne.KierunekDane == 0)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 SelroTro.Zwrotnica.WSUzytkownikRef.WSUzytkownik wSUzytkownik = new WSUzytkownik();
                 wSUzytkownik.CookieContainer = CLOgolne.UstawCiacho(wSUzytkownik.Url);
@@ -511,7 +511,7 @@ namespace SelroTro.Zwrotnica
         /// <returns></returns>
         public int ZwrocIloscMagazynowZFilii(int filiaID)
         {
-            if (CLOgolne.KierunekDane == 0)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 SelroTro.Zwrotnica.WSUzytkownikRef.WSUzytkownik wSUzytkownik = new WSUzytkownik();
                 wSUzytkownik.CookieContainer = CLOgolne.UstawCiacho(wSUzytkownik.Url);
@@ -529,7 +529,7 @@ namespace SelroTro.Zwrotnica
         /// </summary>
         public char ZapiszFilie(List<string> lista_insert, string skrot)
         {
-            if (CLOgolne.KierunekDane == 0)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 SelroTro.Zwrotnica.WSUzytkownikRef.WSUzytkownik wSUzytkownik = new WSUzytkownik();
                 wSUzytkownik.CookieContainer = CLOgolne.UstawCiacho(wSUzytkownik.Url);
@@ -553,7 +553,7 @@ namespace SelroTro.Zwrotnica
         /// </summary>
         public char AktualizujFilie(int filia_id, List<string> lista_update, string skrot)
         {
-            if (CLOgolne.KierunekDane == 0)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 SelroTro.Zwrotnica.WSUzytkownikRef.WSUzytkownik wSUzytkownik = new WSUzytkownik();
                 wSUzytkownik.CookieContainer = CLOgolne.UstawCiacho(wSUzytkownik.Url);
@@ -576,7 +576,7 @@ namespace SelroTro.Zwrotnica
         /// </summary>
         public void UsunFilie(int filia_id)
         {
-            if (CLOgolne.KierunekDane == 0)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 SelroTro.Zwrotnica.WSUzytkownikRef.WSUzytkownik wSUzytkownik = new WSUzytkownik();
                 wSUzytkownik.CookieContainer = CLOgolne.UstawCiacho(wSUzytkownik.Url);
@@ -595,7 +595,7 @@ namespace SelroTro.Zwrotnica
         /// </summary>
         public DataTable ZaladujZablokowanychUzytkownikow()
         {
-            if (CLOgolne.KierunekDane == 0)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 SelroTro.Zwrotnica.WSUzytkownikRef.WSUzytkownik wSUzytkownik = new WSUzytkownik();
                 wSUzytkownik.CookieContainer = CLOgolne.UstawCiacho(wSUzytkownik.Url);
@@ -614,7 +614,7 @@ namespace SelroTro.Zwrotnica
         /// </summary>
         public bool KopiujUprawnienia(int uzyt_id_z, int uzyt_id_do, int filiaIdZ, int filiaIdDo)
         {
-            if (CLOgolne.KierunekDane == 0)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 SelroTro.Zwrotnica.WSUzytkownikRef.WSUzytkownik wSUzytkownik = new WSUzytkownik();
                 wSUzytkownik.CookieContainer = CLOgolne.UstawCiacho(wSUzytkownik.Url);
@@ -632,7 +632,7 @@ namespace SelroTro.Zwrotnica
         /// </summary>
         public string GenerujKodKreskowy(int uzytId)
         {
-            if (CLOgolne.KierunekDane == 0)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 SelroTro.Zwrotnica.WSUzytkownikRef.WSUzytkownik wSUzytkownik = new WSUzytkownik();
                 wSUzytkownik.CookieContainer = CLOgolne.UstawCiacho(wSUzytkownik.Url);
@@ -651,7 +651,7 @@ namespace SelroTro.Zwrotnica
         /// </summary>
         public string[] ZwrocPracownikowMagazynu(bool tylkoAktywni)
         {
-            if (CLOgolne.KierunekDane == 0)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 SelroTro.Zwrotnica.WSUzytkownikRef.WSUzytkownik wSUzytkownik = new WSUzytkownik();
                 wSUzytkownik.CookieContainer = CLOgolne.UstawCiacho(wSUzytkownik.Url);
@@ -670,7 +670,7 @@ namespace SelroTro.Zwrotnica
         /// </summary>
         public DtoFilia.DtoFiliaPodrzedna[] ZwrocFiliePodrzedne(int filiaId)
         {
-            if (CLOgolne.KierunekDane == 0)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 SelroTro.Zwrotnica.WSUzytkownikRef.WSUzytkownik wSUzytkownik = new WSUzytkownik();
                 wSUzytkownik.CookieContainer = CLOgolne.UstawCiacho(wSUzytkownik.Url);
@@ -693,7 +693,7 @@ namespace SelroTro.Zwrotnica
         /// </summary>
         public void PrzypiszKontrTechDoFilii(int filiaId, int kontrId)
         {
-            if (CLOgolne.KierunekDane == 0)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 SelroTro.Zwrotnica.WSUzytkownikRef.WSUzytkownik wSUzytkownik = new WSUzytkownik();
                 wSUzytkownik.CookieContainer = CLOgolne.UstawCiacho(wSUzytkownik.Url);
@@ -713,7 +713,7 @@ namespace SelroTro.Zwrotnica
         public List<int> ZwrocKontrahentowTechnicznych()
         {
             int[] ret;
-            if (CLOgolne.KierunekDane == 0)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 SelroTro.Zwrotnica.WSUzytkownikRef.WSUzytkownik wSUzytkownik = new WSUzytkownik();
                 wSUzytkownik.CookieContainer = CLOgolne.UstawCiacho(wSUzytkownik.Url);
@@ -735,7 +735,7 @@ namespace SelroTro.Zwrotnica
         /// </summary>
         public FiliaDto ZwrocObiektDanePodmiotu(IDanePodmiotuG<FiliaDto> danePodmiotuG)
         {
-            if (CLOgolne.KierunekDane == 0)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 var wSUzytkownik = new WSUzytkownik();
                 wSUzytkownik.CookieContainer = CLOgolne.UstawCiacho(wSUzytkownik.Url);
@@ -761,7 +761,7 @@ namespace SelroTro.Zwrotnica
         /// </summary>
         public string GetKSeFLink()
         {
-            if (CLOgolne.KierunekDane == 0)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 SelroTro.Zwrotnica.WSUzytkownikRef.WSUzytkownik wSUzytkownik = new WSUzytkownik();
                 wSUzytkownik.CookieContainer = CLOgolne.UstawCiacho(wSUzytkownik.Url);

@@ -28,7 +28,7 @@ namespace SelroTro.Zwrotnica
         /// </summary>
         public byte[] Export(ExportJpkFaQuery query)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.RemotingDlaSieci)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 var ws = new WSImportEksportRef.WSImportEksport();
                 ws.CookieContainer = CLOgolne.UstawCiacho(ws.Url);
@@ -80,7 +80,7 @@ namespace SelroTro.Zwrotnica
         /// </summary>
         public byte[] Export(ExportJpkMagQuery query, IMapper mapper)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.RemotingDlaSieci)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 var ws = new WSImportEksportRef.WSImportEksport();
                 ws.CookieContainer = CLOgolne.UstawCiacho(ws.Url);
@@ -125,7 +125,7 @@ namespace SelroTro.Zwrotnica
         /// </summary>
         public byte[] Export(ExportJpkV7MgQuery query, IMapper mapper)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.RemotingDlaSieci)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 var ws = new WSImportEksportRef.WSImportEksport();
                 ws.CookieContainer = CLOgolne.UstawCiacho(ws.Url);

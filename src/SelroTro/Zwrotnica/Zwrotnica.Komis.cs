@@ -13,7 +13,7 @@ namespace SelroTro.Zwrotnica
     {
         public DataTable ZaladujRaportKomisowy(int filtr)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.RemotingDlaSieci)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 Zwrotnica.WSKomisRef.WSKomis ws = new WSKomisRef.WSKomis();
                 ws.CookieContainer = CLOgolne.UstawCiacho(ws.Url);
@@ -30,7 +30,7 @@ namespace SelroTro.Zwrotnica
 
         public string ZwrocWartoscKomisu(string fiks, string motonet, string pin, string adres)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.RemotingDlaSieci)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 Zwrotnica.WSKomisRef.WSKomis ws = new WSKomisRef.WSKomis();
                 ws.CookieContainer = CLOgolne.UstawCiacho(ws.Url);

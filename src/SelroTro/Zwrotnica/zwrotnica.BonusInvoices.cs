@@ -11,7 +11,7 @@ using GenerateBonusInvoicesResult = PBR.Bonuses.Common.QueryResults.GenerateBonu
 namespace SelroTro.Zwrotnica
 {
     /// <summary>
-    /// Routes bonus threshold and bonus invoice operations: when KierunekDane is 0 every call goes
+    /// Routes bonus threshold and bonus invoice operations: when KierunekDane is WebSerwis every call goes
     /// to the WSInne web service, otherwise straight to the PBR.Bonuses repositories.
     /// </summary>
     public class ZWBonusInvoices
@@ -20,7 +20,7 @@ namespace SelroTro.Zwrotnica
         {
             // Only the value 0 selects the web service; any other value, including negative ones,
             // falls through to the local repository.
-            if (Ogolne.CLOgolne.KierunekDane == 0)
+            if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.WebSerwis)
             {
                 // A new proxy is built on every call, so each request gets its own cookie
                 // container from UstawCiacho for that proxy's Url.
@@ -38,7 +38,7 @@ namespace SelroTro.Zwrotnica
 
         public int CreateBonusThreshold(BonusThreshold newBonusThreshold, int contractorId)
         {
-            if (Ogolne.CLOgolne.KierunekDane == 0)
+            if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.WebSerwis)
             {
                 WSInneRef.WSInne ws = new WSInneRef.WSInne();
                 ws.CookieContainer = Ogolne.CLOgolne.UstawCiacho(ws.Url);
@@ -57,7 +57,7 @@ namespace SelroTro.Zwrotnica
 
         public void UpdateBonusThreshold(BonusThreshold newBonusThreshold, int contractorId)
         {
-            if (Ogolne.CLOgolne.KierunekDane == 0)
+            if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.WebSerwis)
             {
                 WSInneRef.WSInne ws = new WSInneRef.WSInne();
                 ws.CookieContainer = Ogolne.CLOgolne.UstawCiacho(ws.Url);
@@ -72,7 +72,7 @@ namespace SelroTro.Zwrotnica
 
         public void AddDiscountGroups(int bonusThresholdId, int[] discountGroupsIds)
         {
-            if (Ogolne.CLOgolne.KierunekDane == 0)
+            if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.WebSerwis)
             {
                 WSInneRef.WSInne ws = new WSInneRef.WSInne();
                 ws.CookieContainer = Ogolne.CLOgolne.UstawCiacho(ws.Url);
@@ -86,7 +86,7 @@ namespace SelroTro.Zwrotnica
 
         public void RemovePrefixes(int bonusThresholdId, string[] prefixes)
         {
-            if (Ogolne.CLOgolne.KierunekDane == 0)
+            if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.WebSerwis)
             {
                 WSInneRef.WSInne ws = new WSInneRef.WSInne();
                 ws.CookieContainer = Ogolne.CLOgolne.UstawCiacho(ws.Url);
@@ -100,7 +100,7 @@ namespace SelroTro.Zwrotnica
 
         public void RemoveDiscountGroups(int bonusThresholdId, int[] discountGroupsIds)
         {
-            if (Ogolne.CLOgolne.KierunekDane == 0)
+            if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.WebSerwis)
             {
                 WSInneRef.WSInne ws = new WSInneRef.WSInne();
                 ws.CookieContainer = Ogolne.CLOgolne.UstawCiacho(ws.Url);
@@ -114,7 +114,7 @@ namespace SelroTro.Zwrotnica
 
         public void RemoveBonusThreshold(BonusThreshold bonusThreshold)
         {
-            if (Ogolne.CLOgolne.KierunekDane == 0)
+            if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.WebSerwis)
             {
                 WSInneRef.WSInne ws = new WSInneRef.WSInne();
                 ws.CookieContainer = Ogolne.CLOgolne.UstawCiacho(ws.Url);
@@ -131,7 +131,7 @@ namespace SelroTro.Zwrotnica
 
         public ContractorWithBonusesThresholds[] GetContractorsWithBonusThresholdsAssigned()
         {
-            if (Ogolne.CLOgolne.KierunekDane == 0)
+            if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.WebSerwis)
             {
                 WSInneRef.WSInne ws = new WSInneRef.WSInne();
                 ws.CookieContainer = Ogolne.CLOgolne.UstawCiacho(ws.Url);
@@ -147,7 +147,7 @@ namespace SelroTro.Zwrotnica
 
         public GenerateBonusInvoicesResult GenerateBonusInvoices(ContractorWithBonusesThresholds[] contractors, bool shapingThePriceModule, bool saveBonuses)
         {
-            if (Ogolne.CLOgolne.KierunekDane == 0)
+            if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.WebSerwis)
             {
                 WSInneRef.WSInne ws = new WSInneRef.WSInne();
                 ws.CookieContainer = Ogolne.CLOgolne.UstawCiacho(ws.Url);
@@ -166,7 +166,7 @@ namespace SelroTro.Zwrotnica
 
         public BonusInvoice[] GetBonusInvoices(ContractorWithBonusesThresholds[] contractors)
         {
-            if (Ogolne.CLOgolne.KierunekDane == 0)
+            if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.WebSerwis)
             {
                 WSInneRef.WSInne ws = new WSInneRef.WSInne();
                 ws.CookieContainer = Ogolne.CLOgolne.UstawCiacho(ws.Url);
@@ -181,7 +181,7 @@ namespace SelroTro.Zwrotnica
 
         public bool DeleteBonusInvoice(BonusInvoice[] bonusInvoices)
         {
-            if (Ogolne.CLOgolne.KierunekDane == 0)
+            if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.WebSerwis)
             {
                 WSInneRef.WSInne ws = new WSInneRef.WSInne();
                 ws.CookieContainer = Ogolne.CLOgolne.UstawCiacho(ws.Url);
@@ -197,7 +197,7 @@ namespace SelroTro.Zwrotnica
 
         public int CountBonusInvoicesForTreshold(int bonusThresholdId)
         {
-            if (Ogolne.CLOgolne.KierunekDane == 0)
+            if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.WebSerwis)
             {
                 WSInneRef.WSInne ws = new WSInneRef.WSInne();
                 ws.CookieContainer = Ogolne.CLOgolne.UstawCiacho(ws.Url);

@@ -10,7 +10,7 @@ namespace SelroTro.Zwrotnica
 
         public string[] ZwrocKursyExportoweDlaWaluty(DateTime data)
         {
-            if (Ogolne.CLOgolne.KierunekDane == 0)
+            if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.WebSerwis)
             {
                 // Every method in this class creates a fresh WSCeny proxy and sets its cookie
                 // container before the call, the same as the bonus routing.
@@ -30,7 +30,7 @@ namespace SelroTro.Zwrotnica
         }
         public string[] ZwrocKursyDetaliczneDlaWaluty(DateTime data)
         {
-            if (Ogolne.CLOgolne.KierunekDane == 0)
+            if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.WebSerwis)
             {
                 WSCenyRef.WSCeny Ws = new WSCenyRef.WSCeny();
                 Ws.CookieContainer = Ogolne.CLOgolne.UstawCiacho(Ws.Url);
@@ -44,7 +44,7 @@ namespace SelroTro.Zwrotnica
         }
         public string[] ZwrocKursySpecjalneDlaWaluty(DateTime data)
         {
-            if (Ogolne.CLOgolne.KierunekDane == 0)
+            if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.WebSerwis)
             {
                 WSCenyRef.WSCeny Ws = new WSCenyRef.WSCeny();
                 Ws.CookieContainer = Ogolne.CLOgolne.UstawCiacho(Ws.Url);
@@ -58,7 +58,7 @@ namespace SelroTro.Zwrotnica
         }
         public string[] ZwrocKursyNBPDlaWaluty(DateTime data)
         {
-            if (Ogolne.CLOgolne.KierunekDane == 0)
+            if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.WebSerwis)
             {
                 WSCenyRef.WSCeny Ws = new WSCenyRef.WSCeny();
                 Ws.CookieContainer = Ogolne.CLOgolne.UstawCiacho(Ws.Url);
@@ -75,7 +75,7 @@ namespace SelroTro.Zwrotnica
 
         public DataTable ZaladujTabeleStawkiVAT()
         {
-            if (Ogolne.CLOgolne.KierunekDane == 0)
+            if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.WebSerwis)
             {
                 WSCenyRef.WSCeny Ws = new WSCenyRef.WSCeny();
                 Ws.CookieContainer = Ogolne.CLOgolne.UstawCiacho(Ws.Url);
@@ -96,7 +96,7 @@ namespace SelroTro.Zwrotnica
         /// </summary>
         public bool EdytujStawkeVat(int nr_stawki, string domyslna, string aktywna, string oznaczenie, string fisk_char, string fisk_int)
         {
-            if (Ogolne.CLOgolne.KierunekDane == 0)
+            if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.WebSerwis)
             {
                 WSCenyRef.WSCeny Ws = new WSCenyRef.WSCeny();
                 Ws.CookieContainer = Ogolne.CLOgolne.UstawCiacho(Ws.Url);
@@ -115,7 +115,7 @@ namespace SelroTro.Zwrotnica
         /// </summary>
         public bool ZapiszStawkeVat(string domyslna, string aktywna, string oznaczenie, int procent, string fisk_char, string fisk_int)
         {
-            if (Ogolne.CLOgolne.KierunekDane == 0)
+            if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.WebSerwis)
             {
                 WSCenyRef.WSCeny Ws = new WSCenyRef.WSCeny();
                 Ws.CookieContainer = Ogolne.CLOgolne.UstawCiacho(Ws.Url);
@@ -133,7 +133,7 @@ namespace SelroTro.Zwrotnica
 
         public bool ModyfikacjaCenDetalicznych(int nr_grupy, string prefiks, int ktora_cena_zak, decimal procent, int uzyt_id, int nr_magazynu, int parametr, bool bezREG)
         {
-            if (Ogolne.CLOgolne.KierunekDane == 0)
+            if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.WebSerwis)
             {
                 WSCenyRef.WSCeny Ws = new WSCenyRef.WSCeny();
                 Ws.CookieContainer = Ogolne.CLOgolne.UstawCiacho(Ws.Url);
@@ -156,7 +156,7 @@ namespace SelroTro.Zwrotnica
         /// </summary>
         public int[] ZaladujGrupyBezKontroliMarzy(int kontr_id)
         {
-            if (Ogolne.CLOgolne.KierunekDane == 0)
+            if (Ogolne.CLOgolne.KierunekDane == Ogolne.ZwrotnicaRodzaj.WebSerwis)
             {
                 WSCenyRef.WSCeny Ws = new WSCenyRef.WSCeny();
                 Ws.CookieContainer = Ogolne.CLOgolne.UstawCiacho(Ws.Url);

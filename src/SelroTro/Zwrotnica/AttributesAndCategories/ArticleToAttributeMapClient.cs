@@ -39,7 +39,7 @@ namespace SelroTro.Zwrotnica.AttributesAndCategories
         {
             // A new proxy is created on every call, and its cookie container is set before any
             // request is sent.
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebService)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 var webService = new WSInne();
                 webService.CookieContainer = CLOgolne.UstawCiacho(webService.Url);
@@ -70,7 +70,7 @@ namespace SelroTro.Zwrotnica.AttributesAndCategories
 
         public IEnumerable<ArticleClientModelExtended> GetFilteredArticles(string prefix, string index, string articleName, int[] categoriesIds, int[] attributesIds, bool? assigned)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebService)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 var webService = new WSInne();
                 webService.CookieContainer = CLOgolne.UstawCiacho(webService.Url);
@@ -126,7 +126,7 @@ namespace SelroTro.Zwrotnica.AttributesAndCategories
 
         public IEnumerable<ArticleClientModel> GetFilteredArticles(ArticleClientFilter filter)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebService)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 var webService = new WSInne();
                 webService.CookieContainer = CLOgolne.UstawCiacho(webService.Url);
@@ -156,7 +156,7 @@ namespace SelroTro.Zwrotnica.AttributesAndCategories
 
         public void ChangeAssignedAttribute(int artId, int? attributeId)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebService)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 var webService = new WSInne();
                 webService.CookieContainer = CLOgolne.UstawCiacho(webService.Url);

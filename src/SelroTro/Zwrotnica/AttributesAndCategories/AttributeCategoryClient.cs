@@ -33,7 +33,7 @@ namespace SelroTro.Zwrotnica.AttributesAndCategories
 
         public AttributeCategoryClientModel GetAttributeAndCategoryByAttributeId(int attributeId)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebService)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 // The proxy is built inside the try, so a failure while setting cookies also
                 // reaches the catch.

@@ -31,7 +31,7 @@ namespace SelroTro.Zwrotnica.AttributesAndCategories
 
         public IEnumerable<AttributeClientModel> GetAttributes()
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebService)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 var webService = new WSInne();
                 webService.CookieContainer = CLOgolne.UstawCiacho(webService.Url);
@@ -63,7 +63,7 @@ namespace SelroTro.Zwrotnica.AttributesAndCategories
 
         public IEnumerable<AttributeClientModel> GetAttributesByCategoryId(int categoryId)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebService)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 var webService = new WSInne();
                 webService.CookieContainer = CLOgolne.UstawCiacho(webService.Url);
@@ -92,7 +92,7 @@ namespace SelroTro.Zwrotnica.AttributesAndCategories
 
         public AttributeClientModel GetAttribute(int attributeId)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebService)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 try
                 {
@@ -124,7 +124,7 @@ namespace SelroTro.Zwrotnica.AttributesAndCategories
         /// </summary>
         public void RenameAttribute(int attributeId, string newName)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebService)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 var webService = new WSInne();
                 webService.CookieContainer = CLOgolne.UstawCiacho(webService.Url);
@@ -142,7 +142,7 @@ namespace SelroTro.Zwrotnica.AttributesAndCategories
 
         public int CreateAttribute(string newAttributeName, int categoryId)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebService)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 var webService = new WSInne();
                 webService.CookieContainer = CLOgolne.UstawCiacho(webService.Url);
@@ -162,7 +162,7 @@ namespace SelroTro.Zwrotnica.AttributesAndCategories
 
         public void DeleteAttribute(int attributeId)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebService)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 var webService = new WSInne();
                 webService.CookieContainer = CLOgolne.UstawCiacho(webService.Url);
@@ -180,7 +180,7 @@ namespace SelroTro.Zwrotnica.AttributesAndCategories
 
         public void ChangeCategoryId(int attributeId, int newCategoryId)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebService)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 var webService = new WSInne();
                 webService.CookieContainer = CLOgolne.UstawCiacho(webService.Url);
@@ -202,7 +202,7 @@ namespace SelroTro.Zwrotnica.AttributesAndCategories
         /// </summary>
         public bool CheckNameExists(string attributeName, int? categoryId)
         {
-            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebService)
+            if (CLOgolne.KierunekDane == ZwrotnicaRodzaj.WebSerwis)
             {
                 var webService = new WSInne();
                 webService.CookieContainer = CLOgolne.UstawCiacho(webService.Url);
