@@ -175,7 +175,7 @@ namespace SelroTro.Zwrotnica.Tests
         }
 
         [Fact]
-        public void UsunZapisanePozycjeGrup_LokalnieUsuwaZListyZapisaneArtykuly()
+        public void UsunZapisanePozycjeGrup_WObuTrybachUsuwaZListyZapisaneArtykuly()
         {
             var wynik = new List<ArticleGroup> { new ArticleGroup { ArticleID = 1 }, new ArticleGroup { ArticleID = 2 }, new ArticleGroup { ArticleID = 3 } };
             new ZWInne().RemoveSavedArticleGroupPositions(wynik, new List<ArticleGroup> { new ArticleGroup { ArticleID = 2 }, new ArticleGroup { ArticleID = 5 } });
@@ -183,6 +183,13 @@ namespace SelroTro.Zwrotnica.Tests
 
             wynik.Add(new ArticleGroup { ArticleID = 1 });
             Assert.Throws<InvalidOperationException>(() => new ZWInne().RemoveSavedArticleGroupPositions(wynik, new List<ArticleGroup> { new ArticleGroup { ArticleID = 1 } }));
+
+            using (var petla = new PetlaSoap("<RemoveSavedArticleGroupPositionsResponse xmlns=\"http://partsdealer.example/\" />"))
+            {
+                petla.Wywolaj(Usluga, ZwrotnicaRodzaj.WebSerwis, () => new ZWInne().RemoveSavedArticleGroupPositions(wynik, new List<ArticleGroup> { new ArticleGroup { ArticleID = 3 } }));
+                Assert.Contains("RemoveSavedArticleGroupPositions", petla.AkcjaSoap);
+                Assert.Equal(new[] { 1, 1 }, wynik.Select(g => g.ArticleID));
+            }
         }
     }
 }

@@ -1140,26 +1140,24 @@ namespace SelroTro.Zwrotnica
                 ws.CookieContainer = CLOgolne.UstawCiacho(ws.Url);
                 ws.RemoveSavedArticleGroupPositions(AutoMapper.Mapper.Map<List<KsztaltowanieCeny.Repository.Models.ArticleGroup>, WSInneRef.ArticleGroup[]>(result), AutoMapper.Mapper.Map<List<KsztaltowanieCeny.Repository.Models.ArticleGroup>, WSInneRef.ArticleGroup[]>(alreadySavedInDB));
             }
-            else
+            #region mimic
+            // This writes nothing to the database. It removes from the caller's result list
+            // every entry whose ArticleID already appears in alreadySavedInDB, so the list is
+            // changed in place. Example: result holds ArticleIDs {1, 2, 3} and alreadySavedInDB
+            // holds {2, 5}; result ends as {1, 3}. In WS mode the lists are sent as mapped
+            // arrays, so the service cannot change the caller's result list: it is filtered here
+            // in both modes.
+            foreach (var item in alreadySavedInDB)
             {
-                #region mimic
-                // The local branch writes nothing to the database. It removes from the caller's
-                // result list every entry whose ArticleID already appears in alreadySavedInDB, so
-                // the list is changed in place. Example: result holds ArticleIDs {1, 2, 3} and
-                // alreadySavedInDB holds {2, 5}; result ends as {1, 3}. In WS mode the lists are
-                // sent as mapped arrays, so the service cannot change the caller's result list.
-                foreach (var item in alreadySavedInDB)
-                {
-                    // SingleOrDefault throws InvalidOperationException when result holds two
-                    // entries with the same ArticleID. With no match it yields null and nothing is
-                    // removed.
-                    var element = result.Where(w => w.ArticleID == item.ArticleID).SingleOrDefault();
+                // SingleOrDefault throws InvalidOperationException when result holds two
+                // entries with the same ArticleID. With no match it yields null and nothing is
+                // removed.
+                var element = result.Where(w => w.ArticleID == item.ArticleID).SingleOrDefault();
 
-                    if (element != null)
-                        result.Remove(element);
-                }
-                #endregion
+                if (element != null)
+                    result.Remove(element);
             }
+            #endregion
         }
         /// <summary>
         /// Single history entry. The array overload below sends the whole batch in one call.
